@@ -1,0 +1,1312 @@
+namespace _Main_.Main
+{
+    using System;
+    /// <summary>
+    /// Draws every button found in the input as three instanced layers: a metal ring, a cap that
+    /// sinks when pressed, and a see-through helper box around the button bounds. All three are
+    /// returned as one group entity. In an immutable context, Update returns a new instance
+    /// whenever any piece of its state changed, and returns this one otherwise.
+    /// </summary>
+    [System.Serializable]
+    [VL.Core.ElementAttribute(TracingId = 41964u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "C9j3AvbiYCtQHQmgpwidU5", Name = "DisplayButtons_C9j3AvbiYCtQHQmgpwidU5")]
+    public sealed class DisplayButtons_C9j3AvbiYCtQHQmgpwidU5 : VL.Core.VLObject, System.IDisposable
+    {
+        
+        [VL.Core.ElementAttribute(TracingId = 44874u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "IPOq0Utd6czQSD1fMFpgB2", Name = "__slot_IPOq0Utd6czQSD1fMFpgB2")]
+        public static bool __slot_IPOq0Utd6czQSD1fMFpgB2 = true;
+        
+        [VL.Core.ElementAttribute(TracingId = 44977u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "RJQeifFOqt5MgsPvxBVskm", Name = "__slot_RJQeifFOqt5MgsPvxBVskm")]
+        public static Stride.Core.Mathematics.Vector3 __slot_RJQeifFOqt5MgsPvxBVskm = VL.Core.CompilationHelper.Deserialize<Stride.Core.Mathematics.Vector3>("1, 1, 1", false, "Vem8dK2q4R9L8CyIzKfuEI", "RJQeifFOqt5MgsPvxBVskm");
+        
+        [VL.Core.ElementAttribute(TracingId = 45858u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "Eli9OgkJ5SMOUSbdYqtNVc", Name = "__slot_Eli9OgkJ5SMOUSbdYqtNVc")]
+        public static VL.Lib.IO.Path __slot_Eli9OgkJ5SMOUSbdYqtNVc = VL.Core.CompilationHelper.Deserialize<VL.Lib.IO.Path>("assets\\DALVOVO\\Dyn-DALVOVO-DruckknopfLOWPOLY.obj", false, "Vem8dK2q4R9L8CyIzKfuEI", "Eli9OgkJ5SMOUSbdYqtNVc");
+        
+        [VL.Core.ElementAttribute(TracingId = 46283u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "LGnveNiuHEnNAyzNRXFYuZ", Name = "__slot_LGnveNiuHEnNAyzNRXFYuZ")]
+        public static bool __slot_LGnveNiuHEnNAyzNRXFYuZ = false;
+        
+        [VL.Core.ElementAttribute(TracingId = 46494u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "DkwpM4sMzfYOLdpb65AcOw", Name = "__slot_DkwpM4sMzfYOLdpb65AcOw")]
+        public static VL.Lib.IO.Path __slot_DkwpM4sMzfYOLdpb65AcOw = VL.Core.CompilationHelper.Deserialize<VL.Lib.IO.Path>("assets\\DALVOVO\\Dyn-DALVOVO-MetallRingLOW.obj", false, "Vem8dK2q4R9L8CyIzKfuEI", "DkwpM4sMzfYOLdpb65AcOw");
+        
+        [VL.Core.ElementAttribute(TracingId = 46519u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "VgPKRL3B6Q4MSzYpvy5l7D", Name = "__slot_VgPKRL3B6Q4MSzYpvy5l7D")]
+        public static Stride.Core.Mathematics.Vector3 __slot_VgPKRL3B6Q4MSzYpvy5l7D = VL.Core.CompilationHelper.Deserialize<Stride.Core.Mathematics.Vector3>("0.001, 0.001, 0", false, "Vem8dK2q4R9L8CyIzKfuEI", "VgPKRL3B6Q4MSzYpvy5l7D");
+        
+        [VL.Core.ElementAttribute(TracingId = 46762u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "UzrDCHPLDazQSgL1Jyqyer", Name = "__slot_UzrDCHPLDazQSgL1Jyqyer")]
+        public static float __slot_UzrDCHPLDazQSgL1Jyqyer = 42f;
+        
+        [VL.Core.ElementAttribute(TracingId = 46890u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "M8S3M7rWtSaLuT0TmsnTLg", Name = "__slot_M8S3M7rWtSaLuT0TmsnTLg")]
+        public static bool __slot_M8S3M7rWtSaLuT0TmsnTLg = false;
+        
+        [VL.Core.ElementAttribute(TracingId = 44525u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "JCr1v4dELp9LsvjLRDUwrL", Name = "__slot_JCr1v4dELp9LsvjLRDUwrL")]
+        public static float __slot_JCr1v4dELp9LsvjLRDUwrL = 0f;
+        
+        [VL.Core.ElementAttribute(TracingId = 44536u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "JQ2jkko0u4gPiDBPu6BXLv", Name = "__slot_JQ2jkko0u4gPiDBPu6BXLv")]
+        public static float __slot_JQ2jkko0u4gPiDBPu6BXLv = 0.27f;
+        
+        [VL.Core.ElementAttribute(TracingId = 44362u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "VZNffh7xwqVO4lBsjtVKnz", Name = "__slot_VZNffh7xwqVO4lBsjtVKnz")]
+        public static Stride.Core.Mathematics.Vector3 __slot_VZNffh7xwqVO4lBsjtVKnz = VL.Core.CompilationHelper.Deserialize<Stride.Core.Mathematics.Vector3>("0, -0.5, 0", false, "Vem8dK2q4R9L8CyIzKfuEI", "VZNffh7xwqVO4lBsjtVKnz");
+        
+        [VL.Core.ElementAttribute(TracingId = 44391u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "Rb5X4uhIaNjPMNQfr2Zukj", Name = "__slot_Rb5X4uhIaNjPMNQfr2Zukj")]
+        public static Stride.Core.Mathematics.Vector3 __slot_Rb5X4uhIaNjPMNQfr2Zukj = VL.Core.CompilationHelper.Deserialize<Stride.Core.Mathematics.Vector3>("0.75, 0, 0", false, "Vem8dK2q4R9L8CyIzKfuEI", "Rb5X4uhIaNjPMNQfr2Zukj");
+        
+        [VL.Core.ElementAttribute(TracingId = 43467u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "KQnZfeltv2RLVNiK3SEk6H", Name = "Input 2", IsAutoGenerated = true)]
+        public static Stride.Core.Mathematics.Color4 __c_KQnZfeltv2RLVNiK3SEk6H = VL.Core.CompilationHelper.Deserialize<Stride.Core.Mathematics.Color4>("0.48, 0.48, 0.48, 1", false, "Vem8dK2q4R9L8CyIzKfuEI", "KQnZfeltv2RLVNiK3SEk6H");
+        
+        [VL.Core.ElementAttribute(TracingId = 46011u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "TG1Dvy7wZoLMn7OlIjd9UO", Name = "__slot_TG1Dvy7wZoLMn7OlIjd9UO")]
+        public static VL.Lib.Collections.Spread<int> __slot_TG1Dvy7wZoLMn7OlIjd9UO = VL.Core.CompilationHelper.Deserialize<VL.Lib.Collections.Spread<int>>("0", false, "Vem8dK2q4R9L8CyIzKfuEI", "TG1Dvy7wZoLMn7OlIjd9UO");
+        
+        [VL.Core.ElementAttribute(TracingId = 44965u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "FM9r8E6giIuOioBETfKoYf", Name = "Value", IsAutoGenerated = true)]
+        public static Stride.Engine.ModelTransformUsage __c_FM9r8E6giIuOioBETfKoYf = VL.Core.CompilationHelper.Deserialize<Stride.Engine.ModelTransformUsage>("PostMultiply", false, "Vem8dK2q4R9L8CyIzKfuEI", "FM9r8E6giIuOioBETfKoYf");
+        
+        [VL.Core.ElementAttribute(TracingId = 46817u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "ShO5ReT77Y5NpzWvvErqDo", Name = "Color", IsAutoGenerated = true)]
+        public static Stride.Core.Mathematics.Color4 __c_ShO5ReT77Y5NpzWvvErqDo = VL.Core.CompilationHelper.Deserialize<Stride.Core.Mathematics.Color4>("1, 1, 1, 0.05", false, "Vem8dK2q4R9L8CyIzKfuEI", "ShO5ReT77Y5NpzWvvErqDo");
+        
+        [VL.Core.ElementAttribute(IsManaged=true, IsAutoGenerated = true)]
+        public VL.Lib.Runtime.ImmutableLifetimeManager __loop_AhI8SdHQPqWPCxlRdbxnSZ;
+        
+        [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> __cp_QegzXH9ajR6LVlzTXaEOXB;
+        
+        [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<float> __cp_MW3UkgBNHOlNFcV2NGeEJ2;
+        
+        [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> __cp_QI2EMQM4uz0Ow37DktHnyH;
+        
+        [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> __cp_EixBmG3ELW9PL9gE0IkxFY;
+        
+        [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> __cp_T4MyK6Vitx2MnPbOzKOS81;
+        
+        [VL.Core.ElementAttribute(TracingId = 46771u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "AypUOWIrHzNXbxgYHOhE6B", Name = "ColorPerInstance", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorPerInstance_NQz5iCetoSRM02WL9XZlpq<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>> __p_AyvQDNNgAeNMbceKIGqP3Y;
+        
+        [VL.Core.ElementAttribute(TracingId = 45789u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "P5ALOUmiJzfS88daeGDE2J", Name = "FileModel", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ __p_P5TSUDgdEzsK95ufcMYF0I;
+        
+        [VL.Core.ElementAttribute(IsManaged=true, IsAutoGenerated = true)]
+        public object __if_DnlJGaSPIb8Oes4bCGAwlF;
+        
+        [VL.Core.ElementAttribute(TracingId = 45874u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "SDRAKNKZAbFOUgVQB2J65p", Name = "ModelEntity", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Engine_.Stride.Models.ModelEntity_C __p_SDRAKNKZAbFOUgVQB2J65p;
+        
+        [VL.Core.ElementAttribute(TracingId = 44999u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "V2fa0wvAtAxXYSEu6m21I5", Name = "InstancingSpreadComponent", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r __p_V2yq9hoNjOgOCCXs6c00P9;
+        
+        [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> __pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6;
+        
+        [VL.Core.ElementAttribute(TracingId = 46710u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "K6wP2Ho6wDRQCJGNi4ofJd", Name = "InstancingSpreadComponent", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r __p_K6tA5Gi1jHTOVOGFc2hvOx;
+        
+        [VL.Core.ElementAttribute(TracingId = 44959u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "Nsqy8wcOnCJFCoBm3vRkde", Name = "InstancingSpreadComponent", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r __p_Nseq6heEePJPLxKm0vAjnv;
+        
+        [VL.Core.ElementAttribute(TracingId = 44908u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "L8pBte6uzL1X0MsJFpt39G", Name = "Box", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Engine_.Stride.Models.Box_C __p_L8mIuy3jhI9O2WdLNsh74J;
+        
+        [VL.Core.ElementAttribute(TracingId = 46814u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "UTiWQQsSAIaFylbKl9W4Se", Name = "PBRMaterial", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_C __p_UTuLIDzWSFjPwkiLt8Q0Hv;
+        
+        [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> __pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws;
+        
+        [VL.Core.ElementAttribute(TracingId = 46402u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "BKxJIJPF7u2L27C4ZzlMy1", Name = "FileModel", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ __p_BKvXOYKN8x6M22E3WquMc9;
+        
+        [VL.Core.ElementAttribute(TracingId = 46316u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "F2Vrs5O0aCpR4OM6adTjxH", Name = "ModelEntity", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Engine_.Stride.Models.ModelEntity_C __p_F2Ncy0K0oCuO5YQ1zsJuhP;
+        
+        [VL.Core.ElementAttribute(TracingId = 46606u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "QyX14qnqKDQWHD3brlga4k", Name = "ValueIn", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl __p_QyF27mmgNPZQRM4weqnm6g;
+        
+        [VL.Core.ElementAttribute(TracingId = 46538u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "GGWgrJBtoyDPbTvj3TaT6P", Name = "PBRMaterial (Metallic)", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT __p_GGEasALezoHNdQcw8KbY6C;
+        
+        [VL.Core.ElementAttribute(TracingId = 46630u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "Ie5UGSKjP8aUaHRmXwS7G9", Name = "ValueIn", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl __p_Ie7FCMWoK3uLcPLjCbS3R9;
+        
+        [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> __pin_group_Input_In_LcelpAy6L1vN5RYori1buG;
+        
+        [VL.Core.ElementAttribute(TracingId = 46658u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "Gk0Bnp6EGzACz4R7C7ltWM", Name = "Group", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __p_Gk9Ppd5IXnFPt1P1L6lbCY;
+        
+        [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+        public VL.Lib.Collections.Spread<Stride.Engine.Entity> __pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY;
+        
+        [VL.Core.ElementAttribute(TracingId = 46797u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "S2iPqqL6uXmHLYSTLxpdkg", Name = "ValueIn", IsManaged=true, IsAutoGenerated = true)]
+        public _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl __p_S2bHtoL8vYzMEQLPPpamph;
+        
+        [VL.Core.ElementAttribute(TracingId = 46851u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "G6EU7nWHStUNGFp2vb6xLK", Name = "Blend", IsManaged=true, IsAutoGenerated = true, NodeName = "Blend", NodeCategory = "Stride.Materials.MiscAttributes.Transparency")]
+        public VL.Core.IVLNode __p_G6EU7nWHStUNGFp2vb6xLK;
+        
+        /// <summary>
+        /// Holds the cache manager for one button index. A region lives as long as its index stays
+        /// inside the button count.
+        /// </summary>
+        [System.Serializable]
+        private sealed class __KmCAXMcCWIJNM78l6t5sZk : System.IDisposable
+        {
+            
+            [VL.Core.ElementAttribute(TracingId = 42036u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "TmNBKuccwOEM9ujR1s7RXM", Name = "Cache", IsManaged=true, IsAutoGenerated = true)]
+            public VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<ButtonComponent_C>, System.ValueTuple<Stride.Core.Mathematics.Color4, float, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>> __cache_TmNBKuccwOEM9ujR1s7RXM;
+
+            public __KmCAXMcCWIJNM78l6t5sZk()
+            {
+            }
+            
+            /// <summary>
+            /// This copies the reference to the cache manager and does not clone it. Both objects
+            /// then share one manager until one of them is assigned a new one.
+            /// </summary>
+            public __KmCAXMcCWIJNM78l6t5sZk(DisplayButtons_C9j3AvbiYCtQHQmgpwidU5.__KmCAXMcCWIJNM78l6t5sZk other)
+            {
+                __cache_TmNBKuccwOEM9ujR1s7RXM = other.__cache_TmNBKuccwOEM9ujR1s7RXM;
+            }
+            
+            void System.IDisposable.Dispose()
+            {
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__cache_TmNBKuccwOEM9ujR1s7RXM);
+            }
+            }
+
+        /// <summary>
+        /// Creates a live instance that has every node it needs and is bound to the given context.
+        /// </summary>
+        [VL.Core.CompilerServices.CreateNewAttribute]
+        public static DisplayButtons_C9j3AvbiYCtQHQmgpwidU5 Create(VL.Core.NodeContext Node_Context)
+        {
+            var instance = new DisplayButtons_C9j3AvbiYCtQHQmgpwidU5(Node_Context, VL.Core.VLObject.NewIdentity());
+            return instance.__Create__(Node_Context);
+        }
+
+        /// <summary>
+        /// Creates a placeholder under the default context. Its node fields hold default values,
+        /// not nodes created for a context.
+        /// </summary>
+        [VL.Core.CompilerServices.CreateDefaultAttribute]
+        public static DisplayButtons_C9j3AvbiYCtQHQmgpwidU5 CreateDefault()
+        {
+            var instance = new DisplayButtons_C9j3AvbiYCtQHQmgpwidU5(VL.Core.NodeContext.Default, VL.Core.VLObject.NewIdentity());
+            return instance.__CreateDefault__();
+        }
+
+        public DisplayButtons_C9j3AvbiYCtQHQmgpwidU5 Update(System.Collections.IEnumerable Input_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Helpers_In, out Stride.Engine.Entity Output_Out)
+        {
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> instanceColors = default;
+            VL.Lib.Collections.Spread<float> instanceGlows = default;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> ringTransforms = default, capTransforms = default, boundsTransforms = default;
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> colorVar = default;
+            VL.Stride.Shaders.ShaderFX.SetVar<float> glowVar = default;
+            Stride.Engine.InstancingComponent capInstancing = default, ringInstancing = default, boxInstancing = default;
+            Stride.Engine.Entity capEntity = default, boxEntity = default, ringEntity = default;
+            Stride.Rendering.Material boxMaterial = default, ringMaterial = default, capMaterial = default;
+            Stride.Core.Mathematics.Matrix boundsTransform = default, ringTransform = default, capTransform = default;
+            Stride.Rendering.Model capModelWithMaterials = default;
+
+            VL.Lib.IO.Path capModelPath = __slot_Eli9OgkJ5SMOUSbdYqtNVc;
+            bool capModelOption = __slot_LGnveNiuHEnNAyzNRXFYuZ;
+            float modelValue = __slot_UzrDCHPLDazQSgL1Jyqyer;
+            Stride.Core.Mathematics.Vector3 modelVector = __slot_VgPKRL3B6Q4MSzYpvy5l7D;
+            bool forceUpdate = __slot_IPOq0Utd6czQSD1fMFpgB2;
+            Stride.Core.Mathematics.Vector3 boxSize = __slot_RJQeifFOqt5MgsPvxBVskm;
+            VL.Lib.IO.Path ringModelPath = __slot_DkwpM4sMzfYOLdpb65AcOw;
+            bool ringModelOption = __slot_M8S3M7rWtSaLuT0TmsnTLg;
+
+            System.Collections.Generic.IEnumerable<ButtonComponent_C> buttons;
+            // Items in the input that are not ButtonComponent_C are skipped without any error. If
+            // the input is empty, all five per-instance spreads come out empty and no instances
+            // are drawn.
+            _VL_Collections_.Collections.Sequence._Operations_.OfType<ButtonComponent_C>(Input_In, out buttons);
+
+            // On the first frame no lifetime manager exists yet, so an empty one is created from a
+            // null spread.
+            VL.Lib.Runtime.ImmutableLifetimeManager lifetimeManager = this.__loop_AhI8SdHQPqWPCxlRdbxnSZ ?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
+            VL.Lib.Runtime.ImmutableLifetimeManager.Iterator lifetimeIterator = lifetimeManager.GetIterator(base.__GetContext__());
+            // The number 16 is only a starting capacity for the builder. The committed spread
+            // holds exactly one entry per button.
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.Color4> colorBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Color4>(__cp_QegzXH9ajR6LVlzTXaEOXB, 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<float> glowBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__cp_MW3UkgBNHOlNFcV2NGeEJ2, 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.Matrix> ringTransformBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Matrix>(__cp_QI2EMQM4uz0Ow37DktHnyH, 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.Matrix> capTransformBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Matrix>(__cp_EixBmG3ELW9PL9gE0IkxFY, 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.Matrix> boundsTransformBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Matrix>(__cp_T4MyK6Vitx2MnPbOzKOS81, 16);
+
+            try
+            {
+                foreach (ButtonComponent_C button in buttons)
+                {
+                    __KmCAXMcCWIJNM78l6t5sZk region;
+                    // Regions are matched to buttons by their position in the input sequence, not
+                    // by button identity. If buttons are reordered, each one picks up the damper
+                    // state that belonged to whichever button was at its index before. That can
+                    // make the glow and press briefly jump.
+                    if (!lifetimeIterator.MoveNext<__KmCAXMcCWIJNM78l6t5sZk>(out region))
+                    {
+                        // The first time an index is seen, a new region is made for it. Once the
+                        // iterator is committed, regions beyond the current button count are
+                        // dropped.
+                        lifetimeIterator.Add((object)(region = new __KmCAXMcCWIJNM78l6t5sZk()));
+                    }
+
+                    bool isReplacing = false;
+
+                    var cacheManager = region.__cache_TmNBKuccwOEM9ujR1s7RXM;
+                    if ((object)cacheManager == null)
+                    {
+                        cacheManager = new VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<ButtonComponent_C>, System.ValueTuple<Stride.Core.Mathematics.Color4, float, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>>(new System.ValueTuple<Stride.Core.Mathematics.Color4, float, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>(_CoreLibBasics_.Color.RGBA._Operations_.CreateDefault(), 0f, _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault()));
+                    }
+
+                    System.ValueTuple<ButtonComponent_C> cacheInput = System.ValueTuple.Create<ButtonComponent_C>(button);
+                    System.ValueTuple<Stride.Core.Mathematics.Color4, float, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix> cacheOutput = cacheManager.Outputs;
+
+                    // The force flag is set to true, so this branch runs for every button on every
+                    // frame. The two dampers need a fresh target on each frame to keep animating.
+                    // If the flag were false, they would freeze whenever the same button object
+                    // came in again.
+                    if (forceUpdate || cacheManager.InputsChanged(cacheInput))
+                    {
+                        // State is kept per cache region. It is null the first time, and then the
+                        // two dampers are created with their own clocks and sub-contexts.
+                        __DBnPLF9V7OyOi6trme72bc state = VL.Core.CompilationHelper.Restore<__DBnPLF9V7OyOi6trme72bc>((object)cacheManager.State, base.__GetContext__());
+                        if (state == null)
+                        {
+                            state = new __DBnPLF9V7OyOi6trme72bc()
+                            {
+                                __pin_group_Input_In_I3yR9oYu6CYNH0aPRKtaH2 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Color4>(),
+                                __pin_group_Input_In_PTwjRx2TbOWQaonX6gP4RN = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Color4>(),
+                                __pin_group_Input_In_RyHeBv3jvgYOGr4qFHOkc3 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>(),
+                                __pin_group_Input_In_G5utgM5fcd5OTrT1DhwDKM = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>()
+                            };
+                            VL.Core.NodeContext glowDamperContext = base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "CGaEtM1He8yMO8DhBAY227", 44575u);
+                            VL.Lib.Animation.IClock glowClock = _CoreLibBasics_.Animation.IClock.Advanced._Operations_.CreateDefault();
+                            state.__p_CGkMrH0Br3zQO4AaSLK957 = _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z.Create(glowDamperContext, glowClock);
+                            VL.Core.NodeContext pressDamperContext = base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "H3lkAzQNdGqPuyaN3Brjhi", 44805u);
+                            VL.Lib.Animation.IClock pressClock = _CoreLibBasics_.Animation.IClock.Advanced._Operations_.CreateDefault();
+                            state.__p_H3lkAzQNdGqPuyaN3Brjhi = _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z.Create(pressDamperContext, pressClock);
+                        }
+
+                        float idleGlow = __slot_JCr1v4dELp9LsvjLRDUwrL;
+                        float hoverGlow = __slot_JQ2jkko0u4gPiDBPu6BXLv;
+                        Stride.Core.Mathematics.Vector3 positionFactor = __slot_VZNffh7xwqVO4lBsjtVKnz;
+                        Stride.Core.Mathematics.Vector3 rotationOffset = __slot_Rb5X4uhIaNjPMNQfr2Zukj;
+
+                        IEntity_I entity;
+                        ((IComponent_I)button).GetThisEntity(out entity);
+                        VL.Lib.Collections.Spread<IComponent_I> components;
+                        entity.GetComponents(out components);
+
+                        System.Collections.Generic.IEnumerable<HoverComponent_C> hoverComponents;
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<HoverComponent_C>((System.Collections.IEnumerable)components, out hoverComponents);
+                        HoverComponent_C hoverComponent;
+                        // If the entity has no hover component, a default one is used in its
+                        // place. Neither the hover nor the active state is then assumed.
+                        _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<System.Collections.Generic.IEnumerable<HoverComponent_C>, HoverComponent_C>(hoverComponents, HoverComponent_C.CreateDefault(), out System.Collections.Generic.IEnumerable<HoverComponent_C> _, out hoverComponent);
+                        bool isHovered, isActive;
+                        hoverComponent.GetHover(out isHovered, out isActive, out int _);
+
+                        // Converting the hover flag gives 0 or 1, and that number is used to index
+                        // the two-entry spreads below. Entry 0 is the idle choice and entry 1 is
+                        // the hovered choice.
+                        int hoverIndex = System.Convert.ToInt32(isHovered);
+
+                        System.Collections.Generic.IEnumerable<ColorComponent_C> colorComponents;
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<ColorComponent_C>((System.Collections.IEnumerable)components, out colorComponents);
+                        ColorComponent_C colorComponent;
+                        _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<System.Collections.Generic.IEnumerable<ColorComponent_C>, ColorComponent_C>(colorComponents, ColorComponent_C.CreateDefault(), out System.Collections.Generic.IEnumerable<ColorComponent_C> _, out colorComponent);
+                        Stride.Core.Mathematics.Color4 baseColor;
+                        colorComponent.GetColor(out baseColor);
+
+                        Stride.Core.Mathematics.Color4 dimFactor = __c_KQnZfeltv2RLVNiK3SEk6H;
+                        Stride.Core.Mathematics.Color4 dimmedColor;
+                        // The colour is multiplied per channel by 0.48, with alpha multiplied by
+                        // 1. For example, a base of (1, 0.5, 0, 1) becomes (0.48, 0.24, 0, 1).
+                        // This dimmed colour is what an idle button shows.
+                        Stride.Core.Mathematics.Color4.Modulate(ref baseColor, ref dimFactor, out dimmedColor);
+
+                        var hoverColorBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Color4>(state.__pin_group_Input_In_I3yR9oYu6CYNH0aPRKtaH2, 2);
+                        hoverColorBuilder.Add(dimmedColor);
+                        hoverColorBuilder.Add(baseColor);
+                        VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> hoverColors = hoverColorBuilder.Commit();
+                        Stride.Core.Mathematics.Color4 hoverColor;
+                        // If the button is not hovered, index 0 picks the dimmed colour. If it is
+                        // hovered, index 1 picks the full base colour.
+                        _CoreLibBasics_.Control._Operations_.Switch<Stride.Core.Mathematics.Color4, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(hoverIndex, hoverColors, out hoverColor);
+
+                        // The active flag overrides the hover result. When it is active, index 1
+                        // picks the default RGBA colour instead of either hover colour.
+                        int activeIndex = System.Convert.ToInt32(isActive);
+                        var activeColorBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Color4>(state.__pin_group_Input_In_PTwjRx2TbOWQaonX6gP4RN, 2);
+                        activeColorBuilder.Add(hoverColor);
+                        activeColorBuilder.Add(_CoreLibBasics_.Color.RGBA._Operations_.CreateDefault());
+                        VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> activeColors = activeColorBuilder.Commit();
+                        Stride.Core.Mathematics.Color4 buttonColor;
+                        _CoreLibBasics_.Control._Operations_.Switch<Stride.Core.Mathematics.Color4, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(activeIndex, activeColors, out buttonColor);
+
+                        var hoverGlowBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(state.__pin_group_Input_In_RyHeBv3jvgYOGr4qFHOkc3, 2);
+                        hoverGlowBuilder.Add(idleGlow);
+                        hoverGlowBuilder.Add(hoverGlow);
+                        VL.Lib.Collections.Spread<float> hoverGlows = hoverGlowBuilder.Commit();
+                        float hoverGlowValue;
+                        // The idle glow is 0 and the hovered glow is 0.27. They are chosen by the
+                        // same hover index as the colour.
+                        _CoreLibBasics_.Control._Operations_.Switch<float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(hoverIndex, hoverGlows, out hoverGlowValue);
+
+                        var activeGlowBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(state.__pin_group_Input_In_G5utgM5fcd5OTrT1DhwDKM, 2);
+                        activeGlowBuilder.Add(hoverGlowValue);
+                        // An active button asks for a glow of 0.7, which is higher than the
+                        // hovered glow.
+                        activeGlowBuilder.Add(0.7f);
+                        VL.Lib.Collections.Spread<float> activeGlows = activeGlowBuilder.Commit();
+                        float targetGlow;
+                        _CoreLibBasics_.Control._Operations_.Switch<float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(activeIndex, activeGlows, out targetGlow);
+
+                        float glow;
+                        // The damper only eases toward the target glow. The value that is actually
+                        // drawn lags behind the hover and press changes by about the given time of
+                        // 1.
+                        _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z glowDamper = state.__p_CGkMrH0Br3zQO4AaSLK957.Update(targetGlow, 1f, false, false, false, out glow, out float _, out float _, out _VL_Animation_.Animation.Functions.OscillatorFunction_C<float> _, out bool _);
+
+                        System.Collections.Generic.IEnumerable<BoundsComponent_C> boundsComponents;
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<BoundsComponent_C>((System.Collections.IEnumerable)components, out boundsComponents);
+                        BoundsComponent_C boundsComponent;
+                        // If the entity has no bounds component, default bounds are used. The
+                        // size, rotation and position then come from that default.
+                        _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<System.Collections.Generic.IEnumerable<BoundsComponent_C>, BoundsComponent_C>(boundsComponents, BoundsComponent_C.CreateDefault(), out System.Collections.Generic.IEnumerable<BoundsComponent_C> _, out boundsComponent);
+                        Stride.Core.Mathematics.Vector3 boundsSize, boundsRotation, boundsPosition;
+                        boundsComponent.GetBounds(out boundsSize, out boundsRotation, out boundsPosition);
+
+                        float sizeX;
+                        // Only the X size is read. It scales the ring evenly on all three axes, so
+                        // the ring stays round no matter how large the Y and Z sizes are.
+                        VL.Lib.Mathematics.Vector3Nodes.Vector(ref boundsSize, out sizeX, out float _, out float _);
+
+                        Stride.Core.Mathematics.Vector3 positionOffset;
+                        // This offset is multiplied per axis by the bounds size. For example, a
+                        // size of (2, 1, 0.5) times (0, -0.5, 0) gives (0, -0.5, 0), which moves
+                        // the ring down by half the height from the bounds position.
+                        VL.Lib.Mathematics.Vector3Nodes.Multiply(ref positionFactor, ref boundsSize, out positionOffset);
+                        Stride.Core.Mathematics.Vector3 ringPosition;
+                        Stride.Core.Mathematics.Vector3.Add(ref positionOffset, ref boundsPosition, out ringPosition);
+
+                        // The bounds transform uses the full size as its scale. The helper box is
+                        // built with a size of 1, 1, 1, so here it comes out exactly as large as
+                        // the bounds.
+                        _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), boundsSize, boundsRotation, boundsPosition, ref boundsTransform);
+
+                        Stride.Core.Mathematics.Vector3 ringRotation;
+                        // The ring takes the button's rotation plus a fixed 0.75 on X, so it is
+                        // tilted compared with the bounds box.
+                        Stride.Core.Mathematics.Vector3.Add(ref boundsRotation, ref rotationOffset, out ringRotation);
+                        Stride.Core.Mathematics.Vector3 ringScale = new Stride.Core.Mathematics.Vector3(sizeX, sizeX, sizeX);
+                        _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), ringScale, ringRotation, ringPosition, ref ringTransform);
+
+                        System.Collections.Generic.IEnumerable<ButtonComponent_C> buttonComponents;
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<ButtonComponent_C>((System.Collections.IEnumerable)components, out buttonComponents);
+                        ButtonComponent_C buttonComponent;
+                        // The press flag is read from the entity's first ButtonComponent_C, not
+                        // from the loop variable itself. These are the same only when the entity
+                        // has one button component.
+                        _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<System.Collections.Generic.IEnumerable<ButtonComponent_C>, ButtonComponent_C>(buttonComponents, ButtonComponent_C.CreateDefault(), out System.Collections.Generic.IEnumerable<ButtonComponent_C> _, out buttonComponent);
+                        bool isPressed;
+                        buttonComponent.GetButton(out string _, out isPressed);
+
+                        float press;
+                        // The pressed flag becomes 0 or 1 and serves as the damper's target. Its
+                        // damped output stays between these values, which keeps the Lerp below
+                        // within its range.
+                        _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z pressDamper = state.__p_H3lkAzQNdGqPuyaN3Brjhi.Update(System.Convert.ToSingle(isPressed), 1f, false, false, false, out press, out float _, out float _, out _VL_Animation_.Animation.Functions.OscillatorFunction_C<float> _, out bool _);
+
+                        // The cap moves from 0 at rest to -0.27 on Z when fully pressed. For
+                        // example, a damped press value of 0.5 gives a depth of -0.135. Because
+                        // the damper eases between 0 and 1, the cap slides instead of jumping.
+                        float pressDepth = VL.Lib.Primitive.Float32Extensions.Lerp(0f, -0.27f, press);
+                        Stride.Core.Mathematics.Vector3 pressOffset = new Stride.Core.Mathematics.Vector3(0f, 0f, pressDepth);
+                        // The cap transform is taken from the ring transform and then moved by the
+                        // press offset. That way the cap keeps the ring's scale, rotation and
+                        // position, and only sinks on Z.
+                        _CoreLibBasics_._3D.Transform._Operations_.Translate(ringTransform, pressOffset, ref capTransform);
+
+                        // In an immutable context, the state is copied only when one of its
+                        // references or the stored size changed. An unchanged state keeps its
+                        // identity, which lets the cache see that nothing moved.
+                        if (base.__GetContext__().IsImmutable)
+                        {
+                            if (!((object)hoverColors == (object)state.__pin_group_Input_In_I3yR9oYu6CYNH0aPRKtaH2
+                                && (object)activeColors == (object)state.__pin_group_Input_In_PTwjRx2TbOWQaonX6gP4RN
+                                && (object)hoverGlows == (object)state.__pin_group_Input_In_RyHeBv3jvgYOGr4qFHOkc3
+                                && (object)activeGlows == (object)state.__pin_group_Input_In_G5utgM5fcd5OTrT1DhwDKM
+                                && (object)glowDamper == (object)state.__p_CGkMrH0Br3zQO4AaSLK957
+                                && sizeX == state.__slot_G4zkD4Nv0BhON1DbFyxU4T
+                                && (object)pressDamper == (object)state.__p_H3lkAzQNdGqPuyaN3Brjhi))
+                            {
+                                state = new __DBnPLF9V7OyOi6trme72bc(state)
+                                {
+                                    __pin_group_Input_In_I3yR9oYu6CYNH0aPRKtaH2 = hoverColors,
+                                    __pin_group_Input_In_PTwjRx2TbOWQaonX6gP4RN = activeColors,
+                                    __pin_group_Input_In_RyHeBv3jvgYOGr4qFHOkc3 = hoverGlows,
+                                    __pin_group_Input_In_G5utgM5fcd5OTrT1DhwDKM = activeGlows,
+                                    __p_CGkMrH0Br3zQO4AaSLK957 = glowDamper,
+                                    __slot_G4zkD4Nv0BhON1DbFyxU4T = sizeX,
+                                    __p_H3lkAzQNdGqPuyaN3Brjhi = pressDamper
+                                };
+                            }
+                        }
+                        else
+                        {
+                            state.__pin_group_Input_In_I3yR9oYu6CYNH0aPRKtaH2 = hoverColors;
+                            state.__pin_group_Input_In_PTwjRx2TbOWQaonX6gP4RN = activeColors;
+                            state.__pin_group_Input_In_RyHeBv3jvgYOGr4qFHOkc3 = hoverGlows;
+                            state.__pin_group_Input_In_G5utgM5fcd5OTrT1DhwDKM = activeGlows;
+                            state.__p_CGkMrH0Br3zQO4AaSLK957 = glowDamper;
+                            state.__slot_G4zkD4Nv0BhON1DbFyxU4T = sizeX;
+                            state.__p_H3lkAzQNdGqPuyaN3Brjhi = pressDamper;
+                        }
+
+                        // The order of this tuple is fixed. Items 1 to 5 are read back below as
+                        // colour, glow, ring, cap and bounds, so the two places must change
+                        // together.
+                        cacheOutput = new System.ValueTuple<Stride.Core.Mathematics.Color4, float, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>(buttonColor, glow, ringTransform, capTransform, boundsTransform);
+
+                        //Update the state store in the cache region. Note that we pass along whether we are currently replacing an existing vlobject.
+                        cacheManager = cacheManager.Update(cacheInput, base.__GetContext__().IsImmutable, isReplacing, (object)state, cacheOutput);
+                    }
+                    else
+                    {
+                        //Update the cache region, note that we pass along whether we are currently replacing an existing vlobject.
+                        cacheManager.Update(cacheInput, base.__GetContext__().IsImmutable, isReplacing);
+                    }
+
+                    if (base.__GetContext__().IsImmutable)
+                    {
+                        // A new region object is made only when the cache manager was replaced.
+                        // This keeps the lifetime iterator's comparison by reference working.
+                        if ((object)cacheManager != (object)region.__cache_TmNBKuccwOEM9ujR1s7RXM)
+                        {
+                            region = new __KmCAXMcCWIJNM78l6t5sZk(region)
+                            {
+                                __cache_TmNBKuccwOEM9ujR1s7RXM = cacheManager
+                            };
+                        }
+                    }
+                    else
+                    {
+                        region.__cache_TmNBKuccwOEM9ujR1s7RXM = cacheManager;
+                    }
+
+                    // This must run once for each button, after any replacement of the region.
+                    // Otherwise the iterator would keep the old region at this index.
+                    lifetimeIterator.Update((object)region);
+
+                    // These five builders are filled in the same order for each button. That keeps
+                    // the same index pointing to the same button in every spread.
+                    colorBuilder.Add(cacheOutput.Item1);
+                    glowBuilder.Add(cacheOutput.Item2);
+                    ringTransformBuilder.Add(cacheOutput.Item3);
+                    capTransformBuilder.Add(cacheOutput.Item4);
+                    boundsTransformBuilder.Add(cacheOutput.Item5);
+                }
+            }
+            finally
+            {
+                // The commits happen in a finally block, so the lifetime manager and the spreads
+                // stay in step with what was processed, even if a button throws part way through.
+                lifetimeManager = lifetimeIterator.Commit();
+                instanceColors = colorBuilder.Commit();
+                instanceGlows = glowBuilder.Commit();
+                ringTransforms = ringTransformBuilder.Commit();
+                capTransforms = capTransformBuilder.Commit();
+                boundsTransforms = boundsTransformBuilder.Commit();
+            }
+
+            // The per-instance colours are passed to the shader as a variable. Its order must
+            // match the instance order of the cap transforms.
+            var colorPerInstance = __p_AyvQDNNgAeNMbceKIGqP3Y.Update<__AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(instanceColors, true, true, ref colorVar);
+
+            Stride.Rendering.Model capModel;
+            var capFileModel = __p_P5TSUDgdEzsK95ufcMYF0I.Update(capModelPath, modelValue, modelVector, true, capModelOption, out capModel, out bool _, out bool _);
+
+            bool hasCapModel;
+            // If the cap file did not load, the material stage is skipped and the model is used
+            // without the per-instance colour and glow. The material state kept from earlier stays
+            // as it was.
+            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned((object)capModel, out hasCapModel, out bool _);
+
+            __GJCuZ4k6QFdM3qkFilV3QE materialState = VL.Core.CompilationHelper.Restore<__GJCuZ4k6QFdM3qkFilV3QE>(this.__if_DnlJGaSPIb8Oes4bCGAwlF, base.__GetContext__());
+
+            Stride.Rendering.Model capModelOut;
+            if (hasCapModel)
+            {
+                // The material nodes are created only the first time a cap model is there. If the
+                // model is never loaded, the state stays null.
+                if (materialState == null)
+                {
+                    materialState = new __GJCuZ4k6QFdM3qkFilV3QE()
+                    {
+                        __pin_group_Input_In_IgsVAX89NOyOyIpZZyjecq = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Rendering.Material>()
+                    };
+                    materialState.__p_PSjnYrgkmfyLAosEKtlJXH = _VL_Stride_Rendering_.Stride.Models.WithMaterials_KbwMyFGOXtyOhAzUhwBjbu.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "PSjnYrgkmfyLAosEKtlJXH", 45960u));
+                    materialState.__p_VkSm8R2UBXQOaUXhfWs1Jj = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "VkNj5V6LVLSTmZWjlPo7Jb", 46030u));
+                    materialState.__p_CteLhqIZ2qRPbp4E4qa7uQ = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "CtsPmkPI2aESzm4D5nj5hP", 46120u), "", 0F);
+                    materialState.__p_JZfsQibqEZKQDma7B3Y7z7 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "JZdiRilgVFFGUkk7Y7H3e4", 46146u), "", 0F);
+                    materialState.__p_IYbsX6rCoGNMpspK8PPhYC = VL.Core.CompilationHelper.CreateNodeById(base.__GetContext__(), "Emissive", "Stride.Materials.ShadingAttributes");
+                    materialState.__p_A8MJXlI0sQ0MNN9lg9mLvM = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValuePerInstance_C3O7jTdZIFEN0KbBEzwujR<VL.Lib.Collections.Spread<float>>.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "A8SBIsP4aE4PPI8rn5qHwL", 46206u));
+                }
+
+                // The index list has one entry, 0, and it is paired with the one-material list
+                // built below.
+                VL.Lib.Collections.Spread<int> meshMaterialIndices = __slot_TG1Dvy7wZoLMn7OlIjd9UO;
+
+                var withMaterials = materialState.__p_PSjnYrgkmfyLAosEKtlJXH.Update(capModel, ref capModelWithMaterials);
+
+                var diffusePbr = materialState.__p_VkSm8R2UBXQOaUXhfWs1Jj.SetDiffuse(colorVar);
+
+                VL.Stride.Shaders.ShaderFX.SetVar<float> metalnessVar;
+                var metalnessIn = materialState.__p_CteLhqIZ2qRPbp4E4qa7uQ.Update(out metalnessVar);
+                var metalPbr = diffusePbr.SetMetalness(metalnessVar);
+
+                VL.Stride.Shaders.ShaderFX.SetVar<float> roughnessVar;
+                var roughnessIn = materialState.__p_JZfsQibqEZKQDma7B3Y7z7.Update(out roughnessVar);
+                var roughPbr = metalPbr.SetRoughness(roughnessVar);
+
+                // The glow spread must have the same length and order as the cap instances. It
+                // feeds the emissive input of each instance.
+                var glowPerInstance = materialState.__p_A8MJXlI0sQ0MNN9lg9mLvM.Update<__AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(instanceGlows, true, ref glowVar);
+
+                // Input 1 of the emissive node receives the per-instance glow variable. The
+                // feature read from output 0 then goes into the material.
+                VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(materialState.__p_IYbsX6rCoGNMpspK8PPhYC.Inputs[1], ref glowVar);
+
+                Stride.Rendering.Materials.MaterialEmissiveMapFeature emissiveFeature;
+                VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(materialState.__p_IYbsX6rCoGNMpspK8PPhYC.Outputs[0], out emissiveFeature);
+
+                Stride.Rendering.Materials.IMaterialEmissiveFeature emissive = emissiveFeature;
+                var emissivePbr = roughPbr.SetEmissive(emissive);
+
+                // The material built here is the only entry of the list that SetMaterials gets.
+                var capPbr = emissivePbr.Update(ref capMaterial);
+
+                var materialBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Rendering.Material>(materialState.__pin_group_Input_In_IgsVAX89NOyOyIpZZyjecq, 1);
+                materialBuilder.Add(capMaterial);
+                VL.Lib.Collections.Spread<Stride.Rendering.Material> materialInput = materialBuilder.Commit();
+
+                VL.Lib.Collections.Spread<Stride.Rendering.Material> materials;
+                _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Rendering.Material>(materialInput, out materials);
+
+                System.Collections.Generic.IReadOnlyList<Stride.Rendering.Material> materialList = materials;
+                var withMaterialsSet = withMaterials.SetMaterials(materialList);
+
+                System.Collections.Generic.IReadOnlyList<int> indexList = meshMaterialIndices;
+                var withIndicesSet = withMaterialsSet.SetMeshMaterialIndices(indexList);
+
+                capModelOut = capModelWithMaterials;
+
+                // The metalness of 0.18 and roughness of 0.35 are written to the value nodes
+                // stored in the material state. Their variables were passed to the material
+                // further up.
+                var metalnessInSet = metalnessIn.SetValue(0.18f);
+                var roughnessInSet = roughnessIn.SetValue(0.35f);
+
+                if (base.__GetContext__().IsImmutable)
+                {
+                    // The material state is replaced only when one of its node references changed.
+                    // Otherwise the same object is kept.
+                    if (!((object)withIndicesSet == (object)materialState.__p_PSjnYrgkmfyLAosEKtlJXH
+                        && (object)capPbr == (object)materialState.__p_VkSm8R2UBXQOaUXhfWs1Jj
+                        && (object)metalnessInSet == (object)materialState.__p_CteLhqIZ2qRPbp4E4qa7uQ
+                        && (object)roughnessInSet == (object)materialState.__p_JZfsQibqEZKQDma7B3Y7z7
+                        && (object)glowPerInstance == (object)materialState.__p_A8MJXlI0sQ0MNN9lg9mLvM
+                        && (object)materialInput == (object)materialState.__pin_group_Input_In_IgsVAX89NOyOyIpZZyjecq))
+                    {
+                        materialState = new __GJCuZ4k6QFdM3qkFilV3QE(materialState)
+                        {
+                            __p_PSjnYrgkmfyLAosEKtlJXH = withIndicesSet,
+                            __p_VkSm8R2UBXQOaUXhfWs1Jj = capPbr,
+                            __p_CteLhqIZ2qRPbp4E4qa7uQ = metalnessInSet,
+                            __p_JZfsQibqEZKQDma7B3Y7z7 = roughnessInSet,
+                            __p_A8MJXlI0sQ0MNN9lg9mLvM = glowPerInstance,
+                            __pin_group_Input_In_IgsVAX89NOyOyIpZZyjecq = materialInput
+                        };
+                    }
+                }
+                else
+                {
+                    materialState.__p_PSjnYrgkmfyLAosEKtlJXH = withIndicesSet;
+                    materialState.__p_VkSm8R2UBXQOaUXhfWs1Jj = capPbr;
+                    materialState.__p_CteLhqIZ2qRPbp4E4qa7uQ = metalnessInSet;
+                    materialState.__p_JZfsQibqEZKQDma7B3Y7z7 = roughnessInSet;
+                    materialState.__p_A8MJXlI0sQ0MNN9lg9mLvM = glowPerInstance;
+                    materialState.__pin_group_Input_In_IgsVAX89NOyOyIpZZyjecq = materialInput;
+                }
+            }
+            else
+            {
+                capModelOut = capModel;
+            }
+
+            var capModelEntity = __p_SDRAKNKZAbFOUgVQB2J65p.SetModel(capModelOut);
+
+            // The cap instances take the transforms that include the press offset. The ring
+            // instances below take the transforms without it.
+            var capInstancingSpread = __p_V2yq9hoNjOgOCCXs6c00P9.UpdateWorldMatrices(capTransforms, -1);
+            var capInstancingOut = capInstancingSpread.GetComponent(ref capInstancing);
+
+            var capComponentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6, 1);
+            capComponentBuilder.Add((Stride.Engine.EntityComponent)capInstancing);
+            VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> capComponentInput = capComponentBuilder.Commit();
+            VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> capComponents;
+            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(capComponentInput, out capComponents);
+
+            var capModelEntityWithComponents = capModelEntity.SetComponents(capComponents);
+            var capModelEntityEnabled = capModelEntityWithComponents.SetEnabled(true);
+            var capModelEntityOut = capModelEntityEnabled.Update(ref capEntity);
+
+            var ringInstancingSpread = __p_K6tA5Gi1jHTOVOGFc2hvOx.UpdateWorldMatrices(ringTransforms, -1);
+            var ringInstancingOut = ringInstancingSpread.GetComponent(ref ringInstancing);
+
+            var boxInstancingSpread = __p_Nseq6heEePJPLxKm0vAjnv.UpdateWorldMatrices(boundsTransforms, -1);
+            // With PostMultiply, the box instances are combined with the box model's own transform
+            // in that order. This matters because the box is built at unit size and is then scaled
+            // by each bounds transform.
+            Stride.Engine.ModelTransformUsage transformUsage = __c_FM9r8E6giIuOioBETfKoYf;
+            var boxInstancingWithUsage = boxInstancingSpread.SetModelTransformUsage(transformUsage);
+            var boxInstancingOut = boxInstancingWithUsage.GetComponent(ref boxInstancing);
+
+            var boxModel = __p_L8mIuy3jhI9O2WdLNsh74J.SetupModel(boxSize, 1);
+            var helperPbr = __p_UTuLIDzWSFjPwkiLt8Q0Hv.Update(ref boxMaterial);
+            var boxWithMaterial = boxModel.SetMaterial(boxMaterial);
+            // The helper box casts no shadow, so it cannot darken the buttons it surrounds.
+            var boxNoShadow = boxWithMaterial.SetIsShadowCaster(false);
+
+            var boxComponentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws, 1);
+            boxComponentBuilder.Add((Stride.Engine.EntityComponent)boxInstancing);
+            VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> boxComponentInput = boxComponentBuilder.Commit();
+            VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> boxComponents;
+            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(boxComponentInput, out boxComponents);
+
+            var boxWithComponents = boxNoShadow.SetComponents(boxComponents);
+            // Only the helper box follows the Helpers input. The ring and the cap are always
+            // turned on.
+            var boxEnabled = boxWithComponents.SetEnabled(Helpers_In);
+            var boxOut = boxEnabled.Update(ref boxEntity);
+
+            Stride.Rendering.Model ringModel;
+            // The ring model is loaded with the same two settings as the cap model, so both files
+            // are read in the same way.
+            var ringFileModel = __p_BKvXOYKN8x6M22E3WquMc9.Update(ringModelPath, modelValue, modelVector, true, ringModelOption, out ringModel, out bool _, out bool _);
+
+            var ringModelEntity = __p_F2Ncy0K0oCuO5YQ1zsJuhP.SetModel(ringModel);
+
+            VL.Stride.Shaders.ShaderFX.SetVar<float> ringMetalnessVar;
+            var ringMetalnessIn = __p_QyF27mmgNPZQRM4weqnm6g.Update(out ringMetalnessVar);
+            // The ring uses its own metallic material, not the per-instance one. All rings
+            // therefore look the same whatever the button states are.
+            var ringMetalPbr = __p_GGEasALezoHNdQcw8KbY6C.SetMetalness(ringMetalnessVar);
+
+            VL.Stride.Shaders.ShaderFX.SetVar<float> ringRoughnessVar;
+            var ringRoughnessIn = __p_Ie7FCMWoK3uLcPLjCbS3R9.Update(out ringRoughnessVar);
+            var ringRoughPbr = ringMetalPbr.SetRoughness(ringRoughnessVar);
+
+            var ringPbr = ringRoughPbr.Update(ref ringMaterial);
+            var ringModelEntityWithMaterial = ringModelEntity.SetMaterial(ringMaterial);
+
+            var ringComponentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(__pin_group_Input_In_LcelpAy6L1vN5RYori1buG, 1);
+            ringComponentBuilder.Add((Stride.Engine.EntityComponent)ringInstancing);
+            VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> ringComponentInput = ringComponentBuilder.Commit();
+            VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> ringComponents;
+            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(ringComponentInput, out ringComponents);
+
+            var ringModelEntityWithComponents = ringModelEntityWithMaterial.SetComponents(ringComponents);
+            var ringModelEntityEnabled = ringModelEntityWithComponents.SetEnabled(true);
+            var ringModelEntityOut = ringModelEntityEnabled.Update(ref ringEntity);
+
+            // The children are ring, cap and box, in that order. The group output always has these
+            // three children, even when a model failed to load.
+            var childBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(__pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY, 3);
+            childBuilder.Add(ringEntity);
+            childBuilder.Add(capEntity);
+            childBuilder.Add(boxEntity);
+            VL.Lib.Collections.Spread<Stride.Engine.Entity> children = childBuilder.Commit();
+
+            var groupWithChildren = __p_Gk9Ppd5IXnFPt1P1L6lbCY.SetChildren(children);
+            var groupEnabled = groupWithChildren.SetEnabled(true);
+            Stride.Engine.Entity groupEntity;
+            var groupOut = groupEnabled.Update(out groupEntity);
+
+            Stride.Core.Mathematics.Color4 helperColor = __c_ShO5ReT77Y5NpzWvvErqDo;
+            var helperPbrColored = helperPbr.SetColor(helperColor);
+            var helperPbrMetal = helperPbrColored.SetMatalness(0.09f);
+            var helperPbrRough = helperPbrMetal.SetRoughness(1.07f);
+
+            VL.Stride.Shaders.ShaderFX.SetVar<float> blendVar;
+            var blendIn = __p_S2bHtoL8vYzMEQLPPpamph.Update(out blendVar);
+            // Input 0 of the blend node receives the blend variable. Output 0 provides the
+            // transparency feature for the helper material.
+            VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_G6EU7nWHStUNGFp2vb6xLK.Inputs[0], ref blendVar);
+
+            Stride.Rendering.Materials.MaterialTransparencyBlendFeature blendFeature;
+            VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(__p_G6EU7nWHStUNGFp2vb6xLK.Outputs[0], out blendFeature);
+            Stride.Rendering.Materials.IMaterialTransparencyFeature transparency = blendFeature;
+            var helperPbrOut = helperPbrRough.SetTransparency(transparency);
+
+            // The ring gets a metalness of 0.91 and a roughness of 0.28 on the value nodes that
+            // are stored in this object.
+            var ringMetalnessInSet = ringMetalnessIn.SetValue(0.91f);
+            var ringRoughnessInSet = ringRoughnessIn.SetValue(0.28f);
+            var blendInSet = blendIn.SetValue(1.12f);
+
+            // The group entity is the only output. The ring, cap and box entities can be reached
+            // only as its children.
+            Output_Out = groupEntity;
+
+            DisplayButtons_C9j3AvbiYCtQHQmgpwidU5 result = this;
+            if (base.__GetContext__().IsImmutable)
+            {
+                // In an immutable context, this object is copied only when one of its fields lost
+                // its reference. The output of Update is then this same object or the copy.
+                if (!((object)lifetimeManager == (object)__loop_AhI8SdHQPqWPCxlRdbxnSZ
+                    && (object)instanceColors == (object)__cp_QegzXH9ajR6LVlzTXaEOXB
+                    && (object)instanceGlows == (object)__cp_MW3UkgBNHOlNFcV2NGeEJ2
+                    && (object)ringTransforms == (object)__cp_QI2EMQM4uz0Ow37DktHnyH
+                    && (object)capTransforms == (object)__cp_EixBmG3ELW9PL9gE0IkxFY
+                    && (object)boundsTransforms == (object)__cp_T4MyK6Vitx2MnPbOzKOS81
+                    && (object)colorPerInstance == (object)__p_AyvQDNNgAeNMbceKIGqP3Y
+                    && (object)capFileModel == (object)__p_P5TSUDgdEzsK95ufcMYF0I
+                    && (object)materialState == __if_DnlJGaSPIb8Oes4bCGAwlF
+                    && (object)capModelEntityOut == (object)__p_SDRAKNKZAbFOUgVQB2J65p
+                    && (object)capInstancingOut == (object)__p_V2yq9hoNjOgOCCXs6c00P9
+                    && (object)capComponentInput == (object)__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6
+                    && (object)ringInstancingOut == (object)__p_K6tA5Gi1jHTOVOGFc2hvOx
+                    && (object)boxInstancingOut == (object)__p_Nseq6heEePJPLxKm0vAjnv
+                    && (object)boxOut == (object)__p_L8mIuy3jhI9O2WdLNsh74J
+                    && (object)helperPbrOut == (object)__p_UTuLIDzWSFjPwkiLt8Q0Hv
+                    && (object)boxComponentInput == (object)__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws
+                    && (object)ringFileModel == (object)__p_BKvXOYKN8x6M22E3WquMc9
+                    && (object)ringModelEntityOut == (object)__p_F2Ncy0K0oCuO5YQ1zsJuhP
+                    && (object)ringMetalnessInSet == (object)__p_QyF27mmgNPZQRM4weqnm6g
+                    && (object)ringPbr == (object)__p_GGEasALezoHNdQcw8KbY6C
+                    && (object)ringRoughnessInSet == (object)__p_Ie7FCMWoK3uLcPLjCbS3R9
+                    && (object)ringComponentInput == (object)__pin_group_Input_In_LcelpAy6L1vN5RYori1buG
+                    && (object)children == (object)__pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY
+                    && (object)groupOut == (object)__p_Gk9Ppd5IXnFPt1P1L6lbCY
+                    && (object)blendInSet == (object)__p_S2bHtoL8vYzMEQLPPpamph))
+                {
+                    result = new DisplayButtons_C9j3AvbiYCtQHQmgpwidU5(this)
+                    {
+                        __loop_AhI8SdHQPqWPCxlRdbxnSZ = lifetimeManager,
+                        __cp_QegzXH9ajR6LVlzTXaEOXB = instanceColors,
+                        __cp_MW3UkgBNHOlNFcV2NGeEJ2 = instanceGlows,
+                        __cp_QI2EMQM4uz0Ow37DktHnyH = ringTransforms,
+                        __cp_EixBmG3ELW9PL9gE0IkxFY = capTransforms,
+                        __cp_T4MyK6Vitx2MnPbOzKOS81 = boundsTransforms,
+                        __p_AyvQDNNgAeNMbceKIGqP3Y = colorPerInstance,
+                        __p_P5TSUDgdEzsK95ufcMYF0I = capFileModel,
+                        __if_DnlJGaSPIb8Oes4bCGAwlF = materialState,
+                        __p_SDRAKNKZAbFOUgVQB2J65p = capModelEntityOut,
+                        __p_V2yq9hoNjOgOCCXs6c00P9 = capInstancingOut,
+                        __pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6 = capComponentInput,
+                        __p_K6tA5Gi1jHTOVOGFc2hvOx = ringInstancingOut,
+                        __p_Nseq6heEePJPLxKm0vAjnv = boxInstancingOut,
+                        __p_L8mIuy3jhI9O2WdLNsh74J = boxOut,
+                        __p_UTuLIDzWSFjPwkiLt8Q0Hv = helperPbrOut,
+                        __pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws = boxComponentInput,
+                        __p_BKvXOYKN8x6M22E3WquMc9 = ringFileModel,
+                        __p_F2Ncy0K0oCuO5YQ1zsJuhP = ringModelEntityOut,
+                        __p_QyF27mmgNPZQRM4weqnm6g = ringMetalnessInSet,
+                        __p_GGEasALezoHNdQcw8KbY6C = ringPbr,
+                        __p_Ie7FCMWoK3uLcPLjCbS3R9 = ringRoughnessInSet,
+                        __pin_group_Input_In_LcelpAy6L1vN5RYori1buG = ringComponentInput,
+                        __pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY = children,
+                        __p_Gk9Ppd5IXnFPt1P1L6lbCY = groupOut,
+                        __p_S2bHtoL8vYzMEQLPPpamph = blendInSet,
+                        __p_G6EU7nWHStUNGFp2vb6xLK = __p_G6EU7nWHStUNGFp2vb6xLK
+                    };
+                }
+            }
+            else
+            {
+                // In a mutable context, the fields are overwritten in place and the same instance
+                // is returned.
+                __loop_AhI8SdHQPqWPCxlRdbxnSZ = lifetimeManager;
+                __cp_QegzXH9ajR6LVlzTXaEOXB = instanceColors;
+                __cp_MW3UkgBNHOlNFcV2NGeEJ2 = instanceGlows;
+                __cp_QI2EMQM4uz0Ow37DktHnyH = ringTransforms;
+                __cp_EixBmG3ELW9PL9gE0IkxFY = capTransforms;
+                __cp_T4MyK6Vitx2MnPbOzKOS81 = boundsTransforms;
+                __p_AyvQDNNgAeNMbceKIGqP3Y = colorPerInstance;
+                __p_P5TSUDgdEzsK95ufcMYF0I = capFileModel;
+                __if_DnlJGaSPIb8Oes4bCGAwlF = materialState;
+                __p_SDRAKNKZAbFOUgVQB2J65p = capModelEntityOut;
+                __p_V2yq9hoNjOgOCCXs6c00P9 = capInstancingOut;
+                __pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6 = capComponentInput;
+                __p_K6tA5Gi1jHTOVOGFc2hvOx = ringInstancingOut;
+                __p_Nseq6heEePJPLxKm0vAjnv = boxInstancingOut;
+                __p_L8mIuy3jhI9O2WdLNsh74J = boxOut;
+                __p_UTuLIDzWSFjPwkiLt8Q0Hv = helperPbrOut;
+                __pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws = boxComponentInput;
+                __p_BKvXOYKN8x6M22E3WquMc9 = ringFileModel;
+                __p_F2Ncy0K0oCuO5YQ1zsJuhP = ringModelEntityOut;
+                __p_QyF27mmgNPZQRM4weqnm6g = ringMetalnessInSet;
+                __p_GGEasALezoHNdQcw8KbY6C = ringPbr;
+                __p_Ie7FCMWoK3uLcPLjCbS3R9 = ringRoughnessInSet;
+                __pin_group_Input_In_LcelpAy6L1vN5RYori1buG = ringComponentInput;
+                __pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY = children;
+                __p_Gk9Ppd5IXnFPt1P1L6lbCY = groupOut;
+                __p_S2bHtoL8vYzMEQLPPpamph = blendInSet;
+            }
+            return result;
+        }
+        
+        public DisplayButtons_C9j3AvbiYCtQHQmgpwidU5 __Create__(VL.Core.NodeContext Node_Context)
+        {
+            // This stops with an InsufficientExecutionStackException instead of overflowing the
+            // stack when node creation nests too deeply.
+            System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+            var __p_L8mIuy3jhI9O2WdLNsh74J = _VL_Stride_Engine_.Stride.Models.Box_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "L8pBte6uzL1X0MsJFpt39G", 44908U));
+            var __p_Nseq6heEePJPLxKm0vAjnv = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Nsqy8wcOnCJFCoBm3vRkde", 44959U));
+            var __p_V2yq9hoNjOgOCCXs6c00P9 = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "V2fa0wvAtAxXYSEu6m21I5", 44999U));
+            var __p_P5TSUDgdEzsK95ufcMYF0I = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "P5ALOUmiJzfS88daeGDE2J", 45789U));
+            var __p_SDRAKNKZAbFOUgVQB2J65p = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "SDRAKNKZAbFOUgVQB2J65p", 45874U));
+            var __p_F2Ncy0K0oCuO5YQ1zsJuhP = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "F2Vrs5O0aCpR4OM6adTjxH", 46316U));
+            var __p_BKvXOYKN8x6M22E3WquMc9 = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "BKxJIJPF7u2L27C4ZzlMy1", 46402U));
+            var __p_GGEasALezoHNdQcw8KbY6C = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GGWgrJBtoyDPbTvj3TaT6P", 46538U));
+            var __p_QyF27mmgNPZQRM4weqnm6g = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "QyX14qnqKDQWHD3brlga4k", 46606U), "", 0F);
+            var __p_Ie7FCMWoK3uLcPLjCbS3R9 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Ie5UGSKjP8aUaHRmXwS7G9", 46630U), "", 0F);
+            var __p_Gk9Ppd5IXnFPt1P1L6lbCY = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Gk0Bnp6EGzACz4R7C7ltWM", 46658U));
+            var __p_K6tA5Gi1jHTOVOGFc2hvOx = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "K6wP2Ho6wDRQCJGNi4ofJd", 46710U));
+            var __p_AyvQDNNgAeNMbceKIGqP3Y = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorPerInstance_NQz5iCetoSRM02WL9XZlpq<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "AypUOWIrHzNXbxgYHOhE6B", 46771U));
+            var __p_S2bHtoL8vYzMEQLPPpamph = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "S2iPqqL6uXmHLYSTLxpdkg", 46797U), "", 0F);
+            var __p_UTuLIDzWSFjPwkiLt8Q0Hv = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "UTiWQQsSAIaFylbKl9W4Se", 46814U));
+            var __p_G6EU7nWHStUNGFp2vb6xLK = VL.Core.CompilationHelper.CreateNodeById(Node_Context, "Blend", "Stride.Materials.MiscAttributes.Transparency");
+            var Node_Context_Output = this;
+            Node_Context_Output.__cp_QegzXH9ajR6LVlzTXaEOXB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Color4>();
+            Node_Context_Output.__cp_MW3UkgBNHOlNFcV2NGeEJ2 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
+            Node_Context_Output.__cp_QI2EMQM4uz0Ow37DktHnyH = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Matrix>();
+            Node_Context_Output.__cp_EixBmG3ELW9PL9gE0IkxFY = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Matrix>();
+            Node_Context_Output.__cp_T4MyK6Vitx2MnPbOzKOS81 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Matrix>();
+            Node_Context_Output.__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.EntityComponent>();
+            Node_Context_Output.__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.EntityComponent>();
+            Node_Context_Output.__pin_group_Input_In_LcelpAy6L1vN5RYori1buG = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.EntityComponent>();
+            Node_Context_Output.__pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
+            Node_Context_Output.__p_L8mIuy3jhI9O2WdLNsh74J = __p_L8mIuy3jhI9O2WdLNsh74J;
+            Node_Context_Output.__p_Nseq6heEePJPLxKm0vAjnv = __p_Nseq6heEePJPLxKm0vAjnv;
+            Node_Context_Output.__p_V2yq9hoNjOgOCCXs6c00P9 = __p_V2yq9hoNjOgOCCXs6c00P9;
+            Node_Context_Output.__p_P5TSUDgdEzsK95ufcMYF0I = __p_P5TSUDgdEzsK95ufcMYF0I;
+            Node_Context_Output.__p_SDRAKNKZAbFOUgVQB2J65p = __p_SDRAKNKZAbFOUgVQB2J65p;
+            Node_Context_Output.__p_F2Ncy0K0oCuO5YQ1zsJuhP = __p_F2Ncy0K0oCuO5YQ1zsJuhP;
+            Node_Context_Output.__p_BKvXOYKN8x6M22E3WquMc9 = __p_BKvXOYKN8x6M22E3WquMc9;
+            Node_Context_Output.__p_GGEasALezoHNdQcw8KbY6C = __p_GGEasALezoHNdQcw8KbY6C;
+            Node_Context_Output.__p_QyF27mmgNPZQRM4weqnm6g = __p_QyF27mmgNPZQRM4weqnm6g;
+            Node_Context_Output.__p_Ie7FCMWoK3uLcPLjCbS3R9 = __p_Ie7FCMWoK3uLcPLjCbS3R9;
+            Node_Context_Output.__p_Gk9Ppd5IXnFPt1P1L6lbCY = __p_Gk9Ppd5IXnFPt1P1L6lbCY;
+            Node_Context_Output.__p_K6tA5Gi1jHTOVOGFc2hvOx = __p_K6tA5Gi1jHTOVOGFc2hvOx;
+            Node_Context_Output.__p_AyvQDNNgAeNMbceKIGqP3Y = __p_AyvQDNNgAeNMbceKIGqP3Y;
+            Node_Context_Output.__p_S2bHtoL8vYzMEQLPPpamph = __p_S2bHtoL8vYzMEQLPPpamph;
+            Node_Context_Output.__p_UTuLIDzWSFjPwkiLt8Q0Hv = __p_UTuLIDzWSFjPwkiLt8Q0Hv;
+            Node_Context_Output.__p_G6EU7nWHStUNGFp2vb6xLK = __p_G6EU7nWHStUNGFp2vb6xLK;
+            // The lifetime manager and the material state stay null until the first Update. Update
+            // creates both of them when it is first needed.
+            Node_Context_Output.__loop_AhI8SdHQPqWPCxlRdbxnSZ = null;
+            Node_Context_Output.__if_DnlJGaSPIb8Oes4bCGAwlF = null;
+            return Node_Context_Output;
+        }
+        
+        
+        public DisplayButtons_C9j3AvbiYCtQHQmgpwidU5 __CreateDefault__()
+        {
+            var Node_Context_Output = this;
+            Node_Context_Output.__cp_QegzXH9ajR6LVlzTXaEOXB = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Color4>();
+            Node_Context_Output.__cp_MW3UkgBNHOlNFcV2NGeEJ2 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
+            Node_Context_Output.__cp_QI2EMQM4uz0Ow37DktHnyH = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Matrix>();
+            Node_Context_Output.__cp_EixBmG3ELW9PL9gE0IkxFY = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Matrix>();
+            Node_Context_Output.__cp_T4MyK6Vitx2MnPbOzKOS81 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Matrix>();
+            Node_Context_Output.__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.EntityComponent>();
+            Node_Context_Output.__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.EntityComponent>();
+            Node_Context_Output.__pin_group_Input_In_LcelpAy6L1vN5RYori1buG = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.EntityComponent>();
+            Node_Context_Output.__pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
+            Node_Context_Output.__loop_AhI8SdHQPqWPCxlRdbxnSZ = default(VL.Lib.Runtime.ImmutableLifetimeManager);
+            Node_Context_Output.__p_AyvQDNNgAeNMbceKIGqP3Y = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorPerInstance_NQz5iCetoSRM02WL9XZlpq<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>.CreateDefault();
+            Node_Context_Output.__p_P5TSUDgdEzsK95ufcMYF0I = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.CreateDefault();
+            Node_Context_Output.__if_DnlJGaSPIb8Oes4bCGAwlF = default(object);
+            Node_Context_Output.__p_SDRAKNKZAbFOUgVQB2J65p = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.CreateDefault();
+            Node_Context_Output.__p_V2yq9hoNjOgOCCXs6c00P9 = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
+            Node_Context_Output.__p_K6tA5Gi1jHTOVOGFc2hvOx = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
+            Node_Context_Output.__p_Nseq6heEePJPLxKm0vAjnv = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
+            Node_Context_Output.__p_L8mIuy3jhI9O2WdLNsh74J = _VL_Stride_Engine_.Stride.Models.Box_C.CreateDefault();
+            Node_Context_Output.__p_UTuLIDzWSFjPwkiLt8Q0Hv = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_C.CreateDefault();
+            Node_Context_Output.__p_BKvXOYKN8x6M22E3WquMc9 = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.CreateDefault();
+            Node_Context_Output.__p_F2Ncy0K0oCuO5YQ1zsJuhP = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.CreateDefault();
+            Node_Context_Output.__p_QyF27mmgNPZQRM4weqnm6g = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.CreateDefault();
+            Node_Context_Output.__p_GGEasALezoHNdQcw8KbY6C = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.CreateDefault();
+            Node_Context_Output.__p_Ie7FCMWoK3uLcPLjCbS3R9 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.CreateDefault();
+            Node_Context_Output.__p_Gk9Ppd5IXnFPt1P1L6lbCY = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.CreateDefault();
+            Node_Context_Output.__p_S2bHtoL8vYzMEQLPPpamph = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.CreateDefault();
+            Node_Context_Output.__p_G6EU7nWHStUNGFp2vb6xLK = default(VL.Core.IVLNode);
+            return Node_Context_Output;
+        }
+        
+        
+        /// <summary>
+        /// Each field is released through a shielded call, so a failure in one disposal does not
+        /// stop the others. The static settings are not released here.
+        /// </summary>
+        public void Dispose()
+        {
+            try
+            {
+            }
+            finally
+            {
+                
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__loop_AhI8SdHQPqWPCxlRdbxnSZ);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_AyvQDNNgAeNMbceKIGqP3Y);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_P5TSUDgdEzsK95ufcMYF0I);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__if_DnlJGaSPIb8Oes4bCGAwlF);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_SDRAKNKZAbFOUgVQB2J65p);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_V2yq9hoNjOgOCCXs6c00P9);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_K6tA5Gi1jHTOVOGFc2hvOx);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_Nseq6heEePJPLxKm0vAjnv);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_L8mIuy3jhI9O2WdLNsh74J);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_UTuLIDzWSFjPwkiLt8Q0Hv);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_BKvXOYKN8x6M22E3WquMc9);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_F2Ncy0K0oCuO5YQ1zsJuhP);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_QyF27mmgNPZQRM4weqnm6g);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_GGEasALezoHNdQcw8KbY6C);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ie7FCMWoK3uLcPLjCbS3R9);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_Gk9Ppd5IXnFPt1P1L6lbCY);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_S2bHtoL8vYzMEQLPPpamph);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_G6EU7nWHStUNGFp2vb6xLK);
+            
+            }
+        }
+        
+        void System.IDisposable.Dispose()
+        {
+            // Makes sure a service registry is current while the disposal runs, if none is current
+            // already.
+            using (var _ = __GetServiceRegistry__().MakeCurrentIfNone())
+            {
+                ((DisplayButtons_C9j3AvbiYCtQHQmgpwidU5)this).Dispose();
+            }
+        }
+        
+        public DisplayButtons_C9j3AvbiYCtQHQmgpwidU5()
+        {
+        }
+        
+        public DisplayButtons_C9j3AvbiYCtQHQmgpwidU5(VL.Core.NodeContext context, uint identity) : base(context, identity)
+        {
+        }
+        
+        /// <summary>
+        /// A shallow copy. The nodes and spreads are shared with the other object and not cloned.
+        /// </summary>
+        public DisplayButtons_C9j3AvbiYCtQHQmgpwidU5(DisplayButtons_C9j3AvbiYCtQHQmgpwidU5 other) : base(other)
+        {
+            this.__loop_AhI8SdHQPqWPCxlRdbxnSZ = other.__loop_AhI8SdHQPqWPCxlRdbxnSZ;
+            this.__cp_QegzXH9ajR6LVlzTXaEOXB = other.__cp_QegzXH9ajR6LVlzTXaEOXB;
+            this.__cp_MW3UkgBNHOlNFcV2NGeEJ2 = other.__cp_MW3UkgBNHOlNFcV2NGeEJ2;
+            this.__cp_QI2EMQM4uz0Ow37DktHnyH = other.__cp_QI2EMQM4uz0Ow37DktHnyH;
+            this.__cp_EixBmG3ELW9PL9gE0IkxFY = other.__cp_EixBmG3ELW9PL9gE0IkxFY;
+            this.__cp_T4MyK6Vitx2MnPbOzKOS81 = other.__cp_T4MyK6Vitx2MnPbOzKOS81;
+            this.__p_AyvQDNNgAeNMbceKIGqP3Y = other.__p_AyvQDNNgAeNMbceKIGqP3Y;
+            this.__p_P5TSUDgdEzsK95ufcMYF0I = other.__p_P5TSUDgdEzsK95ufcMYF0I;
+            this.__if_DnlJGaSPIb8Oes4bCGAwlF = other.__if_DnlJGaSPIb8Oes4bCGAwlF;
+            this.__p_SDRAKNKZAbFOUgVQB2J65p = other.__p_SDRAKNKZAbFOUgVQB2J65p;
+            this.__p_V2yq9hoNjOgOCCXs6c00P9 = other.__p_V2yq9hoNjOgOCCXs6c00P9;
+            this.__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6 = other.__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6;
+            this.__p_K6tA5Gi1jHTOVOGFc2hvOx = other.__p_K6tA5Gi1jHTOVOGFc2hvOx;
+            this.__p_Nseq6heEePJPLxKm0vAjnv = other.__p_Nseq6heEePJPLxKm0vAjnv;
+            this.__p_L8mIuy3jhI9O2WdLNsh74J = other.__p_L8mIuy3jhI9O2WdLNsh74J;
+            this.__p_UTuLIDzWSFjPwkiLt8Q0Hv = other.__p_UTuLIDzWSFjPwkiLt8Q0Hv;
+            this.__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws = other.__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws;
+            this.__p_BKvXOYKN8x6M22E3WquMc9 = other.__p_BKvXOYKN8x6M22E3WquMc9;
+            this.__p_F2Ncy0K0oCuO5YQ1zsJuhP = other.__p_F2Ncy0K0oCuO5YQ1zsJuhP;
+            this.__p_QyF27mmgNPZQRM4weqnm6g = other.__p_QyF27mmgNPZQRM4weqnm6g;
+            this.__p_GGEasALezoHNdQcw8KbY6C = other.__p_GGEasALezoHNdQcw8KbY6C;
+            this.__p_Ie7FCMWoK3uLcPLjCbS3R9 = other.__p_Ie7FCMWoK3uLcPLjCbS3R9;
+            this.__pin_group_Input_In_LcelpAy6L1vN5RYori1buG = other.__pin_group_Input_In_LcelpAy6L1vN5RYori1buG;
+            this.__p_Gk9Ppd5IXnFPt1P1L6lbCY = other.__p_Gk9Ppd5IXnFPt1P1L6lbCY;
+            this.__pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY = other.__pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY;
+            this.__p_S2bHtoL8vYzMEQLPPpamph = other.__p_S2bHtoL8vYzMEQLPPpamph;
+            this.__p_G6EU7nWHStUNGFp2vb6xLK = other.__p_G6EU7nWHStUNGFp2vb6xLK;
+        }
+        
+        /// <summary>
+        /// Fields missing from the dictionary keep their current values. The keys have to match the
+        /// field names exactly.
+        /// </summary>
+        protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
+        {
+            return this.__WITH__(
+            	VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Runtime.ImmutableLifetimeManager>(values, "__loop_AhI8SdHQPqWPCxlRdbxnSZ", ref this.__loop_AhI8SdHQPqWPCxlRdbxnSZ)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>(values, "__cp_QegzXH9ajR6LVlzTXaEOXB", ref this.__cp_QegzXH9ajR6LVlzTXaEOXB)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<float>>(values, "__cp_MW3UkgBNHOlNFcV2NGeEJ2", ref this.__cp_MW3UkgBNHOlNFcV2NGeEJ2)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix>>(values, "__cp_QI2EMQM4uz0Ow37DktHnyH", ref this.__cp_QI2EMQM4uz0Ow37DktHnyH)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix>>(values, "__cp_EixBmG3ELW9PL9gE0IkxFY", ref this.__cp_EixBmG3ELW9PL9gE0IkxFY)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix>>(values, "__cp_T4MyK6Vitx2MnPbOzKOS81", ref this.__cp_T4MyK6Vitx2MnPbOzKOS81)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorPerInstance_NQz5iCetoSRM02WL9XZlpq<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>>(values, "__p_AypUOWIrHzNXbxgYHOhE6B", ref this.__p_AyvQDNNgAeNMbceKIGqP3Y)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ>(values, "__p_P5ALOUmiJzfS88daeGDE2J", ref this.__p_P5TSUDgdEzsK95ufcMYF0I)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<object>(values, "__if_DnlJGaSPIb8Oes4bCGAwlF", ref this.__if_DnlJGaSPIb8Oes4bCGAwlF)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Models.ModelEntity_C>(values, "__p_SDRAKNKZAbFOUgVQB2J65p", ref this.__p_SDRAKNKZAbFOUgVQB2J65p)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r>(values, "__p_V2fa0wvAtAxXYSEu6m21I5", ref this.__p_V2yq9hoNjOgOCCXs6c00P9)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>(values, "__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6", ref this.__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r>(values, "__p_K6wP2Ho6wDRQCJGNi4ofJd", ref this.__p_K6tA5Gi1jHTOVOGFc2hvOx)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r>(values, "__p_Nsqy8wcOnCJFCoBm3vRkde", ref this.__p_Nseq6heEePJPLxKm0vAjnv)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Models.Box_C>(values, "__p_L8pBte6uzL1X0MsJFpt39G", ref this.__p_L8mIuy3jhI9O2WdLNsh74J)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_C>(values, "__p_UTiWQQsSAIaFylbKl9W4Se", ref this.__p_UTuLIDzWSFjPwkiLt8Q0Hv)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>(values, "__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws", ref this.__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ>(values, "__p_BKxJIJPF7u2L27C4ZzlMy1", ref this.__p_BKvXOYKN8x6M22E3WquMc9)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Models.ModelEntity_C>(values, "__p_F2Vrs5O0aCpR4OM6adTjxH", ref this.__p_F2Ncy0K0oCuO5YQ1zsJuhP)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl>(values, "__p_QyX14qnqKDQWHD3brlga4k", ref this.__p_QyF27mmgNPZQRM4weqnm6g)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT>(values, "__p_GGWgrJBtoyDPbTvj3TaT6P", ref this.__p_GGEasALezoHNdQcw8KbY6C)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl>(values, "__p_Ie5UGSKjP8aUaHRmXwS7G9", ref this.__p_Ie7FCMWoK3uLcPLjCbS3R9)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>>(values, "__pin_group_Input_In_LcelpAy6L1vN5RYori1buG", ref this.__pin_group_Input_In_LcelpAy6L1vN5RYori1buG)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>(values, "__p_Gk0Bnp6EGzACz4R7C7ltWM", ref this.__p_Gk9Ppd5IXnFPt1P1L6lbCY)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Engine.Entity>>(values, "__pin_group_Child_In_Gk0Bnp6EGzACz4R7C7ltWM", ref this.__pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl>(values, "__p_S2iPqqL6uXmHLYSTLxpdkg", ref this.__p_S2bHtoL8vYzMEQLPPpamph)
+            	, VL.Core.CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_G6EU7nWHStUNGFp2vb6xLK", ref this.__p_G6EU7nWHStUNGFp2vb6xLK)
+            );
+        }
+        
+        internal DisplayButtons_C9j3AvbiYCtQHQmgpwidU5 __WITH__(
+        	VL.Lib.Runtime.ImmutableLifetimeManager __loop_AhI8SdHQPqWPCxlRdbxnSZ
+        	, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> __cp_QegzXH9ajR6LVlzTXaEOXB
+        	, VL.Lib.Collections.Spread<float> __cp_MW3UkgBNHOlNFcV2NGeEJ2
+        	, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> __cp_QI2EMQM4uz0Ow37DktHnyH
+        	, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> __cp_EixBmG3ELW9PL9gE0IkxFY
+        	, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> __cp_T4MyK6Vitx2MnPbOzKOS81
+        	, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorPerInstance_NQz5iCetoSRM02WL9XZlpq<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>> __p_AyvQDNNgAeNMbceKIGqP3Y
+        	, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ __p_P5TSUDgdEzsK95ufcMYF0I
+        	, object __if_DnlJGaSPIb8Oes4bCGAwlF
+        	, _VL_Stride_Engine_.Stride.Models.ModelEntity_C __p_SDRAKNKZAbFOUgVQB2J65p
+        	, _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r __p_V2yq9hoNjOgOCCXs6c00P9
+        	, VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> __pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6
+        	, _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r __p_K6tA5Gi1jHTOVOGFc2hvOx
+        	, _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r __p_Nseq6heEePJPLxKm0vAjnv
+        	, _VL_Stride_Engine_.Stride.Models.Box_C __p_L8mIuy3jhI9O2WdLNsh74J
+        	, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_C __p_UTuLIDzWSFjPwkiLt8Q0Hv
+        	, VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> __pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws
+        	, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ __p_BKvXOYKN8x6M22E3WquMc9
+        	, _VL_Stride_Engine_.Stride.Models.ModelEntity_C __p_F2Ncy0K0oCuO5YQ1zsJuhP
+        	, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl __p_QyF27mmgNPZQRM4weqnm6g
+        	, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT __p_GGEasALezoHNdQcw8KbY6C
+        	, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl __p_Ie7FCMWoK3uLcPLjCbS3R9
+        	, VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> __pin_group_Input_In_LcelpAy6L1vN5RYori1buG
+        	, _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __p_Gk9Ppd5IXnFPt1P1L6lbCY
+        	, VL.Lib.Collections.Spread<Stride.Engine.Entity> __pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY
+        	, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl __p_S2bHtoL8vYzMEQLPPpamph
+        	, VL.Core.IVLNode __p_G6EU7nWHStUNGFp2vb6xLK
+        )
+        {
+            DisplayButtons_C9j3AvbiYCtQHQmgpwidU5 result = this;
+            if (this.__GetContext__().IsImmutable)
+            {
+                // This returns the object itself when every given value is the same reference as
+                // the field it would replace.
+                result = (
+                	(object)__loop_AhI8SdHQPqWPCxlRdbxnSZ == (object)this.__loop_AhI8SdHQPqWPCxlRdbxnSZ
+                	&& (object)__cp_QegzXH9ajR6LVlzTXaEOXB == (object)this.__cp_QegzXH9ajR6LVlzTXaEOXB
+                	&& (object)__cp_MW3UkgBNHOlNFcV2NGeEJ2 == (object)this.__cp_MW3UkgBNHOlNFcV2NGeEJ2
+                	&& (object)__cp_QI2EMQM4uz0Ow37DktHnyH == (object)this.__cp_QI2EMQM4uz0Ow37DktHnyH
+                	&& (object)__cp_EixBmG3ELW9PL9gE0IkxFY == (object)this.__cp_EixBmG3ELW9PL9gE0IkxFY
+                	&& (object)__cp_T4MyK6Vitx2MnPbOzKOS81 == (object)this.__cp_T4MyK6Vitx2MnPbOzKOS81
+                	&& (object)__p_AyvQDNNgAeNMbceKIGqP3Y == (object)this.__p_AyvQDNNgAeNMbceKIGqP3Y
+                	&& (object)__p_P5TSUDgdEzsK95ufcMYF0I == (object)this.__p_P5TSUDgdEzsK95ufcMYF0I
+                	&& __if_DnlJGaSPIb8Oes4bCGAwlF == this.__if_DnlJGaSPIb8Oes4bCGAwlF
+                	&& (object)__p_SDRAKNKZAbFOUgVQB2J65p == (object)this.__p_SDRAKNKZAbFOUgVQB2J65p
+                	&& (object)__p_V2yq9hoNjOgOCCXs6c00P9 == (object)this.__p_V2yq9hoNjOgOCCXs6c00P9
+                	&& (object)__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6 == (object)this.__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6
+                	&& (object)__p_K6tA5Gi1jHTOVOGFc2hvOx == (object)this.__p_K6tA5Gi1jHTOVOGFc2hvOx
+                	&& (object)__p_Nseq6heEePJPLxKm0vAjnv == (object)this.__p_Nseq6heEePJPLxKm0vAjnv
+                	&& (object)__p_L8mIuy3jhI9O2WdLNsh74J == (object)this.__p_L8mIuy3jhI9O2WdLNsh74J
+                	&& (object)__p_UTuLIDzWSFjPwkiLt8Q0Hv == (object)this.__p_UTuLIDzWSFjPwkiLt8Q0Hv
+                	&& (object)__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws == (object)this.__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws
+                	&& (object)__p_BKvXOYKN8x6M22E3WquMc9 == (object)this.__p_BKvXOYKN8x6M22E3WquMc9
+                	&& (object)__p_F2Ncy0K0oCuO5YQ1zsJuhP == (object)this.__p_F2Ncy0K0oCuO5YQ1zsJuhP
+                	&& (object)__p_QyF27mmgNPZQRM4weqnm6g == (object)this.__p_QyF27mmgNPZQRM4weqnm6g
+                	&& (object)__p_GGEasALezoHNdQcw8KbY6C == (object)this.__p_GGEasALezoHNdQcw8KbY6C
+                	&& (object)__p_Ie7FCMWoK3uLcPLjCbS3R9 == (object)this.__p_Ie7FCMWoK3uLcPLjCbS3R9
+                	&& (object)__pin_group_Input_In_LcelpAy6L1vN5RYori1buG == (object)this.__pin_group_Input_In_LcelpAy6L1vN5RYori1buG
+                	&& (object)__p_Gk9Ppd5IXnFPt1P1L6lbCY == (object)this.__p_Gk9Ppd5IXnFPt1P1L6lbCY
+                	&& (object)__pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY == (object)this.__pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY
+                	&& (object)__p_S2bHtoL8vYzMEQLPPpamph == (object)this.__p_S2bHtoL8vYzMEQLPPpamph
+                	&& (object)__p_G6EU7nWHStUNGFp2vb6xLK == (object)this.__p_G6EU7nWHStUNGFp2vb6xLK
+                	? (DisplayButtons_C9j3AvbiYCtQHQmgpwidU5)this : new DisplayButtons_C9j3AvbiYCtQHQmgpwidU5(this) {
+                		__loop_AhI8SdHQPqWPCxlRdbxnSZ = __loop_AhI8SdHQPqWPCxlRdbxnSZ,
+                		__cp_QegzXH9ajR6LVlzTXaEOXB = __cp_QegzXH9ajR6LVlzTXaEOXB,
+                		__cp_MW3UkgBNHOlNFcV2NGeEJ2 = __cp_MW3UkgBNHOlNFcV2NGeEJ2,
+                		__cp_QI2EMQM4uz0Ow37DktHnyH = __cp_QI2EMQM4uz0Ow37DktHnyH,
+                		__cp_EixBmG3ELW9PL9gE0IkxFY = __cp_EixBmG3ELW9PL9gE0IkxFY,
+                		__cp_T4MyK6Vitx2MnPbOzKOS81 = __cp_T4MyK6Vitx2MnPbOzKOS81,
+                		__p_AyvQDNNgAeNMbceKIGqP3Y = __p_AyvQDNNgAeNMbceKIGqP3Y,
+                		__p_P5TSUDgdEzsK95ufcMYF0I = __p_P5TSUDgdEzsK95ufcMYF0I,
+                		__if_DnlJGaSPIb8Oes4bCGAwlF = __if_DnlJGaSPIb8Oes4bCGAwlF,
+                		__p_SDRAKNKZAbFOUgVQB2J65p = __p_SDRAKNKZAbFOUgVQB2J65p,
+                		__p_V2yq9hoNjOgOCCXs6c00P9 = __p_V2yq9hoNjOgOCCXs6c00P9,
+                		__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6 = __pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6,
+                		__p_K6tA5Gi1jHTOVOGFc2hvOx = __p_K6tA5Gi1jHTOVOGFc2hvOx,
+                		__p_Nseq6heEePJPLxKm0vAjnv = __p_Nseq6heEePJPLxKm0vAjnv,
+                		__p_L8mIuy3jhI9O2WdLNsh74J = __p_L8mIuy3jhI9O2WdLNsh74J,
+                		__p_UTuLIDzWSFjPwkiLt8Q0Hv = __p_UTuLIDzWSFjPwkiLt8Q0Hv,
+                		__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws = __pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws,
+                		__p_BKvXOYKN8x6M22E3WquMc9 = __p_BKvXOYKN8x6M22E3WquMc9,
+                		__p_F2Ncy0K0oCuO5YQ1zsJuhP = __p_F2Ncy0K0oCuO5YQ1zsJuhP,
+                		__p_QyF27mmgNPZQRM4weqnm6g = __p_QyF27mmgNPZQRM4weqnm6g,
+                		__p_GGEasALezoHNdQcw8KbY6C = __p_GGEasALezoHNdQcw8KbY6C,
+                		__p_Ie7FCMWoK3uLcPLjCbS3R9 = __p_Ie7FCMWoK3uLcPLjCbS3R9,
+                		__pin_group_Input_In_LcelpAy6L1vN5RYori1buG = __pin_group_Input_In_LcelpAy6L1vN5RYori1buG,
+                		__p_Gk9Ppd5IXnFPt1P1L6lbCY = __p_Gk9Ppd5IXnFPt1P1L6lbCY,
+                		__pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY = __pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY,
+                		__p_S2bHtoL8vYzMEQLPPpamph = __p_S2bHtoL8vYzMEQLPPpamph,
+                		__p_G6EU7nWHStUNGFp2vb6xLK = __p_G6EU7nWHStUNGFp2vb6xLK
+                	}
+                );
+            }
+            else
+            {
+                this.__loop_AhI8SdHQPqWPCxlRdbxnSZ = __loop_AhI8SdHQPqWPCxlRdbxnSZ;
+                this.__cp_QegzXH9ajR6LVlzTXaEOXB = __cp_QegzXH9ajR6LVlzTXaEOXB;
+                this.__cp_MW3UkgBNHOlNFcV2NGeEJ2 = __cp_MW3UkgBNHOlNFcV2NGeEJ2;
+                this.__cp_QI2EMQM4uz0Ow37DktHnyH = __cp_QI2EMQM4uz0Ow37DktHnyH;
+                this.__cp_EixBmG3ELW9PL9gE0IkxFY = __cp_EixBmG3ELW9PL9gE0IkxFY;
+                this.__cp_T4MyK6Vitx2MnPbOzKOS81 = __cp_T4MyK6Vitx2MnPbOzKOS81;
+                this.__p_AyvQDNNgAeNMbceKIGqP3Y = __p_AyvQDNNgAeNMbceKIGqP3Y;
+                this.__p_P5TSUDgdEzsK95ufcMYF0I = __p_P5TSUDgdEzsK95ufcMYF0I;
+                this.__if_DnlJGaSPIb8Oes4bCGAwlF = __if_DnlJGaSPIb8Oes4bCGAwlF;
+                this.__p_SDRAKNKZAbFOUgVQB2J65p = __p_SDRAKNKZAbFOUgVQB2J65p;
+                this.__p_V2yq9hoNjOgOCCXs6c00P9 = __p_V2yq9hoNjOgOCCXs6c00P9;
+                this.__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6 = __pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6;
+                this.__p_K6tA5Gi1jHTOVOGFc2hvOx = __p_K6tA5Gi1jHTOVOGFc2hvOx;
+                this.__p_Nseq6heEePJPLxKm0vAjnv = __p_Nseq6heEePJPLxKm0vAjnv;
+                this.__p_L8mIuy3jhI9O2WdLNsh74J = __p_L8mIuy3jhI9O2WdLNsh74J;
+                this.__p_UTuLIDzWSFjPwkiLt8Q0Hv = __p_UTuLIDzWSFjPwkiLt8Q0Hv;
+                this.__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws = __pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws;
+                this.__p_BKvXOYKN8x6M22E3WquMc9 = __p_BKvXOYKN8x6M22E3WquMc9;
+                this.__p_F2Ncy0K0oCuO5YQ1zsJuhP = __p_F2Ncy0K0oCuO5YQ1zsJuhP;
+                this.__p_QyF27mmgNPZQRM4weqnm6g = __p_QyF27mmgNPZQRM4weqnm6g;
+                this.__p_GGEasALezoHNdQcw8KbY6C = __p_GGEasALezoHNdQcw8KbY6C;
+                this.__p_Ie7FCMWoK3uLcPLjCbS3R9 = __p_Ie7FCMWoK3uLcPLjCbS3R9;
+                this.__pin_group_Input_In_LcelpAy6L1vN5RYori1buG = __pin_group_Input_In_LcelpAy6L1vN5RYori1buG;
+                this.__p_Gk9Ppd5IXnFPt1P1L6lbCY = __p_Gk9Ppd5IXnFPt1P1L6lbCY;
+                this.__pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY = __pin_group_Child_In_Gk9Ppd5IXnFPt1P1L6lbCY;
+                this.__p_S2bHtoL8vYzMEQLPPpamph = __p_S2bHtoL8vYzMEQLPPpamph;
+                this.__p_G6EU7nWHStUNGFp2vb6xLK = __p_G6EU7nWHStUNGFp2vb6xLK;
+            }
+            return result;
+        }
+        
+        /// <summary>
+        /// Per-button state: the glow and press dampers, the four two-entry spreads the switches
+        /// choose from, and the last X size.
+        /// </summary>
+        [System.Serializable]
+        private sealed class __DBnPLF9V7OyOi6trme72bc : System.IDisposable
+        {
+            
+            [VL.Core.ElementAttribute(TracingId = 44575u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "CGaEtM1He8yMO8DhBAY227", Name = "Damper", IsManaged=true, IsAutoGenerated = true)]
+            public _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z __p_CGkMrH0Br3zQO4AaSLK957;
+            
+            [VL.Core.ElementAttribute(TracingId = 44805u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "H3lkAzQNdGqPuyaN3Brjhi", Name = "Damper", IsManaged=true, IsAutoGenerated = true)]
+            public _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z __p_H3lkAzQNdGqPuyaN3Brjhi;
+            
+            [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+            public VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> __pin_group_Input_In_I3yR9oYu6CYNH0aPRKtaH2;
+            
+            [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+            public VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> __pin_group_Input_In_PTwjRx2TbOWQaonX6gP4RN;
+            
+            [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+            public VL.Lib.Collections.Spread<float> __pin_group_Input_In_RyHeBv3jvgYOGr4qFHOkc3;
+            
+            [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+            public VL.Lib.Collections.Spread<float> __pin_group_Input_In_G5utgM5fcd5OTrT1DhwDKM;
+            
+            [VL.Core.ElementAttribute(TracingId = 44313u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "G4zkD4Nv0BhON1DbFyxU4T", Name = "__slot_G4zkD4Nv0BhON1DbFyxU4T")]
+            public float __slot_G4zkD4Nv0BhON1DbFyxU4T;
+
+            public __DBnPLF9V7OyOi6trme72bc()
+            {
+            }
+            
+            public __DBnPLF9V7OyOi6trme72bc(DisplayButtons_C9j3AvbiYCtQHQmgpwidU5.__DBnPLF9V7OyOi6trme72bc other)
+            {
+                this.__p_CGkMrH0Br3zQO4AaSLK957 = other.__p_CGkMrH0Br3zQO4AaSLK957;
+                this.__p_H3lkAzQNdGqPuyaN3Brjhi = other.__p_H3lkAzQNdGqPuyaN3Brjhi;
+                this.__pin_group_Input_In_I3yR9oYu6CYNH0aPRKtaH2 = other.__pin_group_Input_In_I3yR9oYu6CYNH0aPRKtaH2;
+                this.__pin_group_Input_In_PTwjRx2TbOWQaonX6gP4RN = other.__pin_group_Input_In_PTwjRx2TbOWQaonX6gP4RN;
+                this.__pin_group_Input_In_RyHeBv3jvgYOGr4qFHOkc3 = other.__pin_group_Input_In_RyHeBv3jvgYOGr4qFHOkc3;
+                this.__pin_group_Input_In_G5utgM5fcd5OTrT1DhwDKM = other.__pin_group_Input_In_G5utgM5fcd5OTrT1DhwDKM;
+                this.__slot_G4zkD4Nv0BhON1DbFyxU4T = other.__slot_G4zkD4Nv0BhON1DbFyxU4T;
+            }
+            
+            /// <summary>
+            /// Only the two dampers are released. The spreads and the size hold nothing that needs
+            /// disposing.
+            /// </summary>
+            void System.IDisposable.Dispose()
+            {
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_CGkMrH0Br3zQO4AaSLK957);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_H3lkAzQNdGqPuyaN3Brjhi);
+            }
+            }
+        
+        /// <summary>
+        /// The cap material nodes. They exist only once a cap model has loaded.
+        /// </summary>
+        [System.Serializable]
+        private sealed class __GJCuZ4k6QFdM3qkFilV3QE : System.IDisposable
+        {
+            
+            [VL.Core.ElementAttribute(TracingId = 45960u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "PSjnYrgkmfyLAosEKtlJXH", Name = "WithMaterials", IsManaged=true, IsAutoGenerated = true)]
+            public _VL_Stride_Rendering_.Stride.Models.WithMaterials_KbwMyFGOXtyOhAzUhwBjbu __p_PSjnYrgkmfyLAosEKtlJXH;
+            
+            [VL.Core.ElementAttribute(TracingId = 46030u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "VkNj5V6LVLSTmZWjlPo7Jb", Name = "PBRMaterial (Metallic)", IsManaged=true, IsAutoGenerated = true)]
+            public _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT __p_VkSm8R2UBXQOaUXhfWs1Jj;
+            
+            [VL.Core.ElementAttribute(TracingId = 46120u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "CtsPmkPI2aESzm4D5nj5hP", Name = "ValueIn", IsManaged=true, IsAutoGenerated = true)]
+            public _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl __p_CteLhqIZ2qRPbp4E4qa7uQ;
+            
+            [VL.Core.ElementAttribute(TracingId = 46146u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "JZdiRilgVFFGUkk7Y7H3e4", Name = "ValueIn", IsManaged=true, IsAutoGenerated = true)]
+            public _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl __p_JZfsQibqEZKQDma7B3Y7z7;
+            
+            [VL.Core.ElementAttribute(TracingId = 46177u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "IYbsX6rCoGNMpspK8PPhYC", Name = "Emissive", IsManaged=true, IsAutoGenerated = true, NodeName = "Emissive", NodeCategory = "Stride.Materials.ShadingAttributes")]
+            public VL.Core.IVLNode __p_IYbsX6rCoGNMpspK8PPhYC;
+            
+            [VL.Core.ElementAttribute(TracingId = 46206u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "A8SBIsP4aE4PPI8rn5qHwL", Name = "ValuePerInstance", IsManaged=true, IsAutoGenerated = true)]
+            public _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValuePerInstance_C3O7jTdZIFEN0KbBEzwujR<VL.Lib.Collections.Spread<float>> __p_A8MJXlI0sQ0MNN9lg9mLvM;
+            
+            [VL.Core.ElementAttribute(IsAutoGenerated = true)]
+            public VL.Lib.Collections.Spread<Stride.Rendering.Material> __pin_group_Input_In_IgsVAX89NOyOyIpZZyjecq;
+
+            public __GJCuZ4k6QFdM3qkFilV3QE()
+            {
+            }
+            
+            public __GJCuZ4k6QFdM3qkFilV3QE(DisplayButtons_C9j3AvbiYCtQHQmgpwidU5.__GJCuZ4k6QFdM3qkFilV3QE other)
+            {
+                this.__p_PSjnYrgkmfyLAosEKtlJXH = other.__p_PSjnYrgkmfyLAosEKtlJXH;
+                this.__p_VkSm8R2UBXQOaUXhfWs1Jj = other.__p_VkSm8R2UBXQOaUXhfWs1Jj;
+                this.__p_CteLhqIZ2qRPbp4E4qa7uQ = other.__p_CteLhqIZ2qRPbp4E4qa7uQ;
+                this.__p_JZfsQibqEZKQDma7B3Y7z7 = other.__p_JZfsQibqEZKQDma7B3Y7z7;
+                this.__p_IYbsX6rCoGNMpspK8PPhYC = other.__p_IYbsX6rCoGNMpspK8PPhYC;
+                this.__p_A8MJXlI0sQ0MNN9lg9mLvM = other.__p_A8MJXlI0sQ0MNN9lg9mLvM;
+                this.__pin_group_Input_In_IgsVAX89NOyOyIpZZyjecq = other.__pin_group_Input_In_IgsVAX89NOyOyIpZZyjecq;
+            }
+            
+            /// <summary>
+            /// The stored material spread is not released here. Only the nodes that are marked as
+            /// managed are.
+            /// </summary>
+            void System.IDisposable.Dispose()
+            {
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_PSjnYrgkmfyLAosEKtlJXH);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_VkSm8R2UBXQOaUXhfWs1Jj);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_CteLhqIZ2qRPbp4E4qa7uQ);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_JZfsQibqEZKQDma7B3Y7z7);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_IYbsX6rCoGNMpspK8PPhYC);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_A8MJXlI0sQ0MNN9lg9mLvM);
+            }
+            }
+    }
+}
