@@ -1,6 +1,6 @@
 namespace _Main_.Main
 {
-    [System.Serializable]
+    // [System.Serializable] is on the part in CallerDisplayTab_I7UnPZR8geuNh7ijuDw9Df.cs
     [VL.Core.ElementAttribute(TracingId = 190527u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "I7UnPZR8geuNh7ijuDw9Df", Name = "CallerDisplayTab_I7UnPZR8geuNh7ijuDw9Df")]
     public sealed partial class CallerDisplayTab_I7UnPZR8geuNh7ijuDw9Df : VL.Core.VLObject, System.IDisposable
     {

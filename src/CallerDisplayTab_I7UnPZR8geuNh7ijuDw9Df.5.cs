@@ -63,7 +63,7 @@ namespace _Main_.Main
                 global::VL.Core.CompilationHelper.GetValueOrExisting<global::_VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9>(values, "__p_L1uR0mdsbPEQd1x8up2gSp", ref this.__p_L1uR0mdsbPEQd1x8up2gSp),
                 global::VL.Core.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::_VL_Skia_.Graphics.Skia.SkiaPaint_R>>(values, "__pin_group_Input_In_ApsMULuP4J0MM6okofoFDK", ref this.__pin_group_Input_In_ApsMULuP4J0MM6okofoFDK),
                 global::VL.Core.CompilationHelper.GetValueOrExisting<global::_VL_Skia_.Graphics.Skia.Layers.Circle_PkBNwasMVJjOdYsVSPoZ1g>(values, "__p_KsNaF8lj6OBMbuR3O7JneK", ref this.__p_KsNaF8lj6OBMbuR3O7JneK),
-                global::VL.Core.CompilationHelper.GetValueOrExisting<global::_CoreLibBasics_.Control.OpenTrigger>(values, "__p_H54b5gHcxNMQNwwKjOenS4", ref this.__p_H54b5gHcxNMQNwwKjOenS4),
+                global::VL.Core.CompilationHelper.GetValueOrExisting<global::_CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz>(values, "__p_H54b5gHcxNMQNwwKjOenS4", ref this.__p_H54b5gHcxNMQNwwKjOenS4),
                 global::VL.Core.CompilationHelper.GetValueOrExisting<global::_VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1>(values, "__p_Jxudm532CKvQGjl0ozNOwB", ref this.__p_Jxudm532CKvQGjl0ozNOwB),
                 global::VL.Core.CompilationHelper.GetValueOrExisting<global::_VL_Skia_.Graphics.Skia.Layers.DrawImage_HtRZIc5D5goOJBxUBLUKsQ>(values, "__p_I24MgAcGjM9LFozFCayKYC", ref this.__p_I24MgAcGjM9LFozFCayKYC),
                 global::VL.Core.CompilationHelper.GetValueOrExisting<global::_VL_Skia_.Graphics.Skia.Paint.ColorFilters.Lighting_GXvOgfRlzrFQZdXyA9NaMx>(values, "__p_BR8efa4ltXjLTtbhv4RUmT", ref this.__p_BR8efa4ltXjLTtbhv4RUmT),

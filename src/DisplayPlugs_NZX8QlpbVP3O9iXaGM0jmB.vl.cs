@@ -1,5 +1,5 @@
 using System;
-using PhoneBook;
+using _Main_.Phonebook;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
 using VL.Lib.Collections.TransparentMaps;

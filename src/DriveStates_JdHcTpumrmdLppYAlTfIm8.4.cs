@@ -19,7 +19,7 @@ using VCore = VL.Core;
 
 namespace _Main_.Main
 {
-    [Serializable]
+    // [Serializable] is on the part in DriveStates_JdHcTpumrmdLppYAlTfIm8.cs
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="It's generated...just deal with it")]
     [VCore.ElementAttribute(PersistentId="JdHcTpumrmdLppYAlTfIm8", TracingId=141419u, DocumentId="Vem8dK2q4R9L8CyIzKfuEI", Name="DriveStates_JdHcTpumrmdLppYAlTfIm8")]
     public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObject, IDisposable

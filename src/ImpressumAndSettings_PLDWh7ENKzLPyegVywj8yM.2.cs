@@ -106,7 +106,7 @@ namespace _Main_.Main
             // Anything reading the clock slot before it is first written must handle null.
             __slot_FK1GXSEXXUNO0FdPtQe0Bc = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
             __slot_SDb2qzd8mnxLcZNCB70ZHb = default(float);
-            __slot_OrE2Gmjw293LAdvAUbEaLk = default(VL.Lib.Animation.IClock);
+            __slot_OrE2Gmjw293LAdvAUbEaLk = default(Stride.Graphics.Texture);
             __slot_LqUDsLVsz7jLW4FFXpVKTG = default(float);
             __slot_EEbl2214RyXL0s6Bp4ICIC = default(float);
             __slot_IOXl8K2mNfbOHwdkyIjeEt = default(float);

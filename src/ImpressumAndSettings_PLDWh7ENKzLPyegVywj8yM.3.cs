@@ -15,7 +15,7 @@ namespace _Main_.Main
             __slot_FK1GXSEXXUNO0FdPtQe0Bc = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
             // The float slots start at 0.0, so any motion driven from them begins at rest.
             __slot_SDb2qzd8mnxLcZNCB70ZHb = (float)(0.0);
-            __slot_OrE2Gmjw293LAdvAUbEaLk = default(VL.Skia.RectF?);
+            __slot_OrE2Gmjw293LAdvAUbEaLk = default(Stride.Graphics.Texture);
             // null here means that no rectangle has been set yet.
             __slot_LqUDsLVsz7jLW4FFXpVKTG = (float)(0.0);
             __slot_EEbl2214RyXL0s6Bp4ICIC = (float)(0.0);
@@ -41,7 +41,7 @@ namespace _Main_.Main
             __p_SStzeClmc94LtcxS0xVYHW = _VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.CreateDefault();
             // The loop's carried layer starts at its default value and has no layer before the
             // first iteration.
-            __loop_PAYEQ96XI9WOD9oYevjRNT = default(VL.Skia.ILayer);
+            __loop_PAYEQ96XI9WOD9oYevjRNT = default(VL.Lib.Runtime.ImmutableLifetimeManager);
             __p_ElDwpg0hemlPSV79oZVFMD = _VL_Skia_.Graphics.Skia.Group_Spectral_R3dTESX62CMMHp8R1KPp2g.CreateDefault();
             __p_SBFaV681ZLeQObEuGOduXF = _VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN.CreateDefault();
             __p_GoxgallswXlLuw4Cmis98H = _VL_Skia_.Graphics.Skia.Layers.Points_IJtsDRTA78IMUTL6TAnrvJ.CreateDefault();

@@ -275,7 +275,7 @@ namespace _Main_.Main
         
         protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
-            var __cache_OzILTBOEPhqOQJBaFRqi4D = VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<VL.Lib.Collections.Spread<_Main_.Main.IEntity_I>, Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Color4>, System.ValueTuple<_Main_.Main.Entity_C>>>(values, "__cache_OzILTBOEPhqOQJBaFRqi4D", this.__cache_OzILTBOEPhqOQJBaFRqi4D);
+            var __cache_OzILTBOEPhqOQJBaFRqi4D = VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<VL.Lib.Collections.Spread<_Main_.Main.IEntity_I>, Stride.Core.Mathematics.Vector2, Stride.Core.Mathematics.Color4>, System.ValueTuple<_Main_.Main.Entity_C>>>(values, "__cache_OzILTBOEPhqOQJBaFRqi4D", ref this.__cache_OzILTBOEPhqOQJBaFRqi4D);
             return __WITH__(__cache_OzILTBOEPhqOQJBaFRqi4D);
         }
         

@@ -1008,7 +1008,7 @@ namespace _Main_.Main
             int al = 1;
             // Initial game settings: the four home flags true, not in home, 0 floor jumps, 60 as
             // the floor height, tank phase 0, tank id "IDLE" and one player.
-            GameSettingsData_C am = GameSettingsData_C.Create(bz, homeLCL: c, homeHallwayFrontEntranceLCL: s, homeHallwayRearEntranceLCL: ae, homeHallwayTvsaalLCL: af, isInHome: ag, floorJumpCountHome: ah, floorHeightInMeterHome: ai, tankPhase: aj, tankId: ak, playerCount: al);
+            GameSettingsData_C am = GameSettingsData_C.Create(bz, c, s, ae, af, ag, ah, ai, aj, ak, al);
             VL.Core.NodeContext ca = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "BLgxAa8NHClBIwoYT1nShF", 227201u);
             Stride.Core.Mathematics.RectangleF an = __c_KPdL2AoviC5NE6joVgwLQB;
             bool ao = true;

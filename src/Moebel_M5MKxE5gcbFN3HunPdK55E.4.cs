@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace _Main_.Main
 {
-    [System.Serializable]
+    // [System.Serializable] is on the part in Moebel_M5MKxE5gcbFN3HunPdK55E.cs
     [VL.Core.ElementAttribute(TracingId = 6879u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "M5MKxE5gcbFN3HunPdK55E", Name = "Moebel_M5MKxE5gcbFN3HunPdK55E")]
     public sealed partial class Moebel_M5MKxE5gcbFN3HunPdK55E : VL.Core.VLObject, System.IDisposable
     {

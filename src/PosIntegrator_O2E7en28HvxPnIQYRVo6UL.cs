@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
-using VL.Core.CompilerServices.CollectionBuilders;
+using static VL.Core.CompilerServices.CollectionBuilders;
 
 namespace _Main_.Main
 {

@@ -6,7 +6,7 @@ using System.Linq;
 using VL.Lib.Collections;
 using VL.Lib.Primitive.CacheRegion;
 using _SpreadStateMachine_.Main;
-using _VL_Collections_.Collections.Spread._Operations_;
+using static _VL_Collections_.Collections.Spread._Operations_;
 using _CoreLibBasics_.Control;
 using VL.Core.CompilerServices;
 using _VL_Stride_Engine_.Stride;

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace _Main_.Main
 {
-    [Serializable]
+    // [Serializable] is on the part in Raum_KGkHDK9gQA1QEClZELoo3u.cs
     [Element(TracingId = 4416u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "KGkHDK9gQA1QEClZELoo3u", Name = "Raum_KGkHDK9gQA1QEClZELoo3u")]
     public sealed partial class Raum_KGkHDK9gQA1QEClZELoo3u : VLObject, IDisposable
     {

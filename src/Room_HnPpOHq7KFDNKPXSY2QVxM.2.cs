@@ -19,7 +19,7 @@ namespace _Main_.Main
     #region VL.Model
     
     [VL.Core.ElementAttribute(TracingId = 214, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "HnPpOHq7KFDNKPXSY2QVxM", Name = "Room_HnPpOHq7KFDNKPXSY2QVxM")]
-    [System.Serializable]
+    // [System.Serializable] is on the part in Room_HnPpOHq7KFDNKPXSY2QVxM.cs
     public sealed partial class Room_HnPpOHq7KFDNKPXSY2QVxM : VL.Core.VLObject, System.IDisposable
     {
         /// <summary>

@@ -2,7 +2,7 @@ namespace _Main_.Main
 {
 #pragma warning disable 1591
 
-    [global::System.Serializable]
+    // [global::System.Serializable] is on the part in Room_HnPpOHq7KFDNKPXSY2QVxM.cs
     [global::VL.Core.ElementAttribute(TracingId = 0x000000d6, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "HnPpOHq7KFDNKPXSY2QVxM", Name = "Room_HnPpOHq7KFDNKPXSY2QVxM")]
     public sealed partial class Room_HnPpOHq7KFDNKPXSY2QVxM : global::VL.Core.VLObject, global::System.IDisposable
     {

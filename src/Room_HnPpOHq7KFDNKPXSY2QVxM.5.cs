@@ -9,7 +9,7 @@ namespace _Main_.Main
     using System.Runtime.CompilerServices;
     
     
-    [System.SerializableAttribute()]
+    // [System.SerializableAttribute()] is on the part in Room_HnPpOHq7KFDNKPXSY2QVxM.cs
     [VL.Core.ElementAttribute(TracingId = 214u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "HnPpOHq7KFDNKPXSY2QVxM", Name = "Room_HnPpOHq7KFDNKPXSY2QVxM")]
     public sealed partial class Room_HnPpOHq7KFDNKPXSY2QVxM : VLObject, System.IDisposable
     {

@@ -24,7 +24,7 @@ using Math = System.Math;
 
 namespace _Main_.Main
 {
-    public sealed partial class Room2 : VL.Core.VLObject, System.IDisposable
+    public sealed partial class Room_HnPpOHq7KFDNKPXSY2QVxM : VL.Core.VLObject, System.IDisposable
     {
         
         /// <summary>
@@ -55,21 +55,21 @@ namespace _Main_.Main
             // added, removed or reordered, this list and the __WITH__ parameter list have to
             // change together, position by position.
             return __WITH__(
-                VL.Core.CompilationHelper.GetValueOrExisting<Room>(values, "__p_C0nqHnktYybPXKiZcVd2Mf", ref __p_C0nqHnktYybPXKiZcVd2Mf),
-                VL.Core.CompilationHelper.GetValueOrExisting<CableDuct>(values, "__p_TzsGs6uZFR9O83lcF0aoAA", ref __p_TzsGs6uZFR9O83lcF0aoAA),
-                VL.Core.CompilationHelper.GetValueOrExisting<WallClock>(values, "__p_QxgBqqfP16pPrxgPmxuItJ", ref __p_QxgBqqfP16pPrxgPmxuItJ),
-                VL.Core.CompilationHelper.GetValueOrExisting<WallClockPendulum>(values, "__p_RNH0Kp8U8cTOvRLKZhcGzm", ref __p_RNH0Kp8U8cTOvRLKZhcGzm),
+                VL.Core.CompilationHelper.GetValueOrExisting<Raum_KGkHDK9gQA1QEClZELoo3u>(values, "__p_C0nqHnktYybPXKiZcVd2Mf", ref __p_C0nqHnktYybPXKiZcVd2Mf),
+                VL.Core.CompilationHelper.GetValueOrExisting<KabelKanal_SzZv7DWeWbVOf9iloXB1v1>(values, "__p_TzsGs6uZFR9O83lcF0aoAA", ref __p_TzsGs6uZFR9O83lcF0aoAA),
+                VL.Core.CompilationHelper.GetValueOrExisting<WandUhr_VoApz2VD5j0LgiJXqbFxgC>(values, "__p_QxgBqqfP16pPrxgPmxuItJ", ref __p_QxgBqqfP16pPrxgPmxuItJ),
+                VL.Core.CompilationHelper.GetValueOrExisting<WanduhrPendel_MTzX1HFycJCNvXROhCszry>(values, "__p_RNH0Kp8U8cTOvRLKZhcGzm", ref __p_RNH0Kp8U8cTOvRLKZhcGzm),
                 VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix>>(values, "__pin_group_Input_In_HytWSO1K9KkQB1ChcEDvjJ", ref __pin_group_Input_In_HytWSO1K9KkQB1ChcEDvjJ),
-                VL.Core.CompilationHelper.GetValueOrExisting<CardboardBox>(values, "__p_JqxaPCl8lobPZGdFehAvyd", ref __p_JqxaPCl8lobPZGdFehAvyd),
+                VL.Core.CompilationHelper.GetValueOrExisting<KartonBox_M8nBOUfFyd4Nl1cmDFRrhD>(values, "__p_JqxaPCl8lobPZGdFehAvyd", ref __p_JqxaPCl8lobPZGdFehAvyd),
                 VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix>>(values, "__pin_group_Input_In_HGYyA4E67QNPrmSkTISbKg", ref __pin_group_Input_In_HGYyA4E67QNPrmSkTISbKg),
-                VL.Core.CompilationHelper.GetValueOrExisting<BakeliteDeskLamp>(values, "__p_Bsucd8KtBurMEdXLVrqOQz", ref __p_Bsucd8KtBurMEdXLVrqOQz),
+                VL.Core.CompilationHelper.GetValueOrExisting<BakelitTischlampe_KQPGgJEqNiAN8jCbgy4nOz>(values, "__p_Bsucd8KtBurMEdXLVrqOQz", ref __p_Bsucd8KtBurMEdXLVrqOQz),
                 VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix>>(values, "__pin_group_Input_In_A83cvHa1wj2MelfPxSdZkk", ref __pin_group_Input_In_A83cvHa1wj2MelfPxSdZkk),
-                VL.Core.CompilationHelper.GetValueOrExisting<Blackboard>(values, "__p_HelEyaSjs27N7z007AdUd8", ref __p_HelEyaSjs27N7z007AdUd8),
+                VL.Core.CompilationHelper.GetValueOrExisting<Wandtafel_OKJSKTtfy76OgjmXKJJDtx>(values, "__p_HelEyaSjs27N7z007AdUd8", ref __p_HelEyaSjs27N7z007AdUd8),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Models.ModelEntity_C>(values, "__p_BodicGZX0SLPGYt25Ar7Aj", ref __p_BodicGZX0SLPGYt25Ar7Aj),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ>(values, "__p_RvsSoY7mQ8BMnI6zfpk1hN", ref __p_RvsSoY7mQ8BMnI6zfpk1hN),
                 VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>(values, "__p_CM0tqGonqIqLux3vUFfSTG", ref __p_CM0tqGonqIqLux3vUFfSTG),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z>(values, "__p_AkeY5B4Vm4pNRMWLyNRwjY", ref __p_AkeY5B4Vm4pNRMWLyNRwjY),
-                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMapInput>(values, "__p_HIEIo5KzswVMqupoNw3UA2", ref __p_HIEIo5KzswVMqupoNw3UA2),
+                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx>(values, "__p_HIEIo5KzswVMqupoNw3UA2", ref __p_HIEIo5KzswVMqupoNw3UA2),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT>(values, "__p_CxnIfwOedlsMKXdbxRu2AG", ref __p_CxnIfwOedlsMKXdbxRu2AG),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl>(values, "__p_Bj4GKmPqu6ePWyLXj1gzyo", ref __p_Bj4GKmPqu6ePWyLXj1gzyo),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl>(values, "__p_LtvY8OiihBzNT9PTxAwDwW", ref __p_LtvY8OiihBzNT9PTxAwDwW),
@@ -78,7 +78,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ>(values, "__p_ST2LRuv8PxaL3CI5fROZW0", ref __p_ST2LRuv8PxaL3CI5fROZW0),
                 VL.Core.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr>(values, "__p_Oft691Gp5C1MdHEUIsFY18", ref __p_Oft691Gp5C1MdHEUIsFY18),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z>(values, "__p_Bw0gcWCP9ivOoQjqaIHcRh", ref __p_Bw0gcWCP9ivOoQjqaIHcRh),
-                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMapInput>(values, "__p_LplDifM79BQQdDDNsLXy0V", ref __p_LplDifM79BQQdDDNsLXy0V),
+                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx>(values, "__p_LplDifM79BQQdDDNsLXy0V", ref __p_LplDifM79BQQdDDNsLXy0V),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT>(values, "__p_Ls4UmWVNkQ1MYdfMJBYM5G", ref __p_Ls4UmWVNkQ1MYdfMJBYM5G),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl>(values, "__p_H89MtQOAS5QOFJDMSvQlqZ", ref __p_H89MtQOAS5QOFJDMSvQlqZ),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl>(values, "__p_C74HSleoNlgMhlhzZ3dO9u", ref __p_C74HSleoNlgMhlhzZ3dO9u),
@@ -86,19 +86,19 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Experimental.SetTransparency_HdBWZW0vOLYPIhzqAWs6fx>(values, "__p_AuMc9VFBctMLmiizK5vFqY", ref __p_AuMc9VFBctMLmiizK5vFqY),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Models.Plane_C>(values, "__p_V3JExK8J1IKPjl3pYRogqN", ref __p_V3JExK8J1IKPjl3pYRogqN),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z>(values, "__p_ADTmlDY4wDpN0KdyZnLg4J", ref __p_ADTmlDY4wDpN0KdyZnLg4J),
-                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMapInput>(values, "__p_NvCInDjREE0OEkmhWnY09Q", ref __p_NvCInDjREE0OEkmhWnY09Q),
+                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx>(values, "__p_NvCInDjREE0OEkmhWnY09Q", ref __p_NvCInDjREE0OEkmhWnY09Q),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT>(values, "__p_U2PD3aIJXwVNCMaz73kQza", ref __p_U2PD3aIJXwVNCMaz73kQza),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Models.Plane_C>(values, "__p_OCzsEfyA3VSLlRIUPgSaA6", ref __p_OCzsEfyA3VSLlRIUPgSaA6),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z>(values, "__p_VV2wnQ02m7VLAbOqUQ5Xtl", ref __p_VV2wnQ02m7VLAbOqUQ5Xtl),
-                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMapInput>(values, "__p_O9jvN4Tch8kQKXqsDNgCmh", ref __p_O9jvN4Tch8kQKXqsDNgCmh),
+                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx>(values, "__p_O9jvN4Tch8kQKXqsDNgCmh", ref __p_O9jvN4Tch8kQKXqsDNgCmh),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT>(values, "__p_Gj1MH1yyUiGMdWK43CNYae", ref __p_Gj1MH1yyUiGMdWK43CNYae),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Models.Plane_C>(values, "__p_S96sIaXyVeVQcdbhg42Z5Y", ref __p_S96sIaXyVeVQcdbhg42Z5Y),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z>(values, "__p_TXjPOgy5HLrLg6txj0WWyQ", ref __p_TXjPOgy5HLrLg6txj0WWyQ),
-                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMapInput>(values, "__p_Q2b8ZhbqwESPw729P56d3W", ref __p_Q2b8ZhbqwESPw729P56d3W),
+                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx>(values, "__p_Q2b8ZhbqwESPw729P56d3W", ref __p_Q2b8ZhbqwESPw729P56d3W),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT>(values, "__p_S0sdnGm707fNUydpj031JV", ref __p_S0sdnGm707fNUydpj031JV),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Models.Plane_C>(values, "__p_OG51aT7r4esLCN8qeEItQs", ref __p_OG51aT7r4esLCN8qeEItQs),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z>(values, "__p_MZUW6PTqNv2O1YVUtnZsKq", ref __p_MZUW6PTqNv2O1YVUtnZsKq),
-                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMapInput>(values, "__p_OPYsEKdlS8WOmMISMVsNtM", ref __p_OPYsEKdlS8WOmMISMVsNtM),
+                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx>(values, "__p_OPYsEKdlS8WOmMISMVsNtM", ref __p_OPYsEKdlS8WOmMISMVsNtM),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT>(values, "__p_Mo2iIMlLOS1NGHmgMWZxhi", ref __p_Mo2iIMlLOS1NGHmgMWZxhi),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>(values, "__p_Rudbue5b4OLMIsC4D5Z303", ref __p_Rudbue5b4OLMIsC4D5Z303),
                 VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Engine.Entity>>(values, "__pin_group_Child_In_Rudbue5b4OLMIsC4D5Z303", ref __pin_group_Child_In_Rudbue5b4OLMIsC4D5Z303),
@@ -109,7 +109,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.GetValueOrExisting<VL.Core.IVLNode>(values, "__p_JT8xFhy1HInMXJpHZFHxAY", ref __p_JT8xFhy1HInMXJpHZFHxAY),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Models.Plane_C>(values, "__p_VS7432pmxVKLrL3e5bGpAg", ref __p_VS7432pmxVKLrL3e5bGpAg),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z>(values, "__p_SkZDrIl0igPQKWz13RxIWt", ref __p_SkZDrIl0igPQKWz13RxIWt),
-                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMapInput>(values, "__p_GKcJ4rgkyWlLgdtgZviA0S", ref __p_GKcJ4rgkyWlLgdtgZviA0S),
+                VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx>(values, "__p_GKcJ4rgkyWlLgdtgZviA0S", ref __p_GKcJ4rgkyWlLgdtgZviA0S),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT>(values, "__p_H4zwd8P3sjgQDMJUknR8Pw", ref __p_H4zwd8P3sjgQDMJUknR8Pw),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl>(values, "__p_EwqMlmsYTOdM3LLCHImwxh", ref __p_EwqMlmsYTOdM3LLCHImwxh),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl>(values, "__p_H99aLZIxVWJOrQq8XOrQdv", ref __p_H99aLZIxVWJOrQq8XOrQdv),
@@ -117,7 +117,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>(values, "__p_P5YhoqHlgubOzTE6yye0ha", ref __p_P5YhoqHlgubOzTE6yye0ha),
                 VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Engine.Entity>>(values, "__pin_group_Child_In_P5YhoqHlgubOzTE6yye0ha", ref __pin_group_Child_In_P5YhoqHlgubOzTE6yye0ha),
                 VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix>>(values, "__pin_group_Input_In_TcFHROyPDjcL5bsG3J9Muy", ref __pin_group_Input_In_TcFHROyPDjcL5bsG3J9Muy),
-                VL.Core.CompilationHelper.GetValueOrExisting<Blackboard>(values, "__p_Ixa03APQpSXNRvdblt5sfR", ref __p_Ixa03APQpSXNRvdblt5sfR),
+                VL.Core.CompilationHelper.GetValueOrExisting<Wandtafel_OKJSKTtfy76OgjmXKJJDtx>(values, "__p_Ixa03APQpSXNRvdblt5sfR", ref __p_Ixa03APQpSXNRvdblt5sfR),
                 VL.Core.CompilationHelper.GetValueOrExisting<_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm>(values, "__p_AJhXB1NOwUzPONjjhg57M3", ref __p_AJhXB1NOwUzPONjjhg57M3),
                 VL.Core.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Engine.Entity>>(values, "__pin_group_Child_In_AJhXB1NOwUzPONjjhg57M3", ref __pin_group_Child_In_AJhXB1NOwUzPONjjhg57M3)
             );

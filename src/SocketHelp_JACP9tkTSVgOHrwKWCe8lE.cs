@@ -403,7 +403,7 @@ namespace _Main_.Main
                     // be read, the image layer has nothing to draw.
                     var imageReader = slice.__p_VtljJ5Fn4G6O208l5gGCUC.Update(__c_HmUpFyWiQA0QcvQFuiZbny, false, out var arrowImage);
                     // AutoWidth keeps the image's aspect ratio, centred in the default rectangle.
-                    var drawImage = slice.__p_Ec7aopdnhV4LZQDCYIu8o8.Update(_CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault(), __c_SyCS34EykmML97c74qxfCU, arrowImage, __c_MPjRlMvJaUdOpCGycA9eRe, shadowPaint, true, out var imageLayer, out var imageBounds);
+                    VL.Skia.ILayer imageLayer = default; Stride.Core.Mathematics.RectangleF imageBounds = default; var drawImage = slice.__p_Ec7aopdnhV4LZQDCYIu8o8.Update(_CoreLibBasics_._2D.Rectangle._Operations_.CreateDefault(), __c_SyCS34EykmML97c74qxfCU, arrowImage, __c_MPjRlMvJaUdOpCGycA9eRe, shadowPaint, true, ref imageLayer, ref imageBounds);
                     // Input range runs backwards (0.6 down to 0) onto 0 to 1, clamped. Phase 0
                     // gives offset 1, phase 0.3 gives 0.5, and from 0.6 on the arrow rests at 0
                     // while the circle grows.
@@ -424,7 +424,7 @@ namespace _Main_.Main
                     var setColorFilter = slice.__p_A9V5Z3APeabMy0Y1WgWCzz.Update(_VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault(), colorFilter, out var tintPaint);
                     // Precomposing applies the tint once to the whole group, including the
                     // shadows, instead of per layer.
-                    var precompose = slice.__p_FNp68UrWuxtPGgVrTuiBni.Update(groupLayer, tintPaint, out var precomposedLayer);
+                    VL.Skia.ILayer precomposedLayer = default; var precompose = slice.__p_FNp68UrWuxtPGgVrTuiBni.Update(groupLayer, tintPaint, ref precomposedLayer);
                     // Scales the composed picture by (5.33, 3.38) and turns it a quarter turn, so
                     // the image fits the plane's scaling and rotation.
                     var canvasTransform = slice.__p_FqONnNIYw6XLeVomcikll0.Update(precomposedLayer, __c_NqFRtCXHtotN3viiasD6Qi, 0.25f, _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault(), out var canvasLayer);

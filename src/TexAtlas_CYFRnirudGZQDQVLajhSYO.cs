@@ -9,7 +9,7 @@ using VL.Lib.Collections;
 using Stride.Core.Mathematics;
 using _VL_Collections_.Collections.Spread;
 using _CoreLibBasics_._2D.Vector2;
-using VL.Lib.Collections.Spread;
+using static VL.Lib.Collections.Spread;
 using _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Texture.Experimental;
 using _CoreLibBasics_.Control;
 using _VL_Stride_Graphics_.Stride.Buffers;

@@ -1,6 +1,6 @@
 using _Main_.Main;
 using System;
-using static VL.Core.CompilerServices;
+using VL.Core.CompilerServices;
 
 namespace _Main_.Main
 {

@@ -31,7 +31,7 @@ namespace _Main_.Main
     /// </summary>
     [System.Serializable]
     [VL.Core.ElementAttribute(TracingId=11897, DocumentId="Vem8dK2q4R9L8CyIzKfuEI", PersistentId="MTzX1HFycJCNvXROhCszry", Name="WanduhrPendel_MTzX1HFycJCNvXROhCszry")]
-    public sealed class WallClockPendulum : VL.Core.VLObject, System.IDisposable
+    public sealed class WanduhrPendel_MTzX1HFycJCNvXROhCszry : VL.Core.VLObject, System.IDisposable
     {
         [VL.Core.ElementAttribute(TracingId=11966, DocumentId="Vem8dK2q4R9L8CyIzKfuEI", PersistentId="VkfdDeJlcxVLpJgY4B5EIX", Name="__slot_VkfdDeJlcxVLpJgY4B5EIX")]
         public static Stride.Core.Mathematics.Vector3 BodyOffset = VL.Core.CompilationHelper.Deserialize<Stride.Core.Mathematics.Vector3>("0, 0, 0", false, "Vem8dK2q4R9L8CyIzKfuEI", "VkfdDeJlcxVLpJgY4B5EIX");
@@ -172,9 +172,9 @@ namespace _Main_.Main
         /// nodes get subcontexts under this context.
         /// </summary>
         [VL.Core.CompilerServices.CreateNewAttribute()]
-        public static WallClockPendulum Create(VL.Core.NodeContext Node_Context)
+        public static WanduhrPendel_MTzX1HFycJCNvXROhCszry Create(VL.Core.NodeContext Node_Context)
         {
-            var instance = new WallClockPendulum(Node_Context, VL.Core.VLObject.NewIdentity());
+            var instance = new WanduhrPendel_MTzX1HFycJCNvXROhCszry(Node_Context, VL.Core.VLObject.NewIdentity());
             return instance.__Create__(Node_Context);
         }
         
@@ -182,9 +182,9 @@ namespace _Main_.Main
         /// Variant without a real context. It uses NodeContext.Default and default-created nodes.
         /// </summary>
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
-        public static WallClockPendulum CreateDefault()
+        public static WanduhrPendel_MTzX1HFycJCNvXROhCszry CreateDefault()
         {
-            var instance = new WallClockPendulum(VL.Core.NodeContext.Default, VL.Core.VLObject.NewIdentity());
+            var instance = new WanduhrPendel_MTzX1HFycJCNvXROhCszry(VL.Core.NodeContext.Default, VL.Core.VLObject.NewIdentity());
             return instance.__CreateDefault__();
         }
         
@@ -202,7 +202,7 @@ namespace _Main_.Main
             /// Shallow copy: the new state shares every node with the other state. Disposing either
             /// one disposes the shared nodes.
             /// </summary>
-            public PendulumMaterialState(WallClockPendulum.PendulumMaterialState other)
+            public PendulumMaterialState(WanduhrPendel_MTzX1HFycJCNvXROhCszry.PendulumMaterialState other)
             {
                 this.ModelWithMaterials = other.ModelWithMaterials;
                 this.PbrMaterial = other.PbrMaterial;
@@ -265,7 +265,7 @@ namespace _Main_.Main
         /// entity with its three children. The returned instance is either this one or a copy,
         /// depending on the context mutability.
         /// </summary>
-        public WallClockPendulum Update(Stride.Core.Mathematics.Matrix Transformation_In, out Stride.Engine.Entity Entity_Out)
+        public WanduhrPendel_MTzX1HFycJCNvXROhCszry Update(Stride.Core.Mathematics.Matrix Transformation_In, out Stride.Engine.Entity Entity_Out)
         {
             var bodyTransform = default(Stride.Core.Mathematics.Matrix);
             // A rotation of zero leaves Transformation_In unchanged. The body therefore carries
@@ -288,7 +288,7 @@ namespace _Main_.Main
 
             // MaterialState is stored as object and restored to its concrete type here. It is null
             // right after creation and stays null while no body model has loaded.
-            var materialState = VL.Core.CompilationHelper.Restore<WallClockPendulum.PendulumMaterialState>(this.MaterialState, base.__GetContext__());
+            var materialState = VL.Core.CompilationHelper.Restore<WanduhrPendel_MTzX1HFycJCNvXROhCszry.PendulumMaterialState>(this.MaterialState, base.__GetContext__());
             var clockModel = default(Stride.Rendering.Model);
             var clockMaterial = default(Stride.Rendering.Material);
             // The textured material chain is built only once the body model has actually loaded.
@@ -300,7 +300,7 @@ namespace _Main_.Main
                 // frame with a model. They are then kept in MaterialState across frames.
                 if (materialState == null)
                 {
-                    materialState = new WallClockPendulum.PendulumMaterialState() { MaterialsCache = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Rendering.Material>() };
+                    materialState = new WanduhrPendel_MTzX1HFycJCNvXROhCszry.PendulumMaterialState() { MaterialsCache = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Rendering.Material>() };
                     materialState.ModelWithMaterials = _VL_Stride_Rendering_.Stride.Models.WithMaterials_KbwMyFGOXtyOhAzUhwBjbu.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "PenCPg8H5o1Xo1vacNqdN3", 12031));
                     materialState.PbrMaterial = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "ThHqPIAxuVeWd9zLz4g26x", 12074));
                     materialState.BaseColorMap = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMapInput.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "IBEQIihPbn1N4efXgZDPK7", 12126));
@@ -391,7 +391,7 @@ namespace _Main_.Main
                 clockMaterial = material;
                 if (base.__GetContext__().IsImmutable)
                 {
-                    var newState = default(WallClockPendulum.PendulumMaterialState);
+                    var newState = default(WanduhrPendel_MTzX1HFycJCNvXROhCszry.PendulumMaterialState);
                     // In an immutable context the state is reused only if every node came back as
                     // the same instance. Otherwise a shallow copy is made and the new nodes are
                     // written into it. This keeps earlier snapshots unchanged.
@@ -401,7 +401,7 @@ namespace _Main_.Main
                     }
                     else
                     {
-                        newState = new WallClockPendulum.PendulumMaterialState(materialState);
+                        newState = new WanduhrPendel_MTzX1HFycJCNvXROhCszry.PendulumMaterialState(materialState);
                         newState.ModelWithMaterials = modelWithMaterials;
                         newState.BaseColorTexture = baseColorTextureNode;
                         newState.BaseColorMap = baseColorMap;
@@ -620,7 +620,7 @@ namespace _Main_.Main
             if (base.__GetContext__().IsImmutable)
             {
             
-                var resultMutable = default(WallClockPendulum);
+                var resultMutable = default(WanduhrPendel_MTzX1HFycJCNvXROhCszry);
                 // The clock values Hour, Minute and Second are part of the check. A new instance
                 // is therefore produced at least once per second in an immutable context.
                 if ((object)clockEntity == (object)this.ClockBodyEntity
@@ -660,7 +660,7 @@ namespace _Main_.Main
                 }
                 else
                 {
-                    resultMutable = new WallClockPendulum(this);
+                    resultMutable = new WanduhrPendel_MTzX1HFycJCNvXROhCszry(this);
                     resultMutable.ClockBodyEntity = clockEntity;
                     resultMutable.ClockBodyModel = bodyModelNode;
                     resultMutable.MaterialState = materialState;
@@ -740,7 +740,7 @@ namespace _Main_.Main
         /// Builds every node with its own subcontext so each node keeps a stable identity.
         /// MaterialState stays null until the first frame with a loaded body model.
         /// </summary>
-        public WallClockPendulum __Create__(VL.Core.NodeContext Node_Context)
+        public WanduhrPendel_MTzX1HFycJCNvXROhCszry __Create__(VL.Core.NodeContext Node_Context)
         {
             // Guards against deep recursion when nodes are created inside nested patches.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
@@ -841,7 +841,7 @@ namespace _Main_.Main
         /// Used when no context exists. Nodes are created without subcontexts, and MaterialState
         /// stays null, as it does in __Create__.
         /// </summary>
-        public WallClockPendulum __CreateDefault__()
+        public WanduhrPendel_MTzX1HFycJCNvXROhCszry __CreateDefault__()
         {
             var result = this;
             
@@ -931,11 +931,11 @@ namespace _Main_.Main
             }
         }
         
-        public WallClockPendulum()
+        public WanduhrPendel_MTzX1HFycJCNvXROhCszry()
         {
         }
         
-        public WallClockPendulum(VL.Core.NodeContext context, uint identity) : base(context, identity)
+        public WanduhrPendel_MTzX1HFycJCNvXROhCszry(VL.Core.NodeContext context, uint identity) : base(context, identity)
         {
         
         }
@@ -944,7 +944,7 @@ namespace _Main_.Main
         /// Shallow copy used for immutable snapshots. All node references are shared with other,
         /// not cloned.
         /// </summary>
-        public WallClockPendulum(WallClockPendulum other) : base(other)
+        public WanduhrPendel_MTzX1HFycJCNvXROhCszry(WanduhrPendel_MTzX1HFycJCNvXROhCszry other) : base(other)
         {
             this.Hour = other.Hour;
             this.Second = other.Second;
@@ -1027,13 +1027,13 @@ namespace _Main_.Main
         /// changed by value or reference, and a modified copy otherwise. In a mutable context it
         /// assigns in place.
         /// </summary>
-        internal WallClockPendulum __WITH__(System.Int32 Hour, System.Int32 Second, System.Int32 Minute, System.Boolean ModelLoading, System.Boolean ModelChanged, System.Single HourAngle, System.Single MinuteAngle, _VL_Stride_Engine_.Stride.Models.ModelEntity_C ClockBodyEntity, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ ClockBodyModel, System.Object MaterialState, _VL_Animation_.Animation.Oscillator_LRcaT1Ox9T9Nx62ge5XELl PendulumOscillator, _VL_Stride_Engine_.Stride.Models.ModelEntity_C PendulumEntity, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ HourHandModel, _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Experimental.ColorIn_PIa08bUbMAUNxfg1drwPs6 HourHandColorInput, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT PendulumMaterial, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl MetalnessInput, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl RoughnessInput, _VL_Animation_.Animation.Oscillator_LRcaT1Ox9T9Nx62ge5XELl MinuteOscillator, _VL_Stride_Engine_.Stride.Models.ModelEntity_C MinuteHandEntity, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ MinuteHandModel, _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Experimental.ColorIn_PIa08bUbMAUNxfg1drwPs6 MinuteHandColorInput, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT MinuteHandMaterial, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl MinuteMetalnessInput, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl MinuteRoughnessInput, _CoreLibBasics_.Animation.LfoNode SwingLfo, _VL_Stride_Engine_.Stride.Models.ModelEntity_C TickEntity, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ TickModel, VL.Lib.Collections.Spread<Stride.Engine.Entity> ChildEntities, _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Experimental.ColorIn_PIa08bUbMAUNxfg1drwPs6 BodyColorInput, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT BodyMaterial, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl BodyMetalnessInput, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl BodyRoughnessInput)
+        internal WanduhrPendel_MTzX1HFycJCNvXROhCszry __WITH__(System.Int32 Hour, System.Int32 Second, System.Int32 Minute, System.Boolean ModelLoading, System.Boolean ModelChanged, System.Single HourAngle, System.Single MinuteAngle, _VL_Stride_Engine_.Stride.Models.ModelEntity_C ClockBodyEntity, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ ClockBodyModel, System.Object MaterialState, _VL_Animation_.Animation.Oscillator_LRcaT1Ox9T9Nx62ge5XELl PendulumOscillator, _VL_Stride_Engine_.Stride.Models.ModelEntity_C PendulumEntity, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ HourHandModel, _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Experimental.ColorIn_PIa08bUbMAUNxfg1drwPs6 HourHandColorInput, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT PendulumMaterial, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl MetalnessInput, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl RoughnessInput, _VL_Animation_.Animation.Oscillator_LRcaT1Ox9T9Nx62ge5XELl MinuteOscillator, _VL_Stride_Engine_.Stride.Models.ModelEntity_C MinuteHandEntity, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ MinuteHandModel, _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Experimental.ColorIn_PIa08bUbMAUNxfg1drwPs6 MinuteHandColorInput, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT MinuteHandMaterial, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl MinuteMetalnessInput, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl MinuteRoughnessInput, _CoreLibBasics_.Animation.LfoNode SwingLfo, _VL_Stride_Engine_.Stride.Models.ModelEntity_C TickEntity, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ TickModel, VL.Lib.Collections.Spread<Stride.Engine.Entity> ChildEntities, _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Experimental.ColorIn_PIa08bUbMAUNxfg1drwPs6 BodyColorInput, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT BodyMaterial, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl BodyMetalnessInput, _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl BodyRoughnessInput)
         {
             var result = this;
             if (base.__GetContext__().IsImmutable)
             {
             
-                var resultMutable = default(WallClockPendulum);
+                var resultMutable = default(WanduhrPendel_MTzX1HFycJCNvXROhCszry);
                 if (Hour == this.Hour
                     && Second == this.Second
                     && Minute == this.Minute
@@ -1071,7 +1071,7 @@ namespace _Main_.Main
                 }
                 else
                 {
-                    resultMutable = new WallClockPendulum(this);
+                    resultMutable = new WanduhrPendel_MTzX1HFycJCNvXROhCszry(this);
                     resultMutable.Hour = Hour;
                     resultMutable.Second = Second;
                     resultMutable.Minute = Minute;

@@ -76,9 +76,9 @@ namespace _Main_.Main
             var socketBoundsChanged = default(VL.Lib.Collections.Spread<bool>);
             var socketBounds = default(VL.Lib.Collections.Spread<BoundsComponent_C>);
             var socketHidden = default(VL.Lib.Collections.Spread<bool>);
-            var socketLayers = default(VL.Lib.Collections.Spread<int>), socketNodes = default(VL.Lib.Collections.Spread<int>);
+            VL.Lib.Collections.Spread<int> socketLayers = default, socketNodes = default;
             var processedPlugs = default(VL.Lib.Collections.Spread<PlugComponent_C>);
-            var plugStates = default(VL.Lib.Collections.Spread<string>), plugNames = default(VL.Lib.Collections.Spread<string>);
+            VL.Lib.Collections.Spread<string> plugStates = default, plugNames = default;
             var plugHelpers = default(VL.Lib.Collections.Spread<Stride.Engine.Entity>);
             var plugHelper = default(Stride.Engine.Entity);
             var plugComponentCount = default(int);

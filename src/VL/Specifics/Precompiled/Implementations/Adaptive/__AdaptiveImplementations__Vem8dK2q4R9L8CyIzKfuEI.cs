@@ -9,7 +9,7 @@ using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Basics.Video;
 using VL.CoreLib;
-using _SkiaSharp;
+using SkiaSharp;
 
 namespace VL.Specifics.Precompiled.Implementations.Adaptive
 {
@@ -19,14 +19,14 @@ namespace VL.Specifics.Precompiled.Implementations.Adaptive
         /// Change detector for a spread of cell offsets: it reports a change when the spread
         /// instance differs from the one last seen, not when its contents differ.
         /// </summary>
-        public class _UEQrB8ycuEYMg2MY1szi3S : IHasChanged, IIdempotent<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2>>
+        public class _UEQrB8ycuEYMg2MY1szi3S : IHasChanged, IIdempotent<VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2>>
         {
             private bool __updated = false;
             private long __version;
-            private VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> __input;
+            private VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> __input;
             public long Version => __version;
 
-            public void Update(VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> input, out bool isChanged,out bool isAdaptive)
+            public void Update(VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector2> input, out bool isChanged,out bool isAdaptive)
             {
                 isAdaptive = true;
                 // The first call always counts as a change, even for a null input, so downstream

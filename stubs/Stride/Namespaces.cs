@@ -1,0 +1,40 @@
+// Stand-in for the 3D engine: namespaces the sources import with `using` but take no type from.
+// Each holds one internal marker so that the namespace exists in the stubs assembly.
+
+namespace Stride.Animations { internal static class NamespaceStandIn { } }
+namespace Stride.Assets { internal static class NamespaceStandIn { } }
+namespace Stride.Assets.Entities { internal static class NamespaceStandIn { } }
+namespace Stride.Assets.Materials { internal static class NamespaceStandIn { } }
+namespace Stride.Assets.Models { internal static class NamespaceStandIn { } }
+namespace Stride.Assets.Skyboxes { internal static class NamespaceStandIn { } }
+namespace Stride.Assets.SpriteSheets { internal static class NamespaceStandIn { } }
+namespace Stride.Audio { internal static class NamespaceStandIn { } }
+namespace Stride.Core.Annotations { internal static class NamespaceStandIn { } }
+namespace Stride.Core.Diagnostics { internal static class NamespaceStandIn { } }
+namespace Stride.Core.Extensions { internal static class NamespaceStandIn { } }
+namespace Stride.Core.IO { internal static class NamespaceStandIn { } }
+namespace Stride.Core.MicroThreading { internal static class NamespaceStandIn { } }
+namespace Stride.Core.Serialization.Contents { internal static class NamespaceStandIn { } }
+namespace Stride.Core.Serialization.Serializers { internal static class NamespaceStandIn { } }
+namespace Stride.Engine.Design { internal static class NamespaceStandIn { } }
+namespace Stride.Extensions { internal static class NamespaceStandIn { } }
+namespace Stride.Graphics.Font { internal static class NamespaceStandIn { } }
+namespace Stride.Particles { internal static class NamespaceStandIn { } }
+namespace Stride.Particles.Components { internal static class NamespaceStandIn { } }
+namespace Stride.Particles.ComputeEffect { internal static class NamespaceStandIn { } }
+namespace Stride.Particles.Components.ComputeEffect { internal static class NamespaceStandIn { } }
+namespace Stride.Particles.Rendering { internal static class NamespaceStandIn { } }
+namespace Stride.Particles.Sorters { internal static class NamespaceStandIn { } }
+namespace Stride.Particles.Spawners { internal static class NamespaceStandIn { } }
+namespace Stride.Particles.Updaters { internal static class NamespaceStandIn { } }
+namespace Stride.Physics { internal static class NamespaceStandIn { } }
+namespace Stride.Rendering.Background { internal static class NamespaceStandIn { } }
+namespace Stride.Rendering.Colors { internal static class NamespaceStandIn { } }
+namespace Stride.Rendering.Sprites { internal static class NamespaceStandIn { } }
+namespace Stride.Rendering.UI { internal static class NamespaceStandIn { } }
+namespace Stride.Rendering.ProceduralModels { internal static class NamespaceStandIn { } }
+namespace Stride.SpriteStudio.Runtime { internal static class NamespaceStandIn { } }
+namespace Stride.SpriteStudio.Runtime.Compute { internal static class NamespaceStandIn { } }
+namespace Stride.UI { internal static class NamespaceStandIn { } }
+namespace Stride.UI.Events { internal static class NamespaceStandIn { } }
+namespace Stride.UI.Panels { internal static class NamespaceStandIn { } }
