@@ -48,12 +48,15 @@ namespace Tests
                     right.Grip = 0;
                     h.Frames(1);
                     // The ray starts at the controller in the room (raw minus offset) and meets the floor
-                    // plane y = 0.02; the offset becomes head minus hit in X/Z, Y stays -1.8.
+                    // plane y = 0.02. The new offset (head minus hit in X/Z, Y kept at -1.8) puts the
+                    // head right above the hit point.
                     var origin = right.Position - start;
                     float t = (origin.Y - 0.02f) / (float)Math.Sin(Math.PI / 3);
                     var hit = new Vector3(origin.X, 0.02f, origin.Z - t * 0.5f);
                     var offset = app.Player_Offset_Transform.TranslationVector;
-                    Near(new Vector3(0.3f - hit.X, -1.8f, -0.2f - hit.Z), offset);
+                    var head = VRDeviceState.HeadPosition - offset;
+                    Assert.Equal(-1.8f, offset.Y);
+                    Near(new Vector3(hit.X, 0, hit.Z), new Vector3(head.X, 0, head.Z));
 
                     // Each hand group's tip sphere (child 1) sits on its controller's room position.
                     var hands = app.__cp_Hs9W2xfk9yMLldUImFSmo2;
@@ -159,7 +162,7 @@ namespace Tests
                 (hands[0].Position, hands[0].Trigger, hands[1].Position, hands[1].Trigger) = (a, ta, b, tb);
                 for (int i = 0; i < 2; i++)
                     advanced[i].Update(hands[i], Matrix.Identity, out _, out _);
-                sw.Update(advanced.ToSpread(), Switch, settings, out bool shown, out _, out _);
+                sw.Update(advanced.ToSpread(), Switch, settings, out _, out _, out _);
                 settings.GetLightning(out bool now);
                 return now;
             }
