@@ -124,6 +124,7 @@ namespace Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             SceneWindow.Headless = false;
             try
             {
@@ -173,9 +174,10 @@ namespace Tests
                     AimCallerList(h, new Vector2(0, -0.8f));
                     Hold(h, 2.1);
                     Assert.Equal("Idle", State(h));
-                    // A second shift, ended early with "Schicht vorzeitig beenden" (hold 2 s).
+                    // A second shift, started from the start screen's own button ("Neue Schicht starten",
+                    // hold 2 s) and ended early with "Schicht vorzeitig beenden" (hold 2 s).
                     h.Frames(1, 0.1);
-                    AimSettings(h, GameSettings_D93q1Qs6NtFNBPgVJjEQZM.StartButtonPosition);
+                    AimCallerList(h, new Vector2(0, -0.8f));
                     Hold(h, 2.1);
                     Assert.Equal("GameRunning", State(h));
                     ResetHand();
