@@ -199,7 +199,7 @@ namespace Tests
                 do
                 {
                     before = DateTime.Now;
-                    h.Frames(10);
+                    h.Frames(10, 0.1);
                     now = DateTime.Now;
                 }
                 while (before.Minute != now.Minute);
