@@ -1,0 +1,95 @@
+using System;
+using System.Linq;
+using Stride.Core.Mathematics;
+using VL.Stride.Input;
+using Xunit;
+using Xunit.Abstractions;
+using _Main_.Main;
+
+namespace Tests
+{
+    public class SwitchboardTests
+    {
+        readonly ITestOutputHelper o;
+        public SwitchboardTests(ITestOutputHelper o) { this.o = o; }
+
+        const double Dt = 1.0 / 30;
+
+        static Processors_C Board(Harness h) => h.App.__p_VXrnOks2WqvQDOCCvrAEOn.__p_H7TOCCzkdWyLqukSuz1Zqs;
+
+        // The components of the active switchboards, as the processors get them.
+        static VL.Lib.Collections.Spread<IComponent_I> Components(Harness h) => Board(h).__cache_Eo6pFlafnotPFZKRKEMhVq.Outputs.Item1;
+
+        static T Sibling<T>(IComponent_I c) { c.GetThisEntity(out var e); e.GetComponents(out var cs); return cs.OfType<T>().First(); }
+
+        static Vector3 Center(IComponent_I c) => Sibling<BoundsComponent_C>(c).Translation;
+
+        // The hand position at which the board sees the right hand (its first controller) at p.
+        static Vector3 HandAt(Harness h, Vector3 p) => Vector3.TransformCoordinate(p, h.App.__cp_JrDCYs8zXBBL5ru6txfEeu[0].Player_Offset_Transform);
+
+        static void Glide(Harness h, Vector3 from, Vector3 to, int frames, Action beforeFrame = null)
+        {
+            for (int i = 1; i <= frames; i++)
+            {
+                VRDeviceState.RightHand.Position = HandAt(h, Vector3.Lerp(from, to, i / (float)frames));
+                beforeFrame?.Invoke();
+                h.Frames(1, Dt);
+            }
+        }
+
+        // Grabs the plug with the trigger, pulls it back, lifts it in front of the socket, pushes it in and lets go.
+        static void PlugInto(Harness h, PlugComponent_C plug, SocketComponent_C socket, Action beforeFrame = null)
+        {
+            var p = Sibling<BoundsComponent_C>(plug).Transform.TranslationVector;
+            var s = Center(socket);
+            Glide(h, p, p, 2, beforeFrame);
+            VRDeviceState.RightHand.Trigger = 0.8f;
+            Glide(h, p, p, 1, beforeFrame);
+            var back = p + new Vector3(0, 0, 0.1f);
+            Glide(h, p, back, 3, beforeFrame);
+            var front = new Vector3(s.X, s.Y, back.Z);
+            Glide(h, back, front, 5, beforeFrame);
+            Glide(h, front, front, 15, beforeFrame);
+            Glide(h, front, front - new Vector3(0, 0, 0.2f), 10, beforeFrame);
+            VRDeviceState.RightHand.Trigger = 0;
+            Glide(h, front, front, 3, beforeFrame);
+        }
+
+        static void ResetHands()
+        {
+            VRDeviceState.RightHand.Position = default;
+            VRDeviceState.RightHand.Trigger = 0;
+        }
+
+        [Fact]
+        public void HandFlipsSwitchAndPlugsCableIntoSocket()
+        {
+            using (var h = new Harness())
+            {
+                try
+                {
+                    h.Frames(2, Dt);
+                    var cs = Components(h);
+                    var sw = cs.OfType<SwitchComponent_C>().First();
+                    var at = Sibling<BoundsComponent_C>(sw).Transform.TranslationVector;
+                    Glide(h, at, at, 2);
+                    VRDeviceState.RightHand.Trigger = 0.8f;
+                    Glide(h, at, at, 1);
+                    Glide(h, at, at + new Vector3(0, 0, 0.1f), 5);
+                    VRDeviceState.RightHand.Trigger = 0;
+                    Glide(h, at, at, 2);
+                    Assert.Equal(1f, sw.SwitchPosition);
+
+                    var plug = cs.OfType<PlugComponent_C>().First();
+                    var socket = cs.OfType<SocketComponent_C>().Skip(3).First();
+                    PlugInto(h, plug, socket);
+                    Assert.Equal("FinalPos", plug.PlugState);
+                    Assert.Equal(socket.PhoneNumber, plug.SocketNumber);
+                    Assert.True(socket.Socket);
+                    Assert.Equal(plug.GlobalIndex, socket.PlugIndex);
+                }
+                finally { ResetHands(); }
+            }
+        }
+    }
+}
