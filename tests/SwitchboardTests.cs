@@ -61,32 +61,56 @@ namespace Tests
             VRDeviceState.RightHand.Trigger = 0;
         }
 
+        /// <summary>
+        /// The operator's flow at the first board: a caller calls and its socket lamp glows; the right hand
+        /// grabs the third red cable and plugs it into the caller's socket, which gives the caller that
+        /// cable's channel; the hand flips the channel's switch; when the caller hangs up, the channel's
+        /// lamp lights. The game state and the caller's state are the program-own inputs driven here.
+        /// </summary>
         [Fact]
-        public void HandFlipsSwitchAndPlugsCableIntoSocket()
+        public void OperatorPlugsCallerFlipsSwitchAndLampLights()
         {
             using (var h = new Harness())
             {
                 try
                 {
+                    Action running = () => h.App.GameSettings.SetGameState("GameRunning");
                     h.Frames(2, Dt);
                     var cs = Components(h);
-                    var sw = cs.OfType<SwitchComponent_C>().First();
-                    var at = Sibling<BoundsComponent_C>(sw).Transform.TranslationVector;
-                    Glide(h, at, at, 2);
-                    VRDeviceState.RightHand.Trigger = 0.8f;
-                    Glide(h, at, at, 1);
-                    Glide(h, at, at + new Vector3(0, 0, 0.1f), 5);
-                    VRDeviceState.RightHand.Trigger = 0;
-                    Glide(h, at, at, 2);
-                    Assert.Equal(1f, sw.SwitchPosition);
+                    var display = Board(h).__p_NvYxX2000mhNeiiVHL5F2J;
+                    var caller = Board(h).__p_IIrjnZkOFmKON0wAblgcO8.Callers[0];
 
-                    var plug = cs.OfType<PlugComponent_C>().First();
-                    var socket = cs.OfType<SocketComponent_C>().Skip(3).First();
-                    PlugInto(h, plug, socket);
+                    caller.SendEvent("OnCalling");
+                    running();
+                    h.Frames(1, Dt);
+                    Assert.Contains(caller.Number, display.__p_TFloOI3zM9BOaumrzX7EFG.__cp_U1in0t1OdphNgtdK9BFyXo);
+
+                    var socket = cs.OfType<SocketComponent_C>().First(x => x.PhoneNumber == caller.Number);
+                    var plug = cs.OfType<PlugComponent_C>().Where(x => x.SourceDTarget).ElementAt(2);
+                    PlugInto(h, plug, socket, running);
                     Assert.Equal("FinalPos", plug.PlugState);
-                    Assert.Equal(socket.PhoneNumber, plug.SocketNumber);
+                    Assert.Equal(caller.Number, plug.SocketNumber);
                     Assert.True(socket.Socket);
                     Assert.Equal(plug.GlobalIndex, socket.PlugIndex);
+                    Assert.Equal(2f, caller.Channel);
+                    Assert.True(caller.ConnectedToOp);
+
+                    var sw = cs.OfType<SwitchComponent_C>().ElementAt(2);
+                    var at = Sibling<BoundsComponent_C>(sw).Transform.TranslationVector;
+                    Glide(h, at, at, 2, running);
+                    VRDeviceState.RightHand.Trigger = 0.8f;
+                    Glide(h, at, at, 1, running);
+                    Glide(h, at, at + new Vector3(0, 0, 0.1f), 5, running);
+                    VRDeviceState.RightHand.Trigger = 0;
+                    Glide(h, at, at, 2, running);
+                    Assert.Equal(1f, sw.SwitchPosition);
+                    Assert.Equal(1, caller.ToggleSwitchPos);
+
+                    caller.State = "Hangup";
+                    Glide(h, at, at, 30, running);
+                    var glow = display.__p_VCX0W2ExXe3Ll8CSiwvBSi.__cp_ITTkBizaZ71QBOZL1LCboU;
+                    Assert.True(glow[2] > 0.9f);
+                    Assert.True(glow.Where((g, i) => i != 2).All(g => g < 0.01f));
                 }
                 finally { ResetHands(); }
             }

@@ -60,7 +60,7 @@ namespace _VL_Collections_.Collections.Spread
         public static void Flatten<TInput, T>(TInput input, out Spread<T> result) where TInput : IEnumerable<IEnumerable<T>>
             => result = input == null ? Spread<T>.Empty : input.Where(s => s != null).SelectMany(s => s).ToSpread();
 
-        /// <summary>Keeps the slices whose select flag is true; both spreads wrap to the longer one.</summary>
+        /// <summary>Keeps the slices whose select flag is true; input and flags are paired by index up to the shorter one.</summary>
         public static void Select<TInput, T, TSelect>(TInput input, TSelect select, out Spread<T> result)
             where TInput : IEnumerable<T> where TSelect : IEnumerable<bool>
         {
@@ -69,9 +69,9 @@ namespace _VL_Collections_.Collections.Spread
             var builder = new List<T>();
             if (items.Length > 0 && flags.Length > 0)
             {
-                for (int i = 0; i < Math.Max(items.Length, flags.Length); i++)
-                    if (flags[i % flags.Length])
-                        builder.Add(items[i % items.Length]);
+                for (int i = 0; i < Math.Min(items.Length, flags.Length); i++)
+                    if (flags[i])
+                        builder.Add(items[i]);
             }
             result = builder.ToSpread();
         }
