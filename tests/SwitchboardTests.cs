@@ -55,6 +55,18 @@ namespace Tests
             Glide(h, front, front, 3, beforeFrame);
         }
 
+        // Presses the trigger with the hand on the component, moves the hand by move, and lets go.
+        static void Operate(Harness h, IComponent_I c, Vector3 move, Action beforeFrame)
+        {
+            var at = Sibling<BoundsComponent_C>(c).Transform.TranslationVector;
+            Glide(h, at, at, 2, beforeFrame);
+            VRDeviceState.RightHand.Trigger = 0.8f;
+            Glide(h, at, at, 1, beforeFrame);
+            Glide(h, at, at + move, 5, beforeFrame);
+            VRDeviceState.RightHand.Trigger = 0;
+            Glide(h, at + move, at + move, 2, beforeFrame);
+        }
+
         static void ResetHands()
         {
             VRDeviceState.RightHand.Position = default;
@@ -96,18 +108,17 @@ namespace Tests
                     Assert.True(caller.ConnectedToOp);
 
                     var sw = cs.OfType<SwitchComponent_C>().ElementAt(2);
-                    var at = Sibling<BoundsComponent_C>(sw).Transform.TranslationVector;
-                    Glide(h, at, at, 2, running);
-                    VRDeviceState.RightHand.Trigger = 0.8f;
-                    Glide(h, at, at, 1, running);
-                    Glide(h, at, at + new Vector3(0, 0, 0.1f), 5, running);
-                    VRDeviceState.RightHand.Trigger = 0;
-                    Glide(h, at, at, 2, running);
+                    Operate(h, sw, new Vector3(0, 0, 0.1f), running);
                     Assert.Equal(1f, sw.SwitchPosition);
                     Assert.Equal(1, caller.ToggleSwitchPos);
+                    var button = cs.OfType<ButtonComponent_C>().ElementAt(12);
+                    Operate(h, button, Vector3.Zero, running);
+                    Assert.True(button.ButtonValue);
+                    Assert.True(caller.RedButton);
+                    Assert.False(caller.BlackButton);
 
                     caller.State = "Hangup";
-                    Glide(h, at, at, 30, running);
+                    Glide(h, Vector3.Zero, Vector3.Zero, 30, running);
                     var glow = display.__p_VCX0W2ExXe3Ll8CSiwvBSi.__cp_ITTkBizaZ71QBOZL1LCboU;
                     Assert.True(glow[2] > 0.9f);
                     Assert.True(glow.Where((g, i) => i != 2).All(g => g < 0.01f));
