@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Stride.Core.Mathematics;
+using VL.Lib.Collections;
 using VL.Stride.Input;
 using Xunit;
 using Xunit.Abstractions;
@@ -125,6 +126,79 @@ namespace Tests
                 }
                 finally { ResetHands(); }
             }
+        }
+
+        static VL.Core.NodeContext Ctx => VL.Core.NodeContext.Default;
+
+        /// <summary>
+        /// The patchboard assignment of one board laid out as CreateZentralen lays it: 10 black then 10
+        /// red plugs, 13 switches (the last 3 belong to no channel), 20 buttons (black row, red row).
+        /// The caller owns the controls of the red plug in its socket; its recorder is the black plug of
+        /// that channel.
+        /// </summary>
+        [Fact]
+        public void PatchboardFlagsFollowTheRedPlugInTheCallersSocket()
+        {
+            var plugs = Enumerable.Range(0, 20).Select(i => PlugComponent_C.Create(Ctx, -1, 10, i >= 10, i, "RestPos", default)).ToArray();
+            var switches = Enumerable.Range(0, 13).Select(i => SwitchComponent_C.Create(Ctx, i == 2 ? -1f : 1f, 0)).ToArray();
+            var buttons = Enumerable.Range(0, 20).Select(i => ButtonComponent_C.Create(Ctx, i == 12)).ToArray();
+            var parts = plugs.Cast<object>().Concat(switches).Concat(buttons).ToArray();
+            var node = SetPatchboardsFlags_LVjhLSB7MkqQOOhEbPmLaX.Create(Ctx);
+            var caller = _SpreadStateMachine_.Main.Caller_C.CreateDefault();
+            caller.Number = 11;
+            caller.SetReqProperties(42, "", true, "", false);
+
+            node = node.Update(caller, parts, out caller);
+            Assert.Equal((-1f, false, false, -100, false, false), (caller.Channel, caller.RedCable, caller.ConnectedToOp, caller.ToggleSwitchPos, caller.RedButton, caller.ConnectedToWrongRec));
+
+            plugs[12].SetPlugProperties(11, 10, true);
+            plugs[2].SetPlugProperties(42, 10, false);
+            node = node.Update(caller, parts, out caller);
+            Assert.Equal((2f, true, true, -1, true, false), (caller.Channel, caller.RedCable, caller.ConnectedToOp, caller.ToggleSwitchPos, caller.RedButton, caller.BlackButton));
+            Assert.True(caller.ConnectedToRec);
+            Assert.False(caller.ConnectedToWrongRec);
+
+            plugs[2].SetPlugProperties(43, 10, false);
+            node = node.Update(caller, parts, out caller);
+            Assert.False(caller.ConnectedToRec);
+            Assert.True(caller.ConnectedToWrongRec);
+        }
+
+        static BoundsComponent_C Box(Vector3 scale, Vector3 rotation, Vector3 position)
+        {
+            var m = Matrix.Identity;
+            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(Matrix.Identity, scale, rotation, position, ref m);
+            return BoundsComponent_C.Create(Ctx, scale, 1, rotation, position, m);
+        }
+
+        /// <summary>
+        /// Socket collision: the tip of a lifted plug (half its height ahead, turned towards the board)
+        /// latches the first free socket it enters; a socket in use never latches; the latch holds while
+        /// the tip is deeper than the socket's front and drops once the tip is pulled out past it; the
+        /// touched socket's bounds stay on the output after that.
+        /// </summary>
+        [Fact]
+        public void SocketCollisionLatchesFreeSocketUntilThePlugIsPulledOut()
+        {
+            var size = new Vector3(0.027f);
+            var sockets = new[] { Box(size, default, new Vector3(0, 0, 0)), Box(size, default, new Vector3(0.1f, 0, 0)) }.ToSpread();
+            var node = SocketCollisionDetection_BrZbXl2eyWaO7km2BJRcEy.Create(Ctx);
+            (bool touch, int index, BoundsComponent_C held) Tip(float x, float z, bool firstInUse = false)
+            {
+                // The tip sits 0.065 in front of the plug centre along -Z.
+                var plug = Box(new Vector3(0.032f, 0.13f, 0.032f), new Vector3(-0.25f, 0, 0), new Vector3(x, 0, z + 0.065f));
+                node = node.Update(sockets, new[] { firstInUse, false }.ToSpread(), plug, out var touch, out var held, out _, out var index, out _);
+                return (touch, index, held);
+            }
+            Assert.Equal((false, -1), (Tip(0.05f, 0).touch, Tip(0.05f, 0).index));
+            var t = Tip(0.1f, 0.01f);
+            Assert.Equal((true, 1), (t.touch, t.index));
+            Assert.Same(sockets[1], t.held);
+            Assert.Equal((true, 1), (Tip(0.1f, -0.05f).touch, Tip(0.1f, -0.05f).index));
+            t = Tip(0.1f, 0.02f);
+            Assert.Equal((false, -1), (t.touch, t.index));
+            Assert.Same(sockets[1], t.held);
+            Assert.False(Tip(0, 0, firstInUse: true).touch);
         }
     }
 }
