@@ -200,5 +200,82 @@ namespace Tests
             Assert.Same(sockets[1], t.held);
             Assert.False(Tip(0, 0, firstInUse: true).touch);
         }
+
+        /// <summary>
+        /// The touched channel of the first board: a channel is touched when its black or red plug,
+        /// its switch or one of its buttons is hovered; the touch is reported on the first frame only,
+        /// the channel is held after the hand leaves, -100 before any touch; switches past the tenth
+        /// belong to no channel; of two channels touched at once the higher is held.
+        /// </summary>
+        [Fact]
+        public void TouchedChannelIsHeldAfterTheHandLeaves()
+        {
+            using (var h = new Harness())
+            {
+                h.Frames(1, Dt);
+                var cs = Components(h);
+                var node = GetTouchedChannel_KvC0wggPjA3NPfFDW2capD.Create(Ctx);
+                (bool, int) Touch(params IComponent_I[] hovered)
+                {
+                    foreach (var hc in cs.OfType<HoverComponent_C>()) hc.SetHover(false, false, 0);
+                    foreach (var c in hovered) Sibling<HoverComponent_C>(c).SetHover(true, false, 0);
+                    node = node.Update(cs, out _, out _, out var touched, out var index);
+                    return (touched, index);
+                }
+                var plugs = cs.OfType<PlugComponent_C>().ToArray();
+                var switches = cs.OfType<SwitchComponent_C>().ToArray();
+                var buttons = cs.OfType<ButtonComponent_C>().ToArray();
+                Assert.Equal((false, -100), Touch());
+                Assert.Equal((true, 3), Touch(plugs[13]));
+                Assert.Equal((false, 3), Touch(plugs[13]));
+                Assert.Equal((false, 3), Touch());
+                Assert.Equal((false, 3), Touch(switches[11]));
+                Assert.Equal((true, 5), Touch(switches[5]));
+                Assert.Equal((true, 7), Touch(plugs[1], buttons[17]));
+            }
+        }
+
+        /// <summary>
+        /// The plug's state: dragging moves it freely, dragging while the tip touches a socket moves it
+        /// only into the socket, letting go on the socket seats it, letting go off the socket sends it
+        /// back to its rest and keeps that state; a group change forces the plug's stored state.
+        /// </summary>
+        [Fact]
+        public void PlugStateFollowsDragAndSocketTouch()
+        {
+            var node = PlugStateHandler2_D3VOnM4J4cpNKXbF2ywpJ9.Create(Ctx);
+            string State(bool drag, bool socket, bool activate = false, string stored = "")
+            {
+                node = node.Update(drag, socket, activate, stored, out var state);
+                return state;
+            }
+            Assert.Equal("FreeMove", State(true, false));
+            Assert.Equal("RestrictedMove", State(true, true));
+            Assert.Equal("FinalPos", State(false, true));
+            Assert.Equal("FinalPos", State(false, true));
+            Assert.Equal("RestPos", State(false, false));
+            Assert.Equal("RestPos", State(false, false));
+            Assert.Equal("FinalPos", State(true, true, true, "FinalPos"));
+            Assert.Equal("FinalPos", State(false, true));
+        }
+
+        /// <summary>The hit test of a point against a scaled, turned and moved box, faces included.</summary>
+        [Fact]
+        public void HitTestFindsPointsInsideTheTurnedBox()
+        {
+            var node = HitTest_PXy8TGfUkFsMhTVAgVCUC6.Create(Ctx);
+            var box = Box(new Vector3(0.4f, 0.1f, 0.1f), new Vector3(0, 0.25f, 0), new Vector3(1, 2, 3)).Transform;
+            bool Hit(float x, float y, float z)
+            {
+                node.Update(Matrix.Translation(x, y, z), box, out var hit);
+                return hit;
+            }
+            Assert.True(Hit(1, 2, 3));
+            Assert.True(Hit(1, 2, 3.19f));
+            Assert.True(Hit(1, 2.05f, 3));
+            Assert.False(Hit(1.19f, 2, 3));
+            Assert.False(Hit(1, 2, 3.21f));
+            Assert.False(Hit(1, 2.06f, 3));
+        }
     }
 }
