@@ -77,8 +77,9 @@ namespace Tests
         /// <summary>
         /// The operator's flow at the first board: a caller calls and its socket lamp glows; the right hand
         /// grabs the third red cable and plugs it into the caller's socket, which gives the caller that
-        /// cable's channel; the hand flips the channel's switch; when the caller hangs up, the channel's
-        /// lamp lights. The game state and the caller's state are the program-own inputs driven here.
+        /// cable's channel; the hand flips the channel's switch towards the board, which connects the
+        /// call to the operator, and presses the channel's red button; when the caller hangs up, the
+        /// channel's lamp lights. The game state and the caller's state are the program-own inputs.
         /// </summary>
         [Fact]
         public void OperatorPlugsCallerFlipsSwitchAndLampLights()
@@ -109,9 +110,10 @@ namespace Tests
                     Assert.True(caller.ConnectedToOp);
 
                     var sw = cs.OfType<SwitchComponent_C>().ElementAt(2);
-                    Operate(h, sw, new Vector3(0, 0, 0.1f), running);
-                    Assert.Equal(1f, sw.SwitchPosition);
-                    Assert.Equal(1, caller.ToggleSwitchPos);
+                    Operate(h, sw, new Vector3(0, 0, -0.1f), running);
+                    Assert.Equal(-1f, sw.SwitchPosition);
+                    Assert.Equal(-1, caller.ToggleSwitchPos);
+                    Assert.Equal("ConToOp", caller.State);
                     var button = cs.OfType<ButtonComponent_C>().ElementAt(12);
                     Operate(h, button, Vector3.Zero, running);
                     Assert.True(button.ButtonValue);
