@@ -13,7 +13,7 @@ namespace _Main_.Main
 		/// <summary>Force the cable regions to rerun.</summary>
 		public static bool __slot_GyVycoAruktNTjaCaKIL0g = false;
 		/// <summary>Force the plug regions to rerun.</summary>
-		public static bool __slot_GrT0uMHrHpmNbSRcrED4Zr = false;
+		public static bool __slot_GrT0uMHrHpmNbSRcrED4Zr = true;
 		/// <summary>Helper box size.</summary>
 		public static Stride.Core.Mathematics.Vector3 __slot_S9HSSMvi5zuLra2wYsmtKo = VL.Core.CompilationHelper.Deserialize<Stride.Core.Mathematics.Vector3>("0.02, 0.02, 0.02", false, "Vem8dK2q4R9L8CyIzKfuEI", "S9HSSMvi5zuLra2wYsmtKo");
 		/// <summary>Plug offset of the bounds box.</summary>

@@ -76,8 +76,8 @@ namespace Tests
 
         /// <summary>
         /// The operator's flow at the first board: a caller calls and its socket lamp glows; the right hand
-        /// grabs the third red cable and plugs it into the caller's socket, which gives the caller that
-        /// cable's channel; the hand flips the channel's switch towards the board, which connects the
+        /// grabs the third red cable and plugs it into the caller's socket (the board shows its cable),
+        /// which gives the caller that cable's channel; the hand flips the channel's switch towards the board, which connects the
         /// call to the operator, and presses the channel's red button; when the caller hangs up, the
         /// channel's lamp lights. The game state and the caller's state are the program-own inputs.
         /// </summary>
@@ -106,6 +106,7 @@ namespace Tests
                     Assert.Equal(caller.Number, plug.SocketNumber);
                     Assert.True(socket.Socket);
                     Assert.Equal(plug.GlobalIndex, socket.PlugIndex);
+                    Assert.Single(display.__p_IjObRV3P2ifMT9VWSmRPdm.__cache_SrLKZSfNkqDLbXYE35QDkU.Outputs.Item1);
                     Assert.Equal(2f, caller.Channel);
                     Assert.True(caller.ConnectedToOp);
 
