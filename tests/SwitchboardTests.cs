@@ -4,21 +4,17 @@ using Stride.Core.Mathematics;
 using VL.Lib.Collections;
 using VL.Stride.Input;
 using Xunit;
-using Xunit.Abstractions;
 using _Main_.Main;
 
 namespace Tests
 {
     public class SwitchboardTests
     {
-        readonly ITestOutputHelper o;
-        public SwitchboardTests(ITestOutputHelper o) { this.o = o; }
-
         const double Dt = 1.0 / 30;
 
         static Processors_C Board(Harness h) => h.App.__p_VXrnOks2WqvQDOCCvrAEOn.__p_H7TOCCzkdWyLqukSuz1Zqs;
 
-        // The components of the active switchboards, as the processors get them.
+        // The components of the active switchboard (the first of the eight), as the processors get them.
         static VL.Lib.Collections.Spread<IComponent_I> Components(Harness h) => Board(h).__cache_Eo6pFlafnotPFZKRKEMhVq.Outputs.Item1;
 
         static T Sibling<T>(IComponent_I c) { c.GetThisEntity(out var e); e.GetComponents(out var cs); return cs.OfType<T>().First(); }
@@ -39,7 +35,7 @@ namespace Tests
         }
 
         // Grabs the plug with the trigger, pulls it back, lifts it in front of the socket, pushes it in and lets go.
-        static void PlugInto(Harness h, PlugComponent_C plug, SocketComponent_C socket, Action beforeFrame = null)
+        static void PlugInto(Harness h, PlugComponent_C plug, SocketComponent_C socket, Action beforeFrame)
         {
             var p = Sibling<BoundsComponent_C>(plug).Transform.TranslationVector;
             var s = Center(socket);
