@@ -360,7 +360,7 @@ namespace _Main_.Main
                     // End of "Converter" (VL.Core.ComponentModel.Behavior `MOVED: OfType(System.Collections|IEnumerable, T|BoundsComponent_C)`)
                     // Start of "Any" (VL.CoreLib.Basics.Collections.Enumerable.IsEmpty.Bool One InputNormal)
                     _VL_Collections_.Collections.Sequence._Operations_.Any<BoundsComponent_C>(
-                    boundsComponents, out hasBounds
+                    boundsComponents, ref hasBounds
                     );
                     // End of "Any" (VL.CoreLib.Basics.Collections.Enumerable.IsEmpty.Bool One InputNormal)
                     // Start of INSTANTIATE state trackers
@@ -642,7 +642,7 @@ namespace _Main_.Main
             __slot_H0NKmexe3riNkKEqJkkYuM = hoverFlags;
             // Start of Count (VL.CoreLib.Basics.Collections.Enumerable.CountEnumerable)
             _VL_Collections_.Collections.Sequence._Operations_.Count<HoverComponent_C>(
-            hoverComponents, out componentCount
+            hoverComponents, ref componentCount
             );
             // End of Count (VL.CoreLib.Basics.Collections.Enumerable.CountEnumerable)
             __slot_Mdyhn5aHAwZM2U7LmpEdD9 = componentCount;

@@ -140,12 +140,7 @@ namespace _VL_Collections_.Collections.Sequence
 
         public static void Any<T>(IEnumerable<T> input, ref bool result) => result = input != null && input.Any();
 
-        // Some callers take the result as out, others as ref; the unused last parameter keeps both overloads apart.
-        public static void Any<T>(IEnumerable<T> input, out bool result, int _ = 0) => result = input != null && input.Any();
-
         public static void Count<T>(IEnumerable<T> input, ref int result) => result = input == null ? 0 : input.Count();
-
-        public static void Count<T>(IEnumerable<T> input, out int result, int _ = 0) => result = input == null ? 0 : input.Count();
 
         public static void Where<T>(IEnumerable<T> input, Func<T, int, bool> predicate, out IEnumerable<T> result)
             => result = (input ?? Enumerable.Empty<T>()).Where(predicate).ToArray();
