@@ -42,8 +42,8 @@ namespace _Main_.Main
 		public WeightedProbability_VDFeGd5Q0jVNVu2By0QsYz Update(Spread<float> Probabilites_In, [SerializedDefaultValue("True", false)] bool Apply_In, out int Index_Out)
 		{
 			VL.Lib.Collections.Spread<float> buffer;
-			// Running sum of the weights. Example: weights 1,2,1 give 1,3,4, so the buckets are
-			// [1,3) for index 1 and [3,4] for index 2.
+			// Running sum of the weights, starting at 0. Example: weights 1,2,1 give 0,1,3,4, so the
+			// buckets are [0,1) for index 0, [1,3) for index 1 and [3,4] for index 2.
 			_VL_Collections_.Collections.Spread._Operations_.Integral<VL.Lib.Collections.Spread<float>, float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(Probabilites_In, out buffer);
 			float temp_1 = 0f;
 			Spread<float> item;
@@ -61,8 +61,7 @@ namespace _Main_.Main
 			float item_4;
 			if (Apply_In)
 			{
-				// The draw spans first sum to total, so with 1,3,4 the value lies in [1,4]; index
-				// 0 is never a bucket.
+				// The draw spans first sum to total, so with 0,1,3,4 the value lies in [0,4].
 				item_4 = VL.Lib.Mathematics.Noise.Random(item_1, item_3);
 			}
 			else
@@ -120,8 +119,8 @@ namespace _Main_.Main
 				item_11 = __builder1__.Commit();
 				item_13 = __builder3__.Commit();
 			}
-			// Gives -1 when no bucket matched, for example with fewer than two weights or a held
-			// value outside the current sums.
+			// Gives -1 when no bucket matched, for example with no weights or a held value
+			// outside the current sums.
 			item_14 = -1;
 			// The last match is taken because equal sums from zero weights can produce several
 			// matching buckets.

@@ -88,7 +88,8 @@ namespace _SpreadStateMachine_.Main
         // State machine.
         public string State = InitialState;
         public string LastEvent = "";
-        readonly System.Diagnostics.Stopwatch stateClock = System.Diagnostics.Stopwatch.StartNew();
+        /// <summary>Frame clock time at which the current state was entered.</summary>
+        double stateStart = _CoreLibBasics_.Animation.FrameClock.Time;
         public float TimeOut, MaxTime;
         public bool TimeoutDisabled;
 
@@ -129,7 +130,7 @@ namespace _SpreadStateMachine_.Main
         public Caller_C(NodeContext context, uint identity) : base(context, identity) { }
 
         /// <summary>Seconds spent in the current state.</summary>
-        float StateTime => (float)stateClock.Elapsed.TotalSeconds;
+        float StateTime => (float)(_CoreLibBasics_.Animation.FrameClock.Time - stateStart);
 
         /// <summary>The timeout of the current state, scaled per caller and capped by the maximum time.</summary>
         float TimeLimit => MaxTime > 0f ? Math.Min(TimeOut * TimeoutScale, MaxTime) : TimeOut * TimeoutScale;
@@ -165,7 +166,7 @@ namespace _SpreadStateMachine_.Main
         public Caller_C SetTimeout(bool Reset_In, float TimeOut_In, float MaxTime_In, bool Disable_In)
         {
             if (Reset_In)
-                stateClock.Restart();
+                stateStart = _CoreLibBasics_.Animation.FrameClock.Time;
             TimeOut = TimeOut_In; MaxTime = MaxTime_In; TimeoutDisabled = Disable_In;
             return this;
         }
@@ -178,7 +179,7 @@ namespace _SpreadStateMachine_.Main
                 State = next;
                 LastEvent = Event_In;
                 SampleFinished = false;
-                stateClock.Restart();
+                stateStart = _CoreLibBasics_.Animation.FrameClock.Time;
             }
             return this;
         }

@@ -76,17 +76,16 @@ namespace _VL_Collections_.Collections.Spread
             result = builder.ToSpread();
         }
 
-        /// <summary>Running sum: slice i holds the sum of slices 0..i.</summary>
+        /// <summary>Running sum with one slice more than the input: slice 0 is zero, slice i+1 holds the
+        /// sum of slices 0..i (WeightedProbability pairs slice i and i+1 as the bounds of bucket i).</summary>
         public static void Integral<TInput, T, TAdaptive>(TInput input, out Spread<T> result)
             where TInput : IEnumerable<T> where TAdaptive : struct, IAdaptiveOperatorPlus<T>
         {
             var adaptive = default(TAdaptive);
-            var sums = new List<T>();
+            var sums = new List<T> { default(T) };
             foreach (var item in input ?? Enumerable.Empty<T>())
             {
-                var sum = item;
-                if (sums.Count > 0)
-                    adaptive.OperatorPlus(sums[sums.Count - 1], item, out sum);
+                adaptive.OperatorPlus(sums[sums.Count - 1], item, out var sum);
                 sums.Add(sum);
             }
             result = sums.ToSpread();

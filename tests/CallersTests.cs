@@ -1,0 +1,256 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using VL.Core;
+using VL.Lib.Collections;
+using Xunit;
+using _Main_.Main;
+using _SpreadStateMachine_.Main;
+using FrameClock = _CoreLibBasics_.Animation.FrameClock;
+
+namespace Tests
+{
+    /// <summary>Job 3: callers from the phone book start calls and move through their states.</summary>
+    public class CallersTests
+    {
+        static NodeContext Ctx => NodeContext.Default.WithIsImmutable(false);
+
+        static CallProcessor_C CallProcessor(Harness h) => h.App.__p_VXrnOks2WqvQDOCCvrAEOn.__p_H7TOCCzkdWyLqukSuz1Zqs.__p_IIrjnZkOFmKON0wAblgcO8;
+
+        /// <summary>Moves the shared frame clock on as the harness does (its time only grows, so later harness tests agree).</summary>
+        static void Tick(double seconds)
+        {
+            Harness.Now += seconds;
+            FrameClock.TimeSource = () => Harness.Now;
+            FrameClock.Advance();
+        }
+
+        /// <summary>Runs frames of dt seconds until the condition holds, at most n frames.</summary>
+        static bool RunUntil(Harness h, Func<bool> condition, int n, double dt)
+        {
+            for (int i = 0; i < n && !condition(); i++)
+                h.Frames(1, dt);
+            return condition();
+        }
+
+        [Fact]
+        public void RunningGameCallerCallsAndTimesOutToWaitingList()
+        {
+            Tick(0); // the callers are made with the app: their state time starts on the harness clock
+            using (var h = new Harness())
+            {
+                h.Frames(2);
+                h.App.GameSettings.GetGameTime(out var roundTime);
+                h.App.GameSettings.SetGameTime(600f); // a round long enough for the call to time out (the settings panel's round length)
+                // The round starts as the start button drives it: Start into the game state machine of GameStateLogik.
+                h.App.__p_PmFsn210BS6MfjQHEw83Uk.__p_Fllli9FRVoVN729oSFctu4.Update(true, false, false, false, out var state);
+                Assert.Equal("GameRunning", state);
+                var numbers = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "configfiles", "phonebook_current.xml"))
+                    .Root.Elements("subscriber").Select(s => (int)s.Attribute("number")).ToList();
+                var callers = CallProcessor(h).Callers;
+                Assert.Equal(numbers, callers.Select(c => c.Number));
+                Assert.All(callers, c => Assert.Equal("Idle", c.State));
+
+                // Nobody calls at once; after the Idle timeout one caller's lamp starts to ring.
+                Assert.True(RunUntil(h, () => CallProcessor(h).Callers.Any(c => c.State == "IsCalling"), 60, 2), "no call");
+                var calling = CallProcessor(h).Callers.Where(c => c.State == "IsCalling").ToList();
+                Assert.Single(calling); // the settings allow one parallel caller
+                var caller = calling[0];
+                caller.GetCaller(out _, out _, out _, out _, out _, out var waitsForOp, out _, out _, out _, out _, out _, out _, out _, out _,
+                    out var pdNumbers, out _, out _, out _, out _, out _);
+                Assert.True(waitsForOp, "flag");
+                caller.GetRecProperties(out var wanted, out var lineStatus, out _, out _, out _);
+                Assert.Contains(wanted, pdNumbers); // it asks for a number of its personal directory
+                Assert.Contains(lineStatus, new[] { "free", "busy", "away" });
+
+                // Nobody answers: as time passes the call times out and the caller goes on the waiting list.
+                var start = Harness.Now;
+                Assert.True(RunUntil(h, () => caller.State != "IsCalling", 120, 5), "no timeout");
+                Assert.Equal("WaitingList", caller.State);
+                Assert.Equal("OnTimeOut", caller.LastEvent);
+                Assert.True(Harness.Now - start > 20);
+                h.App.GameSettings.SetGameTime(roundTime);
+            }
+        }
+
+        [Fact]
+        public void XMLToCallerReadsTheValuesInOrderAndLooksUpDirectoryPages()
+        {
+            var file = Path.GetTempFileName();
+            var path = XMLToCaller_DLJMsnmwJEnLGA4FkF01II.__slot_MfbbkuuDxpUOBYeZ2vGSr0;
+            try
+            {
+                File.WriteAllText(file, @"<phonebook>
+  <subscriber number='21' prefixnumber='07' active='TRUE'>
+    <firstname>Eva</firstname><lastname>Lang</lastname><sex>w</sex><companyname>Lang AG</companyname><profession>Malerin</profession>
+    <phonebookinfo pageindex='4' />
+    <personaldirectory><subscriber number='22' specialcase='spelling' scprobability='0.5' /><subscriber number='99' specialcase='' scprobability='0' /></personaldirectory>
+  </subscriber>
+  <subscriber number='22' prefixnumber='08' active='true'>
+    <firstname>Otto</firstname><lastname>Kurz</lastname><sex>m</sex><companyname /><profession>Bauer</profession>
+    <phonebookinfo pageindex='6' />
+    <personaldirectory><subscriber number='21' specialcase='' scprobability='0' /></personaldirectory>
+  </subscriber>
+</phonebook>");
+                XMLToCaller_DLJMsnmwJEnLGA4FkF01II.__slot_MfbbkuuDxpUOBYeZ2vGSr0 = new VL.Lib.IO.Path(file);
+                var node = XMLToCaller_DLJMsnmwJEnLGA4FkF01II.Create(Ctx);
+                node.Update(out var callers);
+                Assert.Equal(2, callers.Count);
+                var eva = callers[0];
+                eva.GetCaller(out var st, out var sampleFinished, out _, out var flag, out var progress, out _, out var number, out var prefix, out var first,
+                    out var last, out var sex, out var company, out var profession, out var page, out var pd, out var pdPages, out var sc, out var scProb,
+                    out var scale, out var hangUp);
+                Assert.Equal(("Idle", false, false, -1f, 21, "07", "Eva", "Lang", "w", "Lang AG", "Malerin", 4),
+                    (st, sampleFinished, flag, progress, number, prefix, first, last, sex, company, profession, page));
+                Assert.Equal(new[] { 22, 99 }, pd);
+                Assert.Equal(new[] { 6 }, pdPages); // 22 is on page 6; 99 is nobody's number
+                Assert.Equal(new[] { "spelling", "" }, sc);
+                Assert.Equal(new[] { 0.5f, 0f }, scProb);
+                Assert.Equal((1f, false, "busy", true), (scale, hangUp, eva.LineStatus, eva.IsActive));
+                Assert.False(callers[1].IsActive); // only the exact "TRUE" counts
+                Assert.Equal("", callers[1].CompanyName);
+            }
+            finally
+            {
+                XMLToCaller_DLJMsnmwJEnLGA4FkF01II.__slot_MfbbkuuDxpUOBYeZ2vGSr0 = path;
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void CallerStateTableFollowsTheEventsOfDriveStatesOnTheFrameClock()
+        {
+            Tick(1);
+            var c = Caller_C.CreateDefault();
+            c.SendEvent("OnConnection"); // not an event of Idle
+            Assert.Equal("Idle", c.State);
+            c.SendEvent("OnCalling").SetTimeout(false, 30f, 90f, false);
+            Assert.Equal("IsCalling", c.State);
+            Tick(20);
+            c.GetState(out _, out var time, out var timedOut, out var share, out _, out _, out _);
+            Assert.Equal((20f, false), (time, timedOut));
+            Assert.Equal(2f / 3f, share, 3);
+            Tick(11);
+            c.GetState(out _, out _, out timedOut, out _, out _, out _, out _);
+            Assert.True(timedOut);
+            c.SendEvent("OnTimeOut");
+            c.GetState(out var name, out time, out timedOut, out _, out _, out _, out _);
+            Assert.Equal(("WaitingList", 0f, false), (name, time, timedOut)); // a new state starts its own time
+            foreach (var e in new[] { "OnRetryTime", "OnConnection", "OnNoReply", "OnTimeOut2" })
+                c.SendEvent(e);
+            Assert.Equal("Hangup", c.State);
+            c.SendEvent("OnHangupNoticedByOp");
+            Assert.Equal("Idle", c.State);
+        }
+
+        [Fact]
+        public void WeightedProbabilityPicksEveryBucketByItsWeight()
+        {
+            var node = WeightedProbability_VDFeGd5Q0jVNVu2By0QsYz.Create(Ctx);
+            int Draw(params float[] weights)
+            {
+                node.Update(weights.ToSpread(), true, out var index);
+                return index;
+            }
+            var counts = new int[3];
+            for (int i = 0; i < 2000; i++)
+                counts[Draw(0.5f, 0.25f, 0.25f)]++;
+            Assert.InRange(counts[0], 850, 1150);
+            Assert.InRange(counts[1], 380, 620);
+            Assert.InRange(counts[2], 380, 620);
+            for (int i = 0; i < 50; i++)
+            {
+                Assert.Equal(1, Draw(0f, 1f)); // a zero weight is never picked
+                Assert.Equal(0, Draw(1f)); // one weight: always its index
+            }
+            Assert.Equal(-1, Draw());
+            // Without Apply the last pick is held.
+            var held = Draw(1f, 1f);
+            for (int i = 0; i < 20; i++)
+            {
+                node.Update(new[] { 1f, 1f }.ToSpread(), false, out var index);
+                Assert.Equal(held, index);
+            }
+        }
+
+        [Fact]
+        public void RandomTimeOutDrawsBetweenFromAndToAndFiresOnce()
+        {
+            var node = RandomTimeOut_HKymgrvE5YcM5jE24DHPHH.Create(Ctx);
+            node.Update(true, 10f, 2f, 4f, out var time, out var reached, out var point, out var left, out var normalised);
+            Assert.Equal((0f, false), (time, reached));
+            Assert.InRange(point, 2f, 4f);
+            node.Update(true, 11f, 2f, 4f, out time, out reached, out var point2, out left, out normalised); // held SetNew: no new draw
+            Assert.Equal((1f, false, point, point - 1f), (time, reached, point2, left));
+            Assert.Equal(1f - 1f / point, normalised, 4); // time left, normalised
+            node.Update(false, 15f, 2f, 4f, out time, out reached, out _, out left, out _);
+            Assert.True(reached);
+            Assert.True(left < 0);
+            node.Update(false, 16f, 2f, 4f, out _, out reached, out _, out _, out _);
+            Assert.False(reached); // once per trigger
+            node.Update(true, 20f, 5f, 5f, out time, out reached, out point, out _, out _); // a new edge restarts it
+            Assert.Equal((0f, false, 5f), (time, reached, point));
+        }
+
+        [Fact]
+        public void TimeOutMeasuresTheStateAndScalesTheAverage()
+        {
+            var node = TimeOut_SApHNoTbgXhPL9wul8su5J.Create(Ctx);
+            var c = Caller_C.CreateDefault();
+            c.TimeoutScale = 2f;
+            c.SendEvent("OnCalling");
+            bool running = false, reached = false;
+            float left = 0, share = 0;
+            foreach (var dt in new[] { 1.0, 4.0, 10.0 })
+            {
+                Tick(dt);
+                node.Update(c, "IsCalling", 10f, out running, out reached, out left, out share);
+            }
+            Assert.True(running);
+            Assert.False(reached); // 14 s of 2 * 10 s
+            Assert.Equal(6f, left, 3);
+            Assert.Equal(0.3f, share, 3);
+            Tick(7);
+            node.Update(c, "IsCalling", 10f, out _, out reached, out _, out _);
+            Assert.True(reached);
+            c.SendEvent("OnTimeOut");
+            Tick(8);
+            node.Update(c, "IsCalling", 10f, out running, out reached, out _, out _);
+            Assert.False(running);
+            c.SendEvent("OnRetryTime"); // back in the state: the time starts again
+            Tick(1);
+            node.Update(c, "IsCalling", 10f, out running, out reached, out left, out _);
+            Assert.Equal((true, false, 20f), (running, reached, left));
+        }
+
+        [Fact]
+        public void SpecialCaseFilterCountsTheCasesOfItsState()
+        {
+            var node = SpecialCaseFilter_UZf5vPhYcNIQMwFSy9Xj0w.Create(Ctx);
+            var cases = new[] { "similarname", "profession", "similarname" };
+            node.Update("SpecialcaseSimilarName", "SpecialcaseSimilarName", 5, "similarname", cases, out var variants, out var detected);
+            Assert.Equal((2, true), (variants, detected));
+            node.Update("SpecialcaseSimilarName", "SpecialcaseSimilarName", 5, "spelling", cases, out variants, out detected);
+            Assert.Equal((0, false), (variants, detected));
+            node.Update("ConToRec", "SpecialcaseSimilarName", 5, "similarname", cases, out variants, out detected);
+            Assert.Equal((5, false), (variants, detected)); // other states keep their variant count
+        }
+
+        [Fact]
+        public void SplitStateTSVReadsTheRowOfTheProgramsStateTable()
+        {
+            var table = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CallProcessor_C.StatesTSVPath));
+            var node = SplitStateTSV_Idq1ENrEzIULNYG3yFW8OF.Create(Ctx);
+            var lines = table.Replace("\r\n", "\n").Split('\n');
+            var row = Array.FindIndex(lines, l => l.StartsWith("ConToOp\t"));
+            node.Update(table, row, out var name, out var variants, out var moods, out var moodList, out var sentence, out _, out var recipient,
+                out var voice, out var audio);
+            Assert.Equal(("ConToOp", 1, 1, "Hallo?", false, true, true), (name, variants, moods, sentence, recipient, voice, audio));
+            node.Update("A\t3\thappy,,sad\tS\tC\t1\t0\t1", 0, out name, out variants, out moods, out moodList, out sentence, out _, out recipient,
+                out voice, out audio);
+            Assert.Equal(("A", 3, 3, "S", true, false, true), (name, variants, moods, sentence, recipient, voice, audio));
+            Assert.Equal(new[] { "happy", "", "sad" }, moodList);
+        }
+    }
+}
