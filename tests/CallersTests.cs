@@ -18,6 +18,15 @@ namespace Tests
 
         static CallProcessor_C CallProcessor(Harness h) => h.App.__p_VXrnOks2WqvQDOCCvrAEOn.__p_H7TOCCzkdWyLqukSuz1Zqs.__p_IIrjnZkOFmKON0wAblgcO8;
 
+        /// <summary>The glow of each socket lamp, as the socket display hands it to the lamps' material.</summary>
+        static Spread<float> SocketGlow(Harness h)
+        {
+            var sockets = h.App.__p_VXrnOks2WqvQDOCCvrAEOn.__p_H7TOCCzkdWyLqukSuz1Zqs.__p_NvYxX2000mhNeiiVHL5F2J.__p_TFloOI3zM9BOaumrzX7EFG;
+            var state = sockets.__if_MX7aLwZeiWEPYSiGdY71F7;
+            var perInstance = state.GetType().GetField("__p_VW8dZ9M2TwpPBH6WYYPYeT").GetValue(state);
+            return (Spread<float>)perInstance.GetType().GetProperty("Values").GetValue(perInstance);
+        }
+
         /// <summary>Moves the shared frame clock on as the harness does (its time only grows, so later harness tests agree).</summary>
         static void Tick(double seconds)
         {
@@ -60,6 +69,9 @@ namespace Tests
                 caller.GetCaller(out _, out _, out _, out _, out _, out var waitsForOp, out _, out _, out _, out _, out _, out _, out _, out _,
                     out var pdNumbers, out _, out _, out _, out _, out _);
                 Assert.True(waitsForOp, "flag");
+                var glow = SocketGlow(h); // its socket lamp pulses, the others stay dark
+                Assert.True(glow[caller.Number] > 0.2f);
+                Assert.All(numbers.Where(n => n != caller.Number), n => Assert.Equal(0f, glow[n]));
                 caller.GetRecProperties(out var wanted, out var lineStatus, out _, out _, out _);
                 Assert.Contains(wanted, pdNumbers); // it asks for a number of its personal directory
                 Assert.Contains(lineStatus, new[] { "free", "busy", "away" });
@@ -70,6 +82,7 @@ namespace Tests
                 Assert.Equal("WaitingList", caller.State);
                 Assert.Equal("OnTimeOut", caller.LastEvent);
                 Assert.True(Harness.Now - start > 20);
+                Assert.Equal(0f, SocketGlow(h)[caller.Number]);
                 h.App.GameSettings.SetGameTime(roundTime);
             }
         }
