@@ -50,7 +50,6 @@ namespace Tests
             using (var h = new Harness())
             {
                 h.Frames(2);
-                h.App.GameSettings.GetGameTime(out var roundTime);
                 h.App.GameSettings.SetGameTime(600f); // a round long enough for the call to time out (the settings panel's round length)
                 // The round starts as the start button drives it: Start into the game state machine of GameStateLogik.
                 h.App.__p_PmFsn210BS6MfjQHEw83Uk.__p_Fllli9FRVoVN729oSFctu4.Update(true, false, false, false, out var state);
@@ -64,7 +63,8 @@ namespace Tests
                 // Nobody calls at once; after the Idle timeout one caller's lamp starts to ring.
                 Assert.True(RunUntil(h, () => CallProcessor(h).Callers.Any(c => c.State == "IsCalling"), 60, 2), "no call");
                 var calling = CallProcessor(h).Callers.Where(c => c.State == "IsCalling").ToList();
-                Assert.Single(calling); // the settings allow one parallel caller
+                h.App.GameSettings.GetParallelCallerCount(out var parallel);
+                Assert.InRange(calling.Count, 1, parallel); // no more calls at once than the settings allow
                 var caller = calling[0];
                 caller.GetCaller(out _, out _, out _, out _, out _, out var waitsForOp, out _, out _, out _, out _, out _, out _, out _, out _,
                     out var pdNumbers, out _, out _, out _, out _, out _);
@@ -83,7 +83,6 @@ namespace Tests
                 Assert.Equal("OnTimeOut", caller.LastEvent);
                 Assert.True(Harness.Now - start > 20);
                 Assert.Equal(0f, SocketGlow(h)[caller.Number]);
-                h.App.GameSettings.SetGameTime(roundTime);
             }
         }
 
