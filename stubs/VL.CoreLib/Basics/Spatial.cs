@@ -1,6 +1,6 @@
 // Replaces the core node library's 2D and 3D nodes (_CoreLibBasics_._2D, _CoreLibBasics_._3D): defaults,
-// vector joins and splits, and the transform nodes (each applies its step in the input transform's
-// local space, before it: Output = Step * Input; rotations are given in cycles).
+// vector joins and splits, and the transform nodes (each applies its step after the input transform;
+// rotations are given in cycles).
 using System.Collections.Generic;
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
@@ -49,9 +49,9 @@ namespace _CoreLibBasics_._2D.Transform
 {
     public static class _Operations_
     {
-        public static void Scale(M4 Transform, V2 Scaling, ref M4 Output) => Output = M4.Scaling(Scaling.X, Scaling.Y, 1f) * Transform;
+        public static void Scale(M4 Transform, V2 Scaling, ref M4 Output) => Output = Transform * M4.Scaling(Scaling.X, Scaling.Y, 1f);
 
-        public static void Translate(M4 Transform, V2 Translation, ref M4 Output) => Output = M4.Translation(Translation.X, Translation.Y, 0f) * Transform;
+        public static void Translate(M4 Transform, V2 Translation, ref M4 Output) => Output = Transform * M4.Translation(Translation.X, Translation.Y, 0f);
     }
 }
 
@@ -121,27 +121,27 @@ namespace _CoreLibBasics_._3D.Transform
         /// <summary>Rotation from Pitch (X), Yaw (Y) and Roll (Z) given in cycles.</summary>
         static M4 Rotation(V3 r) => M4.RotationYawPitchRoll(r.Y * Cycle, r.X * Cycle, r.Z * Cycle);
 
-        public static void Translate(M4 Transform, V3 Translation, ref M4 Output) => Output = M4.Translation(Translation) * Transform;
+        public static void Translate(M4 Transform, V3 Translation, ref M4 Output) => Output = Transform * M4.Translation(Translation);
 
-        public static void Scale(M4 Transform, V3 Scaling, ref M4 Output) => Output = M4.Scaling(Scaling) * Transform;
+        public static void Scale(M4 Transform, V3 Scaling, ref M4 Output) => Output = Transform * M4.Scaling(Scaling);
 
-        public static void UniformScale(M4 Transform, float Scaling, ref M4 Output) => Output = M4.Scaling(Scaling) * Transform;
+        public static void UniformScale(M4 Transform, float Scaling, ref M4 Output) => Output = Transform * M4.Scaling(Scaling);
 
-        public static void Rotate(M4 Transform, V3 Rotation_, ref M4 Output) => Output = Rotation(Rotation_) * Transform;
+        public static void Rotate(M4 Transform, V3 Rotation_, ref M4 Output) => Output = Transform * Rotation(Rotation_);
 
         /// <summary>Rotates about Center instead of the origin.</summary>
         public static void Rotate_Center(M4 Transform, V3 Rotation_, V3 Center, ref M4 Output)
-            => Output = M4.Translation(-Center) * Rotation(Rotation_) * M4.Translation(Center) * Transform;
+            => Output = Transform * M4.Translation(-Center) * Rotation(Rotation_) * M4.Translation(Center);
 
-        public static void Rotate_Quaternion(M4 Transform, Quat Rotation_, ref M4 Output) => Output = M4.RotationQuaternion(Rotation_) * Transform;
+        public static void Rotate_Quaternion(M4 Transform, Quat Rotation_, ref M4 Output) => Output = Transform * M4.RotationQuaternion(Rotation_);
 
-        /// <summary>Scales, then rotates, then translates, then applies the input transform.</summary>
+        /// <summary>Scales, then rotates, then translates after the input transform.</summary>
         public static void TransformSRT(M4 Transform, V3 Scaling, V3 Rotation_, V3 Translation, ref M4 Output)
-            => Output = M4.Scaling(Scaling) * Rotation(Rotation_) * M4.Translation(Translation) * Transform;
+            => Output = Transform * M4.Scaling(Scaling) * Rotation(Rotation_) * M4.Translation(Translation);
 
         /// <summary>TransformSRT for callers that take the result as an out value.</summary>
         public static void TransformSRT(M4 Transform, V3 Scaling, V3 Rotation_, V3 Translation, out M4 Output, bool _ = false)
-            => Output = M4.Scaling(Scaling) * Rotation(Rotation_) * M4.Translation(Translation) * Transform;
+            => Output = Transform * M4.Scaling(Scaling) * Rotation(Rotation_) * M4.Translation(Translation);
 
         /// <summary>One matrix per path point: the shortest rotation that turns Direction onto the path's
         /// tangent at that point, then a move to the point.</summary>
