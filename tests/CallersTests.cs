@@ -263,6 +263,17 @@ namespace Tests
                 out voice, out audio);
             Assert.Equal(("A", 3, 3, "S", true, false, true), (name, variants, moods, sentence, recipient, voice, audio));
             Assert.Equal(new[] { "happy", "", "sad" }, moodList);
+
+            // The table has a row for every state DriveStates drives, and offers the sentences it waits for.
+            SplitStatesTSV_PXQnFgh8qoCOfGiu67iGRz.Create(Ctx).Update(table, out _, out var names, out _, out _, out _, out _, out _, out _, out _, out _,
+                out _, out var voiceSentences);
+            var driven = typeof(DriveStates_JdHcTpumrmdLppYAlTfIm8).GetFields().Where(f => f.IsStatic && f.FieldType == typeof(string))
+                .Select(f => (string)f.GetValue(null)).Where(v => System.Text.RegularExpressions.Regex.IsMatch(v, "^[A-Z][A-Za-z]+$") && !v.StartsWith("On")).ToList();
+            Assert.Equal(27, driven.Count);
+            Assert.Subset(names.ToHashSet(), driven.ToHashSet());
+            var gaveName = voiceSentences[names.ToList().IndexOf("CallerGaveName")].Split(',');
+            Assert.Contains(DriveStates_JdHcTpumrmdLppYAlTfIm8.__slot_S3BV0CMCCeMM7GYuC3B2Mu, gaveName);
+            Assert.Contains(DriveStates_JdHcTpumrmdLppYAlTfIm8.__slot_SoErvlAAktuOHAltvcqVBJ, gaveName);
         }
     }
 }
