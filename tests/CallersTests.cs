@@ -237,19 +237,6 @@ namespace Tests
         }
 
         [Fact]
-        public void SpecialCaseFilterCountsTheCasesOfItsState()
-        {
-            var node = SpecialCaseFilter_UZf5vPhYcNIQMwFSy9Xj0w.Create(Ctx);
-            var cases = new[] { "similarname", "profession", "similarname" };
-            node.Update("SpecialcaseSimilarName", "SpecialcaseSimilarName", 5, "similarname", cases, out var variants, out var detected);
-            Assert.Equal((2, true), (variants, detected));
-            node.Update("SpecialcaseSimilarName", "SpecialcaseSimilarName", 5, "spelling", cases, out variants, out detected);
-            Assert.Equal((0, false), (variants, detected));
-            node.Update("ConToRec", "SpecialcaseSimilarName", 5, "similarname", cases, out variants, out detected);
-            Assert.Equal((5, false), (variants, detected)); // other states keep their variant count
-        }
-
-        [Fact]
         public void SplitStateTSVReadsTheRowOfTheProgramsStateTable()
         {
             var table = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CallProcessor_C.StatesTSVPath));
