@@ -262,5 +262,27 @@ namespace Tests
             Assert.Contains(DriveStates_JdHcTpumrmdLppYAlTfIm8.__slot_S3BV0CMCCeMM7GYuC3B2Mu, gaveName);
             Assert.Contains(DriveStates_JdHcTpumrmdLppYAlTfIm8.__slot_SoErvlAAktuOHAltvcqVBJ, gaveName);
         }
-    }
+    
+        [Fact]
+        public void PhoneDirectoryFadesInWhileTheOperatorLooksUpTheNumber()
+        {
+            VL.Core.CompilerServices.AssemblyInitializer<_Main_.Vem8dK2q4R9L8CyIzKfuEIInitializer>.Default.Init(VLFactory.Global);
+            var node = Abonentenverzeichnis_RKq1bbGCrm4L8uvLqMANug.Create(Ctx);
+            var c = Caller_C.CreateDefault();
+            foreach (var e in new[] { "OnCalling", "OnConnection", "OnNummerBitte", "OnCallerTellsName" })
+                c.SendEvent(e);
+            float Shown()
+            {
+                for (int i = 0; i < 30; i++)
+                {
+                    Tick(0.1);
+                    node.Update(new[] { c }, out _);
+                }
+                return node.__p_A5A9LUkfVxRLwidEUE83Fg.Value;
+            }
+            Assert.True(Shown() < 0.01f); // CallerGaveName: hidden
+            c.SendEvent("OnOpSearchNumber");
+            Assert.True(Shown() > 0.2f); // OpReadsNumber: fading in
+        }
+}
 }
