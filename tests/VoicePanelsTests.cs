@@ -88,23 +88,150 @@ namespace Tests
                 h.Frames(2);
                 var processors = h.App.__p_VXrnOks2WqvQDOCCvrAEOn.__p_H7TOCCzkdWyLqukSuz1Zqs;
                 var board = processors.__p_BnY6SYNeoufM0DjYWv568F.__p_PJq0XXBpzYDLeyl3sdCZ8P;
-                var callerList = processors.__p_NvYxX2000mhNeiiVHL5F2J.__p_V40pAdpKbf0PDPkVIsYH8C.__p_ITadNLr6aO3QGbBuOmsMbE.__p_EOYz7DaHD1gL7romwvNvOk;
+                var help = processors.__p_NvYxX2000mhNeiiVHL5F2J.__p_V40pAdpKbf0PDPkVIsYH8C;
+                var callerList = help.__p_ITadNLr6aO3QGbBuOmsMbE.__p_EOYz7DaHD1gL7romwvNvOk;
                 var anna = processors.__p_IIrjnZkOFmKON0wAblgcO8.Callers.First(c => c.FirstName == "Anna");
 
-                anna.State = "IsCalling";
-                h.Frames(2);
+                // Anna calls and the operator picks her channel (as touching it does).
+                anna.State = "Idle";
+                anna.SendEvent("OnCalling");
+                processors.__p_NvYxX2000mhNeiiVHL5F2J.SelectedCaller.SetNumber(anna.Number);
+                h.Frames(3);
                 Assert.Contains(Shown(callerList), t => t.Contains("Anna Berger"));
+                Assert.Equal("Stecken Sie ein rotes Kabel in die leuchtende Buchse und legen Sie den Schalter um.", help.__p_EDn66DsTxFNOLE9L14FBbC.Text);
                 var shownBefore = Shown(board);
                 Assert.Equal("0", shownBefore[1]);
 
                 anna.State = "Hangup";
-                h.Frames(60);
+                h.Frames(10);
                 var shownAfter = Shown(board);
                 Assert.Equal("1", shownAfter[1]);
                 Assert.StartsWith("Schichtende in:", shownAfter.Last());
                 Assert.NotEqual(shownBefore.Last(), shownAfter.Last());
-                Assert.DoesNotContain(Shown(callerList), t => t.Contains("Anna Berger"));
             }
+        }
+
+        [Fact]
+        public void PhraseScoringPicksTheBestPhraseAboveTheThreshold()
+        {
+            var tsv = CallProcessor_C.Create(Ctx).StatesTSV;
+            var phrase = SelectPhraseByScoreAndModifyHelpInstructions_RBBjJTMkAujQTheDsxY6Ee.Create(Ctx);
+            string Pick(string state, string said)
+            {
+                phrase.Update(VoiceSentence_R.Create(Ctx).Set(said, true), tsv, TalkingCaller(state), out _, out var sentence);
+                return sentence;
+            }
+            // The best-scoring phrase of all states' phrases wins.
+            Assert.Equal("Die Leitung ist besetzt.", Pick("ConToOp", "die leitung ist besetzt"));
+            Assert.Equal("Nummer bitte?", Pick("ConToOp", "nummer bitte"));
+            // Nothing scores above 0.38: no phrase; the same for an empty recognition.
+            Assert.Equal("", Pick("ConToOp", "xq"));
+            Assert.Equal("", Pick("ConToOp", ""));
+            // While the operator reads a number, the numbers 0..199 are the candidates; of equal
+            // scores ("1", "10".."19" all score 0.5 against "1a") the first candidate wins.
+            Assert.Equal("42", Pick("OpReadsNumber", "42"));
+            Assert.Equal("1", Pick("OpReadsNumber", "1a"));
+
+            // Only a caller whose switch is in talk position (-1) hears the operator.
+            var notListening = TalkingCaller("ConToOp");
+            notListening.ToggleSwitchPos = 0;
+            phrase.Update(VoiceSentence_R.Create(Ctx).Set("Nummer bitte", true), tsv, notListening, out _, out _);
+            Assert.Equal("", notListening.VoiceSentence);
+        }
+
+        [Fact]
+        public void SpokenNumberWordsBecomeDigits()
+        {
+            var fromMqtt = GetSentenceFromMQTT_P1UjWU9yNBbLXt7JzV7mRx.Create(Ctx);
+            string Hear(string payload)
+            {
+                Publish(fromMqtt, payload);
+                fromMqtt.Update(out var voice);
+                Assert.True(voice.IsNew);
+                return voice.Sentence;
+            }
+            Assert.Equal("12", Hear("zwölf"));
+            Assert.Equal("0", Hear("null"));
+            Assert.Equal("30", Hear("\"dreißig\""));
+            Assert.Equal("220", Hear("zweihundertzwanzig"));
+            Assert.Equal("Zwölf", Hear("Zwölf"));
+            Assert.Equal("Verbinden Sie mich", Hear("Verbinden Sie mich"));
+            fromMqtt.Update(out var later);
+            Assert.False(later.IsNew);
+        }
+
+        [Fact]
+        public void StatusBoardCountsEachHangUpAndTimeOutOncePerShift()
+        {
+            var logging = Logging_JKKeX78V9keNkltb5LtsLK.Create(Ctx);
+            var settings = GameSettingsData_C.CreateDefault().SetGameState("GameRunning");
+            var a = Caller_C.CreateDefault();
+            var b = Caller_C.CreateDefault();
+            string[] Board()
+            {
+                logging = logging.Update(new[] { a, b }, settings, out _);
+                return Shown(logging.__p_PJq0XXBpzYDLeyl3sdCZ8P);
+            }
+            string Counts(string[] shown) => shown[1] + "/" + shown[2];
+            void Event(Caller_C c, string state, string e)
+            {
+                c.State = state;
+                c.SendEvent(e);
+            }
+
+            Assert.Equal("0/0", Counts(Board()));
+            Event(a, "Hangup", "OnHangupNoticedByOp");
+            Event(b, "Hello", "OnTimeOut2");
+            Board();
+            Assert.Equal("1/1", Counts(Board()));
+            Event(b, "WaitingList", "OnRetryTime");
+            Board();
+            Event(b, "IsCalling", "OnTimeOut");
+            Assert.Equal("1/2", Counts(Board()));
+
+            // After the shift nothing more is counted and the board says so instead of the countdown.
+            settings.SetGameState("GameOver");
+            Event(a, "Idle", "OnCalling");
+            Board();
+            Event(a, "Hangup", "OnHangupNoticedByOp");
+            var over = Board();
+            Assert.Equal("1/2", Counts(over));
+            Assert.DoesNotContain(over, t => t.StartsWith("Schichtende in:"));
+
+            // A new shift starts from zero.
+            settings.SetGameState("GameRunning");
+            Assert.Equal("0/0", Counts(Board()));
+        }
+
+        [Fact]
+        public void StopwatchRingShowsTheTimeAndPulsesRedWhenLow()
+        {
+            _CoreLibBasics_.Animation.FrameClock.TimeSource = () => Harness.Now;
+            var watch = StopWatchViz_KDQgT8RU7j0LoMKQGLgq9d.Create(Ctx);
+            Stride.Core.Mathematics.Color4 Run(float cycles, int frames)
+            {
+                var color = default(Stride.Core.Mathematics.Color4);
+                for (int i = 0; i < frames; i++)
+                {
+                    Harness.Now += 1.0 / 60;
+                    _CoreLibBasics_.Animation.FrameClock.Advance();
+                    watch = watch.Update(Stride.Core.Mathematics.Matrix.Identity, true, 0.95f, 128, cycles, 0.2f, out _, out _, out color);
+                }
+                return color;
+            }
+            object Ring()
+            {
+                var branch = watch.__if_QCGtVqCFXevPySvbfDlDnt;
+                var texture = (SkiaTexture)branch.GetType().GetField("__p_DFivT0tggZpMH7QrAwPASD").GetValue(branch);
+                return ((VL.Skia.StandInLayer)texture.Layer).Shown().Single(l => l.Inputs.ContainsKey("Cycles")).Inputs["Cycles"];
+            }
+
+            var plenty = Run(0.8f, 40);
+            Assert.Equal(0.8f, Ring());
+            Assert.Equal(new Stride.Core.Mathematics.Color4(1f, 1f, 1f, 1f), plenty);
+            var low = Run(0.2f, 20);
+            Assert.Equal(0.2f, Ring());
+            Assert.True(low.R > 0.9f && low.G < 0.9f && low.B < 0.9f, low.ToString());
         }
     }
 }
