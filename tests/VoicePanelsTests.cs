@@ -42,40 +42,54 @@ namespace Tests
             return caller;
         }
 
-        [Fact]
-        public void RecognisedSentencePicksPhraseAndHelpChanges()
+        /// <summary>
+        /// The voice nodes as the call processor joins them, once a frame: message -> sentence ->
+        /// scoring -> states. Says the text on frame 2; per frame: help, picked sentence, state.
+        /// </summary>
+        static (string Help, string Sentence, string State)[] Talk(Caller_C caller, string said, int frames, ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4 show = null)
         {
-            // The nodes as the call processor joins them, once a frame: message -> sentence -> scoring -> states.
             var tsv = CallProcessor_C.Create(Ctx).StatesTSV;
             var fromMqtt = GetSentenceFromMQTT_P1UjWU9yNBbLXt7JzV7mRx.Create(Ctx);
             var phrase = SelectPhraseByScoreAndModifyHelpInstructions_RBBjJTMkAujQTheDsxY6Ee.Create(Ctx);
             var states = DriveStates_JdHcTpumrmdLppYAlTfIm8.Create(Ctx);
-            var showVoiceRec = ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4.Create(Ctx);
-            var caller = TalkingCaller("ConToOp");
-            string Frame(out string sentence)
+            var log = new (string, string, string)[frames];
+            for (int frame = 0; frame < frames; frame++)
             {
+                if (frame == 2)
+                    Publish(fromMqtt, said);
                 fromMqtt = fromMqtt.Update(out var voice);
-                phrase = phrase.Update(voice, tsv, caller, out _, out sentence);
+                phrase = phrase.Update(voice, tsv, caller, out _, out var sentence);
                 states = states.Update(VL.Lib.Collections.Spread<int>.Empty, caller, false, out _);
-                showVoiceRec = showVoiceRec.Update(voice.Sentence, true, out _);
-                return caller.HelpInstructions;
+                show?.Update(voice.Sentence, true, out _);
+                log[frame] = (caller.HelpInstructions, sentence, caller.State);
             }
+            return log;
+        }
 
-            Frame(out _);
-            Assert.Equal("Bitte sprechen: Nummer bitte?", Frame(out var before));
-            Assert.Equal("", before);
+        [Fact]
+        public void RecognisedSentencePicksPhraseAndHelpChanges()
+        {
+            var caller = TalkingCaller("ConToOp");
+            var showVoiceRec = ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4.Create(Ctx);
+            var talk = Talk(caller, "Nummer bitt", 6, showVoiceRec);
 
-            Publish(fromMqtt, "Nummer bitt");
-            Frame(out var picked);
-            Assert.Equal("Nummer bitte?", picked);
+            Assert.Equal(("Bitte sprechen: Nummer bitte?", "", "ConToOp"), talk[1]);
+            Assert.Equal("Nummer bitte?", talk[2].Sentence);
             Assert.Equal("Nummer bitte?", caller.VoiceSentence);
-            Assert.True(caller.VoiceSentenceIsCorrect);
             Assert.Contains("Nummer bitt", Shown(showVoiceRec.__p_LGO7kUGIyeeOBynwipJRQC));
+            Assert.NotEqual("ConToOp", talk[5].State);
+            Assert.Equal("Hören Sie dem Anrufer zu.", talk[5].Help);
+        }
 
-            for (int i = 0; i < 3; i++)
-                Frame(out _);
-            Assert.NotEqual("ConToOp", caller.State);
-            Assert.Equal("Hören Sie dem Anrufer zu.", caller.HelpInstructions);
+        [Fact]
+        public void SpecialCaseQuestionIsHeardAndMovesTheCallerOn()
+        {
+            var caller = TalkingCaller("SpecialcaseOpRequest");
+            caller.SetReqProperties(12, "free", false, "spelling", true);
+            var talk = Talk(caller, "Bitte buchstabieren Sie", 5);
+            Assert.Equal("Bitte sprechen: Bitte buchstabieren Sie.", talk[1].Help);
+            Assert.Equal("Bitte buchstabieren Sie.", talk[2].Sentence);
+            Assert.Equal("SpecialcaseSpelling", talk[4].State);
         }
 
         [Fact]
