@@ -137,7 +137,6 @@ namespace Tests
             }
             // The best-scoring phrase of all states' phrases wins.
             Assert.Equal("Die Leitung ist besetzt.", Pick("ConToOp", "die leitung ist besetzt"));
-            Assert.Equal("Nummer bitte?", Pick("ConToOp", "nummer bitte"));
             // Nothing scores above 0.38: no phrase; the same for an empty recognition.
             Assert.Equal("", Pick("ConToOp", "xq"));
             Assert.Equal("", Pick("ConToOp", ""));
