@@ -477,8 +477,8 @@ namespace _Main_.Main
             childrenBuilder.Add(null);
             var children = childrenBuilder.Commit();
             var group = __p_AelNvDbvGtvNdgI0JlRrqL.SetChildren(children);
-            Stride.Engine.Entity groupEntity;
-            var groupOut = group.Update(out groupEntity);
+            Stride.Engine.Entity groupEntity = default;
+            var groupOut = group.Update(ref groupEntity);
             // The entity output is the group entity, not the model entity. Callers receive the
             // whole assembled scene under one parent.
             Entity_Out = groupEntity;

@@ -861,8 +861,8 @@ namespace _Main_.Main
                         childBuilder.Add(pointGroupEntity);
                         var children = childBuilder.Commit();
                         var cableGroup = cableState.__p_Ulsd1VuNGjYPwpbLJVgrx9.SetChildren(children);
-                        Stride.Engine.Entity cableEntity;
-                        cableGroup = cableGroup.Update(out cableEntity);
+                        Stride.Engine.Entity cableEntity = default;
+                        cableGroup = cableGroup.Update(ref cableEntity);
                         tubeMetalnessInput = tubeMetalnessInput.SetValue(0f);
                         tubeRoughnessInput = tubeRoughnessInput.SetValue(1f);
 
@@ -1024,8 +1024,8 @@ namespace _Main_.Main
             var rootChildren = rootChildBuilder.Commit();
             var rootGroup = __p_JoVwoKRRydyMCBPXznIGMu.SetChildren(rootChildren);
             rootGroup = rootGroup.SetEnabled(true);
-            Stride.Engine.Entity rootEntity;
-            rootGroup = rootGroup.Update(out rootEntity);
+            Stride.Engine.Entity rootEntity = default;
+            rootGroup = rootGroup.Update(ref rootEntity);
 
             helperMaterialNode = helperMaterialNode.SetColor(__c_MFZYUzfq0dxMF1d9VX1V1S);
             helperMaterialNode = helperMaterialNode.SetMatalness(0.09f);

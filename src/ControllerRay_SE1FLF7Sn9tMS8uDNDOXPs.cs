@@ -492,7 +492,7 @@ namespace _Main_.Main
             global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm Group_Out;
             global::Stride.Engine.Entity Group_Result = default(global::Stride.Engine.Entity);
             // The group entity produced here is Controller_Vis_Out.
-            Group_Out = SetChildren_Out.Update(out Group_Result);
+            Group_Out = SetChildren_Out.Update(ref Group_Result);
             
             var TogEdge_Edge_GreaterThan_ValueB = 0.99F;
             var TogEdge_Edge_GreaterThan_ValueA = Vec3Split1_Out_X;

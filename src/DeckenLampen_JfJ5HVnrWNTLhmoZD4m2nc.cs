@@ -569,7 +569,8 @@ namespace _Main_.Main
         _SpreadBuilder5.Add(Entity_Out4);
         var _spread5 = _SpreadBuilder5.Commit();
         var _SetChildren = __p_SQ5JK9fmYgMMTIhOAsZ1L5.SetChildren(_spread5);
-        var _Group = _SetChildren.Update(out var Entity);
+        Stride.Engine.Entity Entity = default;
+        var _Group = _SetChildren.Update(ref Entity);
         Entity_Out = Entity;
         var __currentDeckenLampen_JfJ5HVnrWNTLhmoZD4m2nc = this;
         // In an immutable context the same instance is returned when every part kept its identity.

@@ -730,8 +730,8 @@ namespace _Main_.Main
 
             var groupWithChildren = __p_Gk9Ppd5IXnFPt1P1L6lbCY.SetChildren(children);
             var groupEnabled = groupWithChildren.SetEnabled(true);
-            Stride.Engine.Entity groupEntity;
-            var groupOut = groupEnabled.Update(out groupEntity);
+            Stride.Engine.Entity groupEntity = default;
+            var groupOut = groupEnabled.Update(ref groupEntity);
 
             Stride.Core.Mathematics.Color4 helperColor = __c_ShO5ReT77Y5NpzWvvErqDo;
             var helperPbrColored = helperPbr.SetColor(helperColor);

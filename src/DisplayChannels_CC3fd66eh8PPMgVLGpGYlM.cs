@@ -325,8 +325,8 @@ namespace _Main_.Main
             }
             
             // output-bound parameter
-            Stride.Engine.Entity r_ae1cda09b98e46cf874066c346b89684;
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm r_0bc94161e0f1480c95c0c70eca3d5902 = f_e73883be54cd45f486c0d024420e6104.Update(out r_ae1cda09b98e46cf874066c346b89684);
+            Stride.Engine.Entity r_ae1cda09b98e46cf874066c346b89684 = default;
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm r_0bc94161e0f1480c95c0c70eca3d5902 = f_e73883be54cd45f486c0d024420e6104.Update(ref r_ae1cda09b98e46cf874066c346b89684);
             
             // write output back
             Output_Out = r_ae1cda09b98e46cf874066c346b89684;

@@ -147,7 +147,8 @@ namespace _Main_.Main
             // The inner group must be updated before the outer group's builder runs, because its
             // output entity is the first child of the outer group. Reordering these blocks would
             // feed the outer group last frame's entity or a null.
-            var __p_J66GWWQFxD1Mmy8UH1XWeX2_local = __p_J66GWWQFxD1Mmy8UH1XWeX_local_ref.Update(out var DCEquipment_Group_Active_Copsule_Entity_Out);
+            Stride.Engine.Entity DCEquipment_Group_Active_Copsule_Entity_Out = default;
+            var __p_J66GWWQFxD1Mmy8UH1XWeX2_local = __p_J66GWWQFxD1Mmy8UH1XWeX_local_ref.Update(ref DCEquipment_Group_Active_Copsule_Entity_Out);
             __p_J66GWWQFxD1Mmy8UH1XWeX = __p_J66GWWQFxD1Mmy8UH1XWeX2_local;
             var emptyEntity = (Stride.Engine.Entity)null;
             int applySceneChildren = 1;
@@ -167,7 +168,8 @@ namespace _Main_.Main
             var __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref = __p_N4Lyy7VefqbPS4N6k7k3S0_local;
             if (applySceneEnabled != 0) __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref = __p_N4Lyy7VefqbPS4N6k7k3S0_local.SetEnabled(sceneEnabled);
             __p_N4Lyy7VefqbPS4N6k7k3S0 = __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref;
-            var __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref2 = __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref.Update(out var Scene_Body_Group_Active_Capsule_Entity_Out);
+            Stride.Engine.Entity Scene_Body_Group_Active_Capsule_Entity_Out = default;
+            var __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref2 = __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref.Update(ref Scene_Body_Group_Active_Capsule_Entity_Out);
             __p_N4Lyy7VefqbPS4N6k7k3S0 = __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref2;
             // The selected caller's number is read after all sub-nodes have updated and stored in
             // the instance slot. It is written every frame but not read anywhere in this method.

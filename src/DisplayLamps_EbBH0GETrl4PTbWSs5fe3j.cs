@@ -870,7 +870,8 @@ namespace _Main_.Main
             {
                 groupEnabledNode = group.SetEnabled(groupEnabled);
             }
-            var groupResult = groupEnabledNode.Update(out Stride.Engine.Entity groupEntity);
+            Stride.Engine.Entity groupEntity = default;
+            var groupResult = groupEnabledNode.Update(ref groupEntity);
             // Helper color is white with alpha 0.05. Together with the Blend transparency below,
             // the boxes show as faint outlines around each lamp's bounds.
             Stride.Core.Mathematics.Color4 helperColor = __c_C2xOKWNQpKoL90kzCaKIai;

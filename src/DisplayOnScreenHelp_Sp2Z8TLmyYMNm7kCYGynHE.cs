@@ -332,7 +332,8 @@ GameSettingsData_In.GetShowARHints(out gameSettingsData_GetShowARHints_Bool_out)
             // Enabled_In switches the whole overlay at once. Each child keeps its own
             // setting-based visibility as well.
             var group_SetEnabled_out = group_SetChildren_out.SetEnabled(Enabled_In);
-            var group_Update_out = group_SetEnabled_out.Update(out var group_Update_out2);
+            Stride.Engine.Entity group_Update_out2 = default;
+            var group_Update_out = group_SetEnabled_out.Update(ref group_Update_out2);
             // The group's entity is the single output for the scene. The individual children are
             // never exposed.
             Entity_Out = group_Update_out2;

@@ -822,10 +822,10 @@ namespace _Main_.Main
             var children = childBuilder.Commit();
             var group = __p_KhW0M1PvwCuQFT2G2Dc8OD.SetChildren(children);
             group = group.SetEnabled(true);
-            Stride.Engine.Entity groupEntity;
+            Stride.Engine.Entity groupEntity = default;
             // The group entity is the node's only output. The box, digit and socket entities reach
             // the scene only as its children.
-            group = group.Update(out groupEntity);
+            group = group.Update(ref groupEntity);
             
             // Box material, applied from the next frame on
             boxMaterialNode = boxMaterialNode.SetColor(__c_DZNF2J07BD6PFEneBHEJiq);

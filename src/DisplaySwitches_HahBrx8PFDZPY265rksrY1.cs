@@ -663,7 +663,8 @@ namespace _Main_.Main
             var groupWithChildren = __p_VHf2dmkF4kXQVrCMZ5olL5.SetChildren(children);
             var groupEnabled = true;
             var groupEnabledNode = groupWithChildren.SetEnabled(groupEnabled);
-            var groupUpdated = groupEnabledNode.Update(out Stride.Engine.Entity groupEntity);
+            Stride.Engine.Entity groupEntity = default;
+            var groupUpdated = groupEnabledNode.Update(ref groupEntity);
 
             var helperColor = __c_PwpSlBXpezwQLg5Bstfm6E;
             var helperPbrColor = helperMaterialNode.SetColor(helperColor);

@@ -103,7 +103,8 @@ namespace _Main_.Main
             var alphaFormat = __c_QzqVeb7kiz6PpEfHmbZ7F9;
             // The texture must be updated before SetTexure, because Output from this call is what
             // the ColorMap receives. Changed and State are not read here.
-            var _____Update12_Result = __p_OacjPWTa0S5PqK7qH8A9SN.Update(Path_Out, Enabled_Out, __bool__, __bool__1, __bool__2, alphaFormat, ____Skip_Mix_UdJ0am9PrGLQcN0OZRBoJ9, out var Output, out var State, out var Changed);
+            Stride.Graphics.Texture Output = default; bool State = default; bool Changed = default;
+            var _____Update12_Result = __p_OacjPWTa0S5PqK7qH8A9SN.Update(Path_Out, Enabled_Out, __bool__, __bool__1, __bool__2, alphaFormat, ____Skip_Mix_UdJ0am9PrGLQcN0OZRBoJ9, ref Output, ref State, ref Changed);
             var _SetTexure6_Result = __p_IlTkXQkST79PeQmGUAP9N6;
             if ((1 != 0))
             {
@@ -112,7 +113,7 @@ namespace _Main_.Main
             VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> rgbaFactorHandle = default(VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4>);
             // The ColorMap's update yields rgbaFactorHandle. SetDiffuse consumes it, so this call
             // has to precede the material step.
-            var _2 = _SetTexure6_Result.Update(out rgbaFactorHandle);
+            var _2 = _SetTexure6_Result.Update(ref rgbaFactorHandle);
             // NameJFyh0q3zyq5Ny7cL3zV9kl = PBRMaterial (Metallic)
             var _SetDiffuse_Result = __p_JFyh0q3zyq5Ny7cL3zV9kl;
             if ((1 != 0))
@@ -122,7 +123,7 @@ namespace _Main_.Main
             Stride.Rendering.Material Output_Out = default(Stride.Rendering.Material);
             // The material update produces Output_Out. SetMaterial needs it before the Plane is
             // configured.
-            var _9 = _SetDiffuse_Result.Update(out Output_Out);
+            var _9 = _SetDiffuse_Result.Update(ref Output_Out);
             // NameCrKgnV9SdzaP0hPvWina73 = Plane
             var _____SetMaterial14_Result = __p_CrKgnV9SdzaP0hPvWina73;
             if ((1 != 0))
@@ -158,7 +159,7 @@ namespace _Main_.Main
             }
             Stride.Engine.Entity Entity_Out1 = default(Stride.Engine.Entity);
             // Entity_Out1 is the entity returned to the caller through Entity_Out.
-            var _12 = _____SetEnabled16_Result.Update(out Entity_Out1);
+            var _12 = _____SetEnabled16_Result.Update(ref Entity_Out1);
             System.Single start = 0.0f;
             System.Single end = 1f;
             VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment alignment = VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment.Centered;
@@ -177,7 +178,8 @@ namespace _Main_.Main
                 var Scaling = __c_VMtZX7dT6d7MoGucS7wcbi;
                 var Rotation = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
                 var Translation = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-                _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(baseMatrix, Scaling, Rotation, Translation, out Stride.Core.Mathematics.Matrix result);
+                Stride.Core.Mathematics.Matrix result = default;
+                _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(baseMatrix, Scaling, Rotation, Translation, ref result);
                 _____AsSpan22_Index += 1;
             }
             Entity_Out = Entity_Out1;

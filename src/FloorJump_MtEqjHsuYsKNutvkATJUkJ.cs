@@ -383,9 +383,9 @@ namespace _Main_.Main
             if (v114 != 0) { v43 = __p_VHf1UK0OVkxPzOSddgD2qt.SetChildren(v73); }
 
             _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm v44;
-            Stride.Engine.Entity v45;
+            Stride.Engine.Entity v45 = default;
 
-            v44 = v43.Update(out v45);
+            v44 = v43.Update(ref v45);
 
             var v115 = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
             Matrix v47 = default;
@@ -453,9 +453,9 @@ namespace _Main_.Main
             if (v121 != 0) { v55 = __p_FjXW1KqrRb3L47oJh9EPtq.SetChildren(v81); }
 
             _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm v56;
-            Stride.Engine.Entity v57;
+            Stride.Engine.Entity v57 = default;
 
-            v56 = v55.Update(out v57);
+            v56 = v55.Update(ref v57);
 
             var v122 = true;
             // Fallback emissive strength. It is applied after this frame's material was built, so

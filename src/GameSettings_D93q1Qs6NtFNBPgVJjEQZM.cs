@@ -541,7 +541,8 @@ namespace _Main_.Main
             childBuilder.Add(touchEntities);
             var children = childBuilder.Commit();
             // Enabled_In toggles both the panel and the markers together.
-            var entityGroup = EntityGroupNode.SetChildren(children).SetEnabled(Enabled_In).Update(out Stride.Engine.Entity output);
+            Stride.Engine.Entity output = default;
+            var entityGroup = EntityGroupNode.SetChildren(children).SetEnabled(Enabled_In).Update(ref output);
 
             // Passes the settings data, the game state and the row selections on every frame,
             // whether or not the start button was pressed.

@@ -613,10 +613,10 @@ namespace _Main_.Main
             if ((__local_AiZUH8QrlUjK7gAXOk5UD6) != 0)
             {
             __local_GeK966bK5OKOsRhFrU2Rje_0 = this.__p_Vcu3EHYKEq2PlrWR7SrWkX.SetChildren(__local_FE3fEuCeQWOPudIraSLBlu_1);    }
-            Stride.Engine.Entity __local_ANGHYEmA7oLJoE9AULGhf9_0;
+            Stride.Engine.Entity __local_ANGHYEmA7oLJoE9AULGhf9_0 = default;
             global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_ANGHYEmA7oLJoE9AULGhf9_1;
             __local_ANGHYEmA7oLJoE9AULGhf9_1 = __local_GeK966bK5OKOsRhFrU2Rje_0
-            .Update(out __local_ANGHYEmA7oLJoE9AULGhf9_0);
+            .Update(ref __local_ANGHYEmA7oLJoE9AULGhf9_0);
             Output_Out = __local_ANGHYEmA7oLJoE9AULGhf9_0;
             #pragma warning restore 219
 

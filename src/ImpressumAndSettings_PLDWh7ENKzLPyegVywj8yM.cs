@@ -449,8 +449,8 @@ namespace _Main_.Main
                 // lights stay active when it is false.
                 __local_drawingGroup_2 = __local_drawingGroup.SetEnabled(Enabled_In);
             }
-            Stride.Engine.Entity __local_drawingGroupEntity;
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_result_DrawingGroup = __local_drawingGroup_2.Update(out __local_drawingGroupEntity);
+            Stride.Engine.Entity __local_drawingGroupEntity = default;
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_result_DrawingGroup = __local_drawingGroup_2.Update(ref __local_drawingGroupEntity);
             // Restores the stored touch state with the current context. It is kept and compared,
             // but no touch device value is read here.
             ImpressumAndSettings_PLDWh7ENKzLPyegVywj8yM.__IOWrlxD5iTXP1LJgqDtioV __local_touchState = VL.Core.CompilationHelper.Restore<ImpressumAndSettings_PLDWh7ENKzLPyegVywj8yM.__IOWrlxD5iTXP1LJgqDtioV>(__if_Snm5c9FruoANBZV3r3jCj9, base.__GetContext__());
@@ -584,8 +584,8 @@ namespace _Main_.Main
             {
                 __local_spheresGroup = __p_VHw13tQv8h0LZctJG4RDtR.SetChildren(__local_spheresChildren);
             }
-            Stride.Engine.Entity __local_spheresEntity;
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_result_SpheresGroup = __local_spheresGroup.Update(out __local_spheresEntity);
+            Stride.Engine.Entity __local_spheresEntity = default;
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_result_SpheresGroup = __local_spheresGroup.Update(ref __local_spheresEntity);
             Stride.Core.Mathematics.Color4 __local_spotLightColor = __c_CN9tnj1NG7dLZuIMN6aVjN;
             float __local_spotLightIntensity = 141.78f;
             float __local_spotLightOuterAngle = 44.61f;
@@ -638,8 +638,8 @@ namespace _Main_.Main
             {
                 __local_lightsGroup = __p_AQD7kiqzkSSOZLEIBGZzbD.SetChildren(__local_lightsChildren);
             }
-            Stride.Engine.Entity __local_lightsEntity;
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_result_LightsGroup = __local_lightsGroup.Update(out __local_lightsEntity);
+            Stride.Engine.Entity __local_lightsEntity = default;
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_result_LightsGroup = __local_lightsGroup.Update(ref __local_lightsEntity);
             // The panel transform is built from the identity with the stored scale, rotation and
             // position. It is independent of the drawing transform and of head movement.
             _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), __local_panelScale, __local_panelRotation, __local_panelPosition, ref __local_panelTransform);
@@ -773,8 +773,8 @@ namespace _Main_.Main
             {
                 __local__Children_5 = __p_Kvdd3GoZyJXMLeUMqDcvxS.SetChildren(__local__Children);
             }
-            Stride.Engine.Entity __local_new_entity_24;
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_result_Children_Transformation = __local__Children_5.Update(out __local_new_entity_24);
+            Stride.Engine.Entity __local_new_entity_24 = default;
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_result_Children_Transformation = __local__Children_5.Update(ref __local_new_entity_24);
             int __local_Children_InIndex = 1;
             VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Engine.Entity> __local__Children_Builder_6 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(__pin_group_Child_In_NxNZZSg3Y2HNybt0kjwvGx, 2);
             // The scene content group comes first and the drawing group second. The second output
@@ -787,8 +787,8 @@ namespace _Main_.Main
             {
                 __local__Children_3 = __p_NxNZZSg3Y2HNybt0kjwvGx.SetChildren(__local__Children_2);
             }
-            Stride.Engine.Entity __local_new_entity_25;
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_result_Children_Transformation_3 = __local__Children_3.Update(out __local_new_entity_25);
+            Stride.Engine.Entity __local_new_entity_25 = default;
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_result_Children_Transformation_3 = __local__Children_3.Update(ref __local_new_entity_25);
             Stride.Engine.Entity __local_Impressum2DrawingEntity = null;
             VL.Lib.Collections.Spread<Stride.Engine.Scene> __local_list = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Scene>();
             bool __local_starting__SceneScript_InitialSlowDown = true;

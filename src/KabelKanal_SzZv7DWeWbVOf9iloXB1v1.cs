@@ -937,7 +937,8 @@ namespace _Main_.Main
             childBuilder.Add(mountEntityOut);
             var children = childBuilder.Commit();
             var group = __p_HmgWec1UBKmN9GMdP9g4U9.SetChildren(children);
-            var groupUpdated = group.Update(out var groupEntity);
+            Stride.Engine.Entity groupEntity = default;
+            var groupUpdated = group.Update(ref groupEntity);
 
             var instancingComponentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Engine.InstancingComponent>(__pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ, 1);
             instancingComponentBuilder.Add(ductInstancingComponent);

@@ -411,7 +411,8 @@ namespace _Main_.Main
             VL.Lib.Collections.Spread<Stride.Engine.Entity> children = childrenBuilder.Commit();
             _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm group = __p_NcqWZKENTuGOZoMNOR4mhn.SetChildren(children);
             group = group.SetEnabled(true);
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm groupUpdated = group.Update(out Stride.Engine.Entity groupEntity);
+            Stride.Engine.Entity groupEntity = default;
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm groupUpdated = group.Update(ref groupEntity);
 
             // The fallback colours (0.47 grey, opaque) are applied to the colour maps after the
             // materials for this frame were built. The updated maps are what get stored for the

@@ -189,7 +189,7 @@ namespace _Main_.Main
             Output_Out = default(Stride.Engine.Entity);
             // The group's entity becomes the single output of this node. Callers receive one
             // parent entity rather than the four panels.
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __pin_Out_OZC9GJdnVjANhPcDNrzri9_Out_OZC9GJdnVjANhPcDNrzri9 = __pin_Child_In_OZC9GJdnVjANhPcDNrzri9_SUCCEED_2296.Update(out Output_Out);
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __pin_Out_OZC9GJdnVjANhPcDNrzri9_Out_OZC9GJdnVjANhPcDNrzri9 = __pin_Child_In_OZC9GJdnVjANhPcDNrzri9_SUCCEED_2296.Update(ref Output_Out);
             var final_jzc0wR6oyvqMuuRo6u3390 = this;
             // In an immutable context the instance is never changed in place. A copy is made only
             // when at least one node or the child spread differs by reference; otherwise the same

@@ -663,8 +663,8 @@ namespace _Main_.Main
             VL.Lib.Collections.Spread<global::Stride.Engine.Entity> local___Other_Out_3 = local_LampChildBuilder.Commit();
             _VL_Stride_Engine_.Stride.@Group_TqwCZl6Gra4OmgvUg1POgm local_LampGroup = this.@__p_LzZQMzcTaQ6QLzA8RsMXaZ.SetChildren(local___Other_Out_3);
             
-            global::Stride.Engine.Entity local_LampGroupEntity;
-            _VL_Stride_Engine_.Stride.@Group_TqwCZl6Gra4OmgvUg1POgm local_LampGroup_1 = local_LampGroup.Update(out local_LampGroupEntity);
+            global::Stride.Engine.Entity local_LampGroupEntity = default;
+            _VL_Stride_Engine_.Stride.@Group_TqwCZl6Gra4OmgvUg1POgm local_LampGroup_1 = local_LampGroup.Update(ref local_LampGroupEntity);
             
             // Seven children in a fixed order: sun, shaft box, sky, cloud, ambient, DeckenLampen,
             // lamp group. The capacity 7 must match the number of Add calls.
@@ -679,8 +679,8 @@ namespace _Main_.Main
             VL.Lib.Collections.Spread<global::Stride.Engine.Entity> local___Other_Out_4 = local_ChildBuilder.Commit();
             _VL_Stride_Engine_.Stride.@Group_TqwCZl6Gra4OmgvUg1POgm local_Group = this.@__p_LkmxHKrKVngLvHNK5hCCGM.SetChildren(local___Other_Out_4);
             
-            global::Stride.Engine.Entity local_GroupEntity;
-            _VL_Stride_Engine_.Stride.@Group_TqwCZl6Gra4OmgvUg1POgm local_Group_1 = local_Group.Update(out local_GroupEntity);
+            global::Stride.Engine.Entity local_GroupEntity = default;
+            _VL_Stride_Engine_.Stride.@Group_TqwCZl6Gra4OmgvUg1POgm local_Group_1 = local_Group.Update(ref local_GroupEntity);
             
             float local_Max = 0.9899999f;
             float local_Clamped;

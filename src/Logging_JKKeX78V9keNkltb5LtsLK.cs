@@ -483,7 +483,8 @@ namespace _Main_.Main
             // Hiding the group hides the board while neither running nor over. The panel is still
             // rendered into the texture every frame.
             entityGroup = entityGroup.SetEnabled(showPanel);
-            var entityGroupOut = entityGroup.Update(out var groupEntity);
+            Stride.Engine.Entity groupEntity = default;
+            var entityGroupOut = entityGroup.Update(ref groupEntity);
             Output_Out = groupEntity;
 
             var target = this;

@@ -648,7 +648,8 @@ namespace _Main_.Main
             }
             // The group entity comes out in the out argument, and that is what goes into the
             // parent spread.
-            var __vl_local_388_Out = __vl_local_387_Group.Update(out var __vl_local_30_Out);
+            Stride.Engine.Entity __vl_local_30_Out = default;
+            var __vl_local_388_Out = __vl_local_387_Group.Update(ref __vl_local_30_Out);
             var __vl_local_389_p = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
             var __vl_local_390_p = __c_C7lqGkKxi0NNTDB0XWi6gq;
             var __vl_local_391_Matrix = default(Stride.Core.Mathematics.Matrix);
@@ -834,7 +835,8 @@ namespace _Main_.Main
             {
                 __vl_local_467_Group = __vl_local_465_Group.SetEnabled(__vl_local_466_v2);
             }
-            var __vl_local_468_Out = __vl_local_467_Group.Update(out var __vl_local_35_Out);
+            Stride.Engine.Entity __vl_local_35_Out = default;
+            var __vl_local_468_Out = __vl_local_467_Group.Update(ref __vl_local_35_Out);
             var __vl_local_469_p = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
             var __vl_local_470_p = __c_INyFKNYx7UzOPRKSbNnQwn;
             var __vl_local_471_Matrix = default(Stride.Core.Mathematics.Matrix);
@@ -881,7 +883,8 @@ namespace _Main_.Main
                 __vl_local_485_Group = __vl_local_483_Group.SetEnabled(__vl_local_484_v2);
             }
             // This group's entity is the single output of the room.
-            var __vl_local_486_Out = __vl_local_485_Group.Update(out var __vl_local_38_Out);
+            Stride.Engine.Entity __vl_local_38_Out = default;
+            var __vl_local_486_Out = __vl_local_485_Group.Update(ref __vl_local_38_Out);
             // The fallback colour, metalness and roughness values below are set after the
             // materials and entities were updated this frame. The resulting nodes are stored in
             // fields, so these values take effect on the next call of Update.

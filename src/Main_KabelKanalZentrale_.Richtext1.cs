@@ -98,11 +98,11 @@ namespace _Main_.Main
                     Stride.Core.Mathematics.Matrix inputMatrix = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
                     Stride.Core.Mathematics.Vector3 scaling = __c_MiMRBXnAPPhLm5gTR0MtJj;
                     Stride.Core.Mathematics.Vector3 rotationAngles = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-                    Stride.Core.Mathematics.Matrix instanceTransform;
+                    Stride.Core.Mathematics.Matrix instanceTransform = default;
                     // Rebuilds the instance matrix from identity, unit scaling, zero rotation
                     // angles and the shifted translation, so the result is a pure translation
                     // matrix whatever the input matrix held.
-                    _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(inputMatrix, scaling, rotationAngles, shiftedTranslation, out instanceTransform);
+                    _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(inputMatrix, scaling, rotationAngles, shiftedTranslation, ref instanceTransform);
                     matrixBuilder.Add(instanceTransform);
                 }
             }
@@ -118,8 +118,8 @@ namespace _Main_.Main
             // full spread of matrices.
             int transformationsIndex = -1;
             _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r instancingSpreadComponent = this.__p_JzliP2Oa3aOMODAmftGrKj.UpdateWorldMatrices(instanceTransformations, transformationsIndex);
-            Stride.Engine.InstancingComponent instancingComponent;
-            _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r instancingSpreadComponentOut = instancingSpreadComponent.GetComponent(out instancingComponent);
+            Stride.Engine.InstancingComponent instancingComponent = default;
+            _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r instancingSpreadComponentOut = instancingSpreadComponent.GetComponent(ref instancingComponent);
             
             // The model is loaded at 0.022 scale, applied once at load time on top of the
             // per-instance matrices, which themselves always carry unit scaling.
@@ -160,8 +160,10 @@ namespace _Main_.Main
                 // indices are set further down, so the model it outputs in a frame comes from the
                 // state set in the frame before; the very first loaded frame therefore shows the
                 // material the node starts with.
-                _VL_Stride_Rendering_.Stride.Models.WithMaterials_KbwMyFGOXtyOhAzUhwBjbu withMaterials = materialGroup.__p_UzxDBOzLJqkPBwqIUdSYVY.Update(loadedModel, out Stride.Rendering.Model materialModel);
-                _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx colorMap = materialGroup.__p_VHqh6cMXHr1M1AghztDjDn.Update(out var diffuseColor);
+                Stride.Rendering.Model materialModel = default;
+                _VL_Stride_Rendering_.Stride.Models.WithMaterials_KbwMyFGOXtyOhAzUhwBjbu withMaterials = materialGroup.__p_UzxDBOzLJqkPBwqIUdSYVY.Update(loadedModel, ref materialModel);
+                VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> diffuseColor = default;
+                _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx colorMap = materialGroup.__p_VHqh6cMXHr1M1AghztDjDn.Update(ref diffuseColor);
                 // The same one-frame lag applies to the PBR inputs: diffuse, metalness and
                 // roughness are read from the input nodes first, and the fallback colour and the 0
                 // and 0.7 values are written into those nodes only afterwards, taking effect on
@@ -171,7 +173,8 @@ namespace _Main_.Main
                 _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT pbrWithMetalness = pbrWithDiffuse.SetMetalness(metalness);
                 _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl roughnessIn = materialGroup.__p_B8lgbzSxc5UOVufS3tZEL1.Update(out var roughness);
                 _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT pbrWithRoughness = pbrWithMetalness.SetRoughness(roughness);
-                _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT pbrMaterial = pbrWithRoughness.Update(out Stride.Rendering.Material material);
+                Stride.Rendering.Material material = default;
+                _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT pbrMaterial = pbrWithRoughness.Update(ref material);
                 
                 // A single material is collected; it is the only entry in the material list, so
                 // every mesh index in the index spread must be 0 to reference it.
@@ -212,7 +215,8 @@ namespace _Main_.Main
                 Stride.Assets.Textures.AlphaFormat alphaFormat = __c_DbZ2gP96EIsQNdCcO5NtCc;
                 // The texture is loaded and filtered each frame; reloadTexture is the shared
                 // static flag, so flipping it forces a reload of the file.
-                _VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z fileTexture = materialGroup.__p_CL2NDZ1aOenM9j4IZyv0Ap.Update(texturePath, sRgb, allowCompression, generateMipmaps, textureFlag, alphaFormat, reloadTexture, out Stride.Graphics.Texture texture, out bool textureStatusA, out bool textureStatusB);
+                Stride.Graphics.Texture texture = default; bool textureStatusA = default; bool textureStatusB = default;
+                _VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z fileTexture = materialGroup.__p_CL2NDZ1aOenM9j4IZyv0Ap.Update(texturePath, sRgb, allowCompression, generateMipmaps, textureFlag, alphaFormat, reloadTexture, ref texture, ref textureStatusA, ref textureStatusB);
                 
                 // Pins are addressed by position on the HSCB filter node, so any change to that
                 // node's pin order would send these values to the wrong inputs; the filtered
@@ -296,7 +300,8 @@ namespace _Main_.Main
             
             _VL_Stride_Engine_.Stride.Models.ModelEntity_C modelEntityWithComponents = modelEntity.SetComponents(componentSpread);
             
-            _VL_Stride_Engine_.Stride.Models.ModelEntity_C modelEntityOut = modelEntityWithComponents.Update(out Stride.Engine.Entity entity);
+            Stride.Engine.Entity entity = default;
+            _VL_Stride_Engine_.Stride.Models.ModelEntity_C modelEntityOut = modelEntityWithComponents.Update(ref entity);
             
             Entity_Out = entity;
             

@@ -547,7 +547,8 @@ namespace _Main_.Main
             var children = childBuilder.Commit();
             // Children must be set before Update so the group entity built this frame contains
             // this frame's pieces.
-            var group = __p_Qk4h060vfPjMIv6mKhfGfc.SetChildren(children).Update(out var groupEntity);
+            Stride.Engine.Entity groupEntity = default;
+            var group = __p_Qk4h060vfPjMIv6mKhfGfc.SetChildren(children).Update(ref groupEntity);
 
             // Set after the materials were already built this frame, so the first frame renders
             // with the nodes' initial values. From the next call on, metalness is 0 and roughness

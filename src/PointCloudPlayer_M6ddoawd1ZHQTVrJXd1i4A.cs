@@ -347,9 +347,10 @@ namespace _Main_.Main
                 childBuilder.Add(frustumEntity);
                 childBuilder.Add(boxEntity);
                 var children = childBuilder.Commit();
+                Stride.Engine.Entity groupEntity = default;
                 var group = __p_CT8ozz1mq2HMRvj8yOiAdb
                     .SetChildren(children)
-                    .Update(out Stride.Engine.Entity groupEntity);
+                    .Update(ref groupEntity);
                 // The group entity is the node's sole output. Its children hold the three entities
                 // above.
                 Output_Out = groupEntity;

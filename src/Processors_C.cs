@@ -372,7 +372,8 @@ namespace _Main_.Main
             __p_SgFZBbICchHPPv3ejTwZrj = __Group_TqwCZl6Gra4OmgvUg1POgm__82;
             // The scene entity returned as Output_Out is taken from this group, after its children
             // and enabled state have been set.
-            var __Group_TqwCZl6Gra4OmgvUg1POgm__85 = __Group_TqwCZl6Gra4OmgvUg1POgm__82.Update(out Stride.Engine.Entity Entity_Out86);
+            Stride.Engine.Entity Entity_Out86 = default;
+            var __Group_TqwCZl6Gra4OmgvUg1POgm__85 = __Group_TqwCZl6Gra4OmgvUg1POgm__82.Update(ref Entity_Out86);
             __p_SgFZBbICchHPPv3ejTwZrj = __Group_TqwCZl6Gra4OmgvUg1POgm__85;
             var __Child__92 = __local7;
             var __local90 = 1;

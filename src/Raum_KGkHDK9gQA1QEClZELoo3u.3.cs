@@ -528,7 +528,8 @@ namespace _Main_.Main
             global::VL.Lib.Collections.Spread<global::Stride.Engine.Entity> children = childrenBuilder.Commit();
             global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm group = __p_CfNk814ETyfLsgPERx51zE.SetChildren(children);
             group = group.SetEnabled(true);
-            global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm groupState = group.Update(out global::Stride.Engine.Entity groupEntity);
+            global::Stride.Engine.Entity groupEntity = default;
+            global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm groupState = group.Update(ref groupEntity);
 
             // Material values
             metalnessInput1 = metalnessInput1.SetValue(0f);

@@ -768,8 +768,8 @@ namespace _Main_.Main
             // Enabled_In switches the whole output group, plane and markers together. The hit
             // testing and button logic still run when it is false.
             group = group.SetEnabled(Enabled_In);
-            Stride.Engine.Entity output;
-            var updatedGroup = group.Update(out output);
+            Stride.Engine.Entity output = default;
+            var updatedGroup = group.Update(ref output);
             Output_Out = output;
             ToSettings_Out = settingsPressed;
             StartGameButton_Out = startPressed;

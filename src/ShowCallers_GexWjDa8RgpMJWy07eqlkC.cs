@@ -481,7 +481,8 @@ namespace _Main_.Main
             // Enabled_In switches the whole group, which is the only entity returned through
             // Output_Out.
             var __group_WithEnabled = 1 != 0 ? __group_WithChildren.SetEnabled(Enabled_In) : __group_WithChildren;
-            var __group = __group_WithEnabled.Update(out var __out_ent_Out);
+            Stride.Engine.Entity __out_ent_Out = default;
+            var __group = __group_WithEnabled.Update(ref __out_ent_Out);
             // The help plane is built the same way as the caller plane but is not added to the
             // group, so Output_Out never contains it.
             _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), __s_TbpcBo88TL8OQHofsa1VIT, __s_YGoJvhLhXEnN3qDrPGWvft, __s_KzGRYvJ58bPMAr9HPLfqI6, ref __helpTransformation);

@@ -465,8 +465,8 @@ namespace _Main_.Main
                 enabledGroup = groupWithChildren.SetEnabled(Enabled_In);
             }
             _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm entityGroup;
-            Stride.Engine.Entity entity;
-            entityGroup = enabledGroup.Update(out entity);
+            Stride.Engine.Entity entity = default;
+            entityGroup = enabledGroup.Update(ref entity);
             string separator = VL.Lib.Primitive.StringExtensions.CR;
             System.StringSplitOptions splitOptions = __c_Jlhc4zcLy7qNEkrjS9M9as;
             VL.Lib.Collections.Spread<string> stateNames;

@@ -113,7 +113,8 @@ namespace _Main_.Main
                 n_G_37 = n_G_36.SetEnabled(Enabled_In);
             // Output_Out is the group's entity. When Enabled_In is false the group is disabled,
             // but an entity is still returned rather than null.
-            var n_G_34 = n_G_37.Update(out var n_G_35);
+            Stride.Engine.Entity n_G_35 = default;
+            var n_G_34 = n_G_37.Update(ref n_G_35);
             Output_Out = n_G_35;
             var n_G_57 = this;
             var __n_6 = __GetContext__();

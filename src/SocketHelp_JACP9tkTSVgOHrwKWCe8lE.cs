@@ -91,12 +91,14 @@ namespace _Main_.Main
                         firstBounds.GetBounds(out var boundsScaling, out var boundsRotation, out var boundsTranslation);
                         // Builds the bounds matrix from identity, so any transform the entity
                         // already carries is not part of it.
-                        _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), boundsScaling, boundsRotation, boundsTranslation, out var boundsMatrix);
+                        Stride.Core.Mathematics.Matrix boundsMatrix = default;
+                        _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), boundsScaling, boundsRotation, boundsTranslation, ref boundsMatrix);
                         var scaling = __c_KFpKG5DgtdDQLRElMZlleL;
                         var rotation = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
                         // Unit scaling and zero rotation: the only change against the bounds
                         // matrix is the offset.
-                        _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(boundsMatrix, scaling, rotation, offset, out var socketMatrix);
+                        Stride.Core.Mathematics.Matrix socketMatrix = default;
+                        _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(boundsMatrix, scaling, rotation, offset, ref socketMatrix);
                         cacheOutputs = System.ValueTuple.Create(socketMatrix);
                         // Outputs are matrices, so there is nothing to dispose (disposeOutputs is
                         // false).
@@ -212,15 +214,18 @@ namespace _Main_.Main
                     
                     // Background disc: a quarter turn about Z (0.25 of a turn) and 0.27 forward
                     // along Z from the socket anchor.
-                    _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(socketMatrix, __c_URcBpXUZlWOLjvYIbbZytI, __c_BIa2EO5ZH2VN7kLfyARIkM, __c_PZ1WylJswScPWYhrufaBaY, out var backgroundMatrix);
+                    Stride.Core.Mathematics.Matrix backgroundMatrix = default;
+                    _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(socketMatrix, __c_URcBpXUZlWOLjvYIbbZytI, __c_BIa2EO5ZH2VN7kLfyARIkM, __c_PZ1WylJswScPWYhrufaBaY, ref backgroundMatrix);
                     var background = slice.__p_NB9znHmpRKeLMi3K0dO9Ih.SetTransformation(backgroundMatrix);
                     // Sweep 0 to 1 is the full ring; 32 tessellation steps; the normal faces +Z.
                     background = background.SetupModel(outerRadius, innerRadius, 0f, 1f, 32, __c_MNcznIhtvsBNNN88tk9DBC, true);
-                    var backgroundNode = background.Update(out var backgroundEntity);
+                    Stride.Engine.Entity backgroundEntity = default;
+                    var backgroundNode = background.Update(ref backgroundEntity);
                     
                     // Same quarter turn as the background, but 0.28 along Z: 0.01 in front, so the
                     // two coplanar discs do not fight for depth.
-                    _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(socketMatrix, __c_VpEsUYmx1faNHEc1EVOPwC, __c_OIRTSw1QGFsPtWUmUFnUtb, __c_UlGTZaMegB9OCiYnHl5etN, out var ringMatrix);
+                    Stride.Core.Mathematics.Matrix ringMatrix = default;
+                    _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(socketMatrix, __c_VpEsUYmx1faNHEc1EVOPwC, __c_OIRTSw1QGFsPtWUmUFnUtb, __c_UlGTZaMegB9OCiYnHl5etN, ref ringMatrix);
                     var ring = slice.__p_GZVx99k7tlWNv97Um8WHzW.SetTransformation(ringMatrix);
                     // The sweep ends at callValue, so the red arc length shows the caller's level.
                     // For example, 0.5 draws half the band.
@@ -230,7 +235,8 @@ namespace _Main_.Main
                     var colorMaterial = slice.__p_CsepNndUuvWNJg7JE6Gwwe.SetColor(__c_HeaKGUwMvcmPMY1O5RaAYf);
                     var colorMaterialNode = colorMaterial.Update(out var ringMaterial);
                     ring = ring.SetMaterial(ringMaterial);
-                    var ringNode = ring.Update(out var ringEntity);
+                    Stride.Engine.Entity ringEntity = default;
+                    var ringNode = ring.Update(ref ringEntity);
                     
                     // Reuses last frame's child list as the builder's base, so Commit can hand
                     // back the same instance when both entities are unchanged. That keeps the
@@ -240,7 +246,8 @@ namespace _Main_.Main
                     childBuilder.Add(ringEntity);
                     var children = childBuilder.Commit();
                     var group = slice.__p_IjtPlGOcJAfMctqAGyIhlY.SetChildren(children);
-                    var groupNode = group.Update(out var indicatorEntity);
+                    Stride.Engine.Entity indicatorEntity = default;
+                    var groupNode = group.Update(ref indicatorEntity);
                     
                     if (this.__GetContext__().IsImmutable)
                     {
@@ -380,7 +387,8 @@ namespace _Main_.Main
                     // Plane scaled (0.2, 0.32, 0.13) and moved (0, 1.61, 0.38) in the socket's
                     // space. Because the socket matrix comes first, the placement follows the
                     // socket's bounds.
-                    _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(socketMatrix, __c_I63y7Q9nQTSQSNIeIsYMuQ, planeRotation, __c_GajDiYjA2JZLiqv3hzVsAL, out var planeMatrix);
+                    Stride.Core.Mathematics.Matrix planeMatrix = default;
+                    _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(socketMatrix, __c_I63y7Q9nQTSQSNIeIsYMuQ, planeRotation, __c_GajDiYjA2JZLiqv3hzVsAL, ref planeMatrix);
                     var plane = slice.__p_PDnuxwt4n3GQNmkIGjQohC.SetTransformation(planeMatrix);
                     
                     // false keeps the LFO running; phase runs from 0 to 1 once per period.
@@ -389,7 +397,8 @@ namespace _Main_.Main
                     // Maps phase from 0.6 to 0.7 onto a radius of 0 to 0.05, clamped. Phase 0.65
                     // gives 0.025; below 0.6 the circle has radius 0, and above 0.7 it stays at
                     // 0.05.
-                    _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.MapClamp<float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(phase, pulseStart, 0.7f, 0f, maxRadius, out var radius);
+                    float radius = default;
+                    _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.MapClamp<float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(phase, pulseStart, 0.7f, 0f, maxRadius, ref radius);
                     
                     // Black shadow offset by (0, 0.05) with blur sigma (0.06, 0.08). The mode
                     // draws the shadow and the shape itself.
@@ -407,7 +416,8 @@ namespace _Main_.Main
                     // Input range runs backwards (0.6 down to 0) onto 0 to 1, clamped. Phase 0
                     // gives offset 1, phase 0.3 gives 0.5, and from 0.6 on the arrow rests at 0
                     // while the circle grows.
-                    _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.MapClamp<float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(phase, pulseStart, 0f, 0f, 1f, out var arrowOffset);
+                    float arrowOffset = default;
+                    _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.MapClamp<float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(phase, pulseStart, 0f, 0f, 1f, ref arrowOffset);
                     // Arrow scaled 0.33 and moved only along Y by the slide offset.
                     var arrowTransform = slice.__p_EBtvaWrYU84MXRbc3ef9pd.Update(imageLayer, arrowScaling, 0f, new Stride.Core.Mathematics.Vector2(0f, arrowOffset), out var arrowLayer);
                     
@@ -444,20 +454,23 @@ namespace _Main_.Main
                     // Additive blending means dark or transparent texels leave the scene unchanged
                     // and no sorting among arrows is needed.
                     textureMaterial = textureMaterial.SetTransparency(transparency);
-                    var textureMaterialNode = textureMaterial.Update(out var planeMaterial);
+                    Stride.Rendering.Material planeMaterial = default;
+                    var textureMaterialNode = textureMaterial.Update(ref planeMaterial);
                     
                     plane = plane.SetMaterial(planeMaterial);
                     // The plane casts no shadow, so the flat quad does not darken the socket
                     // behind it.
                     plane = plane.SetIsShadowCaster(false);
-                    var planeNode = plane.Update(out var planeEntity);
+                    Stride.Engine.Entity planeEntity = default;
+                    var planeNode = plane.Update(ref planeEntity);
                     
                     var childBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(slice.__pin_group_Child_In_Dul9gceeTdNLuOhr6vrZLb, 2);
                     childBuilder.Add(planeEntity);
                     childBuilder.Add(null);
                     var children = childBuilder.Commit();
                     var group = slice.__p_Dul9gceeTdNLuOhr6vrZLb.SetChildren(children);
-                    var groupNode = group.Update(out var arrowEntity);
+                    Stride.Engine.Entity arrowEntity = default;
+                    var groupNode = group.Update(ref arrowEntity);
                     
                     if (this.__GetContext__().IsImmutable)
                     {
@@ -544,9 +557,11 @@ namespace _Main_.Main
             // Each list of markers gets its own spectral group, so a change in the count of one
             // does not touch the other.
             var arrowGroup = __p_Ng5zOGniqUmODHb12JnwYA.SetEntities(arrows);
-            var arrowGroupNode = arrowGroup.Update(out var arrowsEntity);
+            Stride.Engine.Entity arrowsEntity = default;
+            var arrowGroupNode = arrowGroup.Update(ref arrowsEntity);
             var indicatorGroup = __p_PoGftgpFDMrM1012BWGSDw.SetEntities(indicators);
-            var indicatorGroupNode = indicatorGroup.Update(out var indicatorsEntity);
+            Stride.Engine.Entity indicatorsEntity = default;
+            var indicatorGroupNode = indicatorGroup.Update(ref indicatorsEntity);
             var outputBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(__pin_group_Child_In_EXcAesgqK3iOov0rl3uPl9, 2);
             // Rings are placed before arrows in the output group.
             outputBuilder.Add(indicatorsEntity);
@@ -556,7 +571,8 @@ namespace _Main_.Main
             // Disabling only hides the output group; the per-caller updates above still run every
             // frame.
             outputGroup = outputGroup.SetEnabled(Enabled_In);
-            var outputGroupNode = outputGroup.Update(out var output);
+            Stride.Engine.Entity output = default;
+            var outputGroupNode = outputGroup.Update(ref output);
             Output_Out = output;
             
             var node = this;

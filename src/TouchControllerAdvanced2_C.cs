@@ -383,8 +383,8 @@ namespace _Main_.Main
 
             this.__p_SzT8micWRXpNLizEyt7RLv = v66;
             _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm v67;
-            Stride.Engine.Entity v68;
-            v67 = v66.Update(out v68);
+            Stride.Engine.Entity v68 = default;
+            v67 = v66.Update(ref v68);
             this.__p_SzT8micWRXpNLizEyt7RLv = v67;
             this.Trigger = v11;
             Stride.Engine.Entity v69 = null;
@@ -497,8 +497,8 @@ public TouchControllerAdvanced2_C GetVisualisation(out Stride.Engine.Entity Cont
 
 
 _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm v1;
-Stride.Engine.Entity v2;
-v1 = this.__p_J1ml9t2rvq6O6iQyVuQ5lw.Update(out v2);
+Stride.Engine.Entity v2 = default;
+v1 = this.__p_J1ml9t2rvq6O6iQyVuQ5lw.Update(ref v2);
 this.__p_J1ml9t2rvq6O6iQyVuQ5lw = v1;
 Controller_Vis_Out = v2;
 return this;

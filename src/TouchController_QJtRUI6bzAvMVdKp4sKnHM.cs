@@ -539,7 +539,8 @@ namespace _Main_.Main
             {
                 _174 = __p_EEYd3wyuTQzNrGf9EKkNuC.SetChildren(_173);
             }
-            var _175 = _174.Update(out var _176);
+            Stride.Engine.Entity _176 = default;
+            var _175 = _174.Update(ref _176);
             var _177 = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Engine.Entity>(__pin_group_Input_In_HNZXs4dWpAFOUXgFSa8soz, 1);
             _177.Add(_98);
             var _178 = _177.Commit();

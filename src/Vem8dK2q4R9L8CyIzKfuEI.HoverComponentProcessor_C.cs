@@ -284,7 +284,7 @@ namespace _Main_.Main
                     // End of CreateVector (Vector) (VL.CoreLib.Basics.3D.Vector3)
                     // Start of TransformSRT (VL.CoreLib.Basics.3D.Transform)
                     _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(
-                    baseMatrix, scaling, rotation, touchPosition, out touchTransform
+                    baseMatrix, scaling, rotation, touchPosition, ref touchTransform
                     );
                     // End of TransformSRT (VL.CoreLib.Basics.3D.Transform)
                     isTouching = touchAmount > activationThreshold;

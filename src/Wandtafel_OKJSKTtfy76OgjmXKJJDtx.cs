@@ -596,8 +596,8 @@ namespace _Main_.Main
             {
                 group = this.__p_JoALHPVRHhGQZo6Ybrgoo0.SetChildren(children);
             }
-            global::Stride.Engine.Entity groupEntity;
-            var updatedGroup = group.Update(out groupEntity);
+            global::Stride.Engine.Entity groupEntity = default;
+            var updatedGroup = group.Update(ref groupEntity);
             // The caller gets the group entity, not the model entity, so its transform applies on
             // top of the instancing matrices.
             Entity_Out = groupEntity;

@@ -453,8 +453,8 @@ namespace _Main_.Main
                         childrenBuilder.Add(sharedEntity);
                         var children = childrenBuilder.Commit();
                         var group = activeState.__p_S4zqhhaCSV4Pjpnv13OLkm.SetChildren(children);
-                        Stride.Engine.Entity groupEntity;
-                        var updatedGroup = group.Update(out groupEntity);
+                        Stride.Engine.Entity groupEntity = default;
+                        var updatedGroup = group.Update(ref groupEntity);
                         
                         // The state is written only after the position behaviour has used it, so
                         // both see the same handledState within a frame.

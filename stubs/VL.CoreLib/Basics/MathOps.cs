@@ -149,14 +149,6 @@ namespace _CoreLibBasics_.Math.Ranges.Generic.Advanced
             Output = Scale<T, TAdaptive>(r, OutMin, OutMax);
         }
 
-        /// <summary>MapClamp for callers that take the result as an out value.</summary>
-        public static void MapClamp<T, TAdaptive>(T Input, T InMin, T InMax, T OutMin, T OutMax, out T Output, bool _ = false)
-            where TAdaptive : struct, IAdaptiveOperatorMinus<T>, IAdaptiveOperatorDivide<T>, IAdaptiveOperatorMultiply<T>, IAdaptiveOperatorPlus<T>, IAdaptiveClamp_UnitRange<T>
-        {
-            Output = default;
-            MapClamp<T, TAdaptive>(Input, InMin, InMax, OutMin, OutMax, ref Output);
-        }
-
         /// <summary>MapWrap: Map with the place wrapped into [0, 1) so the output range repeats.</summary>
         public static void MapWrap<T, TAdaptive>(T Input, T InMin, T InMax, T OutMin, T OutMax, ref T Output)
             where TAdaptive : struct, IAdaptiveOperatorMinus<T>, IAdaptiveOperatorDivide<T>, IAdaptiveOperatorMultiply<T>, IAdaptiveOperatorPlus<T>, IAdaptiveFracSawtooth_Float<T>

@@ -139,10 +139,6 @@ namespace _CoreLibBasics_._3D.Transform
         public static void TransformSRT(M4 Transform, V3 Scaling, V3 Rotation_, V3 Translation, ref M4 Output)
             => Output = M4.Scaling(Scaling) * Rotation(Rotation_) * M4.Translation(Translation) * Transform;
 
-        /// <summary>TransformSRT for callers that take the result as an out value.</summary>
-        public static void TransformSRT(M4 Transform, V3 Scaling, V3 Rotation_, V3 Translation, out M4 Output, bool _ = false)
-            => Output = M4.Scaling(Scaling) * Rotation(Rotation_) * M4.Translation(Translation) * Transform;
-
         /// <summary>One matrix per path point: the shortest rotation that turns Direction onto the path's
         /// tangent at that point, then a move to the point.</summary>
         public static void AlignToPath(Spread<V3> Points, V3 Direction, ref Spread<M4> Output)
