@@ -1,3 +1,5 @@
+// The program's own Windows Forms host (missing from the generated sources): starts the patch and
+// updates it once a frame until its window closes.
 using System;
 using System.Windows.Forms;
 using VL.Core;
