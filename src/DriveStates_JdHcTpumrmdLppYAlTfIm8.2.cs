@@ -786,8 +786,10 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
                 caller27.SendEvent(event27);
         }
 
-        // This timeout is applied on every frame whatever the state is.
-        caller25.SetTimeout(false, finalTimeOut, finalMaxTime, false);
+        if (inState25)
+        {
+            caller25.SetTimeout(false, finalTimeOut, finalMaxTime, false);
+        }
         caller.GetState(out var finalStateName, out _, out _, out _, out _, out _, out _);
         // The monoflop is driven by the correct-sentence flag stored from the previous frame, with
         // a duration of 1.

@@ -66,8 +66,8 @@ namespace Tests
                 h.App.GameSettings.GetParallelCallerCount(out var parallel);
                 Assert.InRange(calling.Count, 1, parallel); // no more calls at once than the settings allow
                 var caller = calling[0];
-                caller.GetCaller(out _, out _, out _, out _, out _, out var waitsForOp, out _, out _, out _, out _, out _, out _, out _, out _,
-                    out var pdNumbers, out _, out _, out _, out _, out _);
+                caller.GetCaller(out _, out _, out var rungFor, out _, out _, out var waitsForOp, out _, out _, out _, out _, out _, out _, out _, out _,
+                    out var pdNumbers, out _, out _, out _, out var scale, out _);
                 Assert.True(waitsForOp, "flag");
                 var glow = SocketGlow(h); // its socket lamp pulses, the others stay dark
                 Assert.True(glow[caller.Number] > 0.2f);
@@ -76,12 +76,14 @@ namespace Tests
                 Assert.Contains(wanted, pdNumbers); // it asks for a number of its personal directory
                 Assert.Contains(lineStatus, new[] { "free", "busy", "away" });
 
-                // Nobody answers: as time passes the call times out and the caller goes on the waiting list.
-                var start = Harness.Now;
+                // Nobody answers: the call rings for the IsCalling timeout DriveStates sets (scaled per caller,
+                // capped by its maximum time), then times out and the caller goes on the waiting list.
+                var start = Harness.Now - rungFor;
+                var timeOut = Math.Min(DriveStates_JdHcTpumrmdLppYAlTfIm8.__slot_NVGkRimmV4sPw5JFwuyjX1 * scale, DriveStates_JdHcTpumrmdLppYAlTfIm8.__slot_HmF8HHZs5y9MyBEA5cLB64);
                 Assert.True(RunUntil(h, () => caller.State != "IsCalling", 120, 5), "no timeout");
                 Assert.Equal("WaitingList", caller.State);
                 Assert.Equal("OnTimeOut", caller.LastEvent);
-                Assert.True(Harness.Now - start > 20);
+                Assert.InRange(Harness.Now - start, timeOut, timeOut + 10);
                 Assert.Equal(0f, SocketGlow(h)[caller.Number]);
             }
         }
