@@ -79,6 +79,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
         var state9Key = __slot_LxeuinGDOlxPLrrGoOjrgw;
         var caller9 = Caller;
         var voiceSentence9 = VoiceSentence;
+        var sendVoiceSentence9 = SendVoiceSentence;
         var sentenceDuration9 = __slot_L9mg6JlNwBEQTlZ82oMj9I;
         var timeOutReached9 = TimeOutReached;
         var timeOut9 = __slot_VD6fMrqsy2FN2RNK8R8HUL;
@@ -423,7 +424,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             if (timeOutReached9 | timeOutForce9)
                 caller9Next = caller9.SendEvent(timeOutEvent9);
             // The sentence must match the expected text exactly, including case and spacing.
-            var sentenceMatches9 = voiceSentence9 == expectedSentence9;
+            var sentenceMatches9 = sendVoiceSentence9 & voiceSentence9 == expectedSentence9;
             var tooLong9 = sentenceDuration9 > durationLimit9;
             // A match within the duration limit sends the normal match event, and a match past the
             // limit sends the late one. Only one of the two can follow from the same sentence.
@@ -433,7 +434,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
                 caller9Next = caller9Next.SendEvent(lateMatchEvent9);
             // The alternative sentence is checked independently, so a forced flag can add this
             // event after either match event.
-            if (altForce9 | voiceSentence9 == altSentence9)
+            if (altForce9 | sendVoiceSentence9 & voiceSentence9 == altSentence9)
                 caller9Next.SendEvent(altEvent9);
         }
         if (inState9)

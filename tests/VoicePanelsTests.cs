@@ -93,6 +93,17 @@ namespace Tests
         }
 
         [Fact]
+        public void CallerWhoGivesANameWaitsForANewSentence()
+        {
+            // The caller does not know the number, so after "die Nummer bitte" it gives a name. The
+            // held "die Nummer bitte" is no new sentence and must not answer the name.
+            var caller = TalkingCaller("ConToOp");
+            Assert.Equal("CallerGaveName", Talk(caller, "die Nummer bitte", 10)[9].State);
+            // A new sentence moves it on.
+            Assert.Equal("OpReadsNumber", Talk(caller, "Ich schaue die Nummer nach", 5)[4].State);
+        }
+
+        [Fact]
         public void PanelsShowCallerNamesAndCountHangUps()
         {
             using (var h = new Harness())
