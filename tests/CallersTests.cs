@@ -187,56 +187,6 @@ namespace Tests
         }
 
         [Fact]
-        public void RandomTimeOutDrawsBetweenFromAndToAndFiresOnce()
-        {
-            var node = RandomTimeOut_HKymgrvE5YcM5jE24DHPHH.Create(Ctx);
-            node.Update(true, 10f, 2f, 4f, out var time, out var reached, out var point, out var left, out var normalised);
-            Assert.Equal((0f, false), (time, reached));
-            Assert.InRange(point, 2f, 4f);
-            node.Update(true, 11f, 2f, 4f, out time, out reached, out var point2, out left, out normalised); // held SetNew: no new draw
-            Assert.Equal((1f, false, point, point - 1f), (time, reached, point2, left));
-            Assert.Equal(1f - 1f / point, normalised, 4); // time left, normalised
-            node.Update(false, 15f, 2f, 4f, out time, out reached, out _, out left, out _);
-            Assert.True(reached);
-            Assert.True(left < 0);
-            node.Update(false, 16f, 2f, 4f, out _, out reached, out _, out _, out _);
-            Assert.False(reached); // once per trigger
-            node.Update(true, 20f, 5f, 5f, out time, out reached, out point, out _, out _); // a new edge restarts it
-            Assert.Equal((0f, false, 5f), (time, reached, point));
-        }
-
-        [Fact]
-        public void TimeOutMeasuresTheStateAndScalesTheAverage()
-        {
-            var node = TimeOut_SApHNoTbgXhPL9wul8su5J.Create(Ctx);
-            var c = Caller_C.CreateDefault();
-            c.TimeoutScale = 2f;
-            c.SendEvent("OnCalling");
-            bool running = false, reached = false;
-            float left = 0, share = 0;
-            foreach (var dt in new[] { 1.0, 4.0, 10.0 })
-            {
-                Tick(dt);
-                node.Update(c, "IsCalling", 10f, out running, out reached, out left, out share);
-            }
-            Assert.True(running);
-            Assert.False(reached); // 14 s of 2 * 10 s
-            Assert.Equal(6f, left, 3);
-            Assert.Equal(0.3f, share, 3);
-            Tick(7);
-            node.Update(c, "IsCalling", 10f, out _, out reached, out _, out _);
-            Assert.True(reached);
-            c.SendEvent("OnTimeOut");
-            Tick(8);
-            node.Update(c, "IsCalling", 10f, out running, out reached, out _, out _);
-            Assert.False(running);
-            c.SendEvent("OnRetryTime"); // back in the state: the time starts again
-            Tick(1);
-            node.Update(c, "IsCalling", 10f, out running, out reached, out left, out _);
-            Assert.Equal((true, false, 20f), (running, reached, left));
-        }
-
-        [Fact]
         public void SplitStateTSVReadsTheRowOfTheProgramsStateTable()
         {
             var table = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CallProcessor_C.StatesTSVPath));

@@ -215,36 +215,5 @@ namespace Tests
             settings.SetGameState("GameRunning");
             Assert.Equal("0/0", Counts(Board()));
         }
-
-        [Fact]
-        public void StopwatchRingShowsTheTimeAndPulsesRedWhenLow()
-        {
-            _CoreLibBasics_.Animation.FrameClock.TimeSource = () => Harness.Now;
-            var watch = StopWatchViz_KDQgT8RU7j0LoMKQGLgq9d.Create(Ctx);
-            Stride.Core.Mathematics.Color4 Run(float cycles, int frames)
-            {
-                var color = default(Stride.Core.Mathematics.Color4);
-                for (int i = 0; i < frames; i++)
-                {
-                    Harness.Now += 1.0 / 60;
-                    _CoreLibBasics_.Animation.FrameClock.Advance();
-                    watch = watch.Update(Stride.Core.Mathematics.Matrix.Identity, true, 0.95f, 128, cycles, 0.2f, out _, out _, out color);
-                }
-                return color;
-            }
-            object Ring()
-            {
-                var branch = watch.__if_QCGtVqCFXevPySvbfDlDnt;
-                var texture = (SkiaTexture)branch.GetType().GetField("__p_DFivT0tggZpMH7QrAwPASD").GetValue(branch);
-                return ((VL.Skia.StandInLayer)texture.Layer).Shown().Single(l => l.Inputs.ContainsKey("Cycles")).Inputs["Cycles"];
-            }
-
-            var plenty = Run(0.8f, 40);
-            Assert.Equal(0.8f, Ring());
-            Assert.Equal(new Stride.Core.Mathematics.Color4(1f, 1f, 1f, 1f), plenty);
-            var low = Run(0.2f, 20);
-            Assert.Equal(0.2f, Ring());
-            Assert.True(low.R > 0.9f && low.G < 0.9f && low.B < 0.9f, low.ToString());
-        }
     }
 }

@@ -1,6 +1,6 @@
-// The project's own voice-recognition message splitter (missing from the generated sources): takes
-// the MQTT messages of the speech recognizer, splits each payload "text;latency" into the
-// recognised text and the task latency, and flags the frame on which a new message came in.
+// The project's own voice-recognition message reader (missing from the generated sources): takes
+// the MQTT messages of the speech recognizer, hands on the payload text of the newest one as the
+// recognised text, and flags the frame on which a new message came in.
 using System;
 using System.Collections.Concurrent;
 using VL.Core;
@@ -18,8 +18,6 @@ namespace _AudioIn_MQTT_Main_.Main
 
         /// <summary>Text of the last message.</summary>
         public string Text = "";
-        /// <summary>Latency in seconds that the recognizer reported with the last message (0 when it sent none).</summary>
-        public float TaskLatency;
 
         [CreateNew]
         public static SplitVoiceRecMsg_IWOS2yN1ezOOQ9JMem440F Create(NodeContext Node_Context) => new SplitVoiceRecMsg_IWOS2yN1ezOOQ9JMem440F(Node_Context.WithIsImmutable(false), NewIdentity());
@@ -42,24 +40,11 @@ namespace _AudioIn_MQTT_Main_.Main
             HasNewTask_Out = false;
             while (received.TryDequeue(out var payload))
             {
-                Split(payload, out Text, out TaskLatency);
+                Text = payload;
                 HasNewTask_Out = true;
             }
             Text_Out = Text;
             return this;
-        }
-
-        /// <summary>"hallo;0.42" gives "hallo" and 0.42; a payload without a numeric tail is all text.</summary>
-        static void Split(string payload, out string text, out float latency)
-        {
-            var i = payload.LastIndexOf(';');
-            if (i >= 0 && float.TryParse(payload.Substring(i + 1), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out latency))
-            {
-                text = payload.Substring(0, i);
-                return;
-            }
-            text = payload;
-            latency = 0f;
         }
 
         sealed class Observer : IObserver<MQTTnet.MqttApplicationMessage>
