@@ -191,6 +191,48 @@ namespace Tests
         }
 
         [Fact]
+        public void CallerAfterPositiveLookupReactionSaysTheNumberBeforeMovingOn()
+        {
+            using (var h = new Harness())
+            using (var files = new Placeholders())
+            {
+                var caller = Caller_C.CreateDefault();
+                caller.PrefixNumber = "test" + Guid.NewGuid().ToString("N");
+                caller.Number = 7;
+                caller.RecNumber = 42;
+                var dir = Path.Combine(AppDir, "assets", "audio", "Voices2", caller.PrefixNumber + "_7");
+                files.Wav(dir, "PositiveLookupReaction_calm.wav", 0.05);
+                var number = files.Wav(dir, "CallerGaveNumber_Variant_1_Number_42_calm.wav", 0.3);
+                var tsv = File.ReadAllText(Path.Combine(AppDir, "xml", "States.tsv")).Replace("\r\n", "\n").TrimEnd('\n');
+                foreach (var e in new[] { "OnCalling", "OnConnection", "OnNummerBitte", "OnCallerTellsName", "OnPosLookupRequest" })
+                    caller.SendEvent(e);
+                caller.SetPatchboardFlags(true, -1, false, false, 0f, true, false, false); // red cable in, channel switch thrown: the voice plays
+                // DriveStates and the caller's player, joined as CallProcessor_C joins them, on the real clock of the players.
+                var ctx = VL.Core.NodeContext.Default.WithIsImmutable(false);
+                var states = DriveStates_JdHcTpumrmdLppYAlTfIm8.Create(ctx);
+                var wav = WavPlayer_T1j0jyZA4BaNpsCYpWu7Ht.Create(ctx);
+                Func<string> frame = () =>
+                {
+                    Thread.Sleep(5);
+                    states = states.Update(VL.Lib.Collections.Spread<int>.Empty, caller, false, out var c);
+                    wav = wav.Update(new object[0], c, tsv, out _, out var finished, out _, out _);
+                    c.SampleFinished = finished;
+                    return caller.State;
+                };
+                for (var i = 0; i < 200 && frame() == "PositiveLookupReaction"; i++) { }
+                Assert.Equal("CallerGaveNumber", caller.State);
+                var player = AudioPlayer.Open.Single(p => p.File?.ToString() == number);
+                var played = 0f;
+                for (var i = 0; i < 400 && frame() == "CallerGaveNumber"; i++)
+                    played = player.Position;
+                Assert.Equal(0.3f, played, 3); // the number sample played to its end
+                Assert.Equal("SomethingRepeated", caller.State);
+                states.Dispose();
+                wav.Dispose();
+            }
+        }
+
+        [Fact]
         public void RoomIsFurnishedClockHandsFollowTheTimeAndNightChangesTheLights()
         {
             using (var h = new Harness())

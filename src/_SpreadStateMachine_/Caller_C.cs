@@ -171,10 +171,10 @@ namespace _SpreadStateMachine_.Main
             return this;
         }
 
-        /// <summary>Moves to the next state when the event is defined for the current one, and restarts the state clock.</summary>
+        /// <summary>Moves to the next state when the event is defined for the current one (OnCallerSampleFinished only once the current state's sample has finished), and restarts the state clock.</summary>
         public Caller_C SendEvent(string Event_In)
         {
-            if (Event_In != null && Transitions.TryGetValue((State, Event_In), out var next))
+            if (Event_In != null && (Event_In != "OnCallerSampleFinished" || SampleFinished) && Transitions.TryGetValue((State, Event_In), out var next))
             {
                 State = next;
                 LastEvent = Event_In;
