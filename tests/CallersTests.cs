@@ -87,6 +87,30 @@ namespace Tests
         }
 
         [Fact]
+        public void CallerHeldBackWhileTheSlotIsTakenCallsOnceItIsFree()
+        {
+            Tick(0);
+            using (var h = new Harness())
+            {
+                h.Frames(2);
+                h.App.GameSettings.SetGameTime(1200f);
+                h.App.GameSettings.SetParallelCallerCount(1); // one call at a time; the phone book's callers are all due together
+                h.App.__p_PmFsn210BS6MfjQHEw83Uk.__p_Fllli9FRVoVN729oSFctu4.Update(true, false, false, false, out _);
+                bool Rings(Func<Caller_C, bool> who)
+                {
+                    var calling = CallProcessor(h).Callers.Where(c => c.State == "IsCalling").ToList();
+                    Assert.True(calling.Count <= 1, "two calls at once");
+                    return calling.Any(who);
+                }
+                Assert.True(RunUntil(h, () => Rings(c => true), 60, 2), "no call");
+                var first = CallProcessor(h).Callers.Single(c => c.State == "IsCalling");
+                Assert.True(RunUntil(h, () => !Rings(c => c == first), 200, 2), "the call does not end");
+                // The callers held back when they were due ring once the slot is free.
+                Assert.True(RunUntil(h, () => Rings(c => c != first), 300, 2), "no other caller rings");
+            }
+        }
+
+        [Fact]
         public void XMLToCallerReadsTheValuesInOrderAndLooksUpDirectoryPages()
         {
             var file = Path.GetTempFileName();

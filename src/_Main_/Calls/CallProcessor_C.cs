@@ -99,6 +99,12 @@ namespace _Main_.Main
                     nodes.States = nodes.States.Update(desiredNumbers, caller, taken >= parallelCallers, out caller);
                     if (wasWaiting && !Waiting.Contains(caller.State))
                         taken++;
+                    // DriveStates starts a waiting caller's call only on the frame after its timeout is reached.
+                    // Its clock starts again now, so one held back then (slots taken, its number called) tries
+                    // again one timeout later.
+                    caller.GetState(out _, out _, out var timedOut, out _, out _, out _, out _);
+                    if (timedOut && Waiting.Contains(caller.State))
+                        caller.SetTimeout(true, caller.TimeOut, caller.MaxTime, caller.TimeoutDisabled);
                     nodes.Player = nodes.Player.Update(Components_In, caller, StatesTSV, out _, out var sampleFinished, out _, out _);
                     caller.SampleFinished = sampleFinished;
                 }
