@@ -158,22 +158,29 @@ namespace Tests
             }
         }
 
+        /// <summary>Caller 7, who wants number 42, with a voice folder of its own; and the program's state table.</summary>
+        static Caller_C VoiceCaller(out string dir, out string tsv)
+        {
+            var caller = Caller_C.CreateDefault();
+            caller.PrefixNumber = "test" + Guid.NewGuid().ToString("N");
+            caller.Number = 7;
+            caller.RecNumber = 42;
+            dir = Path.Combine(AppDir, "assets", "audio", "Voices2", caller.PrefixNumber + "_7");
+            tsv = File.ReadAllText(Path.Combine(AppDir, "xml", "States.tsv")).Replace("\r\n", "\n").TrimEnd('\n');
+            return caller;
+        }
+
         [Fact]
         public void SelectAudioFilePicksExactFileThenMatchingFallbackAndNothingForStatesWithoutAudio()
         {
             using (var h = new Harness())
             using (var files = new Placeholders())
             {
-                var caller = Caller_C.CreateDefault();
-                caller.PrefixNumber = "test" + Guid.NewGuid().ToString("N");
-                caller.Number = 7;
-                caller.RecNumber = 42;
-                var dir = Path.Combine(AppDir, "assets", "audio", "Voices2", caller.PrefixNumber + "_7");
+                var caller = VoiceCaller(out var dir, out var tsv);
                 var conToOp = files.Wav(dir, "ConToOp_calm.wav", 0);
                 files.Wav(dir, "CallerGaveNumber_Variant_1_Number_13_calm.wav", 0);
                 var number42 = files.Wav(dir, "CallerGaveNumber_Variant_2_Number_42_angry.wav", 0);
                 files.Wav(dir, "IsCalling_calm.wav", 0);
-                var tsv = File.ReadAllText(Path.Combine(AppDir, "xml", "States.tsv")).Replace("\r\n", "\n").TrimEnd('\n');
                 var select = SelectAudioFile_QBhRKJsVA20LJ71amNIQmm.Create(VL.Core.NodeContext.Default);
                 Func<string, (string, bool)> pick = state =>
                 {
@@ -196,14 +203,9 @@ namespace Tests
             using (var h = new Harness())
             using (var files = new Placeholders())
             {
-                var caller = Caller_C.CreateDefault();
-                caller.PrefixNumber = "test" + Guid.NewGuid().ToString("N");
-                caller.Number = 7;
-                caller.RecNumber = 42;
-                var dir = Path.Combine(AppDir, "assets", "audio", "Voices2", caller.PrefixNumber + "_7");
+                var caller = VoiceCaller(out var dir, out var tsv);
                 files.Wav(dir, "PositiveLookupReaction_calm.wav", 0.05);
                 var number = files.Wav(dir, "CallerGaveNumber_Variant_1_Number_42_calm.wav", 0.3);
-                var tsv = File.ReadAllText(Path.Combine(AppDir, "xml", "States.tsv")).Replace("\r\n", "\n").TrimEnd('\n');
                 foreach (var e in new[] { "OnCalling", "OnConnection", "OnNummerBitte", "OnCallerTellsName", "OnPosLookupRequest" })
                     caller.SendEvent(e);
                 caller.SetPatchboardFlags(true, -1, false, false, 0f, true, false, false); // red cable in, channel switch thrown: the voice plays
