@@ -21,7 +21,7 @@ namespace Tests
         /// Placeholder WAV files (8 kHz, mono, 8 bit, silent) made for one test where the program
         /// looks for its sound files; only files and folders made here are removed again.
         /// </summary>
-        sealed class Placeholders : IDisposable
+        internal sealed class Placeholders : IDisposable
         {
             readonly List<string> made = new List<string>();
 

@@ -127,6 +127,53 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// A caller plugged and switched to the operator and never spoken to says "Hallo?", then its Hello
+        /// line, and hangs up once that line is said; the status board counts one time-out.
+        /// </summary>
+        [Fact]
+        public void ConnectedCallerNeverSpokenToHangsUpAfterItsHello()
+        {
+            using (var h = new Harness())
+            using (var files = new SoundRoomTests.Placeholders())
+            {
+                try
+                {
+                    h.Frames(2, Dt);
+                    var cs = Components(h);
+                    var caller = Board(h).__p_IIrjnZkOFmKON0wAblgcO8.Callers[0];
+                    var dir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "assets", "audio", "Voices2", caller.PrefixNumber + "_" + caller.Number);
+                    var hello = files.Wav(dir, "Hello_Variant_1_calm.wav", 0.3);
+                    Action running = () => h.App.GameSettings.SetGameState("GameRunning");
+                    caller.SendEvent("OnCalling");
+                    PlugInto(h, cs.OfType<PlugComponent_C>().Where(x => x.SourceDTarget).ElementAt(2), cs.OfType<SocketComponent_C>().First(x => x.PhoneNumber == caller.Number), running);
+                    Operate(h, cs.OfType<SwitchComponent_C>().ElementAt(2), new Vector3(0, 0, -0.1f), running);
+                    Assert.Equal("ConToOp", caller.State);
+                    for (var i = 0; i < 60 && caller.State == "ConToOp"; i++)
+                    {
+                        running();
+                        h.Frames(1, 0.5);
+                    }
+                    Assert.Equal("Hello", caller.State);
+                    var player = _VL_Audio_.Audio.Source.AudioPlayer_ItYymiDKOMELD9d43wjAYV.Open.Last(p => p.File?.ToString() == hello); // this app's player
+                    var played = 0f;
+                    for (var i = 0; i < 400 && caller.State == "Hello"; i++)
+                    {
+                        played = player.Position;
+                        System.Threading.Thread.Sleep(5);
+                        running();
+                        h.Frames(1, Dt);
+                    }
+                    Assert.Equal(0.3f, played, 3); // the Hello line played to its end
+                    Assert.Equal(("Hangup", "OnTimeOut2"), (caller.State, caller.LastEvent));
+                    Glide(h, Vector3.Zero, Vector3.Zero, 2, running);
+                    var board = ((VL.Skia.StandInLayer)Board(h).__p_BnY6SYNeoufM0DjYWv568F.__p_PJq0XXBpzYDLeyl3sdCZ8P.Layer).Shown().Select(l => l.Text).Where(t => t != null).ToArray();
+                    Assert.Equal("1", board[2]); // time-outs
+                }
+                finally { ResetHands(); }
+            }
+        }
+
         static VL.Core.NodeContext Ctx => VL.Core.NodeContext.Default;
 
         /// <summary>

@@ -135,7 +135,8 @@ namespace _SpreadStateMachine_.Main
         /// <summary>The timeout of the current state, scaled per caller and capped by the maximum time.</summary>
         float TimeLimit => MaxTime > 0f ? Math.Min(TimeOut * TimeoutScale, MaxTime) : TimeOut * TimeoutScale;
 
-        bool TimedOut => !TimeoutDisabled && TimeOut > 0f && StateTime > TimeLimit;
+        /// <summary>Reached once the state time passes TimeLimit; a state set to a timeout of 0 (with a maximum time) times out once its sample has finished, a caller no timeout has been set for never.</summary>
+        bool TimedOut => !TimeoutDisabled && (TimeOut > 0f ? StateTime > TimeLimit : MaxTime > 0f && SampleFinished);
 
         public Caller_C GetCaller(out string State_Out, out bool SampleFinished_Out, out float StateTime_Out, out bool Flag_Out, out float Progress_Out,
             out bool WaitsForOp_Out, out int Number_Out, out string PrefixNumber_Out, out string FirstName_Out, out string LastName_Out,
