@@ -319,7 +319,7 @@ namespace _Main_.Main
                 bool normalFeatureOption = __slot_E0NT5zOM1OzOZMXE364ZwJ;
                 bool normalTextureOption = __slot_CQTeYMw3UqKPHldtOdYbFY;
                 
-                var withMaterials = materialState.__p_DBLZ1SptEGVOcx90UdwOoV.Update(loadedModel, ref materialModel);
+                var withMaterials = materialState.__p_DBLZ1SptEGVOcx90UdwOoV;
                 
                 // The base color texture is loaded with the same three leading true flags as the
                 // others, but with the fourth flag false, unlike the metallic and roughness
@@ -354,6 +354,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.WritePin<bool>(materialState.__p_JR0gMuEo2uJQC2DWHZyz5c.Inputs[1], ref normalFeatureOption);
                 bool normalEnabled = true;
                 VL.Core.CompilationHelper.WritePin<bool>(materialState.__p_JR0gMuEo2uJQC2DWHZyz5c.Inputs[2], ref normalEnabled);
+                materialState.__p_JR0gMuEo2uJQC2DWHZyz5c.Update();
                 Stride.Rendering.Materials.MaterialNormalMapFeature normalMapFeature;
                 VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialNormalMapFeature>(materialState.__p_JR0gMuEo2uJQC2DWHZyz5c.Outputs[0], out normalMapFeature);
                 pbrMaterial = pbrMaterial.SetNormal(normalMapFeature);
@@ -372,6 +373,7 @@ namespace _Main_.Main
                 _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Rendering.Material>(materialsPin, out materials);
                 var withMaterialsOut = withMaterials.SetMaterials(materials);
                 withMaterialsOut = withMaterialsOut.SetMeshMaterialIndices(meshMaterialIndices);
+                withMaterialsOut = withMaterialsOut.Update(loadedModel, ref materialModel);
                 // The material-applied model is written by the WithMaterials update into
                 // materialModel, so this assignment reads the result of the earlier call by
                 // reference.
@@ -391,6 +393,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.WritePin<float>(materialState.__p_Jdk5NQC6Ht0Onokp7cO0kx.Inputs[6], ref filterInput6);
                 float filterInput7 = -0.84f;
                 VL.Core.CompilationHelper.WritePin<float>(materialState.__p_Jdk5NQC6Ht0Onokp7cO0kx.Inputs[7], ref filterInput7);
+                materialState.__p_Jdk5NQC6Ht0Onokp7cO0kx.Update();
                 Stride.Graphics.Texture filteredTexture;
                 VL.Core.CompilationHelper.ReadPin<Stride.Graphics.Texture>(materialState.__p_Jdk5NQC6Ht0Onokp7cO0kx.Outputs[0], out filteredTexture);
                 
@@ -462,7 +465,7 @@ namespace _Main_.Main
             // The committed pin group is turned into the component spread. The cached pin group is
             // kept as a separate field so that its reference can be compared in the immutable
             // check.
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(componentsPin, out components);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(componentsPin, out components);
             modelEntityNode = modelEntityNode.SetComponents(components);
             modelEntityNode = modelEntityNode.SetEnabled(true);
             var modelEntityOut = modelEntityNode.Update(ref modelEntity);
