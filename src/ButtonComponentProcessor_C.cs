@@ -119,7 +119,7 @@ namespace _Main_.Main
             // The inverted value is read before SetButton and only applied on an up edge; on other
             // frames the button is left unchanged.
             bool flag2 = !ButtonValue_Out;
-            const string ButtonType_Out = "True";
+            string ButtonType_Out = buttonType;
             ButtonComponent_C result = c;
             if (upEdge)
               result = c.SetButton(ButtonType_Out,flag2);
