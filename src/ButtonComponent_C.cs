@@ -80,12 +80,12 @@ namespace _Main_.Main
     }
 
     /// <summary>
-    /// The serialized defaults are text and go as written: "True" for the type, "-1" for the bool
+    /// The serialized defaults are text and go as written: "True" for the type, "True" for the bool
     /// value.
     /// </summary>
     public ButtonComponent_C SetButton(
       [VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] string ButtonType_In,
-      [VL.Core.CompilerServices.SerializedDefaultValueAttribute("-1", false)] bool ButtonValue_In)
+      [VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool ButtonValue_In)
     {
       this.ButtonType = ButtonType_In;
       this.ButtonValue = ButtonValue_In;
