@@ -308,7 +308,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
         // so both transitions apply in that order within one frame.
         if (inState4 & timeOutReached4)
             caller4Next = caller4.SendEvent(state4TimeOutEvent);
-        if (connectedToOp4 | forceConnect4)
+        if (inState4 & (connectedToOp4 | forceConnect4))
             caller4Next.SendEvent(state4ConnectEvent);
         if (inState4)
         {
