@@ -579,9 +579,7 @@ namespace _Main_.Main
                 var ductTextureTiling = __slot_QuEeGC9uyLwO5ceYa68BRu;
 
                 global::Stride.Rendering.Model ductTexturedModel = default;
-                // WithMaterials writes the model with materials applied into ductTexturedModel.
-                // That output, not ductModel, becomes the entity's model.
-                var ductWithMaterials = ductMaterials.__p_K7KX3N3idkfLrxZWja2eMZ.Update(ductModel, ref ductTexturedModel);
+                var ductWithMaterials = ductMaterials.__p_K7KX3N3idkfLrxZWja2eMZ;
                 var ductTextureIn = ductMaterials.__p_J85FljkWNdWOvCyKbbtjxg.Update(out var ductTextureDeclaration);
                 VL.Stride.Shaders.ShaderFX.DeclSampler ductSamplerDeclaration = default;
                 var ductSamplerIn = ductMaterials.__p_P0nGlrzdQxFMy6a3V4sopQ.Update("", ref ductSamplerDeclaration);
@@ -619,6 +617,9 @@ namespace _Main_.Main
                 var ductWithMaterialList = ductWithMaterials.SetMaterials(ductMaterialList);
                 // Index list with one 0 entry pointing at the single material.
                 var ductWithMaterialIndices = ductWithMaterialList.SetMeshMaterialIndices(ductMeshMaterialIndices);
+                // WithMaterials writes the model with materials applied into ductTexturedModel.
+                // That output, not ductModel, becomes the entity's model.
+                ductWithMaterialIndices = ductWithMaterialIndices.Update(ductModel, ref ductTexturedModel);
                 ductFinalModel = ductTexturedModel;
 
                 var ductAddressU = __c_KCBoMRHhXwCMtxh6aQ1zW0;
@@ -629,6 +630,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.WritePin<global::Stride.Graphics.TextureAddressMode>(ductMaterials.__p_QOOkJaAQIK0PrDYCTGyOiZ.Inputs[2], ref ductAddressV);
                 var ductAddressW = __c_E4rOXiABCwnOyB5ybsGXJ4;
                 VL.Core.CompilationHelper.WritePin<global::Stride.Graphics.TextureAddressMode>(ductMaterials.__p_QOOkJaAQIK0PrDYCTGyOiZ.Inputs[3], ref ductAddressW);
+                ductMaterials.__p_QOOkJaAQIK0PrDYCTGyOiZ.Update();
                 // The sampler state is read only after all three address pins are written, so it
                 // reflects the current modes.
                 VL.Core.CompilationHelper.ReadPin<global::Stride.Graphics.SamplerState>(ductMaterials.__p_QOOkJaAQIK0PrDYCTGyOiZ.Outputs[0], out var ductSamplerState);
@@ -649,6 +651,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.WritePin<float>(ductMaterials.__p_I7MwnfYvb5rN14sqV4mLEP.Inputs[6], ref ductFilterInput6);
                 var ductFilterInput7 = -1.73f;
                 VL.Core.CompilationHelper.WritePin<float>(ductMaterials.__p_I7MwnfYvb5rN14sqV4mLEP.Inputs[7], ref ductFilterInput7);
+                ductMaterials.__p_I7MwnfYvb5rN14sqV4mLEP.Update();
                 // The filtered texture feeds both the shader texture input and the color map.
                 VL.Core.CompilationHelper.ReadPin<global::Stride.Graphics.Texture>(ductMaterials.__p_I7MwnfYvb5rN14sqV4mLEP.Outputs[0], out var ductFilteredTexture);
 
@@ -736,7 +739,7 @@ namespace _Main_.Main
                 global::Stride.Rendering.Model cableTexturedModel = default;
                 // Cable material with no texture file. The color map has only its fallback color
                 // set.
-                var cableWithMaterials = cableMaterials.__p_NLzIK1agX7aN0ZhE7Tk169.Update(cableModel, ref cableTexturedModel);
+                var cableWithMaterials = cableMaterials.__p_NLzIK1agX7aN0ZhE7Tk169;
                 VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> cableColor = default;
                 var cableColorMap = cableMaterials.__p_SA6NcNI0rotPQopqPUm8XT.Update(ref cableColor);
                 var cableDiffuseMaterial = cableMaterials.__p_EBR43fM5CvKNUgOatedHFj.SetDiffuse(cableColor);
@@ -753,6 +756,7 @@ namespace _Main_.Main
                 _VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Rendering.Material>(cableMaterialInputs, out var cableMaterialList);
                 var cableWithMaterialList = cableWithMaterials.SetMaterials(cableMaterialList);
                 var cableWithMaterialIndices = cableWithMaterialList.SetMeshMaterialIndices(cableMeshMaterialIndices);
+                cableWithMaterialIndices = cableWithMaterialIndices.Update(cableModel, ref cableTexturedModel);
                 cableFinalModel = cableTexturedModel;
 
                 // Cable PBR values: metalness 0.01 and roughness 1.05.
@@ -815,7 +819,7 @@ namespace _Main_.Main
                 var mountTextureReload = __slot_M1qx4SjQN2NON17kx2VKwq;
 
                 global::Stride.Rendering.Model mountTexturedModel = default;
-                var mountWithMaterials = mountMaterials.__p_Qti4I1u4BTtL5Vo3xNvYgl.Update(mountModel, ref mountTexturedModel);
+                var mountWithMaterials = mountMaterials.__p_Qti4I1u4BTtL5Vo3xNvYgl;
                 VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> mountColor = default;
                 var mountColorMap = mountMaterials.__p_QB1S3eLXwz7NiMYC90nJqh.Update(ref mountColor);
                 var mountDiffuseMaterial = mountMaterials.__p_A6W3QDANRBOQWVHHfzuYQI.SetDiffuse(mountColor);
@@ -832,6 +836,7 @@ namespace _Main_.Main
                 _VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Rendering.Material>(mountMaterialInputs, out var mountMaterialList);
                 var mountWithMaterialList = mountWithMaterials.SetMaterials(mountMaterialList);
                 var mountWithMaterialIndices = mountWithMaterialList.SetMeshMaterialIndices(mountMeshMaterialIndices);
+                mountWithMaterialIndices = mountWithMaterialIndices.Update(mountModel, ref mountTexturedModel);
                 mountFinalModel = mountTexturedModel;
 
                 var mountColorMapWithFallback = mountColorMap.SetFallbackColor(__c_JjEtrvmYMVAMLnkYE8as3I, true, false);
@@ -856,7 +861,9 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.WritePin<float>(mountMaterials.__p_NFegfd6lsUqN536qNqHUir.Inputs[6], ref mountFilterInput6);
                 var mountFilterInput7 = -0.84f;
                 VL.Core.CompilationHelper.WritePin<float>(mountMaterials.__p_NFegfd6lsUqN536qNqHUir.Inputs[7], ref mountFilterInput7);
+                mountMaterials.__p_NFegfd6lsUqN536qNqHUir.Update();
                 VL.Core.CompilationHelper.ReadPin<global::Stride.Graphics.Texture>(mountMaterials.__p_NFegfd6lsUqN536qNqHUir.Outputs[0], out var mountFilteredTexture);
+                mountColorMapWithFallback = mountColorMapWithFallback.SetTexure(mountFilteredTexture);
 
                 // Reference comparison over the bracket material nodes, including the texture
                 // loader.
@@ -925,7 +932,7 @@ namespace _Main_.Main
             var componentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(__pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL, 1);
             componentBuilder.Add((global::Stride.Engine.EntityComponent)mountInstancingComponent);
             var componentInputs = componentBuilder.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<global::Stride.Engine.EntityComponent>(componentInputs, out var mountComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Engine.EntityComponent>(componentInputs, out var mountComponents);
             var mountEntityWithComponents = mountEntity.SetComponents(mountComponents);
             global::Stride.Engine.Entity mountEntityOut = default;
             var mountEntityUpdated = mountEntityWithComponents.Update(ref mountEntityOut);
@@ -943,7 +950,7 @@ namespace _Main_.Main
             var instancingComponentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Engine.InstancingComponent>(__pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ, 1);
             instancingComponentBuilder.Add(ductInstancingComponent);
             var instancingComponentInputs = instancingComponentBuilder.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<global::Stride.Engine.InstancingComponent>(instancingComponentInputs, out _);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Engine.InstancingComponent>(instancingComponentInputs, out _);
             VL.Lib.Mathematics.Vector3Nodes.Vector(ref cablePosition, out _, out _, out _);
 
             Entity_Out = groupEntity;
