@@ -204,9 +204,9 @@ namespace _Main_.Main
             componentBuilder.Add(instancingComponent);
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> componentInputs = componentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> components;
-            // FromValue turns the committed one-element spread into the component list. The entity
+            // Cons turns the committed one-element spread into the component list. The entity
             // ends up with exactly the instancing component besides its model.
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(componentInputs, out components);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(componentInputs, out components);
             modelEntity = modelEntity.SetComponents(components);
             Stride.Engine.Entity entity = default;
             // The entity comes out through ref and is also returned through Entity_Out. It is
