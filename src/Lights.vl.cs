@@ -329,7 +329,7 @@ namespace _Main_.Main
             local_LightShaftBuilder.Add((global::Stride.Engine.EntityComponent)local__Stride_Engine_LightShaftComponent_0_Out);
             VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> local___Other_Out = local_LightShaftBuilder.Commit();
             VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> local_Value_Out_7;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<global::Stride.Engine.EntityComponent>(local___Other_Out, out local_Value_Out_7);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Engine.EntityComponent>(local___Other_Out, out local_Value_Out_7);
             
             _VL_Stride_Engine_.Stride.Lights.@DirectionalLight_C local_DirectionalLight_2 = local_DirectionalLight_1.SetComponents(local_Value_Out_7);
             _VL_Stride_Engine_.Stride.Lights.@DirectionalLight_C local_DirectionalLight_3 = local_DirectionalLight_2.SetEnabled(local___slot_EskNm9CBwQsLsZqJspJauP);
