@@ -345,7 +345,7 @@ namespace _Main_.Main
             componentBuilder.Add((Stride.Engine.EntityComponent)instancingComponent);
             var componentGroup = componentBuilder.Commit();
           
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(componentGroup, out var components);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(componentGroup, out var components);
             var entityWithComponents = entityWithModel.SetComponents(components);
             Stride.Engine.Entity Entity_Out1 = default;
             var entityNode = entityWithComponents.Update(ref Entity_Out1);
