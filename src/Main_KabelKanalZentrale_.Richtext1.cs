@@ -295,8 +295,8 @@ namespace _Main_.Main
             componentBuilder.Add(instancingComponent);
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> components = componentBuilder.Commit();
             
-            // FromValue wraps the component spread as one value for SetComponents.
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(components, out var componentSpread);
+            // Cons passes the component spread on as the list for SetComponents.
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(components, out var componentSpread);
             
             _VL_Stride_Engine_.Stride.Models.ModelEntity_C modelEntityWithComponents = modelEntity.SetComponents(componentSpread);
             
