@@ -98,8 +98,8 @@ namespace _Main_.Main
             var __resultBuilder_local_FM8nAG1fMlENrA4fuKMtLb = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb, 1);
             __resultBuilder_local_FM8nAG1fMlENrA4fuKMtLb.Add(__local_renderer);
             var __v7 = __resultBuilder_local_FM8nAG1fMlENrA4fuKMtLb.Commit();
-            // Wraps the one-element spread so callers receive exactly one renderer per update.
-            _VL_Collections_.Collections.Spread._Operations_.FromValue(__v7, out Result_Out);
+            // Returns the one-element spread so callers receive exactly one renderer per update.
+            Result_Out = __v7;
             var __v8 = this;
             // Result_Out is produced before the mutable/immutable branch, so both paths emit the
             // same renderer spread; only the stored state differs.
