@@ -474,13 +474,15 @@ namespace _Main_.Main
                     }
                     System.Collections.Generic.IEnumerable<VL.Lib.IO.Path> cs = cr;
                     VL.Lib.IO.Path ct = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
-                    // The last file of the listing is taken as the closing page. On an empty
-                    // listing the default path is used instead.
+                    // The last two files of the listing are taken as the closing pages. A
+                    // missing one is replaced by the default path.
                     _VL_Collections_.Collections.Spread._Operations_.SplitLast<VL.Lib.IO.Path>(cl, ct, out VL.Lib.Collections.Spread<VL.Lib.IO.Path> cu, out VL.Lib.IO.Path cv);
+                    VL.Lib.IO.Path dd = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
+                    _VL_Collections_.Collections.Spread._Operations_.SplitLast<VL.Lib.IO.Path>(cu, dd, out VL.Lib.Collections.Spread<VL.Lib.IO.Path> de, out VL.Lib.IO.Path df);
                     VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Lib.IO.Path> cw = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(al.__pin_group_Input_In_TMOt35dqbRaNVWXufDYeVm, 2);
-                    // The closing page is added twice, so the output always ends with two copies
-                    // of it, after whatever page files matched.
-                    cw.Add(cv);
+                    // The second-to-last and the last file of the listing are added as the
+                    // closing pages, after whatever page files matched.
+                    cw.Add(df);
                     cw.Add(cv);
                     VL.Lib.Collections.Spread<VL.Lib.IO.Path> cx = cw.Commit();
                     _VL_Collections_.Collections.Spread._Operations_.Cons<VL.Lib.IO.Path>(cx, out VL.Lib.Collections.Spread<VL.Lib.IO.Path> cy);
@@ -489,11 +491,9 @@ namespace _Main_.Main
                     da.Add(cs);
                     da.Add(cz);
                     VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<VL.Lib.IO.Path>> db = da.Commit();
-                    // The output is the matched page files followed by the two closing-page
-                    // copies. This is the only value that reaches Files_Out.
+                    // The output is the matched page files followed by the two closing
+                    // pages. This is the only value that reaches Files_Out.
                     _VL_Collections_.Collections.Spread._Operations_.Concat<VL.Lib.IO.Path>(db, ref dc);
-                    VL.Lib.IO.Path dd = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
-                    _VL_Collections_.Collections.Spread._Operations_.SplitLast<VL.Lib.IO.Path>(cu, dd, out VL.Lib.Collections.Spread<VL.Lib.IO.Path> de, out VL.Lib.IO.Path df);
                     // In an immutable context the state is copied only when one of its parts
                     // changed, so an unchanged run keeps the same instance. Otherwise its fields
                     // are updated in place.
