@@ -565,7 +565,7 @@ namespace _Main_.Main
                     // ray from each device is intersected with it.
                     VL.Lib.Mathematics.OrientedBoundingBox box = VL.Lib.Mathematics.BoxExtensions.BoxJoin(ref boxSize, ref previousTransformation);
                     Stride.Core.Mathematics.Vector3 intersection;
-                    box.Intersects(ref ray, out intersection);
+                    bool rayHitsBox = box.Intersects(ref ray, out intersection);
                     Stride.Core.Mathematics.Matrix identity = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
                     Stride.Core.Mathematics.Vector3 scaling = __c_Sg0mfWDdcS7OdV9vtIVo8Q;
                     Stride.Core.Mathematics.Vector3 rotation = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
@@ -587,7 +587,7 @@ namespace _Main_.Main
                     // Local XY is scaled into Skia coordinates. Local (0.5, 0.5) becomes (1.05,
                     // -1.005).
                     VL.Lib.Mathematics.Vector2Nodes.Multiply(ref hitPointXY, ref hitScale, out hitPoint);
-                    bool isHit = touchValue > hitThreshold;
+                    bool isHit = rayHitsBox && touchValue > hitThreshold;
                     // In an immutable context the state object is only copied when the sphere node
                     // instance changed. This keeps reference equality intact for change detection.
                     if (base.__GetContext__().IsImmutable)
