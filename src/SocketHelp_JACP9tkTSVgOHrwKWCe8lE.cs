@@ -449,6 +449,7 @@ namespace _Main_.Main
                     // output 0 gives the additive feature. Changing the node's pin order breaks
                     // both lines.
                     VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(slice.__p_BRkflYzPxlYPGZNAj9TTUw.Inputs[0], ref alpha);
+                    slice.__p_BRkflYzPxlYPGZNAj9TTUw.Update();
                     VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyAdditiveFeature>(slice.__p_BRkflYzPxlYPGZNAj9TTUw.Outputs[0], out var additive);
                     Stride.Rendering.Materials.IMaterialTransparencyFeature transparency = additive;
                     // Additive blending means dark or transparent texels leave the scene unchanged
