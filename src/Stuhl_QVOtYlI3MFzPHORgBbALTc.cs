@@ -406,7 +406,7 @@ namespace _Main_.Main
             var __v___pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx = __spread_In_On6NrFu7EGYPY8FSb0gsNx.Commit();
             // The component list is rebuilt from the committed spread on every frame.
             // SetComponents receives it on every call.
-            global::_VL_Collections_.Collections.Spread._Operations_.FromValue<global::Stride.Engine.EntityComponent>(__v___pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx, out VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> Components);
+            global::_VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Engine.EntityComponent>(__v___pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx, out VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> Components);
             var __v_U32m3VwiUo9NQ6Qw9iCooL_1 = __v_U32m3VwiUo9NQ6Qw9iCooL.SetComponents(Components);
             global::Stride.Engine.Entity Entity = default;
             // The entity is produced anew only through ModelEntity. Its model and components are
