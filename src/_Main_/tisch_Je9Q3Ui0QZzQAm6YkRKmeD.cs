@@ -306,9 +306,9 @@ namespace _Main_
                 ComponentsBuilder.Add(InstancingComponent);
                 var ComponentsGroup = ComponentsBuilder.Commit();
                 VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> Components;
-                // FromValue wraps the group, which holds only the instancing component, into the
+                // Cons turns the group, which holds only the instancing component, into the
                 // spread that is set on the entity.
-                _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(ComponentsGroup, out Components);
+                _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(ComponentsGroup, out Components);
                 ModelEntity = ModelEntity.SetComponents(Components);
                 Stride.Engine.Entity Entity = default;
                 // The entity is produced by ref on every call, whichever model was chosen, and is
