@@ -400,9 +400,11 @@ namespace _Main_.Main
             // intensity.
             var emissivePerInstance = __p_LaSdp6kwsNrNdciGmiGHlC.Update<__AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(pulseSpread, true, ref emissiveIntensity);
             VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_N73JTafwmVqNUPloG6a3kb.Inputs[1], ref emissiveIntensity);
+            __p_N73JTafwmVqNUPloG6a3kb.Update();
             Stride.Rendering.Materials.MaterialEmissiveMapFeature emissive1;
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(__p_N73JTafwmVqNUPloG6a3kb.Outputs[0], out emissive1);
             VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_CrPHAlxMvUfLY8g3SnOq2Y.Inputs[1], ref emissiveIntensity);
+            __p_CrPHAlxMvUfLY8g3SnOq2Y.Update();
             Stride.Rendering.Materials.MaterialEmissiveMapFeature emissive2;
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(__p_CrPHAlxMvUfLY8g3SnOq2Y.Outputs[0], out emissive2);
 
@@ -494,6 +496,7 @@ namespace _Main_.Main
                 var roughness3Input = modelState.__p_J2PugGzRNNKNEnIQdY8lcz.Update(out roughness3);
                 material3Node = material3Node.SetRoughness(roughness3);
                 VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(modelState.__p_LJhBUn8ufDoQXdJRfYwU1L.Inputs[1], ref emissiveIntensity);
+                modelState.__p_LJhBUn8ufDoQXdJRfYwU1L.Update();
                 Stride.Rendering.Materials.MaterialEmissiveMapFeature emissive3;
                 VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(modelState.__p_LJhBUn8ufDoQXdJRfYwU1L.Outputs[0], out emissive3);
                 Stride.Rendering.Materials.IMaterialEmissiveFeature emissiveFeature3 = emissive3;
@@ -511,6 +514,7 @@ namespace _Main_.Main
                 var roughness4Input = modelState.__p_J92UEk3EiDzNTcbTeO7606.Update(out roughness4);
                 material4Node = material4Node.SetRoughness(roughness4);
                 VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(modelState.__p_IKfZJx8pgLDLcxBzzRom3Z.Inputs[1], ref emissiveIntensity);
+                modelState.__p_IKfZJx8pgLDLcxBzzRom3Z.Update();
                 Stride.Rendering.Materials.MaterialEmissiveMapFeature emissive4;
                 VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(modelState.__p_IKfZJx8pgLDLcxBzzRom3Z.Outputs[0], out emissive4);
                 Stride.Rendering.Materials.IMaterialEmissiveFeature emissiveFeature4 = emissive4;
@@ -1035,6 +1039,7 @@ namespace _Main_.Main
             // The helper alpha passes through the transparency node, so the helper material is
             // blended.
             VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_VnhEwXy1oQwQGfyAIjAIq3.Inputs[0], ref helperAlpha);
+            __p_VnhEwXy1oQwQGfyAIjAIq3.Update();
             Stride.Rendering.Materials.MaterialTransparencyBlendFeature transparency;
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(__p_VnhEwXy1oQwQGfyAIjAIq3.Outputs[0], out transparency);
             Stride.Rendering.Materials.IMaterialTransparencyFeature transparencyFeature = transparency;

@@ -191,6 +191,7 @@ namespace _Main_.Main
             // The controller pin must be written before any output is read, or the reads return
             // the previous frame's state.
             VL.Core.CompilationHelper.WritePin<global::Stride.VirtualReality.TouchController>(__p_OSfGCKxQDaYLiE0Tjw64bN.Inputs[0], ref Input_In);
+            __p_OSfGCKxQDaYLiE0Tjw64bN.Update();
             
             global::Stride.VirtualReality.DeviceState __p_OSfGCKxQDaYLiE0Tjw64bN_Out4;
             // Outputs are read by fixed index (0, 1, 2, 5, 6). Reordering the node's pins silently
@@ -335,6 +336,7 @@ namespace _Main_.Main
             VL.Stride.Shaders.ShaderFX.SetVar<System.Single> ValueMap_Result1 = default(global::VL.Stride.Shaders.ShaderFX.SetVar<System.Single>);
             ValueMap_Out = __p_SkaH5G4XfpOOjrH92h0d8D.Update(ref ValueMap_Result1);
             VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_EIpAIyT2hKXOqo8A2Bv9zW.Inputs[1], ref ValueMap_Result1);
+            __p_EIpAIyT2hKXOqo8A2Bv9zW.Update();
             
             
             global::Stride.Rendering.Materials.MaterialEmissiveMapFeature __p_EIpAIyT2hKXOqo8A2Bv9zW_Out;

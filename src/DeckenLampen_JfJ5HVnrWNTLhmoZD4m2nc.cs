@@ -325,6 +325,7 @@ namespace _Main_.Main
             // and output 0 yields the emissive feature; these indices must match that node's
             // layout.
             VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(_Region.__p_HNK5A7VuvKYM8pzBLn2Uq0.Inputs[1], ref _Value);
+            _Region.__p_HNK5A7VuvKYM8pzBLn2Uq0.Update();
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(_Region.__p_HNK5A7VuvKYM8pzBLn2Uq0.Outputs[0], out var _MaterialEmissiveMapFeature);
             Stride.Rendering.Materials.IMaterialEmissiveFeature _Emissive = _MaterialEmissiveMapFeature;
             var _SetEmissive = _SetRoughness1.SetEmissive(_Emissive);

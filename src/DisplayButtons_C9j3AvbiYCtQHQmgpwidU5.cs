@@ -576,6 +576,7 @@ namespace _Main_.Main
                 // Input 1 of the emissive node receives the per-instance glow variable. The
                 // feature read from output 0 then goes into the material.
                 VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(materialState.__p_IYbsX6rCoGNMpspK8PPhYC.Inputs[1], ref glowVar);
+                materialState.__p_IYbsX6rCoGNMpspK8PPhYC.Update();
 
                 Stride.Rendering.Materials.MaterialEmissiveMapFeature emissiveFeature;
                 VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(materialState.__p_IYbsX6rCoGNMpspK8PPhYC.Outputs[0], out emissiveFeature);
@@ -743,6 +744,7 @@ namespace _Main_.Main
             // Input 0 of the blend node receives the blend variable. Output 0 provides the
             // transparency feature for the helper material.
             VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_G6EU7nWHStUNGFp2vb6xLK.Inputs[0], ref blendVar);
+            __p_G6EU7nWHStUNGFp2vb6xLK.Update();
 
             Stride.Rendering.Materials.MaterialTransparencyBlendFeature blendFeature;
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(__p_G6EU7nWHStUNGFp2vb6xLK.Outputs[0], out blendFeature);

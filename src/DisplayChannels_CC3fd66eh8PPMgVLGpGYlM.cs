@@ -184,6 +184,7 @@ namespace _Main_.Main
                     
                     // node-bound property
                     VL.Core.CompilationHelper.WritePin<bool>(f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_O1LP2tNqu4gNclwJQ5bGcG.Inputs[2], ref r_09c8577299c5451bbf414b7796c543f1);
+                    f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_O1LP2tNqu4gNclwJQ5bGcG.Update();
                     
                     // output-bound parameter
                     Stride.Rendering.Materials.MaterialEmissiveMapFeature r_227ccdaaec0542959a7b2483534e4cbd;
@@ -209,6 +210,7 @@ namespace _Main_.Main
                     
                     // node-bound property
                     VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_GtoOmsqzij5NgcMg2VgSL2.Inputs[0], ref r_c2f306d49d9146f8b3f57b9c00de75ee);
+                    f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_GtoOmsqzij5NgcMg2VgSL2.Update();
                     
                     // output-bound parameter
                     Stride.Rendering.Materials.MaterialTransparencyBlendFeature r_737f4f26c152455bbc4b8fd645e42929;

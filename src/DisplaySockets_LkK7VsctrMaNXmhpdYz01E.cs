@@ -529,6 +529,7 @@ namespace _Main_.Main
             VL.Core.CompilationHelper.WritePin<float>(__p_KOZICU1u8zZMR0Qg5nzPj8.Inputs[7], ref levelsGamma);
             bool levelsEnabled = true;
             VL.Core.CompilationHelper.WritePin<bool>(__p_KOZICU1u8zZMR0Qg5nzPj8.Inputs[13], ref levelsEnabled);
+            __p_KOZICU1u8zZMR0Qg5nzPj8.Update();
             Stride.Graphics.Texture emissiveTexture;
             VL.Core.CompilationHelper.ReadPin<Stride.Graphics.Texture>(__p_KOZICU1u8zZMR0Qg5nzPj8.Outputs[0], out emissiveTexture);
             VL.Lib.Collections.Spread<int> slotIndices;
@@ -553,6 +554,7 @@ namespace _Main_.Main
             VL.Core.CompilationHelper.WritePin<float>(__p_EEhcJdI5Kb8OMG7xPHqLZa.Inputs[7], ref diffuseLevelsGamma);
             bool diffuseLevelsEnabled = true;
             VL.Core.CompilationHelper.WritePin<bool>(__p_EEhcJdI5Kb8OMG7xPHqLZa.Inputs[13], ref diffuseLevelsEnabled);
+            __p_EEhcJdI5Kb8OMG7xPHqLZa.Update();
             Stride.Graphics.Texture diffuseTexture;
             VL.Core.CompilationHelper.ReadPin<Stride.Graphics.Texture>(__p_EEhcJdI5Kb8OMG7xPHqLZa.Outputs[0], out diffuseTexture);
             VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> diffuseAtlas;
@@ -605,6 +607,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.WritePin<bool>(digitState.__p_VDsSGbEcQSzNmjr5XYuZ15.Inputs[1], ref normalInput1);
                 bool normalInput2 = true;
                 VL.Core.CompilationHelper.WritePin<bool>(digitState.__p_VDsSGbEcQSzNmjr5XYuZ15.Inputs[2], ref normalInput2);
+                digitState.__p_VDsSGbEcQSzNmjr5XYuZ15.Update();
                 Stride.Rendering.Materials.MaterialNormalMapFeature normalFeature;
                 VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialNormalMapFeature>(digitState.__p_VDsSGbEcQSzNmjr5XYuZ15.Outputs[0], out normalFeature);
                 digitMaterialNode = digitMaterialNode.SetNormal(normalFeature);
@@ -627,6 +630,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.WritePin<bool>(digitState.__p_KaEdx6kYmn6Mx7PfTFuWFg.Inputs[2], ref emissiveInput2);
                 bool emissiveInput3 = true;
                 VL.Core.CompilationHelper.WritePin<bool>(digitState.__p_KaEdx6kYmn6Mx7PfTFuWFg.Inputs[3], ref emissiveInput3);
+                digitState.__p_KaEdx6kYmn6Mx7PfTFuWFg.Update();
                 Stride.Rendering.Materials.MaterialEmissiveMapFeature glowEmissive;
                 VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(digitState.__p_KaEdx6kYmn6Mx7PfTFuWFg.Outputs[0], out glowEmissive);
                 glowMaterialNode = glowMaterialNode.SetEmissive(glowEmissive);
@@ -709,6 +713,7 @@ namespace _Main_.Main
             // Whether the socket emissive uses a texture comes from a static slot that defaults to
             // false.
             VL.Core.CompilationHelper.WritePin<bool>(__p_Ty9R6awN81uO0Vrdf7U0Nb.Inputs[3], ref emissiveUseTexture);
+            __p_Ty9R6awN81uO0Vrdf7U0Nb.Update();
             Stride.Rendering.Materials.MaterialEmissiveMapFeature socketEmissive;
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(__p_Ty9R6awN81uO0Vrdf7U0Nb.Outputs[0], out socketEmissive);
             var socketState = VL.Core.CompilationHelper.Restore<__Fh1H6yROgKDOM3Wn1fDCaM>(__if_BlJjrL40DjALlhqTeSjx49, this.__GetContext__());
@@ -834,6 +839,7 @@ namespace _Main_.Main
             VL.Stride.Shaders.ShaderFX.SetVar<float> boxTransparencyValue;
             var boxTransparencyValueNode = __p_LNZSWJOzQBbP033XTnzy5c.Update(out boxTransparencyValue);
             VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_T0WwHRc67PqLkgqkX2lkmf.Inputs[0], ref boxTransparencyValue);
+            __p_T0WwHRc67PqLkgqkX2lkmf.Update();
             Stride.Rendering.Materials.MaterialTransparencyBlendFeature boxTransparency;
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(__p_T0WwHRc67PqLkgqkX2lkmf.Outputs[0], out boxTransparency);
             boxMaterialNode = boxMaterialNode.SetTransparency(boxTransparency);

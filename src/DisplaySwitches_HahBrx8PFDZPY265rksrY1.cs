@@ -472,6 +472,7 @@ namespace _Main_.Main
                 // must match the knob transforms.
                 var emissivePerInstance = materialsState.__p_PJdTEWvN0AqLso9Vpb23Bh.Update<__AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(emissiveSpread, emissivePerInstanceFlag, ref emissiveIntensity);
                 VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(materialsState.__p_KCY48On4Q6RP1Q8E0uu9VL.Inputs[1] /* Emissive Intensity */, ref emissiveIntensity);
+                materialsState.__p_KCY48On4Q6RP1Q8E0uu9VL.Update();
                 VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(materialsState.__p_KCY48On4Q6RP1Q8E0uu9VL.Outputs[0], out Stride.Rendering.Materials.MaterialEmissiveMapFeature emissiveFeature);
                 Stride.Rendering.Materials.IMaterialEmissiveFeature firstEmissive = emissiveFeature;
                 var firstPbrEmissive = firstPbrRough.SetEmissive(firstEmissive);
@@ -501,6 +502,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.WritePin<bool>(materialsState.__p_VnUlyxQ8k80Lzkpdccz4CK.Inputs[2] /* Y */, ref normalY);
                 var normalZ = true;
                 VL.Core.CompilationHelper.WritePin<bool>(materialsState.__p_VnUlyxQ8k80Lzkpdccz4CK.Inputs[3] /* Z */, ref normalZ);
+                materialsState.__p_VnUlyxQ8k80Lzkpdccz4CK.Update();
                 VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialNormalMapFeature>(materialsState.__p_VnUlyxQ8k80Lzkpdccz4CK.Outputs[0], out Stride.Rendering.Materials.MaterialNormalMapFeature normalFeature);
                 Stride.Rendering.Materials.IMaterialSurfaceFeature normal = normalFeature;
                 var secondPbrNormal = secondPbrRough.SetNormal(normal);
@@ -674,6 +676,7 @@ namespace _Main_.Main
             var helperPbrRough = helperPbrMetal.SetRoughness(helperRoughness);
             var alphaIn = __p_G9tgIYqZn9OLaFqQ3LumrL.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> alpha);
             VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_JstzNWfp2TxOYyQabbWAcV.Inputs[0] /* Alpha */, ref alpha);
+            __p_JstzNWfp2TxOYyQabbWAcV.Update();
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(__p_JstzNWfp2TxOYyQabbWAcV.Outputs[0] /* Blend FX */, out Stride.Rendering.Materials.MaterialTransparencyBlendFeature blendFeature);
             Stride.Rendering.Materials.IMaterialTransparencyFeature transparency = blendFeature;
             var helperPbrTransparent = helperPbrRough.SetTransparency(transparency);

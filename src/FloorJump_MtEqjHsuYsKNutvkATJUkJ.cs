@@ -331,6 +331,7 @@ namespace _Main_.Main
             VL.Stride.Shaders.ShaderFX.SetVar<float> v14 = default;
             v11 = __p_JRA8AcdM6F6NEY7EyIQxWi.Update(ref v14);
             VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_C0csiq1JQ85MPU01fyhXt5.Inputs[1], ref v14);
+            __p_C0csiq1JQ85MPU01fyhXt5.Update();
             Stride.Rendering.Materials.MaterialEmissiveMapFeature v6;
             // This read must come after both input writes, or the emissive feature reflects only
             // part of this frame's inputs.

@@ -387,6 +387,7 @@ namespace _Main_.Main
             VL.Core.CompilationHelper.WritePin<System.Single>(__p_Cn2pvJeBsbQLYFZc7Y0FUH.Inputs[2], ref __local_EvH08bItdBsMYGGcdDrKnU_4);
             VL.Stride.Effects.TextureFX.NoiseType __local_ESyYiTlL3wqQEa0ZhYI23C_0 = __c_QR6QkVRUHFkOUi8J7wRGKO;
             VL.Core.CompilationHelper.WritePin<VL.Stride.Effects.TextureFX.NoiseType>(__p_Cn2pvJeBsbQLYFZc7Y0FUH.Inputs[3], ref __local_ESyYiTlL3wqQEa0ZhYI23C_0);
+            __p_Cn2pvJeBsbQLYFZc7Y0FUH.Update();
             Stride.Graphics.Texture __local_MbbbzxF8SObNIp5K49agFQ_0;
             VL.Core.CompilationHelper.ReadPin<Stride.Graphics.Texture>(__p_Cn2pvJeBsbQLYFZc7Y0FUH.Outputs[0], out __local_MbbbzxF8SObNIp5K49agFQ_0);
             Stride.Graphics.SamplerState __local_RDelOPSD9ZJRMADlSHbz6t_0 = null;
@@ -498,6 +499,7 @@ namespace _Main_.Main
             VL.Core.CompilationHelper.WritePin<System.Single>(__p_AaIIwkR6rs7MZmd7GFLdVn.Inputs[12], ref __local_KbQTvXJQmYdOLsjKW0vwch_0);
             Single __local_M2hrZrD8TpIJQrwBL1YE0F_0 = Input_In;
             VL.Core.CompilationHelper.WritePin<System.Single>(__p_AaIIwkR6rs7MZmd7GFLdVn.Inputs[13], ref __local_M2hrZrD8TpIJQrwBL1YE0F_0);
+            __p_AaIIwkR6rs7MZmd7GFLdVn.Update();
             VL.Stride.Rendering.IEffect __local_MZHq2owkejmMBS5VItDI1l_0;
             VL.Core.CompilationHelper.ReadPin<VL.Stride.Rendering.IEffect>(__p_AaIIwkR6rs7MZmd7GFLdVn.Outputs[0], out __local_MZHq2owkejmMBS5VItDI1l_0);
             Stride.Core.Mathematics.Color4 __local_GvTAqjiEw58PVUV6Z800um_0 = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
@@ -567,6 +569,7 @@ namespace _Main_.Main
             // depth textures.
             VL.Core.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector2>(__p_R5Ai6ITxkSvPyx6NrCToMP.Inputs[0], ref __local_Ec2HMeoGZLnMRpjIgEpjPN_10);
             VL.Core.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(__p_R5Ai6ITxkSvPyx6NrCToMP.Inputs[1], ref __local_Ec2HMeoGZLnMRpjIgEpjPN_11);
+            __p_R5Ai6ITxkSvPyx6NrCToMP.Update();
             Stride.Rendering.Mesh __local_M3qSSIfB2QeSHc2WDklL_0;
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Mesh>(__p_R5Ai6ITxkSvPyx6NrCToMP.Outputs[0], out __local_M3qSSIfB2QeSHc2WDklL_0);
             Int32 __local_MpDNRdSqbdSMOTf1WbjFVx_0 = 1;

@@ -302,6 +302,7 @@ namespace _Main_.Main
             VL.Core.CompilationHelper.WritePin<bool>(__p_J4kucQnCVSwQInz6IvR5CT.Inputs[1], ref normalFlag);
             bool normalInput2 = true;
             VL.Core.CompilationHelper.WritePin<bool>(__p_J4kucQnCVSwQInz6IvR5CT.Inputs[2], ref normalInput2);
+            __p_J4kucQnCVSwQInz6IvR5CT.Update();
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialNormalMapFeature>(__p_J4kucQnCVSwQInz6IvR5CT.Outputs[0], out Stride.Rendering.Materials.MaterialNormalMapFeature normalMapFeature);
             Stride.Rendering.Materials.IMaterialSurfaceFeature normalFeature = normalMapFeature;
             // The normal feature is set after the diffuse and before the material update, so the

@@ -236,6 +236,7 @@ namespace _Main_.Main
             _CoreLibBasics_._3D.Transform._Operations_.Translate(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), bp, ref bq);
             Stride.Core.Mathematics.Matrix br = bq;
             Stride.VirtualReality.DeviceState bs;
+            __p_RKqFtUKaWYJMgzPAiszom6.Update();
             // Output pins are read by position: 0 is the device state, 1 and 2 are the two touch
             // controllers, 3 is a vector that FloorJump consumes. Reordering the VRDevice outputs
             // silently swaps these values.
@@ -672,6 +673,7 @@ namespace _Main_.Main
             VL.Core.CompilationHelper.WritePin<float>(__p_PevfAXtzp41NrJXbAkeuNP.Inputs[2], ref fn);
             fo = 2.81f;
             VL.Core.CompilationHelper.WritePin<float>(__p_PevfAXtzp41NrJXbAkeuNP.Inputs[6], ref fo);
+            __p_PevfAXtzp41NrJXbAkeuNP.Update();
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Images.AmbientOcclusion>(__p_PevfAXtzp41NrJXbAkeuNP.Outputs[0], out fp);
             int kp = 1;
             fq = __p_GqsqLvXiLgaN7MALp6bk2n;
@@ -688,6 +690,7 @@ namespace _Main_.Main
             VL.Core.CompilationHelper.WritePin<float>(__p_DxHE90jFtcKLwFGHOM6kWu.Inputs[2], ref fs);
             ft = true;
             VL.Core.CompilationHelper.WritePin<bool>(__p_DxHE90jFtcKLwFGHOM6kWu.Inputs[6], ref ft);
+            __p_DxHE90jFtcKLwFGHOM6kWu.Update();
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Images.Bloom>(__p_DxHE90jFtcKLwFGHOM6kWu.Outputs[0], out fu);
             int kq = 1;
             fv = fq;
@@ -705,6 +708,7 @@ namespace _Main_.Main
             // The static bool slot (true) drives FXAA input 3. The other three FXAA inputs are
             // constants.
             VL.Core.CompilationHelper.WritePin<bool>(__p_LcvrVetA1CrOOxfLUbf3M2.Inputs[3], ref ap);
+            __p_LcvrVetA1CrOOxfLUbf3M2.Update();
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Images.FXAAEffect>(__p_LcvrVetA1CrOOxfLUbf3M2.Outputs[0], out fz);
             ga = fz;
             int kr = 1;
@@ -734,6 +738,7 @@ namespace _Main_.Main
             // Light-shaft inputs 0 and 1 come from static int slots (8 and 2).
             VL.Core.CompilationHelper.WritePin<int>(__p_VgyLFYJ0O3KLycNRjZGeu1.Inputs[0], ref an);
             VL.Core.CompilationHelper.WritePin<int>(__p_VgyLFYJ0O3KLycNRjZGeu1.Inputs[1], ref ao);
+            __p_VgyLFYJ0O3KLycNRjZGeu1.Update();
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Images.LightShafts>(__p_VgyLFYJ0O3KLycNRjZGeu1.Outputs[0], out gr);
             int ks = 1;
             gs = gp;

@@ -77,6 +77,7 @@ namespace _Main_.Main
             CompilationHelper.WritePin<float>(__p_JVEIhNuKOcXOrtxFl5d43j.Inputs[6], ref adjust1Pin6);
             float adjust1Pin7 = -0.45f;
             CompilationHelper.WritePin<float>(__p_JVEIhNuKOcXOrtxFl5d43j.Inputs[7], ref adjust1Pin7);
+            __p_JVEIhNuKOcXOrtxFl5d43j.Update();
             CompilationHelper.ReadPin<Texture>(__p_JVEIhNuKOcXOrtxFl5d43j.Outputs[0], out Texture diffuseTexture1);
             var diffuseMap1 = __p_LFKQsimUuAILfVaskL2hN0.SetTexure(diffuseTexture1);
             SetVar<Vector4> diffuse1 = default;
@@ -101,6 +102,7 @@ namespace _Main_.Main
             CompilationHelper.WritePin<Color4>(__p_IxhcdNtPuXLLI4SISksQfz.Inputs[5], ref occlusion1Pin5);
             Color4 occlusion1Pin6 = __c_UF9osZdG3QHPQELV0toxKo;
             CompilationHelper.WritePin<Color4>(__p_IxhcdNtPuXLLI4SISksQfz.Inputs[6], ref occlusion1Pin6);
+            __p_IxhcdNtPuXLLI4SISksQfz.Update();
             CompilationHelper.ReadPin<Texture>(__p_IxhcdNtPuXLLI4SISksQfz.Outputs[0], out Texture occlusionTexture1);
             var occlusionMap1 = __p_E98OyFF0sIYMKV3jT0Jkga.SetTexure(occlusionTexture1);
             SetVar<float> occlusionValue1 = default;
@@ -108,6 +110,7 @@ namespace _Main_.Main
             // The occlusion feature node reads this value from pin 0. Unlike the second piece, pin
             // 1 is left at its existing value.
             CompilationHelper.WritePin<SetVar<float>>(__p_MkV68tJLs50MS7CrihM1gV.Inputs[0], ref occlusionValue1);
+            __p_MkV68tJLs50MS7CrihM1gV.Update();
             CompilationHelper.ReadPin<MaterialOcclusionMapFeature>(__p_MkV68tJLs50MS7CrihM1gV.Outputs[0], out MaterialOcclusionMapFeature occlusion1);
             material1 = material1.SetOcclusion(occlusion1);
             Material surface1 = default;
@@ -138,6 +141,7 @@ namespace _Main_.Main
             CompilationHelper.WritePin<float>(__p_SRbfyHHcwosPiydcLJKOEg.Inputs[6], ref adjust2Pin6);
             float adjust2Pin7 = -0.45f;
             CompilationHelper.WritePin<float>(__p_SRbfyHHcwosPiydcLJKOEg.Inputs[7], ref adjust2Pin7);
+            __p_SRbfyHHcwosPiydcLJKOEg.Update();
             CompilationHelper.ReadPin<Texture>(__p_SRbfyHHcwosPiydcLJKOEg.Outputs[0], out Texture diffuseTexture2);
             var diffuseMap2 = __p_V1RwEcuG0aALoqoj9hcGrZ.SetTexure(diffuseTexture2);
             SetVar<Vector4> diffuse2 = default;
@@ -160,6 +164,7 @@ namespace _Main_.Main
             CompilationHelper.WritePin<Color4>(__p_Bx2n7WepIlTNpAxaIjG3P0.Inputs[5], ref occlusion2Pin5);
             Color4 occlusion2Pin6 = __c_JbhtwCn3ORBNnznPXLrjtD;
             CompilationHelper.WritePin<Color4>(__p_Bx2n7WepIlTNpAxaIjG3P0.Inputs[6], ref occlusion2Pin6);
+            __p_Bx2n7WepIlTNpAxaIjG3P0.Update();
             CompilationHelper.ReadPin<Texture>(__p_Bx2n7WepIlTNpAxaIjG3P0.Outputs[0], out Texture occlusionTexture2);
             var occlusionMap2 = __p_FvJwWQQ3XRFPjxEwniCSld.SetTexure(occlusionTexture2);
             SetVar<float> occlusionValue2 = default;
@@ -169,6 +174,7 @@ namespace _Main_.Main
             // wrapped as a shader value.
             SetVar<float> occlusionStrength2 = __monadBuilder_GYt3vklyUasQGQMKipmHhx.Return(0.09f);
             CompilationHelper.WritePin<SetVar<float>>(__p_UKcZFcwUNGGMSbH6M3IwCo.Inputs[1], ref occlusionStrength2);
+            __p_UKcZFcwUNGGMSbH6M3IwCo.Update();
             CompilationHelper.ReadPin<MaterialOcclusionMapFeature>(__p_UKcZFcwUNGGMSbH6M3IwCo.Outputs[0], out MaterialOcclusionMapFeature occlusion2);
             material2 = material2.SetOcclusion(occlusion2);
             Material surface2 = default;
@@ -392,6 +398,7 @@ namespace _Main_.Main
                 // The normal map color must be written before reading the feature, otherwise this
                 // frame's feature is built from the previous input.
                 CompilationHelper.WritePin<SetVar<Vector4>>(materials4.__p_BjnalD4IdsPM6tk4TXvdfY.Inputs[0], ref normalValue4);
+                materials4.__p_BjnalD4IdsPM6tk4TXvdfY.Update();
                 CompilationHelper.ReadPin<MaterialNormalMapFeature>(materials4.__p_BjnalD4IdsPM6tk4TXvdfY.Outputs[0], out MaterialNormalMapFeature normal4);
                 material4a = material4a.SetNormal(normal4);
                 Material surface4a = default;

@@ -280,6 +280,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.WritePin<float>(__p_SZ0OzIxE7sLPbNVdQgZDsN.Inputs[11], ref threshBottom);
                 VL.Core.CompilationHelper.WritePin<float>(__p_SZ0OzIxE7sLPbNVdQgZDsN.Inputs[12], ref threshRight);
                 VL.Core.CompilationHelper.WritePin<float>(__p_SZ0OzIxE7sLPbNVdQgZDsN.Inputs[13], ref threshInput);
+                __p_SZ0OzIxE7sLPbNVdQgZDsN.Update();
                 VL.Stride.Rendering.IEffect effect;
                 VL.Core.CompilationHelper.ReadPin<VL.Stride.Rendering.IEffect>(__p_SZ0OzIxE7sLPbNVdQgZDsN.Outputs[0], out effect);
 
@@ -326,6 +327,7 @@ namespace _Main_.Main
                 var meshRendererWithEffect = __p_TEhd6wB90unPkdvE0sTLak.SetEffect(effect);
                 VL.Core.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector2>(__p_L8woFy862SqMkGnX75exrO.Inputs[0], ref planeSize);
                 VL.Core.CompilationHelper.WritePin<Stride.Core.Mathematics.Int2>(__p_L8woFy862SqMkGnX75exrO.Inputs[1], ref planeTessellation);
+                __p_L8woFy862SqMkGnX75exrO.Update();
                 Stride.Rendering.Mesh planeMesh;
                 VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Mesh>(__p_L8woFy862SqMkGnX75exrO.Outputs[0], out planeMesh);
                 // The plane is drawn as a point list, so each plane vertex becomes one point. The

@@ -129,6 +129,7 @@ namespace _Main_.Main
                 global::VL.Core.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Color4>(levels1.Inputs[5], ref levelsValueC1);
                 global::Stride.Core.Mathematics.Color4 levelsValueD1 = __c_PEU3bNB3y36OXM8HUoMQAb;
                 global::VL.Core.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Color4>(levels1.Inputs[6], ref levelsValueD1);
+                levels1.Update();
                 global::VL.Core.CompilationHelper.ReadPin<global::Stride.Graphics.Texture>(levels1.Outputs[0], out global::Stride.Graphics.Texture filteredTexture1);
                 // An immutable context must not change the stored state in place. A copy is made
                 // only when the file node returned a different instance. When it is the same node,
@@ -172,6 +173,7 @@ namespace _Main_.Main
             global::VL.Core.CompilationHelper.WritePin<global::VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_F3sHpVu99FCQMYLlVy8fvI.Inputs[0], ref occlusion1);
             bool occlusionOption1 = true;
             global::VL.Core.CompilationHelper.WritePin<bool>(__p_F3sHpVu99FCQMYLlVy8fvI.Inputs[5], ref occlusionOption1);
+            __p_F3sHpVu99FCQMYLlVy8fvI.Update();
             global::VL.Core.CompilationHelper.ReadPin<global::Stride.Rendering.Materials.MaterialOcclusionMapFeature>(__p_F3sHpVu99FCQMYLlVy8fvI.Outputs[0], out global::Stride.Rendering.Materials.MaterialOcclusionMapFeature occlusionFeature1);
             // The occlusion feature has to be set before material1.Update. Anything set afterwards
             // is seen in the next frame.
@@ -229,6 +231,7 @@ namespace _Main_.Main
                 global::VL.Core.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Color4>(levels2.Inputs[3], ref levelsValueA2);
                 global::Stride.Core.Mathematics.Color4 levelsValueB2 = __c_VouZzPosE4lM0xb4VDFkvh;
                 global::VL.Core.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Color4>(levels2.Inputs[4], ref levelsValueB2);
+                levels2.Update();
                 global::VL.Core.CompilationHelper.ReadPin<global::Stride.Graphics.Texture>(levels2.Outputs[0], out global::Stride.Graphics.Texture filteredTexture2);
                 if (__GetContext__().IsImmutable)
                 {
@@ -256,6 +259,7 @@ namespace _Main_.Main
             global::VL.Stride.Shaders.ShaderFX.SetVar<float> occlusion2 = default;
             global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu occlusionMapState2 = occlusionMap2.Update(ref occlusion2);
             global::VL.Core.CompilationHelper.WritePin<global::VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_GPsaJZo64fXPQ9ba13Jgmg.Inputs[0], ref occlusion2);
+            __p_GPsaJZo64fXPQ9ba13Jgmg.Update();
             // This feature node gets no boolean on pin 5, unlike models 1 and 3.
             global::VL.Core.CompilationHelper.ReadPin<global::Stride.Rendering.Materials.MaterialOcclusionMapFeature>(__p_GPsaJZo64fXPQ9ba13Jgmg.Outputs[0], out global::Stride.Rendering.Materials.MaterialOcclusionMapFeature occlusionFeature2);
             material2 = material2.SetOcclusion(occlusionFeature2);
@@ -297,6 +301,7 @@ namespace _Main_.Main
             global::VL.Core.CompilationHelper.WritePin<global::VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_Bs16oWzEEDpPUphLtcooTu.Inputs[0], ref occlusion3);
             bool occlusionOption3 = true;
             global::VL.Core.CompilationHelper.WritePin<bool>(__p_Bs16oWzEEDpPUphLtcooTu.Inputs[5], ref occlusionOption3);
+            __p_Bs16oWzEEDpPUphLtcooTu.Update();
             global::VL.Core.CompilationHelper.ReadPin<global::Stride.Rendering.Materials.MaterialOcclusionMapFeature>(__p_Bs16oWzEEDpPUphLtcooTu.Outputs[0], out global::Stride.Rendering.Materials.MaterialOcclusionMapFeature occlusionFeature3);
             material3 = material3.SetOcclusion(occlusionFeature3);
             global::Stride.Rendering.Material renderMaterial3 = default;
@@ -441,6 +446,7 @@ namespace _Main_.Main
                 global::VL.Core.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(levels8.Inputs[0], ref roughnessSource8);
                 global::Stride.Core.Mathematics.Color4 levelsValue8 = __c_BQkFfHRPfPwM88Bn5SVV6o;
                 global::VL.Core.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Color4>(levels8.Inputs[5], ref levelsValue8);
+                levels8.Update();
                 global::VL.Core.CompilationHelper.ReadPin<global::Stride.Graphics.Texture>(levels8.Outputs[0], out global::Stride.Graphics.Texture filteredTexture8);
                 if (__GetContext__().IsImmutable)
                 {

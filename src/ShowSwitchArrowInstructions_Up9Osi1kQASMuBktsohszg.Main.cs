@@ -405,6 +405,7 @@ namespace _Main_.Main
             // Transparent-black texels leave the scene behind them unchanged.
             VL.Stride.Shaders.ShaderFX.SetVar<float> transparencyVar = __monadBuilder_PM0VamgqeDqNVIIj0gmuWv.Return(transparencyAmount);
             VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_PgmEBHJLfuTLgBDV7kEMu2.Inputs[0], ref transparencyVar);
+            __p_PgmEBHJLfuTLgBDV7kEMu2.Update();
             Stride.Rendering.Materials.MaterialTransparencyAdditiveFeature additiveFeature;
             // The output of the transparency node is read right after its input is written, within
             // the same frame.

@@ -226,6 +226,7 @@ namespace _Main_.Main
         // The Blend node's third input is written before its first output is read. The
         // transparency feature therefore reflects this frame's value.
         VL.Core.CompilationHelper.WritePin<bool>(_if_QCGtVqCFXevPySvbfDlDnt.__p_Cr4jkqedTf6PPkKA5ouXMJ.Inputs[2], ref _p_Out_MUgj7sRfMV99m4Zk2wyUQS);
+        _if_QCGtVqCFXevPySvbfDlDnt.__p_Cr4jkqedTf6PPkKA5ouXMJ.Update();
         VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(_if_QCGtVqCFXevPySvbfDlDnt.__p_Cr4jkqedTf6PPkKA5ouXMJ.Outputs[0], out var Node_AsTransparency_Out_519iVnthzEXQ3quhfUskGk);
         // The blend feature is widened to the transparency interface that SetTransparency expects.
         Stride.Rendering.Materials.IMaterialTransparencyFeature p_Transparency_In_dlkluxY0cDqQ4l3lzikTET = Node_AsTransparency_Out_519iVnthzEXQ3quhfUskGk;

@@ -189,6 +189,7 @@ namespace _Main_.Main
             this.Player_Offset_Transform = Player_Offset_Transform_In;
 
             CompilationHelper.WritePin<Stride.VirtualReality.TouchController>(__p_UrGghWzPlSjP8wGcS8DVlK.Inputs[0], ref LeftHand_In);
+            __p_UrGghWzPlSjP8wGcS8DVlK.Update();
             __p_UrGghWzPlSjP8wGcS8DVlK = __p_UrGghWzPlSjP8wGcS8DVlK;
             Stride.VirtualReality.DeviceState v1;
             // Device state output is read but not used further.
@@ -259,6 +260,7 @@ namespace _Main_.Main
             this.__p_BZIJnxv3BcfMEJnOLnkYuL = v23;
 
             CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_LeNTpE00LiHNoqln1tGMrZ.Inputs[1], ref v24);
+            __p_LeNTpE00LiHNoqln1tGMrZ.Update();
             __p_LeNTpE00LiHNoqln1tGMrZ = __p_LeNTpE00LiHNoqln1tGMrZ;
             Stride.Rendering.Materials.MaterialEmissiveMapFeature v25;
             CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(__p_LeNTpE00LiHNoqln1tGMrZ.Outputs[0], out v25);

@@ -359,6 +359,7 @@ namespace _Main_.Main
                 // Reordering these pins would break it silently.
                 VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4>>(materialState.NormalNode.Inputs[0], ref normalMap);
                 VL.Core.CompilationHelper.WritePin<bool>(materialState.NormalNode.Inputs[1], ref useNormalMap);
+                materialState.NormalNode.Update();
                 var normalFeature = default(Stride.Rendering.Materials.MaterialNormalMapFeature);
                 VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialNormalMapFeature>(materialState.NormalNode.Outputs[0], out normalFeature);
                 // The normal feature is widened to the surface-feature interface that SetNormal

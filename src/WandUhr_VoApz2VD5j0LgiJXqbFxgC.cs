@@ -302,6 +302,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Color4>(materialState.__p_HpCp6oYDQGnNPijv8rMDYb.Inputs[4], ref fromWhite);
                 var toWhite = __c_TWl7jvVWbkrOOTYzMomhkw;
                 VL.Core.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Color4>(materialState.__p_HpCp6oYDQGnNPijv8rMDYb.Inputs[6], ref toWhite);
+                materialState.__p_HpCp6oYDQGnNPijv8rMDYb.Update();
                 // The filtered texture is read back in the same frame and used as the dial colour
                 // map, so the dial never samples the raw file texture.
                 VL.Core.CompilationHelper.ReadPin<global::Stride.Graphics.Texture>(materialState.__p_HpCp6oYDQGnNPijv8rMDYb.Outputs[0], out var leveledDialTexture);
