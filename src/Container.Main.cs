@@ -457,7 +457,7 @@ namespace _Main_.Main
                 }
                 VL.Lib.Collections.Spread<int> meshMaterialIndices = __slot_ByyOeyiKuKaPUBMuZArE03;
                 Stride.Rendering.Model materialModel = default;
-                var withMaterials = modelState.__p_U4DWzrrNtH7L8jD7K2uUz0.Update(DisplayModel, ref materialModel);
+                var withMaterials = modelState.__p_U4DWzrrNtH7L8jD7K2uUz0;
 
                 Stride.Rendering.Material material1 = default;
                 // Only the first material takes the per-instance plug color. Materials 2 to 4 use
@@ -536,6 +536,7 @@ namespace _Main_.Main
                 withMaterials = withMaterials.SetMaterials(materialList);
                 System.Collections.Generic.IReadOnlyList<int> indexList = meshMaterialIndices;
                 withMaterials = withMaterials.SetMeshMaterialIndices(indexList);
+                withMaterials = withMaterials.Update(DisplayModel, ref materialModel);
                 shownModel = materialModel;
 
                 // These are constant per-material settings, written to the input nodes every

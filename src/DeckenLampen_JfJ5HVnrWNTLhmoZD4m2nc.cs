@@ -303,7 +303,7 @@ namespace _Main_.Main
             // one, so reordering the two adds swaps which mesh parts glow.
             var MaterialIndices_In = __slot_GwaWH7uiEMnO85TwFUedkL;
             Stride.Rendering.Model _Model = default;
-            var _WithMaterials = _Region.__p_IVwy0sgkzx5QSNfpPVpahU.Update(Model_Out, ref _Model);
+            var _WithMaterials = _Region.__p_IVwy0sgkzx5QSNfpPVpahU;
             VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> _Diffuse = default;
             var _ColorIn = _Region.__p_I12rDkipETCLWhZdk9RM6J.Update(ref _Diffuse);
             var _SetDiffuse = _Region.__p_QrFy6EHRShfQZgPv7LFy8c.SetDiffuse(_Diffuse);
@@ -342,6 +342,7 @@ namespace _Main_.Main
             var _SetMaterials = _WithMaterials.SetMaterials(Materials);
             System.Collections.Generic.IReadOnlyList<int> MeshMaterialIndices = MaterialIndices_In;
             var _SetMeshMaterialIndices = _SetMaterials.SetMeshMaterialIndices(MeshMaterialIndices);
+            _SetMeshMaterialIndices = _SetMeshMaterialIndices.Update(Model_Out, ref _Model);
             Model_Out2 = _Model;
             // First material: base colour (0.43, 0.379, 0.331), metalness 0.98, roughness 0.45.
             var _SetValue = _ColorIn.SetValue(__c_C2OvucLmScyPQMFGgkQpBK, true);

@@ -557,7 +557,7 @@ namespace _Main_.Main
                 // built below.
                 VL.Lib.Collections.Spread<int> meshMaterialIndices = __slot_TG1Dvy7wZoLMn7OlIjd9UO;
 
-                var withMaterials = materialState.__p_PSjnYrgkmfyLAosEKtlJXH.Update(capModel, ref capModelWithMaterials);
+                var withMaterials = materialState.__p_PSjnYrgkmfyLAosEKtlJXH;
 
                 var diffusePbr = materialState.__p_VkSm8R2UBXQOaUXhfWs1Jj.SetDiffuse(colorVar);
 
@@ -599,6 +599,7 @@ namespace _Main_.Main
 
                 System.Collections.Generic.IReadOnlyList<int> indexList = meshMaterialIndices;
                 var withIndicesSet = withMaterialsSet.SetMeshMaterialIndices(indexList);
+                withIndicesSet = withIndicesSet.Update(capModel, ref capModelWithMaterials);
 
                 capModelOut = capModelWithMaterials;
 

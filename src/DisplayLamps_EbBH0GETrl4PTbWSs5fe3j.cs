@@ -597,7 +597,7 @@ namespace _Main_.Main
                 // 0, and mesh 2 uses the emissive glow material in slot 1. Changing the order of
                 // the material list below would swap which meshes glow.
                 VL.Lib.Collections.Spread<int> meshMaterialIndices = DisplayLamps_EbBH0GETrl4PTbWSs5fe3j.__slot_NDr2xiWssW9NJmUW5oM936;
-                var withMaterials = materialState.__p_DGCPEIMjTPzO4eucUom8Dw.Update(loadedModel, ref materialModel);
+                var withMaterials = materialState.__p_DGCPEIMjTPzO4eucUom8Dw;
                 // diffuseColor is a shader variable. Its value (0.49 grey) is set on colorIn
                 // further down, after it has already been wired in. Nodes are immutable, so the
                 // order of wiring and setting does not matter within a frame.
@@ -675,6 +675,7 @@ namespace _Main_.Main
                 {
                     withMaterialsIndexed = withMaterialsSet.SetMeshMaterialIndices(meshIndices);
                 }
+                withMaterialsIndexed = withMaterialsIndexed.Update(loadedModel, ref materialModel);
                 lampModel = materialModel;
                 Stride.Core.Mathematics.Color4 baseColor = __c_VxtRa7az2LXO7jOSwT9NCa;
                 bool colorFlag = true;

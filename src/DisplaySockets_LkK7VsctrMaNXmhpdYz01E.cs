@@ -586,7 +586,7 @@ namespace _Main_.Main
                     digitState.__p_KaEdx6kYmn6Mx7PfTFuWFg = VL.Core.CompilationHelper.CreateNodeById(this.__GetContext__(), "Emissive", "Stride.Materials.ShadingAttributes");
                 }
                 Stride.Rendering.Model digitModelWithMaterials = default;
-                var digitWithMaterials = digitState.__p_CDzXhlPrNBjL4cZcSsmB4Z.Update(digitModel, ref digitModelWithMaterials);
+                var digitWithMaterials = digitState.__p_CDzXhlPrNBjL4cZcSsmB4Z;
                 VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> digitColor = default;
                 var digitColorNode = digitState.__p_LcuPE2YLlHVNb913j3CJWX.Update(ref digitColor);
                 var digitMaterialNode = digitState.__p_V4S2cYz8C5oOWOlRGAT8XS.SetDiffuse(digitColor);
@@ -650,6 +650,7 @@ namespace _Main_.Main
                 // Mesh 0 gets the body material and mesh 1 gets the glow material. The order of
                 // the materials added above must match these indices.
                 digitWithMaterials = digitWithMaterials.SetMeshMaterialIndices(__slot_QtLD7kYiM9mPE9w4tXu3Ge);
+                digitWithMaterials = digitWithMaterials.Update(digitModel, ref digitModelWithMaterials);
                 digitModelOut = digitModelWithMaterials;
                 // The colour, metalness, roughness and address mode are set after the material has
                 // been built for this frame, so changes to them show from the next update.
@@ -733,7 +734,7 @@ namespace _Main_.Main
                     socketState.__p_G7pamN91Wo3N2bYskhE5yj = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "G7mjbC38By1I6aDrxcR8gv", 47846U), @"", 0F);
                 }
                 Stride.Rendering.Model socketModelWithMaterials = default;
-                var socketWithMaterials = socketState.__p_Ot4L5amq80qLTSDvP5fQyr.Update(socketModel, ref socketModelWithMaterials);
+                var socketWithMaterials = socketState.__p_Ot4L5amq80qLTSDvP5fQyr;
                 VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> socketColor = default;
                 var socketColorNode = socketState.__p_MzisHof4UIaPdTa2MYzj62.Update(ref socketColor);
                 var socketMaterialNode = socketState.__p_Q3EqgRxW3VWOzxPinQbm9b.SetDiffuse(socketColor);
@@ -770,6 +771,7 @@ namespace _Main_.Main
                 // As with the digits, mesh 0 takes the socket body material and mesh 1 takes the
                 // glow material, and the null third entry is never selected.
                 socketWithMaterials = socketWithMaterials.SetMeshMaterialIndices(__slot_BC0lSXs1RoWOQzJES4uuqM);
+                socketWithMaterials = socketWithMaterials.Update(socketModel, ref socketModelWithMaterials);
                 socketModelOut = socketModelWithMaterials;
                 socketColorNode = socketColorNode.SetValue(__c_CDhhRkHg68nN127pLro3T4, true);
                 socketMetalnessNode = socketMetalnessNode.SetValue(0.88F);

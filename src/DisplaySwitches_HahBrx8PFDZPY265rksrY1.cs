@@ -460,7 +460,7 @@ namespace _Main_.Main
                 // The indices (0, 1) send mesh 0 to the first material and mesh 1 to the second,
                 // following the Add order below.
                 var meshMaterialIndices = __slot_MaRZ9vZ4ntUMx6yFgABNFc;
-                var withMaterials = materialsState.__p_Fryfxk4wFUZPD9B3EdAcRT.Update(loadedKnobModel, ref knobModelWithMaterials);
+                var withMaterials = materialsState.__p_Fryfxk4wFUZPD9B3EdAcRT;
                 var colorIn = materialsState.__p_KkmleNQzUl5Lew9UvHtENx.Update(ref diffuseColor);
                 var firstPbr = materialsState.__p_PwkxdR1dcHgNdhSbyxbLoT.SetDiffuse(diffuseColor);
                 var metalnessIn = materialsState.__p_GC0CqIwDw2SLZBrXUj1tDz.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> metalness);
@@ -519,6 +519,7 @@ namespace _Main_.Main
                 var withMaterialsSet = withMaterials.SetMaterials(materialList);
                 System.Collections.Generic.IReadOnlyList<int> indices = meshMaterialIndices;
                 var withIndices = withMaterialsSet.SetMeshMaterialIndices(indices);
+                withIndices = withIndices.Update(loadedKnobModel, ref knobModelWithMaterials);
                 knobModel = knobModelWithMaterials;
                 var colorValue = __c_SbgWOgyGKwNM8SznxD5PWD;
                 var colorValueFlag = true;

@@ -224,7 +224,7 @@ namespace _Main_.Main
                 bool textureReload3b = __slot_CBS49x6LAUAOZ8EdyVht2g;
                 bool textureReload3a = __slot_Q4nNrdyJmA1McPprANVuRS;
                 Model modelWithMaterials3 = default;
-                var withMaterials3 = materials3.__p_USqRuYMvZTELTXDZxxqk3a.Update(loadedModel3, ref modelWithMaterials3);
+                var withMaterials3 = materials3.__p_USqRuYMvZTELTXDZxxqk3a;
 
                 Texture texture3a = default;
                 bool textureFlagA3a = default, textureFlagB3a = default;
@@ -266,6 +266,7 @@ namespace _Main_.Main
                 // surface built above and 1 is the second, so swapping the Add order swaps which
                 // meshes get which surface.
                 withMaterials3 = withMaterials3.SetMaterials(materialSpread3).SetMeshMaterialIndices(meshMaterialIndices3);
+                withMaterials3 = withMaterials3.Update(loadedModel3, ref modelWithMaterials3);
                 model3 = modelWithMaterials3;
                 // These setters run after the nodes were updated this frame, so they take effect
                 // from the next call on. On the very first frame metalness and roughness are the
@@ -366,7 +367,7 @@ namespace _Main_.Main
                 bool roughnessReload4 = __slot_NQ2ybqjqiiqM1JWcyh2TaR;
                 bool normalReload4 = __slot_V6bQRswhW2nMaoR0HCqFMM;
                 Model modelWithMaterials4 = default;
-                var withMaterials4 = materials4.__p_NInjRCLKr4oP1Tm7FiBe0x.Update(loadedModel4, ref modelWithMaterials4);
+                var withMaterials4 = materials4.__p_NInjRCLKr4oP1Tm7FiBe0x;
 
                 Texture diffuseTexture4 = default;
                 bool diffuseFlagA4 = default, diffuseFlagB4 = default;
@@ -428,6 +429,7 @@ namespace _Main_.Main
                 // Indices come from a slot input. Any index outside 0..1 refers past this
                 // two-entry list.
                 withMaterials4 = withMaterials4.SetMaterials(materialSpread4).SetMeshMaterialIndices(meshMaterialIndices4);
+                withMaterials4 = withMaterials4.Update(loadedModel4, ref modelWithMaterials4);
                 model4 = modelWithMaterials4;
                 // Applied after the update, so the fallback color and the 0.05 metalness fallback
                 // only reach the material from the next call.

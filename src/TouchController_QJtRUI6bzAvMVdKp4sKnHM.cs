@@ -239,7 +239,7 @@ namespace _Main_.Main
                 }
                 var _57 = __slot_OnO4kPUSjo9LDMl5sCbULD;
                 global::Stride.Rendering.Model _58 = default;
-                var _59 = _47.__p_VWVFpz6BPx4P5qN0M9F2ms.Update(_37, ref _58);
+                var _59 = _47.__p_VWVFpz6BPx4P5qN0M9F2ms;
                 global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> _60 = default;
                 var _61 = _47.__p_NDBCJGBFkmaL2km6RTFC1L.Update(ref _60);
                 System.Int32 _62 = 1;
@@ -292,6 +292,7 @@ namespace _Main_.Main
                 {
                     _84 = _81.SetMeshMaterialIndices(_82);
                 }
+                _84 = _84.Update(_37, ref _58);
                 _48 = _58;
                 // Pure red, flagged as true on the color input, metalness 0.37 and roughness 0.36.
                 // These values are written after the material has already been built from the same

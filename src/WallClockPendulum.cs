@@ -317,7 +317,7 @@ namespace _Main_.Main
                 var useNormalMap = UseNormalMap;
 
                 var model = default(Stride.Rendering.Model);
-                var modelWithMaterials = materialState.ModelWithMaterials.Update(bodyModel, ref model);
+                var modelWithMaterials = materialState.ModelWithMaterials;
 
                 var baseColorTexture = default(Stride.Graphics.Texture);
                 var baseColorTextureChanged = false;
@@ -387,6 +387,7 @@ namespace _Main_.Main
                 // one material in the list. A model that needs different materials per mesh would
                 // need more entries here and in MaterialIndices.
                 modelWithMaterials = modelWithMaterials.SetMaterials(modelMaterials).SetMeshMaterialIndices(meshMaterialIndices);
+                modelWithMaterials = modelWithMaterials.Update(bodyModel, ref model);
 
                 clockModel = model;
                 clockMaterial = material;

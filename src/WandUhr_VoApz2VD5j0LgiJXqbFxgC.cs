@@ -284,7 +284,7 @@ namespace _Main_.Main
                 // two Add calls below must stay in step with this spread.
                 var meshMaterialIndices = __slot_QRljkMqKqJdLyWWCLkEy1l;
                 var materialModel = default(global::Stride.Rendering.Model);
-                var withMaterials = materialState.__p_CTAhnNArX8gLlR4Zx0AitE.Update(bodyModel, ref materialModel);
+                var withMaterials = materialState.__p_CTAhnNArX8gLlR4Zx0AitE;
 
                 // Dial texture, brightened by the levels filter
                 var dialTexture = default(global::Stride.Graphics.Texture);
@@ -343,6 +343,7 @@ namespace _Main_.Main
                 global::_VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Rendering.Material>(materials, out var materialsOut);
                 withMaterials = withMaterials.SetMaterials(materialsOut);
                 withMaterials = withMaterials.SetMeshMaterialIndices(meshMaterialIndices);
+                withMaterials = withMaterials.Update(bodyModel, ref materialModel);
                 // The model returned through the WithMaterials ref output is the one handed on.
                 // bodyModel itself is not used as the result.
                 finalBodyModel = materialModel;

@@ -331,10 +331,7 @@ namespace _Main_.Main
                 var normalFlag = __slot_DCJpy1icah8PKys4reqePt;
                 var normalMapFlag = __slot_CsYJjn4etO9Ln9k3kuhyto;
                 global::Stride.Rendering.Model materializedModel = default;
-                // `materializedModel` is filled by ref from this call, before `SetMaterials` and
-                // `SetMeshMaterialIndices` run on the node further down. `outputModel` takes this
-                // value.
-                var withMaterials = materialState.__p_R6Xh1slvZkNPlNkeAidqUu.Update(loadedModel, ref materializedModel);
+                var withMaterials = materialState.__p_R6Xh1slvZkNPlNkeAidqUu;
 
                 global::Stride.Graphics.Texture diffuseTexture = default;
                 System.Boolean diffuseModified = default;
@@ -467,6 +464,7 @@ namespace _Main_.Main
                 {
                     modelWithIndices = modelWithMaterials.SetMeshMaterialIndices(indexList);
                 }
+                modelWithIndices = modelWithIndices.Update(loadedModel, ref materializedModel);
                 outputModel = materializedModel;
 
                 // The `HSCB` filter reads the diffuse texture that was loaded in this same update.
