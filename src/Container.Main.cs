@@ -625,7 +625,7 @@ namespace _Main_.Main
             modelComponentBuilder.Add((Stride.Engine.EntityComponent)modelInstancingComponent);
             var modelComponentGroup = modelComponentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> modelComponents;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(modelComponentGroup, out modelComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(modelComponentGroup, out modelComponents);
             modelEntity = modelEntity.SetComponents(modelComponents);
             modelEntity = modelEntity.SetEnabled(true);
             Stride.Engine.Entity modelOutput = default;
@@ -982,7 +982,7 @@ namespace _Main_.Main
             helperComponentBuilder.Add((Stride.Engine.EntityComponent)helperInstancingComponent);
             var helperComponentGroup = helperComponentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> helperComponents;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(helperComponentGroup, out helperComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(helperComponentGroup, out helperComponents);
             helperBox = helperBox.SetComponents(helperComponents);
             // Helpers_In turns only the helper box entity on and off. Rings, cables and markers
             // are unaffected.
@@ -1012,7 +1012,7 @@ namespace _Main_.Main
             ringComponentBuilder.Add((Stride.Engine.EntityComponent)ringInstancingComponent);
             var ringComponentGroup = ringComponentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> ringComponents;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(ringComponentGroup, out ringComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(ringComponentGroup, out ringComponents);
             ring = ring.SetComponents(ringComponents);
             ring = ring.SetEnabled(true);
             Stride.Engine.Entity ringEntity = default;

@@ -534,7 +534,7 @@ namespace _Main_.Main
         _SpreadBuilder3.Add(_InstancingComponent1);
         var _spread3 = _SpreadBuilder3.Commit();
         VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> spread2 = default(VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>);
-        _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(_spread3, out spread2);
+        _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(_spread3, out spread2);
         var _SetComponents = SetIsShadowCaster_Out.SetComponents(spread2);
         var _SetEnabled1 = _SetComponents.SetEnabled(true);
         Stride.Engine.Entity Entity_Out2 = default(Stride.Engine.Entity);
@@ -556,7 +556,7 @@ namespace _Main_.Main
         _SpreadBuilder4.Add(_InstancingComponent3);
         var _spread4 = _SpreadBuilder4.Commit();
         VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> spread3 = default(VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>);
-        _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(_spread4, out spread3);
+        _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(_spread4, out spread3);
         var _SetComponents1 = _Sphere_C.SetComponents(spread3);
         // The sphere entity is built and parented but disabled, so the spheres at the light
         // positions are not rendered. Enabling it shows them without changing any other part.

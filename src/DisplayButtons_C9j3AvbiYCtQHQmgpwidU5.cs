@@ -657,7 +657,7 @@ namespace _Main_.Main
             capComponentBuilder.Add((Stride.Engine.EntityComponent)capInstancing);
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> capComponentInput = capComponentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> capComponents;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(capComponentInput, out capComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(capComponentInput, out capComponents);
 
             var capModelEntityWithComponents = capModelEntity.SetComponents(capComponents);
             var capModelEntityEnabled = capModelEntityWithComponents.SetEnabled(true);
@@ -684,7 +684,7 @@ namespace _Main_.Main
             boxComponentBuilder.Add((Stride.Engine.EntityComponent)boxInstancing);
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> boxComponentInput = boxComponentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> boxComponents;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(boxComponentInput, out boxComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(boxComponentInput, out boxComponents);
 
             var boxWithComponents = boxNoShadow.SetComponents(boxComponents);
             // Only the helper box follows the Helpers input. The ring and the cap are always
@@ -716,7 +716,7 @@ namespace _Main_.Main
             ringComponentBuilder.Add((Stride.Engine.EntityComponent)ringInstancing);
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> ringComponentInput = ringComponentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> ringComponents;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(ringComponentInput, out ringComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(ringComponentInput, out ringComponents);
 
             var ringModelEntityWithComponents = ringModelEntityWithMaterial.SetComponents(ringComponents);
             var ringModelEntityEnabled = ringModelEntityWithComponents.SetEnabled(true);

@@ -777,7 +777,7 @@ namespace _Main_.Main
             // all lamps.
             lampComponentBuilder.Add((Stride.Engine.EntityComponent)lampInstancing);
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> lampComponentInput = lampComponentBuilder.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(lampComponentInput, out VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> lampComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(lampComponentInput, out VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> lampComponents);
             int applyLampComponents = 1;
             var modelEntityWithComponents = modelEntity;
             if (applyLampComponents != 0)
@@ -836,7 +836,7 @@ namespace _Main_.Main
             var helperComponentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Input_In_UqjdUbL7SxtPjumZ1ou417, 1);
             helperComponentBuilder.Add((Stride.Engine.EntityComponent)helperInstancing);
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> helperComponentInput = helperComponentBuilder.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(helperComponentInput, out VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> helperComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(helperComponentInput, out VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> helperComponents);
             int applyHelperComponents = 1;
             var helperBoxWithComponents = helperBoxShadow;
             if (applyHelperComponents != 0)

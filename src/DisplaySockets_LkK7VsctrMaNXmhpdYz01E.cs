@@ -384,7 +384,7 @@ namespace _Main_.Main
             boxComponentBuilder.Add(boxInstancing);
             var boxComponentGroup = boxComponentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> boxComponents;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(boxComponentGroup, out boxComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(boxComponentGroup, out boxComponents);
             box = box.SetComponents(boxComponents);
             // Helpers_In only enables or disables the box entity. The boxes are still built and
             // updated every frame.
@@ -700,7 +700,7 @@ namespace _Main_.Main
             digitComponentBuilder.Add(digitInstancing);
             var digitComponentGroup = digitComponentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> digitComponents;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(digitComponentGroup, out digitComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(digitComponentGroup, out digitComponents);
             digitEntityNode = digitEntityNode.SetComponents(digitComponents);
             digitEntityNode = digitEntityNode.SetEnabled(true);
             Stride.Engine.Entity digitEntity = default;
@@ -812,7 +812,7 @@ namespace _Main_.Main
             socketComponentBuilder.Add(socketInstancing);
             var socketComponentGroup = socketComponentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> socketComponents;
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(socketComponentGroup, out socketComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(socketComponentGroup, out socketComponents);
             socketEntityNode = socketEntityNode.SetComponents(socketComponents);
             socketEntityNode = socketEntityNode.SetEnabled(true);
             Stride.Engine.Entity socketEntityOut = default;

@@ -596,7 +596,7 @@ namespace _Main_.Main
             var knobComponentsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(__pin_group_Input_In_ELkTmeuSdmKLE7BLup56wA, 1);
             knobComponentsBuilder.Add(knobInstancing);
             var knobComponentsInput = knobComponentsBuilder.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(knobComponentsInput, out VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> knobComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(knobComponentsInput, out VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> knobComponents);
             var knobEntityWithComponents = knobEntityNode.SetComponents(knobComponents);
             var knobEnabled = true;
             var knobEntityEnabled = knobEntityWithComponents.SetEnabled(knobEnabled);
@@ -625,7 +625,7 @@ namespace _Main_.Main
             var helperComponentsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(__pin_group_Input_In_J0hS1k5qn4WLy6L4wPZznv, 1);
             helperComponentsBuilder.Add(helperInstancing);
             var helperComponentsInput = helperComponentsBuilder.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(helperComponentsInput, out VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> helperComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(helperComponentsInput, out VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> helperComponents);
             var helperBoxWithComponents = helperBoxShadow.SetComponents(helperComponents);
             // Only the helper entity follows the Helpers input (default true); the knob and plate
             // are always enabled.
@@ -648,7 +648,7 @@ namespace _Main_.Main
             var plateComponentsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(__pin_group_Input_In_CjLQNxHEheXNWMxqgntMQm, 1);
             plateComponentsBuilder.Add(plateInstancing);
             var plateComponentsInput = plateComponentsBuilder.Commit();
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(plateComponentsInput, out VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> plateComponents);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(plateComponentsInput, out VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> plateComponents);
             var plateEntityWithComponents = plateEntityMaterial.SetComponents(plateComponents);
             var plateEnabled = true;
             var plateEntityEnabled = plateEntityWithComponents.SetEnabled(plateEnabled);

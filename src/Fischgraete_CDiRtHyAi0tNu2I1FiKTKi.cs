@@ -141,7 +141,7 @@ namespace _Main_.Main
 
             var spread = spreadBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> Spread_Out = default(VL.Lib.Collections.Spread<Stride.Engine.EntityComponent>);
-            _VL_Collections_.Collections.Spread._Operations_.FromValue<Stride.Engine.EntityComponent>(spread, out Spread_Out);
+            _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(spread, out Spread_Out);
             var _____SetComponents15_Result = _____SetMaterial14_Result;
             if ((1 != 0))
             {

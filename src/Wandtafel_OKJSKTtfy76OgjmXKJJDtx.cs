@@ -554,8 +554,8 @@ namespace _Main_.Main
             componentsBuilder.Add(instancingComponent);
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> components = componentsBuilder.Commit();
             global::VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> componentsOut;
-            // `FromValue` hands the committed spread on as the component list for `SetComponents`.
-            global::_VL_Collections_.Collections.Spread._Operations_.FromValue<global::Stride.Engine.EntityComponent>(components, out componentsOut);
+            // `Cons` hands the committed spread on as the component list for `SetComponents`.
+            global::_VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Engine.EntityComponent>(components, out componentsOut);
             var applyComponents = 1;
             var entityWithComponents = modelEntity;
             if (applyComponents != 0)
