@@ -76,7 +76,7 @@ namespace _Main_.Main
             return this;
         }
 
-        public LampComponent_C SetLamp([global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] string LampType_In, [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("-1", false)] bool LampValue_In)
+        public LampComponent_C SetLamp([global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] string LampType_In, [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool LampValue_In)
         {
             this.LampType = LampType_In;
             this.LampValue = LampValue_In;
