@@ -366,10 +366,9 @@ namespace _Main_.Main
                     // Places the hit box with the previous frame's panel transform, matching the
                     // panel the user currently sees.
                     var bounds = VL.Lib.Mathematics.BoxExtensions.BoxJoin(ref boundsSize, ref previousTransform);
-                    // The intersection result is ignored. A ray that misses still leaves hitPoint
-                    // at whatever Intersects wrote, so the marker and position are only meaningful
-                    // on a hit.
-                    bounds.Intersects(ref touchRay, out Vector3 hitPoint);
+                    // A ray that misses still leaves hitPoint at whatever Intersects wrote, so the
+                    // marker and position are only meaningful on a hit.
+                    bool rayHitsPanel = bounds.Intersects(ref touchRay, out Vector3 hitPoint);
 
                     // Puts the 0.01-radius marker sphere at the world-space hit point.
                     _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), SphereScaling, _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault(), hitPoint, ref sphereTransform);
@@ -381,9 +380,8 @@ namespace _Main_.Main
                     Vector3.TransformCoordinate(ref hitPoint, ref inverseTransform, out Vector3 localHit);
                     _CoreLibBasics_._3D.Vector3._Operations_.XY(localHit, ref localPosition);
                     VL.Lib.Mathematics.Vector2Nodes.Multiply(ref localPosition, ref viewOrigin, out Vector2 touchPosition);
-                    // The press test uses force alone. It does not check that the ray actually hit
-                    // the panel.
-                    bool isPressed = touchForce > TouchThreshold;
+                    // A press needs the ray to hit the panel and the force above the threshold.
+                    bool isPressed = rayHitsPanel && touchForce > TouchThreshold;
 
                     // Immutable contexts must not mutate a holder that older states may still
                     // reference. Copy only when the node instance really changed.
