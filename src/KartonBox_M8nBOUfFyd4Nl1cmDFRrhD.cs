@@ -156,6 +156,7 @@ namespace _Main_.Main
                 pinValue = -0.84f;
                 CompilationHelper.WritePin<float>(hscb.Inputs[7], ref pinValue);
                 Stride.Graphics.Texture filteredTexture;
+                hscb.Update();
                 CompilationHelper.ReadPin<Stride.Graphics.Texture>(hscb.Outputs[0], out filteredTexture);
 
                 if (this.__GetContext__().IsImmutable)

@@ -299,6 +299,7 @@ namespace _Main_.Main
             global::Stride.Rendering.Lights.LightShadowMapFilterTypePcf local__Stride_Lights_Advanced_ShadowMaps_LightShadowMapFilterTypePcf_0_Out;
             // The PCF node's output is read after its size pin is written in the same frame, so
             // the filter handed on reflects the 7x7 size.
+            this.@__p_QHk5aVqdhoCOpFi6TQAB7l.Update();
             VL.Core.CompilationHelper.ReadPin<global::Stride.Rendering.Lights.LightShadowMapFilterTypePcf>(this.@__p_QHk5aVqdhoCOpFi6TQAB7l.Outputs[0], out local__Stride_Lights_Advanced_ShadowMaps_LightShadowMapFilterTypePcf_0_Out);
             global::Stride.Rendering.Lights.ILightShadowMapFilterType local_Value_Out_3 = local__Stride_Lights_Advanced_ShadowMaps_LightShadowMapFilterTypePcf_0_Out;
             VL.Core.CompilationHelper.WritePin<global::Stride.Rendering.Lights.ILightShadowMapFilterType>(this.@__p_OxUPp9K6M6fLcZCfOTBnbf.Inputs[4], ref local_Value_Out_3);
@@ -312,6 +313,7 @@ namespace _Main_.Main
             VL.Core.CompilationHelper.WritePin<bool>(this.@__p_OxUPp9K6M6fLcZCfOTBnbf.Inputs[8], ref local__Bool_Value_Out);
             VL.Core.CompilationHelper.WritePin<bool>(this.@__p_OxUPp9K6M6fLcZCfOTBnbf.Inputs[9], ref local___slot_DWgHa4EdXS1PTZfYhSbeGB);
             global::Stride.Rendering.Lights.LightDirectionalShadowMap local__Stride_Lights_Advanced_ShadowMaps_LightDirectionalShadowMap_0_Out;
+            this.@__p_OxUPp9K6M6fLcZCfOTBnbf.Update();
             VL.Core.CompilationHelper.ReadPin<global::Stride.Rendering.Lights.LightDirectionalShadowMap>(this.@__p_OxUPp9K6M6fLcZCfOTBnbf.Outputs[0], out local__Stride_Lights_Advanced_ShadowMaps_LightDirectionalShadowMap_0_Out);
             
             bool local_ShadowEnabled = true;
@@ -321,6 +323,7 @@ namespace _Main_.Main
             VL.Core.CompilationHelper.WritePin<float>(this.@__p_OaHHamtm7i4NdFuMyv8nI8.Inputs[0], ref local___slot_FRS1rxothnTLAvTGAvhlAH);
             VL.Core.CompilationHelper.WritePin<int>(this.@__p_OaHHamtm7i4NdFuMyv8nI8.Inputs[1], ref local___slot_S8j7IBL5DcuPzImKINomE1);
             global::Stride.Engine.LightShaftComponent local__Stride_Engine_LightShaftComponent_0_Out;
+            this.@__p_OaHHamtm7i4NdFuMyv8nI8.Update();
             VL.Core.CompilationHelper.ReadPin<global::Stride.Engine.LightShaftComponent>(this.@__p_OaHHamtm7i4NdFuMyv8nI8.Outputs[0], out local__Stride_Engine_LightShaftComponent_0_Out);
             // The light shaft component is both attached to the sun here and written into the
             // bounding-volume node further down. Both places hold the same component object, which
@@ -351,6 +354,7 @@ namespace _Main_.Main
             _VL_Stride_Engine_.Stride.@Entity_OfyExcqEe4CPH8Wq0L8jzv local_BoxEntityNode = this.@__p_PXT7PJEfneAM4hsUi2yYyx.SetTransformation(local_Out);
             
             global::Stride.Rendering.Mesh local__Stride_Models_Meshes_BoxMesh_0_Out;
+            this.@__p_Nw1uUubrtpTLMJFrgiLdQn.Update();
             VL.Core.CompilationHelper.ReadPin<global::Stride.Rendering.Mesh>(this.@__p_Nw1uUubrtpTLMJFrgiLdQn.Outputs[0], out local__Stride_Models_Meshes_BoxMesh_0_Out);
             global::Stride.Rendering.Model local_Output_Out = default;
             _VL_Stride_Rendering_.Stride.Models.@MeshModel_IM96OF8Pn3tLaQml9JGZT1 local_MeshModel = this.@__p_Eji7ghE02esMwYWbwKLrdJ.Update(local__Stride_Models_Meshes_BoxMesh_0_Out, ref local_Output_Out);
@@ -361,6 +365,7 @@ namespace _Main_.Main
             VL.Core.CompilationHelper.WritePin<global::Stride.Rendering.Model>(this.@__p_QBkQlLAITmgO3lFw1kUcLy.Inputs[0], ref local_Output_Out);
             VL.Core.CompilationHelper.WritePin<global::Stride.Engine.LightShaftComponent>(this.@__p_QBkQlLAITmgO3lFw1kUcLy.Inputs[1], ref local__Stride_Engine_LightShaftComponent_0_Out);
             global::Stride.Engine.LightShaftBoundingVolumeComponent local__Stride_Engine_LightShaftBoundingVolumeComponent_0_Out;
+            this.@__p_QBkQlLAITmgO3lFw1kUcLy.Update();
             VL.Core.CompilationHelper.ReadPin<global::Stride.Engine.LightShaftBoundingVolumeComponent>(this.@__p_QBkQlLAITmgO3lFw1kUcLy.Outputs[0], out local__Stride_Engine_LightShaftBoundingVolumeComponent_0_Out);
             
             global::Stride.Core.Mathematics.Matrix local_Value_1_1 = @__c_LusrPhIw5Z1Piz74Eri9WS;
@@ -506,6 +511,7 @@ namespace _Main_.Main
                 // so the texture reflects this frame's tint.
                 VL.Core.CompilationHelper.WritePin<global::Stride.Core.Mathematics.Color4>(local_State.@__p_QtHWyegLudgLs4c6dlLMyN.Inputs[6], ref local__Color_4_Value_Aggregated_Out);
                 global::Stride.Graphics.Texture local_LevelTexture;
+                local_State.@__p_QtHWyegLudgLs4c6dlLMyN.Update();
                 VL.Core.CompilationHelper.ReadPin<global::Stride.Graphics.Texture>(local_State.@__p_QtHWyegLudgLs4c6dlLMyN.Outputs[0], out local_LevelTexture);
                 
                 // In an immutable context the state is copied only when the committed spread is a

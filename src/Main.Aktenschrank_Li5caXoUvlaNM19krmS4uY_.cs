@@ -158,6 +158,7 @@ namespace _Main_.Main
                 CompilationHelper.WritePin<float>(hscb.Inputs[7], ref P6_In);
                 // The filtered texture, not the raw base colour, becomes the diffuse input.
                 // Removing the filter changes the look of the cabinet.
+                hscb.Update();
                 CompilationHelper.ReadPin<Stride.Graphics.Texture>(hscb.Outputs[0], out var Image_Out);
                 
                 // Node: ColorMap (Stride.Materials.Inputs)
@@ -237,6 +238,7 @@ namespace _Main_.Main
                 CompilationHelper.WritePin<bool>(normalNode.Inputs[1], ref normalSpace);
                 var Normalize = true;
                 CompilationHelper.WritePin<bool>(normalNode.Inputs[2], ref Normalize);
+                normalNode.Update();
                 CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialNormalMapFeature>(normalNode.Outputs[0], out var Normal_Out);
                 // The read pin has the concrete normal-map type. It is widened here because
                 // SetNormal takes the surface-feature interface.

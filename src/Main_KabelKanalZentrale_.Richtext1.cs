@@ -232,6 +232,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.WritePin<float>(materialGroup.__p_Cy0wEKfTJlbPUdaGQgFvVn.Inputs[6], ref hscbInput6);
                 float hscbInput7 = -0.84f;
                 VL.Core.CompilationHelper.WritePin<float>(materialGroup.__p_Cy0wEKfTJlbPUdaGQgFvVn.Inputs[7], ref hscbInput7);
+                materialGroup.__p_Cy0wEKfTJlbPUdaGQgFvVn.Update();
                 VL.Core.CompilationHelper.ReadPin<Stride.Graphics.Texture>(materialGroup.__p_Cy0wEKfTJlbPUdaGQgFvVn.Outputs[0], out Stride.Graphics.Texture filteredTexture);
                 
                 // In an immutable context the group is copied on write: the old instance is kept

@@ -744,6 +744,7 @@ namespace _Main_.Main
             // 0. These pin indices depend on that node's layout.
             VL.Core.CompilationHelper.WritePin<bool>(__p_Ek0lW3o8AKcPch1cor38qP.Inputs[1], ref cutoffEnabled);
             Stride.Rendering.Materials.MaterialTransparencyCutoffFeature cutoff;
+            __p_Ek0lW3o8AKcPch1cor38qP.Update();
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyCutoffFeature>(__p_Ek0lW3o8AKcPch1cor38qP.Outputs[0], out cutoff);
             Stride.Rendering.Materials.IMaterialTransparencyFeature transparency = cutoff;
             textureMaterial = textureMaterial.SetTransparency(transparency);

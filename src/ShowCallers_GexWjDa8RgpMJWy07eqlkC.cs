@@ -453,6 +453,7 @@ namespace _Main_.Main
             // from the updated node.
             VL.Core.CompilationHelper.WritePin<bool>(__p_UuV7BusAqxEMKMxqxZKiUF.Inputs[2], ref __blendEnabled);
             Stride.Rendering.Materials.MaterialTransparencyBlendFeature LayerBlendMode_Out_To_MaterialTransparencyBlendFeature_In;
+            __p_UuV7BusAqxEMKMxqxZKiUF.Update();
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(__p_UuV7BusAqxEMKMxqxZKiUF.Outputs[0], out LayerBlendMode_Out_To_MaterialTransparencyBlendFeature_In);
             var __material_WithTransparency = 1 != 0 ? __material_WithFallback.SetTransparency(LayerBlendMode_Out_To_MaterialTransparencyBlendFeature_In) : __material_WithFallback;
             // Cull mode None keeps the plane visible from both sides.
@@ -498,6 +499,7 @@ namespace _Main_.Main
             var __helpBlendEnabled = true;
             VL.Core.CompilationHelper.WritePin<bool>(__p_MJhn2qbwaIAMGuSTtGNV8L.Inputs[2], ref __helpBlendEnabled);
             Stride.Rendering.Materials.MaterialTransparencyBlendFeature LayerBlendMode_Out_To_MaterialTransparencyBlendFeature_In_iV7KYUG7aVMMmYbptU3KkN;
+            __p_MJhn2qbwaIAMGuSTtGNV8L.Update();
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(__p_MJhn2qbwaIAMGuSTtGNV8L.Outputs[0], out LayerBlendMode_Out_To_MaterialTransparencyBlendFeature_In_iV7KYUG7aVMMmYbptU3KkN);
             var __helpMaterial_WithTransparency = 1 != 0 ? __helpMaterial_WithFallback.SetTransparency(LayerBlendMode_Out_To_MaterialTransparencyBlendFeature_In_iV7KYUG7aVMMmYbptU3KkN) : __helpMaterial_WithFallback;
             var __helpMaterial_WithCullMode = 1 != 0 ? __helpMaterial_WithTransparency.SetCullMode(__c_OboChAFREZeOqVCVhByMaB) : __helpMaterial_WithTransparency;

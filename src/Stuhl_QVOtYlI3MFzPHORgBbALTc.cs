@@ -284,6 +284,7 @@ namespace _Main_.Main
                 VL.Core.CompilationHelper.WritePin<float>(__s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[6], ref _textureNoise_QqCdl8dZzFCQbQ9BCkX4ao);
                 var _textureShift_QqCdl8dZzFCQbQ9BCkX4ao = (float)(-0.84);
                 VL.Core.CompilationHelper.WritePin<float>(__s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[7], ref _textureShift_QqCdl8dZzFCQbQ9BCkX4ao);
+                __s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao.Update();
                 VL.Core.CompilationHelper.ReadPin<global::Stride.Graphics.Texture>(__s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao.Outputs[0], out global::Stride.Graphics.Texture __textureOut_QqCdl8dZzFCQbQ9BCkX4ao);
                 // The filtered texture, not the raw file texture, becomes the diffuse map of the
                 // first material.

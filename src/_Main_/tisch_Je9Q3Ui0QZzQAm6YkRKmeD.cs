@@ -148,6 +148,7 @@ namespace _Main_
                     pinValue = -0.77f;
                     VL.Core.CompilationHelper.WritePin<float>(AlbedoHscb.Inputs[7], ref pinValue);
                     Stride.Graphics.Texture AdjustedAlbedo;
+                    AlbedoHscb.Update();
                     VL.Core.CompilationHelper.ReadPin<Stride.Graphics.Texture>(AlbedoHscb.Outputs[0], out AdjustedAlbedo);
 
                     VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> DiffuseInput = default;
@@ -183,6 +184,7 @@ namespace _Main_
                     var ToBlack = __c_FccilL5de7BP0N8HSFay3S;
                     VL.Core.CompilationHelper.WritePin<Stride.Core.Mathematics.Color4>(Levels.Inputs[5], ref ToBlack);
                     Stride.Graphics.Texture AdjustedRoughness;
+                    Levels.Update();
                     VL.Core.CompilationHelper.ReadPin<Stride.Graphics.Texture>(Levels.Outputs[0], out AdjustedRoughness);
                     VL.Stride.Shaders.ShaderFX.SetVar<float> RoughnessInput = default;
                     var RoughnessValueMap = T_desk_shelf.__p_ChNw7aIM9oCLa3gwglMd9B.SetTexure(AdjustedRoughness);
@@ -204,6 +206,7 @@ namespace _Main_
                     VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4>>(NormalNode.Inputs[0], ref NormalInput);
                     VL.Core.CompilationHelper.WritePin<bool>(NormalNode.Inputs[1], ref IsNormalMap);
                     Stride.Rendering.Materials.MaterialNormalMapFeature NormalFeature;
+                    NormalNode.Update();
                     VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialNormalMapFeature>(NormalNode.Outputs[0], out NormalFeature);
                     // The upcast to IMaterialSurfaceFeature is what SetNormal accepts.
                     Stride.Rendering.Materials.IMaterialSurfaceFeature NormalSurface = NormalFeature;
@@ -249,6 +252,7 @@ namespace _Main_
                     pinValue = -0.77f;
                     VL.Core.CompilationHelper.WritePin<float>(RoughnessHscb.Inputs[7], ref pinValue);
                     Stride.Graphics.Texture RoughnessHscbOut;
+                    RoughnessHscb.Update();
                     VL.Core.CompilationHelper.ReadPin<Stride.Graphics.Texture>(RoughnessHscb.Outputs[0], out RoughnessHscbOut);
 
                     var State = T_desk_shelf;
