@@ -94,7 +94,7 @@ namespace _Main_.Main
                 bool textureFlag = __slot_MMnxPhs7vzpL8tBQCzZ5SK;
 
                 Stride.Rendering.Model modelWithMaterials = default;
-                var withMaterials = ifState.__p_DqTxi0VmWmYLblrlzTkJCf.Update(loadedModel, ref modelWithMaterials);
+                var withMaterials = ifState.__p_DqTxi0VmWmYLblrlzTkJCf;
 
                 // Texture
                 Stride.Graphics.Texture texture = default;
@@ -132,6 +132,7 @@ namespace _Main_.Main
                 // Mesh material indices are taken from a slot that holds "0", so every listed mesh
                 // uses the single material at position 0.
                 withMaterials = withMaterials.SetMeshMaterialIndices(meshMaterialIndices);
+                withMaterials = withMaterials.Update(loadedModel, ref modelWithMaterials);
                 finalModel = modelWithMaterials;
 
                 // These fixed values are written after the material has been assembled: metalness

@@ -121,10 +121,9 @@ namespace _Main_.Main
                 
                 // Node: WithMaterials (Stride.Models)
                 Stride.Rendering.Model modelWithMaterials = default;
-                // The model is wired in first, but modelWithMaterials is only read after
-                // SetMaterials and SetMeshMaterialIndices further down. The ref output must not be
-                // used before those calls.
-                var withMaterialsNode = materials.__p_GdCKstwAlmhLE2lM5fMM0r.Update(Model_Out, ref modelWithMaterials);
+                // modelWithMaterials is written by the Update after SetMaterials and
+                // SetMeshMaterialIndices further down.
+                var withMaterialsNode = materials.__p_GdCKstwAlmhLE2lM5fMM0r;
                 
                 // Node: FileTexture (Stride.Assets.Windows)
                 var filePath = __c_JyS5tgk2K9CQc9ITrKD4WB;
@@ -266,8 +265,7 @@ namespace _Main_.Main
                 // Node: WithMaterials (Stride.Models)
                 var withMaterials = withMaterialsNode.SetMaterials(Materials_In);
                 var withMaterialIndices = withMaterials.SetMeshMaterialIndices(meshMaterialIndices);
-                // Only valid after the SetMaterials and SetMeshMaterialIndices calls above have
-                // run on the same node.
+                withMaterialIndices = withMaterialIndices.Update(Model_Out, ref modelWithMaterials);
                 model = modelWithMaterials;
                 
                 var fallbackColor = __c_QpSsTqnPKjtMnZ0IXuVwLc;

@@ -156,15 +156,13 @@ namespace _Main_.Main
                 VL.Lib.Collections.Spread<int> meshMaterialIndexSpread = __slot_I52nSq9dSaFLn25NDAXkf9;
                 bool reloadTexture = __slot_QfwJig2ftRJN4PwQKaDcwA;
                 
-                // WithMaterials is updated with the loaded model before its materials and mesh
-                // indices are set further down, so the model it outputs in a frame comes from the
-                // state set in the frame before; the very first loaded frame therefore shows the
-                // material the node starts with.
+                // WithMaterials is updated with the loaded model after its materials and mesh
+                // indices are set further down.
                 Stride.Rendering.Model materialModel = default;
-                _VL_Stride_Rendering_.Stride.Models.WithMaterials_KbwMyFGOXtyOhAzUhwBjbu withMaterials = materialGroup.__p_UzxDBOzLJqkPBwqIUdSYVY.Update(loadedModel, ref materialModel);
+                _VL_Stride_Rendering_.Stride.Models.WithMaterials_KbwMyFGOXtyOhAzUhwBjbu withMaterials = materialGroup.__p_UzxDBOzLJqkPBwqIUdSYVY;
                 VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> diffuseColor = default;
                 _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx colorMap = materialGroup.__p_VHqh6cMXHr1M1AghztDjDn.Update(ref diffuseColor);
-                // The same one-frame lag applies to the PBR inputs: diffuse, metalness and
+                // A one-frame lag applies to the PBR inputs: diffuse, metalness and
                 // roughness are read from the input nodes first, and the fallback colour and the 0
                 // and 0.7 values are written into those nodes only afterwards, taking effect on
                 // the next frame.
@@ -190,6 +188,7 @@ namespace _Main_.Main
                 // the one material set above.
                 System.Collections.Generic.IReadOnlyList<int> meshMaterialIndices = meshMaterialIndexSpread;
                 _VL_Stride_Rendering_.Stride.Models.WithMaterials_KbwMyFGOXtyOhAzUhwBjbu withMaterialIndices = withMaterialsSet.SetMeshMaterialIndices(meshMaterialIndices);
+                withMaterialIndices = withMaterialIndices.Update(loadedModel, ref materialModel);
                 model = materialModel;
                 
                 Stride.Core.Mathematics.Color4 fallbackColor = __c_RDYqNO2kIWYL2CaT57IyIP;

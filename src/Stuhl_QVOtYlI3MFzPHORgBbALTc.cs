@@ -255,7 +255,7 @@ namespace _Main_.Main
                 var Mesh_Material_Indices = __slot_Nw0CVBBq0CYQbbwrkJ7JCO;
                 var Reload = __slot_STJ8NDmufpSMBlf4wQE5IU;
                 global::Stride.Rendering.Model Model = default;
-                var __v_SYKzjpQGe5XPqz4WvhEAkk = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_SYKzjpQGe5XPqz4WvhEAkk.Update(Model_Out, ref Model);
+                var __v_SYKzjpQGe5XPqz4WvhEAkk = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_SYKzjpQGe5XPqz4WvhEAkk;
                 var Path_1 = __c_AQ6loiTsPg6QDoS7LWRHxn;
                 // The texture is loaded premultiplied, as sRGB and compressed, without mipmaps.
                 // Reload comes from a static slot that is false, so the file is not reloaded on
@@ -331,6 +331,7 @@ namespace _Main_.Main
                 // meshes than indices, or more meshes than indices, the result depends on
                 // WithMaterials.
                 var __v_SYKzjpQGe5XPqz4WvhEAkk_2 = __v_SYKzjpQGe5XPqz4WvhEAkk_1.SetMeshMaterialIndices(Mesh_Material_Indices_1);
+                __v_SYKzjpQGe5XPqz4WvhEAkk_2 = __v_SYKzjpQGe5XPqz4WvhEAkk_2.Update(Model_Out, ref Model);
                 // The model passed on is the one produced by WithMaterials, not the raw loaded
                 // model.
                 __s_Model_Out = Model;

@@ -116,10 +116,9 @@ namespace _Main_
                     var RoughnessPath = __slot_V0jdra6MYbfNK6ELOk3F2s;
 
                     Stride.Rendering.Model MaterializedModel = default;
-                    // WithMaterials writes the materialized model into MaterializedModel by ref.
-                    // Its materials and mesh indices are set only later, so the order of calls
-                    // within this block matters for what ModelToShow finally holds.
-                    var WithMaterials = T_desk_shelf.__p_RYe7MoTOP48QFXOjMeptMt.Update(LoadedModel, ref MaterializedModel);
+                    // WithMaterials writes the materialized model into MaterializedModel by ref,
+                    // once its materials and mesh indices are set further down.
+                    var WithMaterials = T_desk_shelf.__p_RYe7MoTOP48QFXOjMeptMt;
 
                     // Albedo
                     Stride.Graphics.Texture AlbedoTexture = default;
@@ -229,9 +228,7 @@ namespace _Main_
                     // single index 0, which points every mesh at the single material in the
                     // spread.
                     WithMaterials = WithMaterials.SetMeshMaterialIndices(MaterialIndices);
-                    // The shown model is the one that WithMaterials wrote earlier. SetMaterials
-                    // and SetMeshMaterialIndices are applied to the node, and MaterializedModel is
-                    // not written again here.
+                    WithMaterials = WithMaterials.Update(LoadedModel, ref MaterializedModel);
                     ModelToShow = MaterializedModel;
 
                     // 0.59 is set as the fallback value on the roughness value map after that map
