@@ -20,8 +20,6 @@ namespace _VL_Collections_.Collections.Spread
         /// <summary>Builds a spread from the pin group; the group is already a spread, so it is passed on.</summary>
         public static void Cons<T>(IEnumerable<T> input, out Spread<T> result) => result = input.ToSpread();
 
-        public static void FromValue<T>(IEnumerable<T> input, out Spread<T> result) => result = input.ToSpread();
-
         public static void Count<T>(IEnumerable<T> input, out int count) => count = input == null ? 0 : input is IReadOnlyCollection<T> c ? c.Count : input.Count();
 
         /// <summary>Slice at the index, wrapped into the spread; the default when the spread is empty.</summary>
