@@ -119,10 +119,9 @@ namespace _Main_.Main
             // The inverted value is read before SetButton and only applied on an up edge; on other
             // frames the button is left unchanged.
             bool flag2 = !ButtonValue_Out;
-            string ButtonType_Out = buttonType;
             ButtonComponent_C result = c;
             if (upEdge)
-              result = c.SetButton(ButtonType_Out,flag2);
+              result = c.SetButton(buttonType,flag2);
             // The updated detector is stored back so the next frame compares against this frame's
             // operate value.
             state.__p_E152ulcm1AKL93uTkjKf1F = toggleEdge;

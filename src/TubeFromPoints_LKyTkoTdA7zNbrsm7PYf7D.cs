@@ -232,7 +232,7 @@ namespace _Main_.Main
 			VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> ParametrizedPath2dPoints_Out;
 			VL.Lib.Collections.Spread<int> Index_Out;
 			
-			var cachedState = ((object)cache.State) as __VWamhlvgq2AOzhIMu1bFaf;
+			var cachedState = cache.State as __VWamhlvgq2AOzhIMu1bFaf;
 			var closingChanged = cachedState != null && (cachedState.__closePoints != Close_Points_In || cachedState.__closePolyline != Close_Polyline_In);
 			// The whole geometry stage is skipped when none of the six cache inputs and neither
 			// closing flag changed. Setting the debug slot forces it to run every frame.
