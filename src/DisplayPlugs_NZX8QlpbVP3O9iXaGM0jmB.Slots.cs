@@ -1,5 +1,5 @@
 // The project's own missing part of DisplayPlugs: the fixed values (slots and constants) that
-// Container.Main.cs reads; the values are the plain settings of the plug display.
+// Update reads; the values are the plain settings of the plug display.
 namespace _Main_.Main
 {
 	public sealed partial class DisplayPlugs_NZX8QlpbVP3O9iXaGM0jmB : VL.Core.VLObject, System.IDisposable

@@ -1,5 +1,5 @@
 // The project's own missing part of DisplayPlugs: the per-plug, pulse and model-material state
-// records that Container.Main.cs keeps between frames (their fields as Container.Main.cs reads
+// records that Update keeps between frames (their fields as Update reads
 // and writes them).
 namespace _Main_.Main
 {
