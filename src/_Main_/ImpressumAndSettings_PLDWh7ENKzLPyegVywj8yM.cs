@@ -38,7 +38,7 @@ namespace _Main_.Main.PLDWh7ENKzLPyegVywj8yM
 
 namespace _Main_.Main
 {
-	// [System.Serializable] is on the part in ImpressumAndSettings_PLDWh7ENKzLPyegVywj8yM.2.cs
+	// [System.Serializable] is on the part in ImpressumAndSettings_PLDWh7ENKzLPyegVywj8yM.Create.cs
 	[VL.Core.ElementAttribute(TracingId = 209301U, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "PLDWh7ENKzLPyegVywj8yM", Name = "ImpressumAndSettings_PLDWh7ENKzLPyegVywj8yM")]
 	public sealed partial class ImpressumAndSettings_PLDWh7ENKzLPyegVywj8yM : VLObject, IDisposable
 	{

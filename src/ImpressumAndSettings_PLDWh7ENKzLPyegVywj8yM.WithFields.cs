@@ -5,7 +5,7 @@ namespace _Main_.Main
     using VL.Core;
     using VL.Lib.Collections;
     #pragma warning disable
-    // [Serializable] is on the part in ImpressumAndSettings_PLDWh7ENKzLPyegVywj8yM.2.cs
+    // [Serializable] is on the part in ImpressumAndSettings_PLDWh7ENKzLPyegVywj8yM.Create.cs
     [VL.Core.ElementAttribute(TracingId = 209301u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "PLDWh7ENKzLPyegVywj8yM", Name = "ImpressumAndSettings_PLDWh7ENKzLPyegVywj8yM")]
     public sealed partial class ImpressumAndSettings_PLDWh7ENKzLPyegVywj8yM : VL.Core.VLObject, System.IDisposable
     {
