@@ -25,15 +25,15 @@ namespace _Main_.Main
         [VL.Core.CompilerServices.CreateNewAttribute]
         public static ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4 Create(VL.Core.NodeContext Node_Context)
         {
-            var n_ = new ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4(Node_Context, VL.Core.VLObject.NewIdentity());
-            return n_.__Create__(Node_Context);
+            var instance = new ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4(Node_Context, VL.Core.VLObject.NewIdentity());
+            return instance.__Create__(Node_Context);
         }
 
         [VL.Core.CompilerServices.CreateDefaultAttribute]
         public static ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4 CreateDefault()
         {
-            var n_ = new ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4(VL.Core.NodeContext.Default, VL.Core.VLObject.NewIdentity());
-            return n_.__CreateDefault__();
+            var instance = new ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4(VL.Core.NodeContext.Default, VL.Core.VLObject.NewIdentity());
+            return instance.__CreateDefault__();
         }
 
         /// <summary>
@@ -46,115 +46,107 @@ namespace _Main_.Main
             // The static slots and constants are copied into locals once per call. Assigning a new
             // value to one of these public static fields therefore changes every instance of this
             // node from the next Update on.
-            var n_U6KjBnVe2qEPOj7doI6kRM = __slot_U6KjBnVe2qEPOj7doI6kRM;
-            var n_INTl8CprTCOLg4zYT5JDga = __slot_INTl8CprTCOLg4zYT5JDga;
-            var n_Bn5FPx0LyvVLJrYmDQQatA = __slot_Bn5FPx0LyvVLJrYmDQQatA;
-            var n_GbpB5i7www5QHPvcYNrUGh = __slot_GbpB5i7www5QHPvcYNrUGh;
-            var n_EJNPaeuqRNGLPyBG5xit4p = __slot_EJNPaeuqRNGLPyBG5xit4p;
-            var n_URkUzxA2DqdOJixhbxVVpG = __slot_URkUzxA2DqdOJixhbxVVpG;
-            var n_UOS5FS4f9FUNHkhJw8DgM5 = __slot_UOS5FS4f9FUNHkhJw8DgM5;
-            var n_PwCdohJ9bw3OYdkOglG0xp = __slot_PwCdohJ9bw3OYdkOglG0xp;
-            var n_U3GFhpXd1FTNnxQqWou9VN = __c_U3GFhpXd1FTNnxQqWou9VN;
-            var n_P17CjqySfwUPhRQZQk58o7 = __c_P17CjqySfwUPhRQZQk58o7;
-            var n_Kt89i5SiPZTLXWD3aYGXdT = __c_Kt89i5SiPZTLXWD3aYGXdT;
-            var n_Lgv9FbSFjN6L544VsruGys = __c_Lgv9FbSFjN6L544VsruGys;
-            var n_N9z1zzXRkMNPv3KlOUC4Tu = __c_N9z1zzXRkMNPv3KlOUC4Tu;
-            var n_A4ZbbexQpfNOhMqc0RZVNs = __c_A4ZbbexQpfNOhMqc0RZVNs;
-            var n_GD3xlOSgIxqM8rLf5ET5RJ = __c_GD3xlOSgIxqM8rLf5ET5RJ;
-            var n_Jh5XKrbNybSMTkypmwDEAv = __c_Jh5XKrbNybSMTkypmwDEAv;
-            var n_UpLS4CIHqrvNfSSGdD79P2 = __c_UpLS4CIHqrvNfSSGdD79P2;
-            var n_FIiF7wb9pO1Oq2Bnq0sP8f = __c_FIiF7wb9pO1Oq2Bnq0sP8f;
-            var n_RzsPRmNCBnZPXNt1QFvmzO = __c_RzsPRmNCBnZPXNt1QFvmzO;
-            var n_AgZuZ5i4ylOPampB0vWZAl = __c_AgZuZ5i4ylOPampB0vWZAl;
+            var textPosition = __slot_U6KjBnVe2qEPOj7doI6kRM;
+            var typefaceStyle = __slot_INTl8CprTCOLg4zYT5JDga;
+            var textSize = __slot_Bn5FPx0LyvVLJrYmDQQatA;
+            var font = __slot_GbpB5i7www5QHPvcYNrUGh;
+            var clearColor = __slot_EJNPaeuqRNGLPyBG5xit4p;
+            var scaling = __slot_URkUzxA2DqdOJixhbxVVpG;
+            var rotation = __slot_UOS5FS4f9FUNHkhJw8DgM5;
+            var translation = __slot_PwCdohJ9bw3OYdkOglG0xp;
+            var textColor = __c_U3GFhpXd1FTNnxQqWou9VN;
+            var horizontalAlignment = __c_P17CjqySfwUPhRQZQk58o7;
+            var verticalAlignment = __c_Kt89i5SiPZTLXWD3aYGXdT;
+            var layoutSize = __c_Lgv9FbSFjN6L544VsruGys;
+            var textAnchor = __c_N9z1zzXRkMNPv3KlOUC4Tu;
+            var textureSize = __c_A4ZbbexQpfNOhMqc0RZVNs;
+            var space = __c_GD3xlOSgIxqM8rLf5ET5RJ;
+            var format = __c_Jh5XKrbNybSMTkypmwDEAv;
+            var quadColor = __c_UpLS4CIHqrvNfSSGdD79P2;
+            var renderStage = __c_FIiF7wb9pO1Oq2Bnq0sP8f;
+            var aspectRatioCorrection = __c_RzsPRmNCBnZPXNt1QFvmzO;
+            var quadAnchor = __c_AgZuZ5i4ylOPampB0vWZAl;
 
-            var n_G_51 = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
-            var n_G_53 = 1.5f;
-            var n_G_52 = false;
+            var paint = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
+            var lineSpacing = 1.5f;
+            var subpixel = false;
             // The font is built from a default paint, the "Segoe UI" family in BoldItalic at size
             // 0.08, a white fill and left and top alignment. The literal 1.5f and false are passed
-            // on to FontAndParagraph without being named in this file.
-            var n_G_31 = __p_JoFAodRnVXtLcfJrqcNefp.Update(n_G_51, n_GbpB5i7www5QHPvcYNrUGh, n_INTl8CprTCOLg4zYT5JDga, n_Bn5FPx0LyvVLJrYmDQQatA, n_U3GFhpXd1FTNnxQqWou9VN, n_G_53, n_P17CjqySfwUPhRQZQk58o7, n_Kt89i5SiPZTLXWD3aYGXdT, n_G_52, out var n_G_50);
+            // on to FontAndParagraph as its line spacing and subpixel flag.
+            var fontAndParagraph = __p_JoFAodRnVXtLcfJrqcNefp.Update(paint, font, typefaceStyle, textSize, textColor, lineSpacing, horizontalAlignment, verticalAlignment, subpixel, out var textPaint);
             // The text is anchored at its top left at (-1.62, -0.91) with a layout size of (0, 1),
             // using the font from the line above. Text_In comes in as a plain string; what the
             // Text node does with null is not handled here.
-            var n_G_11 = __p_MHuljjSBgHlMcYEcaJ7aLc.Update(n_U6KjBnVe2qEPOj7doI6kRM, n_Lgv9FbSFjN6L544VsruGys, n_N9z1zzXRkMNPv3KlOUC4Tu, Text_In, n_G_50, true, out var n_G_13, out var n_G_12);
+            var text = __p_MHuljjSBgHlMcYEcaJ7aLc.Update(textPosition, layoutSize, textAnchor, Text_In, textPaint, true, out var textLayer, out _);
             // The text layer is drawn into a 1280 x 720 texture in normalized space, with format
             // R16G16B16A16_Float. Its clear colour has alpha 0, so the area outside the glyphs
             // comes out transparent.
-            var n_G_14 = __p_LGO7kUGIyeeOBynwipJRQC.Update(n_G_13, n_A4ZbbexQpfNOhMqc0RZVNs, n_GD3xlOSgIxqM8rLf5ET5RJ, true, n_EJNPaeuqRNGLPyBG5xit4p, n_Jh5XKrbNybSMTkypmwDEAv, out var n_G_3);
-            Stride.Core.Mathematics.Matrix n_G_16 = default;
+            var skiaTexture = __p_LGO7kUGIyeeOBynwipJRQC.Update(textLayer, textureSize, space, true, clearColor, format, out var texture);
+            Stride.Core.Mathematics.Matrix transformation = default;
             // The transform starts from the identity matrix and combines scaling (0.43, 0.23,
             // 0.9899999), rotation (0, -0.13, 0) and translation (2.75, 2.2, -0.42). The argument
             // order of TransformSRT is scale, rotation, translation; swapping the slot fields
             // changes the placement without any error.
-            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), n_URkUzxA2DqdOJixhbxVVpG, n_UOS5FS4f9FUNHkhJw8DgM5, n_PwCdohJ9bw3OYdkOglG0xp, ref n_G_16);
+            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), scaling, rotation, translation, ref transformation);
             // The quad shows the texture with the matrix built above. Its colour is (0.9, 0.9,
             // 0.9, 0), it uses the Transparent render stage, FitIn aspect correction and a
-            // top-left anchor. The quad's entity is returned through n_G_9.
-            var n_G_4 = __p_BTIsoraa8s4Ly6q5Wob4Pb.Update(n_G_16, n_G_3, n_UpLS4CIHqrvNfSSGdD79P2, n_FIiF7wb9pO1Oq2Bnq0sP8f, n_RzsPRmNCBnZPXNt1QFvmzO, n_AgZuZ5i4ylOPampB0vWZAl, true, out var n_G_9);
-            Stride.Engine.Entity n_G_17 = null;
+            // top-left anchor. The quad's entity is returned through quadEntity.
+            var quad = __p_BTIsoraa8s4Ly6q5Wob4Pb.Update(transformation, texture, quadColor, renderStage, aspectRatioCorrection, quadAnchor, true, out var quadEntity);
             // The builder is seeded with the spread held from the last frame and a capacity of 2.
             // Its result is compared by reference in the immutable branch below, so a changed
             // child list counts as a change to this node.
-            var n_G_18 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(__pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8, 2);
-            n_G_18.Add(n_G_9);
+            var childrenBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(__pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8, 2);
+            childrenBuilder.Add(quadEntity);
             // This is a null entity added as the second child. The group therefore always receives
             // two entries, the quad's entity and null, and anything that consumes the group's
             // children has to cope with a null element.
-            n_G_18.Add(n_G_17);
-            var n_G_19 = n_G_18.Commit();
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm n_G_36 = __p_K6DtULZAvHlMFZYLExbnm8;
-            // The constant true means children and Enabled are pushed to the group on every call,
-            // so changing Text_In or Enabled_In takes effect within the same frame.
-            if (true)
-                n_G_36 = __p_K6DtULZAvHlMFZYLExbnm8.SetChildren(n_G_19);
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm n_G_37 = n_G_36;
-            if (true)
-                n_G_37 = n_G_36.SetEnabled(Enabled_In);
+            childrenBuilder.Add(null);
+            var children = childrenBuilder.Commit();
+            // Children and Enabled are pushed to the group on every call, so changing Text_In or
+            // Enabled_In takes effect within the same frame.
+            var groupWithChildren = __p_K6DtULZAvHlMFZYLExbnm8.SetChildren(children);
+            var groupWithEnabled = groupWithChildren.SetEnabled(Enabled_In);
             // Output_Out is the group's entity. When Enabled_In is false the group is disabled,
             // but an entity is still returned rather than null.
-            Stride.Engine.Entity n_G_35 = default;
-            var n_G_34 = n_G_37.Update(ref n_G_35);
-            Output_Out = n_G_35;
-            var n_G_57 = this;
-            var __n_6 = __GetContext__();
-            if (__n_6.IsImmutable)
+            Stride.Engine.Entity entity = default;
+            var group = groupWithEnabled.Update(ref entity);
+            Output_Out = entity;
+            var result = this;
+            if (__GetContext__().IsImmutable)
             {
-                var n_G_56 = n_G_57;
                 // Read as: if every child node returned the very instance it already held and the
                 // child spread is the same reference, keep this instance; any change, even one,
                 // produces a copy. The check is by reference only, so an equal but distinct object
                 // still counts as a change.
-                if (!((object)n_G_31 != (object)__p_JoFAodRnVXtLcfJrqcNefp || (object)n_G_11 != (object)__p_MHuljjSBgHlMcYEcaJ7aLc || (object)n_G_14 != (object)__p_LGO7kUGIyeeOBynwipJRQC || (object)n_G_4 != (object)__p_BTIsoraa8s4Ly6q5Wob4Pb || (object)n_G_19 != (object)__pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8 || (object)n_G_34 != (object)__p_K6DtULZAvHlMFZYLExbnm8))
-                    n_G_56 = this;
+                if (!((object)fontAndParagraph != (object)__p_JoFAodRnVXtLcfJrqcNefp || (object)text != (object)__p_MHuljjSBgHlMcYEcaJ7aLc || (object)skiaTexture != (object)__p_LGO7kUGIyeeOBynwipJRQC || (object)quad != (object)__p_BTIsoraa8s4Ly6q5Wob4Pb || (object)children != (object)__pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8 || (object)group != (object)__p_K6DtULZAvHlMFZYLExbnm8))
+                    result = this;
                 else
                 {
                     // The copy constructor carries the NodeContext and identity over through the
                     // base, then the six fields are overwritten, so the new instance never shares
                     // changed state with the one that was passed in.
-                    var n_G_55 = new ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4(this);
-                    n_G_55.__p_JoFAodRnVXtLcfJrqcNefp = n_G_31;
-                    n_G_55.__p_MHuljjSBgHlMcYEcaJ7aLc = n_G_11;
-                    n_G_55.__p_LGO7kUGIyeeOBynwipJRQC = n_G_14;
-                    n_G_55.__p_BTIsoraa8s4Ly6q5Wob4Pb = n_G_4;
-                    n_G_55.__pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8 = n_G_19;
-                    n_G_55.__p_K6DtULZAvHlMFZYLExbnm8 = n_G_34;
-                    n_G_56 = n_G_55;
+                    var copy = new ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4(this);
+                    copy.__p_JoFAodRnVXtLcfJrqcNefp = fontAndParagraph;
+                    copy.__p_MHuljjSBgHlMcYEcaJ7aLc = text;
+                    copy.__p_LGO7kUGIyeeOBynwipJRQC = skiaTexture;
+                    copy.__p_BTIsoraa8s4Ly6q5Wob4Pb = quad;
+                    copy.__pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8 = children;
+                    copy.__p_K6DtULZAvHlMFZYLExbnm8 = group;
+                    result = copy;
                 }
-                n_G_57 = n_G_56;
             }
             else
             {
                 // In a mutable context the node updates itself in place and returns this, so
                 // callers get the same reference back and must not expect a new instance.
-                __p_JoFAodRnVXtLcfJrqcNefp = n_G_31;
-                __p_MHuljjSBgHlMcYEcaJ7aLc = n_G_11;
-                __p_LGO7kUGIyeeOBynwipJRQC = n_G_14;
-                __p_BTIsoraa8s4Ly6q5Wob4Pb = n_G_4;
-                __pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8 = n_G_19;
-                __p_K6DtULZAvHlMFZYLExbnm8 = n_G_34;
+                __p_JoFAodRnVXtLcfJrqcNefp = fontAndParagraph;
+                __p_MHuljjSBgHlMcYEcaJ7aLc = text;
+                __p_LGO7kUGIyeeOBynwipJRQC = skiaTexture;
+                __p_BTIsoraa8s4Ly6q5Wob4Pb = quad;
+                __pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8 = children;
+                __p_K6DtULZAvHlMFZYLExbnm8 = group;
             }
-            return n_G_57;
+            return result;
         }
 
         /// <summary>
@@ -165,19 +157,19 @@ namespace _Main_.Main
         public ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4 __Create__(VL.Core.NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var n_c = _VL_Stride_Engine_.Stride.Models.Experimental.Quad_M15GFwAGzzKLhF0kIiqNNQ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "BTRoenln2r3Ce8h6Ctr0Ju", 104313u));
-            var n_s = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "K6ZuMKFAlLxHENJWOacsd7", 104400u));
-            var n_ae = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "MHluliZMyMcMkKHbbB8wFf", 104467u));
-            var n_af = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "JoFAodRnVXtLcfJrqcNefp", 104516u));
-            var n_ag = _VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "LGO7kUGIyeeOBynwipJRQC", 104605u));
+            var quad = _VL_Stride_Engine_.Stride.Models.Experimental.Quad_M15GFwAGzzKLhF0kIiqNNQ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "BTRoenln2r3Ce8h6Ctr0Ju", 104313u));
+            var group = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "K6ZuMKFAlLxHENJWOacsd7", 104400u));
+            var text = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "MHluliZMyMcMkKHbbB8wFf", 104467u));
+            var fontAndParagraph = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "JoFAodRnVXtLcfJrqcNefp", 104516u));
+            var skiaTexture = _VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "LGO7kUGIyeeOBynwipJRQC", 104605u));
             var @__result__ = this;
             // The child spread starts out empty, so the first Update builds it from scratch.
             __pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
-            __p_BTIsoraa8s4Ly6q5Wob4Pb = n_c;
-            __p_K6DtULZAvHlMFZYLExbnm8 = n_s;
-            __p_MHuljjSBgHlMcYEcaJ7aLc = n_ae;
-            __p_JoFAodRnVXtLcfJrqcNefp = n_af;
-            __p_LGO7kUGIyeeOBynwipJRQC = n_ag;
+            __p_BTIsoraa8s4Ly6q5Wob4Pb = quad;
+            __p_K6DtULZAvHlMFZYLExbnm8 = group;
+            __p_MHuljjSBgHlMcYEcaJ7aLc = text;
+            __p_JoFAodRnVXtLcfJrqcNefp = fontAndParagraph;
+            __p_LGO7kUGIyeeOBynwipJRQC = skiaTexture;
             return @__result__;
         }
 
@@ -276,11 +268,11 @@ namespace _Main_.Main
             }
             finally
             {
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JoFAodRnVXtLcfJrqcNefp);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_MHuljjSBgHlMcYEcaJ7aLc);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LGO7kUGIyeeOBynwipJRQC);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BTIsoraa8s4Ly6q5Wob4Pb);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_K6DtULZAvHlMFZYLExbnm8);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_JoFAodRnVXtLcfJrqcNefp);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_MHuljjSBgHlMcYEcaJ7aLc);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_LGO7kUGIyeeOBynwipJRQC);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_BTIsoraa8s4Ly6q5Wob4Pb);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_K6DtULZAvHlMFZYLExbnm8);
             }
         }
 
@@ -290,7 +282,7 @@ namespace _Main_.Main
         /// </summary>
         void System.IDisposable.Dispose()
         {
-            using var m_1 = __GetServiceRegistry__().MakeCurrentIfNone();
+            using var scope = __GetServiceRegistry__().MakeCurrentIfNone();
             Dispose();
         }
 
@@ -345,29 +337,28 @@ namespace _Main_.Main
             VL.Lib.Collections.Spread<Stride.Engine.Entity> __pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8)
         {
             var @__result__ = this;
-            var c_ = __GetContext__();
-            if (c_.IsImmutable)
+            if (__GetContext__().IsImmutable)
             {
-                var r_ = __result__;
+                var result = __result__;
                 if (!((object)__p_JoFAodRnVXtLcfJrqcNefp != (object)this.__p_JoFAodRnVXtLcfJrqcNefp ||
                     (object)__p_MHuljjSBgHlMcYEcaJ7aLc != (object)this.__p_MHuljjSBgHlMcYEcaJ7aLc ||
                     (object)__p_LGO7kUGIyeeOBynwipJRQC != (object)this.__p_LGO7kUGIyeeOBynwipJRQC ||
                     (object)__p_BTIsoraa8s4Ly6q5Wob4Pb != (object)this.__p_BTIsoraa8s4Ly6q5Wob4Pb ||
                     (object)__p_K6DtULZAvHlMFZYLExbnm8 != (object)this.__p_K6DtULZAvHlMFZYLExbnm8 ||
                     (object)__pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8 != (object)this.__pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8))
-                    r_ = this;
+                    result = this;
                 else
                 {
-                    var n_ = new ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4(this);
-                    n_.__p_JoFAodRnVXtLcfJrqcNefp = __p_JoFAodRnVXtLcfJrqcNefp;
-                    n_.__p_MHuljjSBgHlMcYEcaJ7aLc = __p_MHuljjSBgHlMcYEcaJ7aLc;
-                    n_.__p_LGO7kUGIyeeOBynwipJRQC = __p_LGO7kUGIyeeOBynwipJRQC;
-                    n_.__p_BTIsoraa8s4Ly6q5Wob4Pb = __p_BTIsoraa8s4Ly6q5Wob4Pb;
-                    n_.__p_K6DtULZAvHlMFZYLExbnm8 = __p_K6DtULZAvHlMFZYLExbnm8;
-                    n_.__pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8 = __pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8;
-                    r_ = n_;
+                    var copy = new ShowVoiceRec_S76CquUe3eYML8Q6baJ5k4(this);
+                    copy.__p_JoFAodRnVXtLcfJrqcNefp = __p_JoFAodRnVXtLcfJrqcNefp;
+                    copy.__p_MHuljjSBgHlMcYEcaJ7aLc = __p_MHuljjSBgHlMcYEcaJ7aLc;
+                    copy.__p_LGO7kUGIyeeOBynwipJRQC = __p_LGO7kUGIyeeOBynwipJRQC;
+                    copy.__p_BTIsoraa8s4Ly6q5Wob4Pb = __p_BTIsoraa8s4Ly6q5Wob4Pb;
+                    copy.__p_K6DtULZAvHlMFZYLExbnm8 = __p_K6DtULZAvHlMFZYLExbnm8;
+                    copy.__pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8 = __pin_group_Child_In_K6DtULZAvHlMFZYLExbnm8;
+                    result = copy;
                 }
-                return r_;
+                return result;
             }
             else
             {
