@@ -35,22 +35,17 @@ namespace _Main_.Main
     
     public global::_Main_.Main.StopWatchViz_KDQgT8RU7j0LoMKQGLgq9d Update(global::Stride.Core.Mathematics.Matrix TransformIn_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("False", false)] bool Evaluate_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("0.95", false)] float Diameter_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("128", false)] int Resolution_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("0.81", false)] float Cycles_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("0.2", false)] float Stroke_Width_In, out global::Stride.Engine.Entity Entity_Out, out global::Stride.Rendering.Material TextureOut_Out, out global::Stride.Core.Mathematics.Color4 Color_Out)
     {
-      var a_AYA77fRBS8MNfmbisnFwVw = __slot_AYA77fRBS8MNfmbisnFwVw;
+      var rotation = __slot_AYA77fRBS8MNfmbisnFwVw;
       // The incoming transform is scaled uniformly by 0.74 before the rotation. Reversing the
       // order would also change the rotation's result relative to the input.
-      const float Scale_vB63cXkYvLgLSi6iea3d2c = 0.74f;
-      global::Stride.Core.Mathematics.Matrix u_uf6pvuLApYSPNzUEJjsJbh = default;
-      _CoreLibBasics_._3D.Transform._Operations_.UniformScale(TransformIn_In, Scale_vB63cXkYvLgLSi6iea3d2c, ref u_uf6pvuLApYSPNzUEJjsJbh);
-      global::Stride.Core.Mathematics.Matrix u_o11bf2M3AV3Qfw8dYScppW = default;
+      const float scale = 0.74f;
+      global::Stride.Core.Mathematics.Matrix scaled = default;
+      _CoreLibBasics_._3D.Transform._Operations_.UniformScale(TransformIn_In, scale, ref scaled);
+      global::Stride.Core.Mathematics.Matrix rotated = default;
       // The rotation uses the static vector (0, 0.25, 0). The plane receives the result on every
       // call, regardless of Evaluate.
-      _CoreLibBasics_._3D.Transform._Operations_.Rotate(u_uf6pvuLApYSPNzUEJjsJbh, a_AYA77fRBS8MNfmbisnFwVw, ref u_o11bf2M3AV3Qfw8dYScppW);
-      const bool __cond_Transform_Out_aGA3iciBu5FMbGZZMFMe3m = true;
-      var _p_Transform_Out_aGA3iciBu5FMbGZZMFMe3m = this.__p_LF8KuwvAFLZLEznxEi8uJa;
-      if (__cond_Transform_Out_aGA3iciBu5FMbGZZMFMe3m)
-      {
-        _p_Transform_Out_aGA3iciBu5FMbGZZMFMe3m = this.__p_LF8KuwvAFLZLEznxEi8uJa.SetTransformation(u_o11bf2M3AV3Qfw8dYScppW);
-      }
+      _CoreLibBasics_._3D.Transform._Operations_.Rotate(scaled, rotation, ref rotated);
+      var plane = this.__p_LF8KuwvAFLZLEznxEi8uJa.SetTransformation(rotated);
       
       var i_ChkEvaluate = Evaluate_In;
       var i_ChkRes = Resolution_In;
@@ -58,7 +53,7 @@ namespace _Main_.Main
       Stride.Core.Mathematics.Color4 o_Color;
       // The per-branch state is restored on every call, even when disabled. Turning Evaluate off
       // therefore keeps the nodes built earlier rather than discarding them.
-      var _if_QCGtVqCFXevPySvbfDlDnt = global::VL.Core.CompilationHelper.Restore<global::_Main_.Main.StopWatchViz_KDQgT8RU7j0LoMKQGLgq9d.__CubnIlTF6GLMmqtxLPFdC4>(this.__if_QCGtVqCFXevPySvbfDlDnt, this.__GetContext__());
+      var branchState = global::VL.Core.CompilationHelper.Restore<global::_Main_.Main.StopWatchViz_KDQgT8RU7j0LoMKQGLgq9d.__CubnIlTF6GLMmqtxLPFdC4>(this.__if_QCGtVqCFXevPySvbfDlDnt, this.__GetContext__());
       // Texture, colour and material are produced only while Evaluate is true. Otherwise the fixed
       // outputs below are used.
       if (i_ChkEvaluate)
@@ -66,206 +61,191 @@ namespace _Main_.Main
         // All branch nodes are created once, on the first enabled frame, and are reused
         // afterwards. Creation order matters only because each node receives its own sub-context
         // id.
-        if (_if_QCGtVqCFXevPySvbfDlDnt is null)
+        if (branchState is null)
         {
-          _if_QCGtVqCFXevPySvbfDlDnt = new global::_Main_.Main.StopWatchViz_KDQgT8RU7j0LoMKQGLgq9d.__CubnIlTF6GLMmqtxLPFdC4
+          branchState = new global::_Main_.Main.StopWatchViz_KDQgT8RU7j0LoMKQGLgq9d.__CubnIlTF6GLMmqtxLPFdC4
           {
             // The group's input spread starts empty. It is refilled every frame by the builder.
             __pin_group_Input_In_DV6hyyDvk6xOAu4L6F5L7x = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Skia.ILayer>(),
           };
-          var c_DaCMEA8pLXYLcn9r80Ox9V = global::_VL_Skia_.Graphics.Skia.Layers.Segment_GZna11iNZrnOZuKfkW1Equ.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DaFFAO3uYXTQlu0d92Rw5G", 112540u));
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_DaCMEA8pLXYLcn9r80Ox9V = c_DaCMEA8pLXYLcn9r80Ox9V;
-          var c_VFqeVUMQg40OHQByVXUveR = global::_VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "VFzjKMNIg45JPAIwYCNnzD", 112639u));
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_VFqeVUMQg40OHQByVXUveR = c_VFqeVUMQg40OHQByVXUveR;
-          var c_GdR3JSd8dvBPaBCkkjPcdq = this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GdF3SPm8luKBmKQikjPprw", 112760u);
-          var c_a1Vb5AX1YSLM9airbPRT6e = global::_CoreLibBasics_.Animation.IFrameClock.Advanced._Operations_.CreateDefault();
+          branchState.__p_DaCMEA8pLXYLcn9r80Ox9V = global::_VL_Skia_.Graphics.Skia.Layers.Segment_GZna11iNZrnOZuKfkW1Equ.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DaFFAO3uYXTQlu0d92Rw5G", 112540u));
+          branchState.__p_VFqeVUMQg40OHQByVXUveR = global::_VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "VFzjKMNIg45JPAIwYCNnzD", 112639u));
+          var lfoContext = this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GdF3SPm8luKBmKQikjPprw", 112760u);
+          var frameClock = global::_CoreLibBasics_.Animation.IFrameClock.Advanced._Operations_.CreateDefault();
           // The LFO is created with the default frame clock, so it advances with frames rather
           // than with a caller-supplied clock.
-          var c_GdR3JSd8dvBPaBCkkjPcdq2 = global::_CoreLibBasics_.Animation.LFO_F48sA9CC7kzM1Y1LIpWRrD.Create(c_GdR3JSd8dvBPaBCkkjPcdq, c_a1Vb5AX1YSLM9airbPRT6e);
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_GdR3JSd8dvBPaBCkkjPcdq = c_GdR3JSd8dvBPaBCkkjPcdq2;
-          var c_EfI3Zng572yL1lRjcu3JqV = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "EfZ6Jfi013jJ6mKlrz5GcA", 112948u));
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_EfI3Zng572yL1lRjcu3JqV = c_EfI3Zng572yL1lRjcu3JqV;
-          var c_DV6hyyDvk6xOAu4L6F5L7x = global::_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DV5fucVuv7iQJb1M0X8P9j", 112995u));
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_DV6hyyDvk6xOAu4L6F5L7x = c_DV6hyyDvk6xOAu4L6F5L7x;
-          var c_RDZuTvj3frNQAEUCtVgyqE = global::_VL_Skia_.Graphics.Skia.Layers.Circle_PkBNwasMVJjOdYsVSPoZ1g.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "RDYwYmt8qdVZYBKRtOfveI", 113029u));
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_RDZuTvj3frNQAEUCtVgyqE = c_RDZuTvj3frNQAEUCtVgyqE;
-          var c_OMR5JXoC7QtMDrt5hb7bAR = global::_VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OMT1SWjC2SyYFvw6ht2bMA", 113091u));
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_OMR5JXoC7QtMDrt5hb7bAR = c_OMR5JXoC7QtMDrt5hb7bAR;
-          var c_DFivT0tggZpMH7QrAwPASD = global::_VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DFruG5xfaYdWQ2UxYmPQGK", 113191u));
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_DFivT0tggZpMH7QrAwPASD = c_DFivT0tggZpMH7QrAwPASD;
-          var c_MqOQlQtCb9PPm5zndrC36u = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.TextureMaterial_GcrZaZrLZ4ULleUejNKyEc.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "MqUVnJgOf1YMb1bqmgQ93q", 113241u));
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_MqOQlQtCb9PPm5zndrC36u = c_MqOQlQtCb9PPm5zndrC36u;
-          var c_Cr4jkqedTf6PPkKA5ouXMJ = global::VL.Core.CompilationHelper.CreateNodeById(this.__GetContext__(), "Blend", "Stride.Materials.MiscAttributes.Transparency");
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_Cr4jkqedTf6PPkKA5ouXMJ = c_Cr4jkqedTf6PPkKA5ouXMJ;
+          branchState.__p_GdR3JSd8dvBPaBCkkjPcdq = global::_CoreLibBasics_.Animation.LFO_F48sA9CC7kzM1Y1LIpWRrD.Create(lfoContext, frameClock);
+          branchState.__p_EfI3Zng572yL1lRjcu3JqV = global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "EfZ6Jfi013jJ6mKlrz5GcA", 112948u));
+          branchState.__p_DV6hyyDvk6xOAu4L6F5L7x = global::_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DV5fucVuv7iQJb1M0X8P9j", 112995u));
+          branchState.__p_RDZuTvj3frNQAEUCtVgyqE = global::_VL_Skia_.Graphics.Skia.Layers.Circle_PkBNwasMVJjOdYsVSPoZ1g.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "RDYwYmt8qdVZYBKRtOfveI", 113029u));
+          branchState.__p_OMR5JXoC7QtMDrt5hb7bAR = global::_VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OMT1SWjC2SyYFvw6ht2bMA", 113091u));
+          branchState.__p_DFivT0tggZpMH7QrAwPASD = global::_VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DFruG5xfaYdWQ2UxYmPQGK", 113191u));
+          branchState.__p_MqOQlQtCb9PPm5zndrC36u = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.TextureMaterial_GcrZaZrLZ4ULleUejNKyEc.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "MqUVnJgOf1YMb1bqmgQ93q", 113241u));
+          branchState.__p_Cr4jkqedTf6PPkKA5ouXMJ = global::VL.Core.CompilationHelper.CreateNodeById(this.__GetContext__(), "Blend", "Stride.Materials.MiscAttributes.Transparency");
         }
         
         var i_Cycles = Cycles_In;
-        var a_IHRvjjZqEdVNpl9NwlniRZ = __slot_IHRvjjZqEdVNpl9NwlniRZ;
+        var endColor = __slot_IHRvjjZqEdVNpl9NwlniRZ;
         var i_Stroke_Width = Stroke_Width_In;
         var i_Diameter = Diameter_In;
-        var a_IzMLKFLjLyINd14SafvX42 = __slot_IzMLKFLjLyINd14SafvX42;
+        var threshold = __slot_IzMLKFLjLyINd14SafvX42;
         // This static slot of 1.09 is the LFO's first input on every frame.
-        var u_7TawQRDfXCDMGuO1roNCxb = __slot_Af7OFSGoJg9Mu32nyF7m8V;
-        global::Stride.Core.Mathematics.Vector2 u_wSnaw6pPulaNgsQ52cS7Lo = new global::Stride.Core.Mathematics.Vector2(
+        var period = __slot_Af7OFSGoJg9Mu32nyF7m8V;
+        global::Stride.Core.Mathematics.Vector2 size = new global::Stride.Core.Mathematics.Vector2(
           i_Diameter,
           i_Diameter);
         
         // Cycles is compared against the static threshold of 0.4. The result feeds both the LFO's
         // second input and the TogEdge, so a single boolean drives the oscillator and decides when
         // it is reset.
-        var i_ChkCycles = i_Cycles >= a_IzMLKFLjLyINd14SafvX42;
-        const bool __cond_Count_ZUMYWO7D8Kzuizj9Sr0r1K = true;
-        var _p_Count_ZUMYWO7D8Kzuizj9Sr0r1K = _if_QCGtVqCFXevPySvbfDlDnt.__p_GdR3JSd8dvBPaBCkkjPcdq;
-        if (__cond_Count_ZUMYWO7D8Kzuizj9Sr0r1K)
-        {
-          _p_Count_ZUMYWO7D8Kzuizj9Sr0r1K = _if_QCGtVqCFXevPySvbfDlDnt.__p_GdR3JSd8dvBPaBCkkjPcdq.Update(u_7TawQRDfXCDMGuO1roNCxb, i_ChkCycles);
-        }
+        var i_ChkCycles = i_Cycles >= threshold;
+        var lfo = branchState.__p_GdR3JSd8dvBPaBCkkjPcdq.Update(period, i_ChkCycles);
         
         // TogEdge is updated every enabled frame with the same boolean. Its first out flag is what
         // triggers the Reset below, so the LFO only restarts when that flag is set, not every
         // frame the comparison holds.
-        var _p_Count_uZxROfWOCPBPHHAug2QHFg = _if_QCGtVqCFXevPySvbfDlDnt.__p_EfI3Zng572yL1lRjcu3JqV.Update(i_ChkCycles, out var _oc__p_Count_uZxROfWOCPBPHHAug2QHFg, out var _ord__p_Count_uZxROfWOCPBPHHAug2QHFg);
+        var togEdge = branchState.__p_EfI3Zng572yL1lRjcu3JqV.Update(i_ChkCycles, out var upEdge, out _);
         // The LFO instance that was just updated is the default. It is replaced by the reset
         // instance only when the edge flag fired, and whichever one results is stored back into
         // the state object.
-        var __p_ResetOnTicks_Out_4I66NQxkYa3NuL5pLflZUx = _p_Count_ZUMYWO7D8Kzuizj9Sr0r1K;
-        if (_oc__p_Count_uZxROfWOCPBPHHAug2QHFg)
+        var lfoAfterReset = lfo;
+        if (upEdge)
         {
-          __p_ResetOnTicks_Out_4I66NQxkYa3NuL5pLflZUx = _p_Count_ZUMYWO7D8Kzuizj9Sr0r1K.Reset();
+          lfoAfterReset = lfo.Reset();
         }
         
         // Only the float phase from GetValues is used. The bool and int outputs are read but do
         // not affect the drawing.
-        var __p_ResetOnTicks_Out_4I66NQxkYa3NuL52oAWVab = __p_ResetOnTicks_Out_4I66NQxkYa3NuL5pLflZUx.GetValues(out var floatValue_PWx5eRnioa22jwL507Y7wB, out var boolValue_PWx5eRnioa22jwL507Y7wB, out var intValue_PWx5eRnioa22jwL507Y7wB);
-        const float a_fromMin_WLzhxGCwrABO9erqkz6AwF = 0;
-        const float a_fromMax_WLzhxGCwrABO9erqkz6AwF = 1;
-        const float a_toMin_WLzhxGCwrABO9erqkz6AwF = 0;
-        const float a_toMax_WLzhxGCwrABO9erqkz6AwF = 0.5f;
+        var lfoAfterRead = lfoAfterReset.GetValues(out var phase, out var onNewCycle, out var cycleCount);
+        const float fromMin = 0;
+        const float fromMax = 1;
+        const float toMin = 0;
+        const float toMax = 0.5f;
         // The LFO phase is mapped from 0..1 into 0..0.5 before the sine. For example, a phase of
         // 0.5 becomes 0.25 and a phase of 1 becomes 0.5. Changing the 0.5 upper bound changes how
         // much of the sine cycle the colour pulse covers.
-        _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Map<float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(floatValue_PWx5eRnioa22jwL507Y7wB, a_fromMin_WLzhxGCwrABO9erqkz6AwF, a_fromMax_WLzhxGCwrABO9erqkz6AwF, a_toMin_WLzhxGCwrABO9erqkz6AwF, a_toMax_WLzhxGCwrABO9erqkz6AwF, out var __p_ResultMapped_Out_EYkX5YPOPwrLtVyLsCKwWP);
-        float brightness_okuhtk3VKr6ONiPxHybo6B = default;
+        _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Map<float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(phase, fromMin, fromMax, toMin, toMax, out var mappedPhase);
+        float brightness = default;
         // The brightness drives the colour interpolation below. It is not applied to the paint
         // directly.
-        _CoreLibBasics_.Math._Operations_.SineWave(__p_ResultMapped_Out_EYkX5YPOPwrLtVyLsCKwWP, ref brightness_okuhtk3VKr6ONiPxHybo6B);
-        global::Stride.Core.Mathematics.Color4 u_AQERZ4ZXlQCNIaZhhtrxRz = default;
+        _CoreLibBasics_.Math._Operations_.SineWave(mappedPhase, ref brightness);
+        global::Stride.Core.Mathematics.Color4 color = default;
         // HSVA interpolation goes from the static white input towards the static red slot,
         // weighted by brightness. The same colour is used for the ring stroke and returned as
         // Color_Out.
-        global::_CoreLibBasics_.Color.RGBA._Operations_.LerpHSVA(__c_UOTS6bW4EOaMIHahFi46BX, a_IHRvjjZqEdVNpl9NwlniRZ, brightness_okuhtk3VKr6ONiPxHybo6B, ref u_AQERZ4ZXlQCNIaZhhtrxRz);
-        var u_E4xlAtPOGlwPyrql7YcrUr = global::_VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
-        var __p_Join_Out_g6eOqQ4XhSvPAolyySOCZ7 = __c_Bi1WCbWZEnTMav9vThCUhB;
-        var __p_Cap_Out_G0RiDZtHylqP4qVM02ZYGw = __c_LfkeV7Gx4frNXDTZD6sqoe;
-        const float u_IPI7LAtZRSIQudcByQNz9h = 0;
+        global::_CoreLibBasics_.Color.RGBA._Operations_.LerpHSVA(__c_UOTS6bW4EOaMIHahFi46BX, endColor, brightness, ref color);
+        var ringBasePaint = global::_VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
+        var ringJoin = __c_Bi1WCbWZEnTMav9vThCUhB;
+        var ringCap = __c_LfkeV7Gx4frNXDTZD6sqoe;
+        const float ringMiter = 0;
         // The ring paint uses round joins and round caps, with the stroke width taken from the
         // caller. The zero passed last sits in the miter position.
-        var _p_VFqeVUMQg40OHQByVXUveR = _if_QCGtVqCFXevPySvbfDlDnt.__p_VFqeVUMQg40OHQByVXUveR.Update(u_E4xlAtPOGlwPyrql7YcrUr, u_AQERZ4ZXlQCNIaZhhtrxRz, i_Stroke_Width, __p_Join_Out_g6eOqQ4XhSvPAolyySOCZ7, __p_Cap_Out_G0RiDZtHylqP4qVM02ZYGw, u_IPI7LAtZRSIQudcByQNz9h, out var __p_Out_t7AYxEO4xhYM1TmVp7G7Yl);
-        var u_WY6b6lOoP8QPshF1HN25Q4 = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-        var __p_Anchor_Out_PKPDcBN5vowLbUuVAQXv1z = __c_TaY6hOjJ453Pkjg2S7BU5V;
-        const bool __p_SortPoints_Out_E8kha3Cav4lPK2iE58kivP = false;
-        const int __p_CornerArcSegments_Out_gjH93je3xrtPvJIdRsto3d = 64;
-        const bool __c_RightHanded_FX8WZIDEnc8LJ2h5uEzJdd = true;
-        global::_VL_Skia_.Graphics.Skia.Layers.PathLayer_C __p_Path_Out_BMrEaNwVqJWLnOOuj9kBjN = default;
+        var ringStroke = branchState.__p_VFqeVUMQg40OHQByVXUveR.Update(ringBasePaint, color, i_Stroke_Width, ringJoin, ringCap, ringMiter, out var ringPaint);
+        var segmentPosition = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+        var segmentAnchor = __c_TaY6hOjJ453Pkjg2S7BU5V;
+        const bool sortPoints = false;
+        const int cornerArcSegments = 64;
+        const bool rightHanded = true;
+        global::_VL_Skia_.Graphics.Skia.Layers.PathLayer_C ringPath = default;
         // The segment is centred, sized Diameter by Diameter, and takes Cycles as its sweep input.
         // Point sorting is off and 64 arc segments are used. It is updated after the stroke
         // because it consumes the stroke's output paint.
-        var _p_DaCMEA8pLXYLcn9r80Ox9V = _if_QCGtVqCFXevPySvbfDlDnt.__p_DaCMEA8pLXYLcn9r80Ox9V.Update(u_WY6b6lOoP8QPshF1HN25Q4, u_wSnaw6pPulaNgsQ52cS7Lo, __p_Anchor_Out_PKPDcBN5vowLbUuVAQXv1z, i_Cycles, __p_SortPoints_Out_E8kha3Cav4lPK2iE58kivP, __p_CornerArcSegments_Out_gjH93je3xrtPvJIdRsto3d, __p_Out_t7AYxEO4xhYM1TmVp7G7Yl, __c_RightHanded_FX8WZIDEnc8LJ2h5uEzJdd, ref __p_Path_Out_BMrEaNwVqJWLnOOuj9kBjN);
+        var segment = branchState.__p_DaCMEA8pLXYLcn9r80Ox9V.Update(segmentPosition, size, segmentAnchor, i_Cycles, sortPoints, cornerArcSegments, ringPaint, rightHanded, ref ringPath);
         // The colour is captured here so that the enabled branch always assigns o_Color before
         // leaving.
-        o_Color = u_AQERZ4ZXlQCNIaZhhtrxRz;
-        global::VL.Skia.ILayer zNPm3cldjucNtGGTjFp9xH = __p_Path_Out_BMrEaNwVqJWLnOOuj9kBjN;
-        const float __c_Division_Op_Numerator_JIteCSVVXJrPP3zTncDNpg = 0.5f;
+        o_Color = color;
+        global::VL.Skia.ILayer ringLayer = ringPath;
+        const float half = 0.5f;
         // The disc radius is half the diameter. For example, the default 0.95 gives 0.475, so the
         // disc matches the ring's extent.
-        var __c_Division_Op_Result_LcSuMRwATO8Ny7hxJ9MC1g = i_Diameter * __c_Division_Op_Numerator_JIteCSVVXJrPP3zTncDNpg;
-        var u_3BjNgQljMWlMdTGOSo0xzs = global::_VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
-        var a_Color_VMYpnAHV9P5NP9ojrQKWaz = __c_QjH8BnM2CskNivOy8gGs8r;
-        const float u_Alpha_yhhvih8QRJQQj2WuVzYIRV = 0.23f;
-        var u_Join_7ouHHyd8d7rO4wIkawGqp4 = __c_LLLqO4DSWwzQc1mvVinxhk;
-        var u_Cap_606Xp225a0oMaGFoGqiSsO = __c_MRSPkUhAwzWPwxIFARcazA;
-        const float u_Miter_JfEib6J5CCON79eHXmlg8P = 0;
-        // The backing disc uses the static colour (0, 0, 0, 0.49) with the 0.23 value in the next
-        // position, plus a miter join and butt cap. It must be updated before the circle that
+        var radius = i_Diameter * half;
+        var discBasePaint = global::_VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
+        var discColor = __c_QjH8BnM2CskNivOy8gGs8r;
+        const float discStrokeWidth = 0.23f;
+        var discJoin = __c_LLLqO4DSWwzQc1mvVinxhk;
+        var discCap = __c_MRSPkUhAwzWPwxIFARcazA;
+        const float discMiter = 0;
+        // The backing disc uses the static colour (0, 0, 0, 0.49) with a stroke width of 0.23,
+        // plus a miter join and butt cap. It must be updated before the circle that
         // consumes its paint.
-        var _p_OMR5JXoC7QtMDrt5hb7bAR = _if_QCGtVqCFXevPySvbfDlDnt.__p_OMR5JXoC7QtMDrt5hb7bAR.Update(u_3BjNgQljMWlMdTGOSo0xzs, a_Color_VMYpnAHV9P5NP9ojrQKWaz, u_Alpha_yhhvih8QRJQQj2WuVzYIRV, u_Join_7ouHHyd8d7rO4wIkawGqp4, u_Cap_606Xp225a0oMaGFoGqiSsO, u_Miter_JfEib6J5CCON79eHXmlg8P, out var __p_Out_2y28DVvES2uaqUhEk35Zhm);
-        var __c_BifRoetiaaVPDRibrpGm68_position = __c_BifRoetiaaVPDRibrpGm68;
-        var __c_Gml79fMuOovOaDDhsmXUpH_anchor = __c_Gml79fMuOovOaDDhsmXUpH;
-        const bool __p_AntiAliased_Out_EFMXlyt2a80N1ZcGxngfn3 = true;
+        var discStroke = branchState.__p_OMR5JXoC7QtMDrt5hb7bAR.Update(discBasePaint, discColor, discStrokeWidth, discJoin, discCap, discMiter, out var discPaint);
+        var discPosition = __c_BifRoetiaaVPDRibrpGm68;
+        var discAnchor = __c_Gml79fMuOovOaDDhsmXUpH;
+        const bool antiAliased = true;
         // The circle is anti-aliased and centred at the origin, using the shaded paint built
         // above.
-        var _p_RDZuTvj3frNQAEUCtVgyqE = _if_QCGtVqCFXevPySvbfDlDnt.__p_RDZuTvj3frNQAEUCtVgyqE.Update(__c_BifRoetiaaVPDRibrpGm68_position, __c_Division_Op_Result_LcSuMRwATO8Ny7hxJ9MC1g, __c_Gml79fMuOovOaDDhsmXUpH_anchor, __p_Out_2y28DVvES2uaqUhEk35Zhm, __p_AntiAliased_Out_EFMXlyt2a80N1ZcGxngfn3, out var p_Layer_Out_wFbEU2UH5YhM7EAPEm74nv);
-        const bool __c_UseTransforms_ycXpXxUnieVPE9vqYWlW01 = false;
-        const bool __c_On_gZ0n3xIARkC2g71Q20nflz = true;
+        var circle = branchState.__p_RDZuTvj3frNQAEUCtVgyqE.Update(discPosition, radius, discAnchor, discPaint, antiAliased, out var discLayer);
+        const bool useTransforms = false;
+        const bool on = true;
         // The collection builder reuses the spread stored in the state object with a capacity of
         // 2. The add order is the draw order: disc first, segment second, so the ring appears on
         // top of the disc. Swapping the two Adds would hide the ring.
-        var u_jilx85Q6cODNHqCZjpowzW = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::VL.Skia.ILayer>(_if_QCGtVqCFXevPySvbfDlDnt.__pin_group_Input_In_DV6hyyDvk6xOAu4L6F5L7x, 2);
-        u_jilx85Q6cODNHqCZjpowzW.Add(p_Layer_Out_wFbEU2UH5YhM7EAPEm74nv);
-        u_jilx85Q6cODNHqCZjpowzW.Add(zNPm3cldjucNtGGTjFp9xH);
-        var u_ExtCGlBheSavXyU8akYJOu = u_jilx85Q6cODNHqCZjpowzW.Commit();
+        var layersBuilder = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::VL.Skia.ILayer>(branchState.__pin_group_Input_In_DV6hyyDvk6xOAu4L6F5L7x, 2);
+        layersBuilder.Add(discLayer);
+        layersBuilder.Add(ringLayer);
+        var layers = layersBuilder.Commit();
         // The group does not apply transforms and is always on. Its layer output is the only input
         // to the texture.
-        var _p_DV6hyyDvk6xOAu4L6F5L7x = _if_QCGtVqCFXevPySvbfDlDnt.__p_DV6hyyDvk6xOAu4L6F5L7x.Update(u_ExtCGlBheSavXyU8akYJOu, __c_UseTransforms_ycXpXxUnieVPE9vqYWlW01, __c_On_gZ0n3xIARkC2g71Q20nflz, out var layer_Aljpti7KZwjO6MJXlQ3KvA);
+        var group = branchState.__p_DV6hyyDvk6xOAu4L6F5L7x.Update(layers, useTransforms, on, out var layer);
         // The texture is square at Resolution by Resolution. For example, the default 128 gives
         // 128×128. A resolution of zero or less yields an empty or invalid size.
-        var u_K06cWmBbqcuO5J20BJT2UN = new global::Stride.Core.Mathematics.Int2(i_ChkRes, i_ChkRes);
+        var textureSize = new global::Stride.Core.Mathematics.Int2(i_ChkRes, i_ChkRes);
         // Normalized space together with a transparent clear colour and UseAlpha leaves everything
         // outside the disc transparent in the texture.
         var i_Space = __c_VvSxWsuzZZOL0zA238HESe;
         const bool i_UseAlpha = true;
-        var __p_Clear_Color_Out_KOJCkwNRrGoMLJHflR4DGW = __c_RXtDz7d8WdTQLU0EPU61Lt;
-        var __c_GvlACTWW2TANOgNgQiwzk8_format = __c_GvlACTWW2TANOgNgQiwzk8;
-        var _p_DFivT0tggZpMH7QrAwPASD = _if_QCGtVqCFXevPySvbfDlDnt.__p_DFivT0tggZpMH7QrAwPASD.Update(layer_Aljpti7KZwjO6MJXlQ3KvA, u_K06cWmBbqcuO5J20BJT2UN, i_Space, i_UseAlpha, __p_Clear_Color_Out_KOJCkwNRrGoMLJHflR4DGW, __c_GvlACTWW2TANOgNgQiwzk8_format, out var __p_Texture_Out_00kCaaX8vUuL6ODxeeFIKq);
+        var clearColor = __c_RXtDz7d8WdTQLU0EPU61Lt;
+        var format = __c_GvlACTWW2TANOgNgQiwzk8;
+        var skiaTexture = branchState.__p_DFivT0tggZpMH7QrAwPASD.Update(layer, textureSize, i_Space, i_UseAlpha, clearColor, format, out var texture);
         // The material is built as a chain: texture, then fallback colour, then transparency. Each
         // setter returns the node that the next call uses, and the last result is the one stored.
-        var _p_SetTexture_MqOQlQtCb9PPm5zndrC36u = _if_QCGtVqCFXevPySvbfDlDnt.__p_MqOQlQtCb9PPm5zndrC36u.SetTexture(__p_Texture_Out_00kCaaX8vUuL6ODxeeFIKq);
-        var __c_FallbackColor_IJcklAs352FP58nqVoreq7 = __c_IJcklAs352FP58nqVoreq7;
-        var _p_SetFallbackColor_MqOQlQtCb9PPm5zndrC36u = _p_SetTexture_MqOQlQtCb9PPm5zndrC36u.SetFallbackColor(__c_FallbackColor_IJcklAs352FP58nqVoreq7);
-        var _p_Out_MUgj7sRfMV99m4Zk2wyUQS = true;
+        var materialWithTexture = branchState.__p_MqOQlQtCb9PPm5zndrC36u.SetTexture(texture);
+        var fallbackColor = __c_IJcklAs352FP58nqVoreq7;
+        var materialWithFallback = materialWithTexture.SetFallbackColor(fallbackColor);
+        var blendEnabled = true;
         // The Blend node's third input is written before its first output is read. The
         // transparency feature therefore reflects this frame's value.
-        VL.Core.CompilationHelper.WritePin<bool>(_if_QCGtVqCFXevPySvbfDlDnt.__p_Cr4jkqedTf6PPkKA5ouXMJ.Inputs[2], ref _p_Out_MUgj7sRfMV99m4Zk2wyUQS);
-        _if_QCGtVqCFXevPySvbfDlDnt.__p_Cr4jkqedTf6PPkKA5ouXMJ.Update();
-        VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(_if_QCGtVqCFXevPySvbfDlDnt.__p_Cr4jkqedTf6PPkKA5ouXMJ.Outputs[0], out var Node_AsTransparency_Out_519iVnthzEXQ3quhfUskGk);
+        VL.Core.CompilationHelper.WritePin<bool>(branchState.__p_Cr4jkqedTf6PPkKA5ouXMJ.Inputs[2], ref blendEnabled);
+        branchState.__p_Cr4jkqedTf6PPkKA5ouXMJ.Update();
+        VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(branchState.__p_Cr4jkqedTf6PPkKA5ouXMJ.Outputs[0], out var blendFeature);
         // The blend feature is widened to the transparency interface that SetTransparency expects.
-        Stride.Rendering.Materials.IMaterialTransparencyFeature p_Transparency_In_dlkluxY0cDqQ4l3lzikTET = Node_AsTransparency_Out_519iVnthzEXQ3quhfUskGk;
-        var _p_SetTransparency_MqOQlQtCb9PPm5zndrC36u = _p_SetFallbackColor_MqOQlQtCb9PPm5zndrC36u.SetTransparency(p_Transparency_In_dlkluxY0cDqQ4l3lzikTET);
-        Stride.Rendering.Material o_Material_cECuwKd9SZOUEXE0RN3AP0 = default;
-        var _p_MqOQlQtCb9PPm5zndrC36u = _p_SetTransparency_MqOQlQtCb9PPm5zndrC36u.Update(ref o_Material_cECuwKd9SZOUEXE0RN3AP0);
-        o_TextureMaterial = o_Material_cECuwKd9SZOUEXE0RN3AP0;
+        Stride.Rendering.Materials.IMaterialTransparencyFeature transparency = blendFeature;
+        var materialWithTransparency = materialWithFallback.SetTransparency(transparency);
+        Stride.Rendering.Material material = default;
+        var textureMaterial = materialWithTransparency.Update(ref material);
+        o_TextureMaterial = material;
         // In an immutable context, the state object is replaced only if some node instance changed
         // by reference. If every updated node is the same instance, the existing object is kept.
         if (this.__GetContext__().IsImmutable)
         {
-          _if_QCGtVqCFXevPySvbfDlDnt = (global::System.Object.ReferenceEquals(__p_ResetOnTicks_Out_4I66NQxkYa3NuL52oAWVab, _if_QCGtVqCFXevPySvbfDlDnt.__p_GdR3JSd8dvBPaBCkkjPcdq) && global::System.Object.ReferenceEquals(_p_Count_uZxROfWOCPBPHHAug2QHFg, _if_QCGtVqCFXevPySvbfDlDnt.__p_EfI3Zng572yL1lRjcu3JqV) && global::System.Object.ReferenceEquals(_p_VFqeVUMQg40OHQByVXUveR, _if_QCGtVqCFXevPySvbfDlDnt.__p_VFqeVUMQg40OHQByVXUveR) && global::System.Object.ReferenceEquals(_p_DaCMEA8pLXYLcn9r80Ox9V, _if_QCGtVqCFXevPySvbfDlDnt.__p_DaCMEA8pLXYLcn9r80Ox9V) && global::System.Object.ReferenceEquals(_p_OMR5JXoC7QtMDrt5hb7bAR, _if_QCGtVqCFXevPySvbfDlDnt.__p_OMR5JXoC7QtMDrt5hb7bAR) && global::System.Object.ReferenceEquals(_p_RDZuTvj3frNQAEUCtVgyqE, _if_QCGtVqCFXevPySvbfDlDnt.__p_RDZuTvj3frNQAEUCtVgyqE) && global::System.Object.ReferenceEquals(u_ExtCGlBheSavXyU8akYJOu, _if_QCGtVqCFXevPySvbfDlDnt.__pin_group_Input_In_DV6hyyDvk6xOAu4L6F5L7x) && global::System.Object.ReferenceEquals(_p_DV6hyyDvk6xOAu4L6F5L7x, _if_QCGtVqCFXevPySvbfDlDnt.__p_DV6hyyDvk6xOAu4L6F5L7x) && global::System.Object.ReferenceEquals(_p_DFivT0tggZpMH7QrAwPASD, _if_QCGtVqCFXevPySvbfDlDnt.__p_DFivT0tggZpMH7QrAwPASD) && global::System.Object.ReferenceEquals(_p_MqOQlQtCb9PPm5zndrC36u, _if_QCGtVqCFXevPySvbfDlDnt.__p_MqOQlQtCb9PPm5zndrC36u)) ? _if_QCGtVqCFXevPySvbfDlDnt : new global::_Main_.Main.StopWatchViz_KDQgT8RU7j0LoMKQGLgq9d.__CubnIlTF6GLMmqtxLPFdC4(_if_QCGtVqCFXevPySvbfDlDnt)
+          branchState = (global::System.Object.ReferenceEquals(lfoAfterRead, branchState.__p_GdR3JSd8dvBPaBCkkjPcdq) && global::System.Object.ReferenceEquals(togEdge, branchState.__p_EfI3Zng572yL1lRjcu3JqV) && global::System.Object.ReferenceEquals(ringStroke, branchState.__p_VFqeVUMQg40OHQByVXUveR) && global::System.Object.ReferenceEquals(segment, branchState.__p_DaCMEA8pLXYLcn9r80Ox9V) && global::System.Object.ReferenceEquals(discStroke, branchState.__p_OMR5JXoC7QtMDrt5hb7bAR) && global::System.Object.ReferenceEquals(circle, branchState.__p_RDZuTvj3frNQAEUCtVgyqE) && global::System.Object.ReferenceEquals(layers, branchState.__pin_group_Input_In_DV6hyyDvk6xOAu4L6F5L7x) && global::System.Object.ReferenceEquals(group, branchState.__p_DV6hyyDvk6xOAu4L6F5L7x) && global::System.Object.ReferenceEquals(skiaTexture, branchState.__p_DFivT0tggZpMH7QrAwPASD) && global::System.Object.ReferenceEquals(textureMaterial, branchState.__p_MqOQlQtCb9PPm5zndrC36u)) ? branchState : new global::_Main_.Main.StopWatchViz_KDQgT8RU7j0LoMKQGLgq9d.__CubnIlTF6GLMmqtxLPFdC4(branchState)
           {
-            __p_GdR3JSd8dvBPaBCkkjPcdq = __p_ResetOnTicks_Out_4I66NQxkYa3NuL52oAWVab,
-            __p_EfI3Zng572yL1lRjcu3JqV = _p_Count_uZxROfWOCPBPHHAug2QHFg,
-            __p_VFqeVUMQg40OHQByVXUveR = _p_VFqeVUMQg40OHQByVXUveR,
-            __p_DaCMEA8pLXYLcn9r80Ox9V = _p_DaCMEA8pLXYLcn9r80Ox9V,
-            __p_OMR5JXoC7QtMDrt5hb7bAR = _p_OMR5JXoC7QtMDrt5hb7bAR,
-            __p_RDZuTvj3frNQAEUCtVgyqE = _p_RDZuTvj3frNQAEUCtVgyqE,
-            __pin_group_Input_In_DV6hyyDvk6xOAu4L6F5L7x = u_ExtCGlBheSavXyU8akYJOu,
-            __p_DV6hyyDvk6xOAu4L6F5L7x = _p_DV6hyyDvk6xOAu4L6F5L7x,
-            __p_DFivT0tggZpMH7QrAwPASD = _p_DFivT0tggZpMH7QrAwPASD,
-            __p_MqOQlQtCb9PPm5zndrC36u = _p_MqOQlQtCb9PPm5zndrC36u,
+            __p_GdR3JSd8dvBPaBCkkjPcdq = lfoAfterRead,
+            __p_EfI3Zng572yL1lRjcu3JqV = togEdge,
+            __p_VFqeVUMQg40OHQByVXUveR = ringStroke,
+            __p_DaCMEA8pLXYLcn9r80Ox9V = segment,
+            __p_OMR5JXoC7QtMDrt5hb7bAR = discStroke,
+            __p_RDZuTvj3frNQAEUCtVgyqE = circle,
+            __pin_group_Input_In_DV6hyyDvk6xOAu4L6F5L7x = layers,
+            __p_DV6hyyDvk6xOAu4L6F5L7x = group,
+            __p_DFivT0tggZpMH7QrAwPASD = skiaTexture,
+            __p_MqOQlQtCb9PPm5zndrC36u = textureMaterial,
           };
         }
         else
         {
           // In a mutable context the same instances are written back in place, so the state
           // object's identity never changes.
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_GdR3JSd8dvBPaBCkkjPcdq = __p_ResetOnTicks_Out_4I66NQxkYa3NuL52oAWVab;
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_EfI3Zng572yL1lRjcu3JqV = _p_Count_uZxROfWOCPBPHHAug2QHFg;
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_VFqeVUMQg40OHQByVXUveR = _p_VFqeVUMQg40OHQByVXUveR;
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_DaCMEA8pLXYLcn9r80Ox9V = _p_DaCMEA8pLXYLcn9r80Ox9V;
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_OMR5JXoC7QtMDrt5hb7bAR = _p_OMR5JXoC7QtMDrt5hb7bAR;
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_RDZuTvj3frNQAEUCtVgyqE = _p_RDZuTvj3frNQAEUCtVgyqE;
-          _if_QCGtVqCFXevPySvbfDlDnt.__pin_group_Input_In_DV6hyyDvk6xOAu4L6F5L7x = u_ExtCGlBheSavXyU8akYJOu;
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_DV6hyyDvk6xOAu4L6F5L7x = _p_DV6hyyDvk6xOAu4L6F5L7x;
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_DFivT0tggZpMH7QrAwPASD = _p_DFivT0tggZpMH7QrAwPASD;
-          _if_QCGtVqCFXevPySvbfDlDnt.__p_MqOQlQtCb9PPm5zndrC36u = _p_MqOQlQtCb9PPm5zndrC36u;
+          branchState.__p_GdR3JSd8dvBPaBCkkjPcdq = lfoAfterRead;
+          branchState.__p_EfI3Zng572yL1lRjcu3JqV = togEdge;
+          branchState.__p_VFqeVUMQg40OHQByVXUveR = ringStroke;
+          branchState.__p_DaCMEA8pLXYLcn9r80Ox9V = segment;
+          branchState.__p_OMR5JXoC7QtMDrt5hb7bAR = discStroke;
+          branchState.__p_RDZuTvj3frNQAEUCtVgyqE = circle;
+          branchState.__pin_group_Input_In_DV6hyyDvk6xOAu4L6F5L7x = layers;
+          branchState.__p_DV6hyyDvk6xOAu4L6F5L7x = group;
+          branchState.__p_DFivT0tggZpMH7QrAwPASD = skiaTexture;
+          branchState.__p_MqOQlQtCb9PPm5zndrC36u = textureMaterial;
         }
       }
       else
@@ -277,16 +257,16 @@ namespace _Main_.Main
       
       // The material goes through S+H with Evaluate as its flag. The plane and TextureOut_Out use
       // the value read back from it, not o_TextureMaterial directly.
-      var _p_Set_Value_Out_0qHU16lUJ2xPDxrZSbNL3x = this.__p_Twi5d08KjdEOmy6JkMJhsC.SetValue(o_TextureMaterial, i_ChkEvaluate);
-      var _p_GetValue = _p_Set_Value_Out_0qHU16lUJ2xPDxrZSbNL3x.GetValue(out var value_UPHKEAei4VSM1Tpqpdhgj5);
-      const bool __p_isShadowCaster_Out_0sy9aysoTdkMSQkET8ZJ4z = false;
+      var sampleAndHold = this.__p_Twi5d08KjdEOmy6JkMJhsC.SetValue(o_TextureMaterial, i_ChkEvaluate);
+      var _p_GetValue = sampleAndHold.GetValue(out var heldMaterial);
+      const bool isShadowCaster = false;
       // The plane never casts shadows, and it is enabled only while Evaluate is true. When
       // disabled, the entity is still updated and returned, but hidden.
-      var __p_IsShadowCaster_Out_wzx8gJJ6xi6N1vE5l7riCb = _p_Transform_Out_aGA3iciBu5FMbGZZMFMe3m.SetMaterial(value_UPHKEAei4VSM1Tpqpdhgj5).SetIsShadowCaster(__p_isShadowCaster_Out_0sy9aysoTdkMSQkET8ZJ4z).SetEnabled(i_ChkEvaluate);
-      global::Stride.Engine.Entity o_Entity_GNkNo0mocOkwmv8ul12DeK = default;
-      var _p_Entity_Out = __p_IsShadowCaster_Out_wzx8gJJ6xi6N1vE5l7riCb.Update(ref o_Entity_GNkNo0mocOkwmv8ul12DeK);
-      Entity_Out = o_Entity_GNkNo0mocOkwmv8ul12DeK;
-      TextureOut_Out = value_UPHKEAei4VSM1Tpqpdhgj5;
+      var configuredPlane = plane.SetMaterial(heldMaterial).SetIsShadowCaster(isShadowCaster).SetEnabled(i_ChkEvaluate);
+      global::Stride.Engine.Entity entity = default;
+      var _p_Entity_Out = configuredPlane.Update(ref entity);
+      Entity_Out = entity;
+      TextureOut_Out = heldMaterial;
       Color_Out = o_Color;
       var __This = this;
       if (this.__GetContext__().IsImmutable)
@@ -294,12 +274,12 @@ namespace _Main_.Main
         // The outer instance follows the same rule as the state object. A new instance is created
         // only when the plane, Evaluate, Resolution, the state object or the S+H instance changed.
         // Otherwise the caller gets this same instance.
-        __This = (global::System.Object.ReferenceEquals(_p_Entity_Out, this.__p_LF8KuwvAFLZLEznxEi8uJa) && Evaluate_In == this.__slot_G8tLFUp3XLmLIvbkxio6IP && Resolution_In == this.__slot_DjjgiGI7GLdOeSg1DMu6ed && (object)_if_QCGtVqCFXevPySvbfDlDnt == this.__if_QCGtVqCFXevPySvbfDlDnt && global::System.Object.ReferenceEquals(_p_GetValue, this.__p_Twi5d08KjdEOmy6JkMJhsC)) ? __This : new global::_Main_.Main.StopWatchViz_KDQgT8RU7j0LoMKQGLgq9d(this)
+        __This = (global::System.Object.ReferenceEquals(_p_Entity_Out, this.__p_LF8KuwvAFLZLEznxEi8uJa) && Evaluate_In == this.__slot_G8tLFUp3XLmLIvbkxio6IP && Resolution_In == this.__slot_DjjgiGI7GLdOeSg1DMu6ed && (object)branchState == this.__if_QCGtVqCFXevPySvbfDlDnt && global::System.Object.ReferenceEquals(_p_GetValue, this.__p_Twi5d08KjdEOmy6JkMJhsC)) ? __This : new global::_Main_.Main.StopWatchViz_KDQgT8RU7j0LoMKQGLgq9d(this)
         {
           __p_LF8KuwvAFLZLEznxEi8uJa = _p_Entity_Out,
           __slot_G8tLFUp3XLmLIvbkxio6IP = Evaluate_In,
           __slot_DjjgiGI7GLdOeSg1DMu6ed = Resolution_In,
-          __if_QCGtVqCFXevPySvbfDlDnt = _if_QCGtVqCFXevPySvbfDlDnt,
+          __if_QCGtVqCFXevPySvbfDlDnt = branchState,
           __p_Twi5d08KjdEOmy6JkMJhsC = _p_GetValue,
         };
       }
@@ -308,7 +288,7 @@ namespace _Main_.Main
         this.__p_LF8KuwvAFLZLEznxEi8uJa = _p_Entity_Out;
         this.__slot_G8tLFUp3XLmLIvbkxio6IP = Evaluate_In;
         this.__slot_DjjgiGI7GLdOeSg1DMu6ed = Resolution_In;
-        this.__if_QCGtVqCFXevPySvbfDlDnt = _if_QCGtVqCFXevPySvbfDlDnt;
+        this.__if_QCGtVqCFXevPySvbfDlDnt = branchState;
         this.__p_Twi5d08KjdEOmy6JkMJhsC = _p_GetValue;
       }
       return __This;
