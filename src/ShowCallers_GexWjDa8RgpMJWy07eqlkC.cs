@@ -189,57 +189,55 @@ namespace _Main_.Main
             Stride.Engine.Entity __helpModel = default;
             // These locals read the static slots below, so editing a static slot changes every
             // instance.
-            var __s_JgfYGCiyEaZP1JCbnRJm4n = __slot_P42tKQdVc8uPH8eyNaV2CI;
-            var __s_fGHfjjR0McqN0KGITkYGaC = __slot_HGsqdt6ONBIPEd2uXsuYkd;
-            var __s_FkZ2DmoomgxO9u3Q2lmajT = __slot_FEVoyXYrASiNhmnXAcklbF;
-            var __s_QK5OI17v00RQYuHFyMWVrM = __slot_Hz3svr93uQxQN3WKURn1jt;
-            var __s_6pxbbgQfAG7MY8WMSMQOkx = __slot_Vkbn7vMe0Z4NgWuovKLSY8;
-            var __s_8MK9gaBlgAMLSSsOXSlpwA = __slot_IjwDOCfpf3NL2YLQvewVUq;
-            var __s_Iso9LnxHUD3NKEOfAMLN67 = __slot_Dlg7Kfq8KRnOeeJkZV8o1Z;
-            var __s_ERtCgagjQYGQAF9TGBQD9P = __slot_MUvg0LCGcVsOO8rQN39mKJ;
-            var __s_KF7zDbpE2ELLQ2rZC1JhDD = __slot_M15jdysM575MmA1LLQ4Rfa;
-            var __s_TbpcBo88TL8OQHofsa1VIT = __slot_GXqQsdtXCb5ON1hYWZRMM9;
-            var __s_YGoJvhLhXEnN3qDrPGWvft = __slot_AzmskHbU1eBM4bmjrZqrIG;
-            var __s_KzGRYvJ58bPMAr9HPLfqI6 = __slot_GRQrqOP6TKxNknCaDKDFtN;
-            var __s_HDgnfgWAcMYNrG2FMtG4c2 = __slot_OiUmYYf4uWHMajHTh4p5FW;
+            var __s_voiceRecPrefix = __slot_P42tKQdVc8uPH8eyNaV2CI;
+            var __s_textPosition = __slot_HGsqdt6ONBIPEd2uXsuYkd;
+            var __s_typefaceStyle = __slot_FEVoyXYrASiNhmnXAcklbF;
+            var __s_textSize = __slot_Hz3svr93uQxQN3WKURn1jt;
+            var __s_textureSize = __slot_Vkbn7vMe0Z4NgWuovKLSY8;
+            var __s_scaling = __slot_IjwDOCfpf3NL2YLQvewVUq;
+            var __s_rotation = __slot_Dlg7Kfq8KRnOeeJkZV8o1Z;
+            var __s_translation = __slot_MUvg0LCGcVsOO8rQN39mKJ;
+            var __s_planeSize = __slot_M15jdysM575MmA1LLQ4Rfa;
+            var __s_helpScaling = __slot_GXqQsdtXCb5ON1hYWZRMM9;
+            var __s_helpRotation = __slot_AzmskHbU1eBM4bmjrZqrIG;
+            var __s_helpTranslation = __slot_GRQrqOP6TKxNknCaDKDFtN;
+            var __s_helpPlaneSize = __slot_OiUmYYf4uWHMajHTh4p5FW;
             var __s_helpTextPosition = __slot_UUQWNhUDa0BQaKaUotvXuC;
-            var __s_CUVOGZZVZwhPgUCDzsKSGy = __slot_VVLGv38yCE0ObqfqA4ofUV;
-            var __s_N1LA8v0yVZVO8e07jLHzDN = __slot_TANT0FbYusaL3c4vd2wK0n;
-            var __s_LyEddfBIEkCQqdJl9NpF0v = __slot_TETmmLzq2KBPEE3DoK2R1b;
-            var __s_FwjoghHzlALQ0Mj3w4GlB0 = __slot_P6xs7Dh7stUOlnQeoVvkR3;
-            var __s_DKxSEcpWOsCMTZ1MGfwd86 = VL.Lib.Primitive.StringExtensions.CRLF;
+            var __s_helpTypefaceStyle = __slot_VVLGv38yCE0ObqfqA4ofUV;
+            var __s_helpTextSize = __slot_TANT0FbYusaL3c4vd2wK0n;
+            var __s_helpLayoutSize = __slot_TETmmLzq2KBPEE3DoK2R1b;
+            var __s_helpTextureSize = __slot_P6xs7Dh7stUOlnQeoVvkR3;
+            var __s_crlf = VL.Lib.Primitive.StringExtensions.CRLF;
             // Header example: "VoiceRec: " + "hallo" + CRLF + CRLF gives the first line followed
             // by one blank line.
-            var __s_JoNNhcetZkMLVNZJ7Ppj6j = VL.Lib.Primitive.StringExtensions.Plus(VL.Lib.Primitive.StringExtensions.Plus(VL.Lib.Primitive.StringExtensions.Plus(__s_JgfYGCiyEaZP1JCbnRJm4n, VoiceRecMsg_In), __s_DKxSEcpWOsCMTZ1MGfwd86), __s_DKxSEcpWOsCMTZ1MGfwd86);
+            var __s_header = VL.Lib.Primitive.StringExtensions.Plus(VL.Lib.Primitive.StringExtensions.Plus(VL.Lib.Primitive.StringExtensions.Plus(__s_voiceRecPrefix, VoiceRecMsg_In), __s_crlf), __s_crlf);
             // Running text of all caller blocks, appended to in input order.
-            var __s_Fml997JgsnmPY3dg3DR8Ko = "";
+            var __s_callerBlocks = "";
             // Running count of callers whose switch position equals the reference value. It is
             // carried from one caller to the next.
-            var __s_GfRz2KiKFg8LtZ9vrHpBMB = 0;
+            var __s_runningOpenCount = 0;
             // A null manager means no state yet. An empty manager makes MoveNext fail for every
             // caller, which creates fresh elements.
-            var __iter_Et04RtitPwZMwRRf6LGAUu = __loop_Et04RtitPwZMwRRf6LGAUu ?? new VL.Lib.Runtime.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>));
-            var __iterator = __iter_Et04RtitPwZMwRRf6LGAUu.GetIterator(__GetContext__());
+            var __loopState = __loop_Et04RtitPwZMwRRf6LGAUu ?? new VL.Lib.Runtime.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>));
+            var __iterator = __loopState.GetIterator(__GetContext__());
             // The capacity of 16 is only an initial hint. More callers grow the builders.
-            var __builder_LwVuPNBMfMMQBSzv6Ae8Ib = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_LwVuPNBMfMMQBSzv6Ae8Ib, 16);
-            var __builder_VYbYDxkwa3nPUgRNMqFvKC = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_VYbYDxkwa3nPUgRNMqFvKC, 16);
-            var __builder_OMssvx8Lm8ZM7EoziwdrAe = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_OMssvx8Lm8ZM7EoziwdrAe, 16);
+            var __callerIndexBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_LwVuPNBMfMMQBSzv6Ae8Ib, 16);
+            var __openedEdgeBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_VYbYDxkwa3nPUgRNMqFvKC, 16);
+            var __helpInstructionBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_OMssvx8Lm8ZM7EoziwdrAe, 16);
             try
             {
                 // The position in the input, recorded per caller so that a later selection can map
                 // opened edges back to help texts.
-                var __index_LwVuPNBMfMMQBSzv6Ae8Ib = 0;
+                var __callerIndex = 0;
 
                 foreach (var Caller_In in Input_In)
                 {
-                    int __index_MInLUOX9bO1P6uTIzZl1gm = __index_LwVuPNBMfMMQBSzv6Ae8Ib;
-
                     // Reuses the element stored for this position on the last frame. If this frame
                     // has more callers, a new element and a new TogEdge are created, and that
                     // TogEdge starts with no history.
-                    if (!__iterator.MoveNext<__EdBNW7dXVd2NsaFmXBWrcR>(out var __element_EdBNW7dXVd2NsaFmXBWrcR))
+                    if (!__iterator.MoveNext<__EdBNW7dXVd2NsaFmXBWrcR>(out var __callerState))
                     {
-                        __element_EdBNW7dXVd2NsaFmXBWrcR = new __EdBNW7dXVd2NsaFmXBWrcR()
+                        __callerState = new __EdBNW7dXVd2NsaFmXBWrcR()
                         {
                             __pin_group_Input_In_FCKw5IvEtGPMShqS3Q5bLx = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>(),
 
@@ -247,284 +245,274 @@ namespace _Main_.Main
 
                             __pin_group_Input_In_GafzGLN4vQBPT1Hyy0NiMt = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>()
                         };
-                        __iterator.Add(__element_EdBNW7dXVd2NsaFmXBWrcR);
-                        var __p_UN0xeAJxNMiPpwXxHdFdZQ = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "UN5cnCErZUuPilVgEdSgHH", 97483));
-                        __element_EdBNW7dXVd2NsaFmXBWrcR.__p_UN0xeAJxNMiPpwXxHdFdZQ = __p_UN0xeAJxNMiPpwXxHdFdZQ;
+                        __iterator.Add(__callerState);
+                        __callerState.__p_UN0xeAJxNMiPpwXxHdFdZQ = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "UN5cnCErZUuPilVgEdSgHH", 97483));
                     }
 
                     // Caption strings come from the static slots, so all callers share the same
                     // labels.
-                    var __s_Caller_Out_GAUn8UHdcV4Ncoju1l93WR = __slot_GAUn8UHdcV4Ncoju1l93WR;
-                    var __s_PhoneNumber_Out_KLmQ6RsyXidN6s53Yoptm7 = __slot_KLmQ6RsyXidN6s53Yoptm7;
-                    var __s_State_Out_JyzsBQg4WBuLbxs9oLmRVU = __slot_JyzsBQg4WBuLbxs9oLmRVU;
-                    var __s_StateTime_Out_IZac6rl3ZZlPQKYhAjIz2e = __slot_IZac6rl3ZZlPQKYhAjIz2e;
-                    var __s_WaitsForOp_Out_MVaNWS6CLPqNwu4VPnNZsc = __slot_MVaNWS6CLPqNwu4VPnNZsc;
-                    var __s_KnowsNumber_Out_HIHnm8qbxucMHNWqWU4A19 = __slot_HIHnm8qbxucMHNWqWU4A19;
-                    var __s_ReqStatus_Out_KCgKczM0YI3LAVGEqSpDyS = __slot_KCgKczM0YI3LAVGEqSpDyS;
-                    var __s_ConnectedToOp_Out_FiPx7IcmBesOa6HXBs1mqG = __slot_FiPx7IcmBesOa6HXBs1mqG;
-                    var __s_ToggleSwitchPos_Out_RMSIbvZZcqAOZtyu98WnSe = __slot_RMSIbvZZcqAOZtyu98WnSe;
-                    var __s_RequestNr_Out_A891x4moK61MqC5HmQ0NOk = __slot_A891x4moK61MqC5HmQ0NOk;
-                    var __s_Valid_Out_PfbMGWlzGPaPy84VOGKlSC = __slot_PfbMGWlzGPaPy84VOGKlSC;
-                    var __s_HasChangedRec_Out_CDKLWQUH1WTNln7GAlXaTB = __slot_CDKLWQUH1WTNln7GAlXaTB;
-                    var __s_ConnectedToRec_Out_VoVf83EFj50QDXtKEUvUVu = __slot_VoVf83EFj50QDXtKEUvUVu;
-                    var __s_HasChangedOp_Out_EUxPDw7dyKKN4Kfhmchjcb = __slot_EUxPDw7dyKKN4Kfhmchjcb;
-                    var __s_BlockFallBack_Out_GcnLdzTMkbFP38JFKgR4k2 = __slot_GcnLdzTMkbFP38JFKgR4k2;
-                    var __s_HelpInstruction_Out_JupX1a9vGV9LInPCRMQLeO = __slot_JupX1a9vGV9LInPCRMQLeO;
+                    var __s_requestNrCaption = __slot_GAUn8UHdcV4Ncoju1l93WR;
+                    var __s_phoneNumberCaption = __slot_KLmQ6RsyXidN6s53Yoptm7;
+                    var __s_stateCaption = __slot_JyzsBQg4WBuLbxs9oLmRVU;
+                    var __s_stateTimeCaption = __slot_IZac6rl3ZZlPQKYhAjIz2e;
+                    var __s_waitsForOpCaption = __slot_MVaNWS6CLPqNwu4VPnNZsc;
+                    var __s_knowsNumberCaption = __slot_HIHnm8qbxucMHNWqWU4A19;
+                    var __s_reqStatusCaption = __slot_KCgKczM0YI3LAVGEqSpDyS;
+                    var __s_connectedToOpCaption = __slot_FiPx7IcmBesOa6HXBs1mqG;
+                    var __s_toggleSwitchPosCaption = __slot_RMSIbvZZcqAOZtyu98WnSe;
+                    var __s_openSwitchPos = __slot_A891x4moK61MqC5HmQ0NOk;
+                    var __s_recNo = __slot_PfbMGWlzGPaPy84VOGKlSC;
+                    var __s_recYes = __slot_CDKLWQUH1WTNln7GAlXaTB;
+                    var __s_connectedToRecCaption = __slot_VoVf83EFj50QDXtKEUvUVu;
+                    var __s_opNo = __slot_EUxPDw7dyKKN4Kfhmchjcb;
+                    var __s_opYes = __slot_GcnLdzTMkbFP38JFKgR4k2;
+                    var __s_helpInstructionCaption = __slot_JupX1a9vGV9LInPCRMQLeO;
                     // Discarded outputs are caller data not shown on the panel.
                     Caller_In.GetCaller(out var State_Out, out _, out var StateTime_Out, out _, out _, out var WaitsForOp_Out, out var PhoneNumber_Out, out _, out var FirstName_Out, out var LastName_Out, out var Sex_Out, out var Company_Out, out var Profession_Out, out _, out _, out _, out _, out _, out _, out _);
                     Caller_In.GetRecProperties(out var RequestNr_Out, out var ReqStatus_Out, out var KnowsNumber_Out, out _, out _);
                     // The request number is shown after "ReqNmbr: ". It is added as the sixth
                     // line, not the first.
-                    var __s_Caller_Out_Jn4JcXgAMcdP7xaC3dcefY = VL.Lib.Primitive.Object.ObjectHelpers.ToString(RequestNr_Out);
-                    var __s_Caller_Out_EUjkEgsveZJP4OPagk8WFv = VL.Lib.Primitive.StringExtensions.Plus(__s_Caller_Out_GAUn8UHdcV4Ncoju1l93WR, __s_Caller_Out_Jn4JcXgAMcdP7xaC3dcefY);
-                    var __s_PhoneNumber_Out_FCNSzwdEqsfPAcyHng96Jw = VL.Lib.Primitive.Object.ObjectHelpers.ToString(PhoneNumber_Out);
-                    var __s_PhoneNumber_Out_PswIcldC1OAQxeK5SasVM0 = VL.Lib.Primitive.StringExtensions.Plus(__s_PhoneNumber_Out_KLmQ6RsyXidN6s53Yoptm7, __s_PhoneNumber_Out_FCNSzwdEqsfPAcyHng96Jw);
-                    var __s_State_Out_IC5avsSarZDOe6DucJ2U6g = VL.Lib.Primitive.StringExtensions.Plus(__s_State_Out_JyzsBQg4WBuLbxs9oLmRVU, State_Out);
-                    var __s_StateTime_Out_B3UyQjShD9vOi6mBnoEuvA = VL.Lib.Primitive.Object.ObjectHelpers.ToString(StateTime_Out);
+                    var __s_requestNrText = VL.Lib.Primitive.Object.ObjectHelpers.ToString(RequestNr_Out);
+                    var __s_requestNrLine = VL.Lib.Primitive.StringExtensions.Plus(__s_requestNrCaption, __s_requestNrText);
+                    var __s_phoneNumberText = VL.Lib.Primitive.Object.ObjectHelpers.ToString(PhoneNumber_Out);
+                    var __s_phoneNumberLine = VL.Lib.Primitive.StringExtensions.Plus(__s_phoneNumberCaption, __s_phoneNumberText);
+                    var __s_stateLine = VL.Lib.Primitive.StringExtensions.Plus(__s_stateCaption, State_Out);
+                    var __s_stateTimeText = VL.Lib.Primitive.Object.ObjectHelpers.ToString(StateTime_Out);
                     // The "StateTime" label has no separator, so the value follows it directly.
-                    var __s_StateTime_Out_WJXdSnGOTbMM2JiEz5VXId = VL.Lib.Primitive.StringExtensions.Plus(__s_StateTime_Out_IZac6rl3ZZlPQKYhAjIz2e, __s_StateTime_Out_B3UyQjShD9vOi6mBnoEuvA);
-                    var __s_WaitsForOp_Out_FwFHXH6UhRIOaR9KLGUq5a = VL.Lib.Primitive.Object.ObjectHelpers.ToString(WaitsForOp_Out);
-                    var __s_WaitsForOp_Out_DvqEKeXr6ocOy5eEnakE3M = VL.Lib.Primitive.StringExtensions.Plus(__s_WaitsForOp_Out_MVaNWS6CLPqNwu4VPnNZsc, __s_WaitsForOp_Out_FwFHXH6UhRIOaR9KLGUq5a);
-                    var __s_KnowsNumber_Out_Bt2iUAQLkv9PJ9aMTWFqq6 = VL.Lib.Primitive.Object.ObjectHelpers.ToString(KnowsNumber_Out);
-                    var __s_KnowsNumber_Out_SenVMsObddwNV55U38Ifch = VL.Lib.Primitive.StringExtensions.Plus(__s_KnowsNumber_Out_HIHnm8qbxucMHNWqWU4A19, __s_KnowsNumber_Out_Bt2iUAQLkv9PJ9aMTWFqq6);
-                    var __s_ReqStatus_Out_G9Nt3NHdWZvNIaMtMYMLss = VL.Lib.Primitive.StringExtensions.Plus(__s_ReqStatus_Out_KCgKczM0YI3LAVGEqSpDyS, ReqStatus_Out);
+                    var __s_stateTimeLine = VL.Lib.Primitive.StringExtensions.Plus(__s_stateTimeCaption, __s_stateTimeText);
+                    var __s_waitsForOpText = VL.Lib.Primitive.Object.ObjectHelpers.ToString(WaitsForOp_Out);
+                    var __s_waitsForOpLine = VL.Lib.Primitive.StringExtensions.Plus(__s_waitsForOpCaption, __s_waitsForOpText);
+                    var __s_knowsNumberText = VL.Lib.Primitive.Object.ObjectHelpers.ToString(KnowsNumber_Out);
+                    var __s_knowsNumberLine = VL.Lib.Primitive.StringExtensions.Plus(__s_knowsNumberCaption, __s_knowsNumberText);
+                    var __s_reqStatusLine = VL.Lib.Primitive.StringExtensions.Plus(__s_reqStatusCaption, ReqStatus_Out);
                     Caller_In.GetPatchboardFlags(out _, out var ToggleSwitchPos_Out, out _, out _, out _, out var ConnectedToOp_Out, out var ConnectedToRec_Out, out _);
                     // Converting the bool gives 0 for false and 1 for true, which picks a slice of
                     // the two-entry spread below.
-                    var __select_index_FL0CfsHcMIxMWtzLwgFKLn = System.Convert.ToInt32(ConnectedToOp_Out);
+                    var __opIndex = System.Convert.ToInt32(ConnectedToOp_Out);
                     // Slice 0 is "NO" and slice 1 is "YES". A connected caller shows
                     // "ConnectedToOp:YES". Reordering the two Adds swaps the meaning.
-                    var __builder_FCKw5IvEtGPMShqS3Q5bLx = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__element_EdBNW7dXVd2NsaFmXBWrcR.__pin_group_Input_In_FCKw5IvEtGPMShqS3Q5bLx, 2);
-                    __builder_FCKw5IvEtGPMShqS3Q5bLx.Add(__s_HasChangedOp_Out_EUxPDw7dyKKN4Kfhmchjcb);
-                    __builder_FCKw5IvEtGPMShqS3Q5bLx.Add(__s_BlockFallBack_Out_GcnLdzTMkbFP38JFKgR4k2);
-                    var __select_slices_A442S6ORJrEOueZPDJjqr9 = __builder_FCKw5IvEtGPMShqS3Q5bLx.Commit();
-                    _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(__select_index_FL0CfsHcMIxMWtzLwgFKLn, __select_slices_A442S6ORJrEOueZPDJjqr9, out var __switch_selection_result_lXXbmZlJiLLsMgOJNHGHCj);
-                    var __s_EdaHiAooYWDw9nf4EUAoh2 = VL.Lib.Primitive.StringExtensions.Plus(__s_ConnectedToOp_Out_FiPx7IcmBesOa6HXBs1mqG, __switch_selection_result_lXXbmZlJiLLsMgOJNHGHCj);
+                    var __opChoiceBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__callerState.__pin_group_Input_In_FCKw5IvEtGPMShqS3Q5bLx, 2);
+                    __opChoiceBuilder.Add(__s_opNo);
+                    __opChoiceBuilder.Add(__s_opYes);
+                    var __opChoices = __opChoiceBuilder.Commit();
+                    _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(__opIndex, __opChoices, out var __opChoice);
+                    var __s_connectedToOpLine = VL.Lib.Primitive.StringExtensions.Plus(__s_connectedToOpCaption, __opChoice);
                     // Same rule for the receiver flag: false shows "NO" and true shows "YES".
-                    var __select_index_FGSHeff87lRL7fseCZ1pO6 = System.Convert.ToInt32(ConnectedToRec_Out);
+                    var __recIndex = System.Convert.ToInt32(ConnectedToRec_Out);
                     // The builder reuses the previous frame's spread when the content is
                     // unchanged. The immutable check further down relies on this.
-                    var __builder_DwvbUcV55LwLUBM8jEzjpi = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__element_EdBNW7dXVd2NsaFmXBWrcR.__pin_group_Input_In_DwvbUcV55LwLUBM8jEzjpi, 2);
-                    __builder_DwvbUcV55LwLUBM8jEzjpi.Add(__s_Valid_Out_PfbMGWlzGPaPy84VOGKlSC);
-                    __builder_DwvbUcV55LwLUBM8jEzjpi.Add(__s_HasChangedRec_Out_CDKLWQUH1WTNln7GAlXaTB);
-                    var __select_slices_HkV6RF7EtCQgRQQUNehfMv = __builder_DwvbUcV55LwLUBM8jEzjpi.Commit();
-                    _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(__select_index_FGSHeff87lRL7fseCZ1pO6, __select_slices_HkV6RF7EtCQgRQQUNehfMv, out var __switch_selection_result_O2q8AAbL31IMPm9YYFsmQd);
-                    var __s_Mj6kRaZf7snNtqKKISisEg = VL.Lib.Primitive.StringExtensions.Plus(__s_ConnectedToRec_Out_VoVf83EFj50QDXtKEUvUVu, __switch_selection_result_O2q8AAbL31IMPm9YYFsmQd);
+                    var __recChoiceBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__callerState.__pin_group_Input_In_DwvbUcV55LwLUBM8jEzjpi, 2);
+                    __recChoiceBuilder.Add(__s_recNo);
+                    __recChoiceBuilder.Add(__s_recYes);
+                    var __recChoices = __recChoiceBuilder.Commit();
+                    _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(__recIndex, __recChoices, out var __recChoice);
+                    var __s_connectedToRecLine = VL.Lib.Primitive.StringExtensions.Plus(__s_connectedToRecCaption, __recChoice);
                     var __s_ToggleSwitchPos_Text = VL.Lib.Primitive.Object.ObjectHelpers.ToString(ToggleSwitchPos_Out);
-                    var __s_ToggleSwitchPos_Line = VL.Lib.Primitive.StringExtensions.Plus(__s_ToggleSwitchPos_Out_RMSIbvZZcqAOZtyu98WnSe, __s_ToggleSwitchPos_Text);
+                    var __s_ToggleSwitchPos_Line = VL.Lib.Primitive.StringExtensions.Plus(__s_toggleSwitchPosCaption, __s_ToggleSwitchPos_Text);
                     // Example: "Ann" and "Lee" give "Name: Ann Lee".
-                    var __s_Name_Out_PaenJbmO0VY8Rt8NWb79Tq = VL.Lib.Primitive.StringExtensions.Plus(VL.Lib.Primitive.StringExtensions.Plus(VL.Lib.Primitive.StringExtensions.Plus("Name: ", FirstName_Out), " "), LastName_Out);
+                    var __s_nameLine = VL.Lib.Primitive.StringExtensions.Plus(VL.Lib.Primitive.StringExtensions.Plus(VL.Lib.Primitive.StringExtensions.Plus("Name: ", FirstName_Out), " "), LastName_Out);
                     // Unlike the other captions, "Sex:" has no space after the colon.
-                    var __s_Sex_Out_JFAHApuKzW1OyTdfc8JEmO = VL.Lib.Primitive.StringExtensions.Plus("Sex:", Sex_Out);
-                    var __s_Company_Out_Oer7M7qbs6MNDQldC67mo5 = VL.Lib.Primitive.StringExtensions.Plus("Company: ", Company_Out);
-                    var __s_Profession_Out_CsGE4KITn85OOCxmgl0w30 = VL.Lib.Primitive.StringExtensions.Plus("Profession: ", Profession_Out);
+                    var __s_sexLine = VL.Lib.Primitive.StringExtensions.Plus("Sex:", Sex_Out);
+                    var __s_companyLine = VL.Lib.Primitive.StringExtensions.Plus("Company: ", Company_Out);
+                    var __s_professionLine = VL.Lib.Primitive.StringExtensions.Plus("Profession: ", Profession_Out);
                     // The help text is read here for the panel line and read again later for the
                     // help-panel spread.
                     Caller_In.GetHelpInstructions(out var __s_HelpInstruction_Out_Before);
-                    var __s_HelpInstruction_Out_OpWHfgbuxaPMx8MNFzVeNt = VL.Lib.Primitive.StringExtensions.Plus(__s_HelpInstruction_Out_JupX1a9vGV9LInPCRMQLeO, __s_HelpInstruction_Out_Before);
+                    var __s_helpInstructionLine = VL.Lib.Primitive.StringExtensions.Plus(__s_helpInstructionCaption, __s_HelpInstruction_Out_Before);
                     // Fifteen lines per caller. Their order here is the order shown on the panel.
-                    var __builder_GafzGLN4vQBPT1Hyy0NiMt = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__element_EdBNW7dXVd2NsaFmXBWrcR.__pin_group_Input_In_GafzGLN4vQBPT1Hyy0NiMt, 15);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_PhoneNumber_Out_PswIcldC1OAQxeK5SasVM0);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_State_Out_IC5avsSarZDOe6DucJ2U6g);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_StateTime_Out_WJXdSnGOTbMM2JiEz5VXId);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_WaitsForOp_Out_DvqEKeXr6ocOy5eEnakE3M);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_KnowsNumber_Out_SenVMsObddwNV55U38Ifch);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_Caller_Out_EUjkEgsveZJP4OPagk8WFv);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_ReqStatus_Out_G9Nt3NHdWZvNIaMtMYMLss);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_EdaHiAooYWDw9nf4EUAoh2);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_Mj6kRaZf7snNtqKKISisEg);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_ToggleSwitchPos_Line);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_Name_Out_PaenJbmO0VY8Rt8NWb79Tq);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_Sex_Out_JFAHApuKzW1OyTdfc8JEmO);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_Company_Out_Oer7M7qbs6MNDQldC67mo5);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_Profession_Out_CsGE4KITn85OOCxmgl0w30);
-                    __builder_GafzGLN4vQBPT1Hyy0NiMt.Add(__s_HelpInstruction_Out_OpWHfgbuxaPMx8MNFzVeNt);
-                    var __callerLines = __builder_GafzGLN4vQBPT1Hyy0NiMt.Commit();
+                    var __callerLineBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__callerState.__pin_group_Input_In_GafzGLN4vQBPT1Hyy0NiMt, 15);
+                    __callerLineBuilder.Add(__s_phoneNumberLine);
+                    __callerLineBuilder.Add(__s_stateLine);
+                    __callerLineBuilder.Add(__s_stateTimeLine);
+                    __callerLineBuilder.Add(__s_waitsForOpLine);
+                    __callerLineBuilder.Add(__s_knowsNumberLine);
+                    __callerLineBuilder.Add(__s_requestNrLine);
+                    __callerLineBuilder.Add(__s_reqStatusLine);
+                    __callerLineBuilder.Add(__s_connectedToOpLine);
+                    __callerLineBuilder.Add(__s_connectedToRecLine);
+                    __callerLineBuilder.Add(__s_ToggleSwitchPos_Line);
+                    __callerLineBuilder.Add(__s_nameLine);
+                    __callerLineBuilder.Add(__s_sexLine);
+                    __callerLineBuilder.Add(__s_companyLine);
+                    __callerLineBuilder.Add(__s_professionLine);
+                    __callerLineBuilder.Add(__s_helpInstructionLine);
+                    var __callerLines = __callerLineBuilder.Commit();
                     _VL_Collections_.Collections.Spread._Operations_.Cons<string>(__callerLines, out var __joinedCallerLines);
                     // The switch counts as open when its position equals the static reference
                     // value, which is 0 here.
-                    var __isSwitchOpen = ToggleSwitchPos_Out == __s_RequestNr_Out_A891x4moK61MqC5HmQ0NOk;
+                    var __isSwitchOpen = ToggleSwitchPos_Out == __s_openSwitchPos;
                     // ToInt32 maps true to 1, so this adds one for each caller that matches.
-                    var __openCount = VL.Lib.Primitive.IntegerConversions.ToInt32(__isSwitchOpen) + __s_GfRz2KiKFg8LtZ9vrHpBMB;
+                    var __openCount = VL.Lib.Primitive.IntegerConversions.ToInt32(__isSwitchOpen) + __s_runningOpenCount;
                     // TogEdge reports true only on the frame the comparison turns true. A caller
                     // whose switch stays open reports it once, not every frame.
-                    var __togEdge = __element_EdBNW7dXVd2NsaFmXBWrcR.__p_UN0xeAJxNMiPpwXxHdFdZQ.Update(__isSwitchOpen, out var __openedEdge, out _);
-                    var __loop_wUbn7dj6gmWLrQR1CgkRSY = "";
-                    var __i_wUbn7dj6gmWLrQR1CgkRSY = 0;
+                    var __togEdge = __callerState.__p_UN0xeAJxNMiPpwXxHdFdZQ.Update(__isSwitchOpen, out var __openedEdge, out _);
+                    var __callerBlock = "";
                     // Each line is followed by CRLF, so the block ends with a line break after the
                     // help line.
-                    foreach (var __message_wUbn7dj6gmWLrQR1CgkRSY in VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(__joinedCallerLines))
+                    foreach (var __line in VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(__joinedCallerLines))
                     {
-                        var __str_wUbn7dj6gmWLrQR1CgkRSY = VL.Lib.Primitive.StringExtensions.CRLF;
-                        var __returnValue_wUbn7dj6gmWLrQR1CgkRSY = VL.Lib.Primitive.StringExtensions.Plus(__message_wUbn7dj6gmWLrQR1CgkRSY, __str_wUbn7dj6gmWLrQR1CgkRSY);
-                        __loop_wUbn7dj6gmWLrQR1CgkRSY = VL.Lib.Primitive.StringExtensions.Plus(__loop_wUbn7dj6gmWLrQR1CgkRSY, __returnValue_wUbn7dj6gmWLrQR1CgkRSY);
-                        ++__i_wUbn7dj6gmWLrQR1CgkRSY;
+                        var __lineWithBreak = VL.Lib.Primitive.StringExtensions.Plus(__line, __s_crlf);
+                        __callerBlock = VL.Lib.Primitive.StringExtensions.Plus(__callerBlock, __lineWithBreak);
                     }
 
-                    var __str_53qOQSFpN42OZeAyklNOfx = VL.Lib.Primitive.StringExtensions.CRLF;
-                    var __str_LHlFQcmaXEiLCHaEi1mIB5 = VL.Lib.Primitive.StringExtensions.CRLF;
                     // Two more CRLFs leave a blank line between caller blocks.
-                    var __str_3b2F4OmvGDbMEjVdb9PpWo = VL.Lib.Primitive.StringExtensions.Plus(VL.Lib.Primitive.StringExtensions.Plus(__loop_wUbn7dj6gmWLrQR1CgkRSY, __str_53qOQSFpN42OZeAyklNOfx), __str_LHlFQcmaXEiLCHaEi1mIB5);
-                    var __s_liX3SaX5nbrOl4pTbjv6Yl = VL.Lib.Primitive.StringExtensions.Plus(__s_Fml997JgsnmPY3dg3DR8Ko, __str_3b2F4OmvGDbMEjVdb9PpWo);
+                    var __callerBlockWithGap = VL.Lib.Primitive.StringExtensions.Plus(VL.Lib.Primitive.StringExtensions.Plus(__callerBlock, __s_crlf), __s_crlf);
+                    var __s_callerBlocksSoFar = VL.Lib.Primitive.StringExtensions.Plus(__s_callerBlocks, __callerBlockWithGap);
                     // This second read goes into the spread the help panel indexes. Both spreads
                     // stay aligned by caller position.
                     Caller_In.GetHelpInstructions(out var __s_HelpInstruction_Out_After);
-                    var __t_mqDi7vBr3whLfcD94UzMi2 = __GetContext__().IsImmutable;
                     // In an immutable context the stored element is never mutated. A new element
                     // is built only if some value differs, so unchanged frames keep the same
                     // reference.
-                    if (__t_mqDi7vBr3whLfcD94UzMi2)
+                    if (__GetContext__().IsImmutable)
                     {
-                        __element_EdBNW7dXVd2NsaFmXBWrcR = __element_EdBNW7dXVd2NsaFmXBWrcR.__pin_group_Input_In_FCKw5IvEtGPMShqS3Q5bLx != __select_slices_A442S6ORJrEOueZPDJjqr9
-                            || __element_EdBNW7dXVd2NsaFmXBWrcR.__pin_group_Input_In_DwvbUcV55LwLUBM8jEzjpi != __select_slices_HkV6RF7EtCQgRQQUNehfMv
-                            || __element_EdBNW7dXVd2NsaFmXBWrcR.__pin_group_Input_In_GafzGLN4vQBPT1Hyy0NiMt != __callerLines
-                            || __element_EdBNW7dXVd2NsaFmXBWrcR.__p_UN0xeAJxNMiPpwXxHdFdZQ != __togEdge
-                        ? new __EdBNW7dXVd2NsaFmXBWrcR(__element_EdBNW7dXVd2NsaFmXBWrcR)
+                        __callerState = __callerState.__pin_group_Input_In_FCKw5IvEtGPMShqS3Q5bLx != __opChoices
+                            || __callerState.__pin_group_Input_In_DwvbUcV55LwLUBM8jEzjpi != __recChoices
+                            || __callerState.__pin_group_Input_In_GafzGLN4vQBPT1Hyy0NiMt != __callerLines
+                            || __callerState.__p_UN0xeAJxNMiPpwXxHdFdZQ != __togEdge
+                        ? new __EdBNW7dXVd2NsaFmXBWrcR(__callerState)
                         {
-                            __pin_group_Input_In_FCKw5IvEtGPMShqS3Q5bLx = __select_slices_A442S6ORJrEOueZPDJjqr9,
-                            __pin_group_Input_In_DwvbUcV55LwLUBM8jEzjpi = __select_slices_HkV6RF7EtCQgRQQUNehfMv,
+                            __pin_group_Input_In_FCKw5IvEtGPMShqS3Q5bLx = __opChoices,
+                            __pin_group_Input_In_DwvbUcV55LwLUBM8jEzjpi = __recChoices,
                             __pin_group_Input_In_GafzGLN4vQBPT1Hyy0NiMt = __callerLines,
                             __p_UN0xeAJxNMiPpwXxHdFdZQ = __togEdge
-                        } : __element_EdBNW7dXVd2NsaFmXBWrcR;
+                        } : __callerState;
                     }
                     else
                     {
-                        __element_EdBNW7dXVd2NsaFmXBWrcR.__pin_group_Input_In_FCKw5IvEtGPMShqS3Q5bLx = __select_slices_A442S6ORJrEOueZPDJjqr9;
-                        __element_EdBNW7dXVd2NsaFmXBWrcR.__pin_group_Input_In_DwvbUcV55LwLUBM8jEzjpi = __select_slices_HkV6RF7EtCQgRQQUNehfMv;
-                        __element_EdBNW7dXVd2NsaFmXBWrcR.__pin_group_Input_In_GafzGLN4vQBPT1Hyy0NiMt = __callerLines;
-                        __element_EdBNW7dXVd2NsaFmXBWrcR.__p_UN0xeAJxNMiPpwXxHdFdZQ = __togEdge;
+                        __callerState.__pin_group_Input_In_FCKw5IvEtGPMShqS3Q5bLx = __opChoices;
+                        __callerState.__pin_group_Input_In_DwvbUcV55LwLUBM8jEzjpi = __recChoices;
+                        __callerState.__pin_group_Input_In_GafzGLN4vQBPT1Hyy0NiMt = __callerLines;
+                        __callerState.__p_UN0xeAJxNMiPpwXxHdFdZQ = __togEdge;
                     }
 
                     // Stores the element back at this position for the next frame.
-                    __iterator.Update(__element_EdBNW7dXVd2NsaFmXBWrcR);
+                    __iterator.Update(__callerState);
                     // The caller index, opened-edge flag and help text are added together, so the
                     // three spreads always have equal length and the same order.
-                    __builder_LwVuPNBMfMMQBSzv6Ae8Ib.Add(__index_MInLUOX9bO1P6uTIzZl1gm);
-                    __builder_VYbYDxkwa3nPUgRNMqFvKC.Add(__openedEdge);
-                    __builder_OMssvx8Lm8ZM7EoziwdrAe.Add(__s_HelpInstruction_Out_After);
+                    __callerIndexBuilder.Add(__callerIndex);
+                    __openedEdgeBuilder.Add(__openedEdge);
+                    __helpInstructionBuilder.Add(__s_HelpInstruction_Out_After);
                     // The running values are committed only after the whole caller succeeded.
-                    __s_Fml997JgsnmPY3dg3DR8Ko = __s_liX3SaX5nbrOl4pTbjv6Yl;
-                    __s_GfRz2KiKFg8LtZ9vrHpBMB = __openCount;
-                    ++__index_LwVuPNBMfMMQBSzv6Ae8Ib;
+                    __s_callerBlocks = __s_callerBlocksSoFar;
+                    __s_runningOpenCount = __openCount;
+                    ++__callerIndex;
                 }
             }
             finally
             {
                 // Committing drops elements for positions beyond this frame's caller count.
-                __iter_Et04RtitPwZMwRRf6LGAUu = __iterator.Commit();
-                __callerIndices = __builder_LwVuPNBMfMMQBSzv6Ae8Ib.Commit();
-                __openedEdges = __builder_VYbYDxkwa3nPUgRNMqFvKC.Commit();
-                __helpInstructions = __builder_OMssvx8Lm8ZM7EoziwdrAe.Commit();
+                __loopState = __iterator.Commit();
+                __callerIndices = __callerIndexBuilder.Commit();
+                __openedEdges = __openedEdgeBuilder.Commit();
+                __helpInstructions = __helpInstructionBuilder.Commit();
             }
 
-            var __s_DKxSEcpWOsCMTZ1MGfwd8 = VL.Lib.Primitive.StringExtensions.CRLF;
-            var __s_CsJkOJYdkPonZrNl5j1aAX = VL.Lib.Primitive.StringExtensions.Plus(__s_Fml997JgsnmPY3dg3DR8Ko, __s_DKxSEcpWOsCMTZ1MGfwd8);
-            var __s_qEd6hyP3fj00RgebwCg7Ho = VL.Lib.Primitive.StringExtensions.Plus(__s_JoNNhcetZkMLVNZJ7Ppj6j, __s_CsJkOJYdkPonZrNl5j1aAX);
+            var __s_callerBlocksWithBreak = VL.Lib.Primitive.StringExtensions.Plus(__s_callerBlocks, __s_crlf);
+            var __s_panelText = VL.Lib.Primitive.StringExtensions.Plus(__s_header, __s_callerBlocksWithBreak);
             // Keeps only the indices of callers whose switch opened this frame. Example: flags
             // [false, true, true] give [1, 2].
-            _VL_Collections_.Collections.Spread._Operations_.Select<VL.Lib.Collections.Spread<int>, int, VL.Lib.Collections.Spread<bool>>(__callerIndices, __openedEdges, out var __spread__8);
+            _VL_Collections_.Collections.Spread._Operations_.Select<VL.Lib.Collections.Spread<int>, int, VL.Lib.Collections.Spread<bool>>(__callerIndices, __openedEdges, out var __openedIndices);
             // True if at least one caller opened this frame. It is false for an empty input.
-            var __s_AnyOpen_Out_2Pw0xaOOPO7OkYoReKtJFn = VL.Lib.Collections.EnumerableNodes.OR(__openedEdges);
+            var __anyOpened = VL.Lib.Collections.EnumerableNodes.OR(__openedEdges);
             // Sample-and-hold stores the selection only on frames where something opened.
             // Otherwise the help panel keeps the last selection.
-            var __sampleAndHold = 1 != 0 ? __p_MInLUOX9bO1P6uTIzZl1gm.SetValue(__spread__8, __s_AnyOpen_Out_2Pw0xaOOPO7OkYoReKtJFn) : __p_MInLUOX9bO1P6uTIzZl1gm;
+            var __sampleAndHold = __p_MInLUOX9bO1P6uTIzZl1gm.SetValue(__openedIndices, __anyOpened);
             var __sampleAndHoldResult = __sampleAndHold.GetValue(out var __value_of_SelectedToPlace_Out);
             // Takes the first held index. If the held spread is empty, the default of 0 is used.
             _VL_Collections_.Collections.Spread._Operations_.SplitFirst<int>(__value_of_SelectedToPlace_Out, 0, out _, out var __firstSelected);
             // Looks up that caller's help text, with "" as the default for an empty spread.
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(__helpInstructions, "", __firstSelected, out var __Joiner_out_tClpOfrp7QCL2MPArt9Zlz);
-            var __Joiner_Out_PJLcsypaLUyOSGgJ6LaZRS = __Joiner_out_tClpOfrp7QCL2MPArt9Zlz;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(__helpInstructions, "", __firstSelected, out var __selectedHelpText);
             // The font and paragraph settings for the caller panel: Arimo, Normal style, size from
             // the static slot, white, line spacing 1.5, left/top alignment.
-            var __fontAndParagraph = __p_C4dfzpP71h4QBhqehuAceN.Update(_VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault(), __c_MkUIi1bas9TLpQHs9xLY0R, __s_FkZ2DmoomgxO9u3Q2lmajT, __s_QK5OI17v00RQYuHFyMWVrM, __c_LWu2veX330gQCgw1UqsgAl, 1.5F, __c_BFTVqWFhFK9PzzgIMX0jbO, __c_T2W8Etk3xffMbVGXogmdb7, false, out var __out_skiaPaint_hF2b4JalDyHMrcP6nZjp8N);
+            var __fontAndParagraph = __p_C4dfzpP71h4QBhqehuAceN.Update(_VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault(), __c_MkUIi1bas9TLpQHs9xLY0R, __s_typefaceStyle, __s_textSize, __c_LWu2veX330gQCgw1UqsgAl, 1.5F, __c_BFTVqWFhFK9PzzgIMX0jbO, __c_T2W8Etk3xffMbVGXogmdb7, false, out var __callerPaint);
             // The layer text is the header plus all caller blocks plus one more CRLF.
-            var __text = __p_S1n0TD4IHCRLrFSVU088CA.Update(__s_fGHfjjR0McqN0KGITkYGaC, __c_AfCU4UgICc5Lp4Bt946xcZ, __c_CvhNQnRxe0NQWo4nEaAFck, __s_qEd6hyP3fj00RgebwCg7Ho, __out_skiaPaint_hF2b4JalDyHMrcP6nZjp8N, true, out var __out_layer_Out, out _);
+            var __text = __p_S1n0TD4IHCRLrFSVU088CA.Update(__s_textPosition, __c_AfCU4UgICc5Lp4Bt946xcZ, __c_CvhNQnRxe0NQWo4nEaAFck, __s_panelText, __callerPaint, true, out var __out_layer_Out, out _);
             // Renders the layer into a 700 by 900 texture with a mostly transparent black clear
             // color.
-            var __skiaTexture = __p_CcDAkXBSygnMdxSKjurX84.Update(__out_layer_Out, __s_6pxbbgQfAG7MY8WMSMQOkx, __c_JyAXoSklpFXQdKKEv8ecxy, true, __c_TA7St5G1rTiPEHVT60zGO5, __c_HMUycR7NZoQMmT0RX67Cos, out var __out_texture_Out);
-            // Each optional-pin setter is chained on the previous result. The constant conditions
-            // make every setter always apply.
-            var __material_WithTexture = 1 != 0 ? __p_Ry9fIqcktbpNm9V0iwhge2.SetTexture(__out_texture_Out) : __p_Ry9fIqcktbpNm9V0iwhge2;
+            var __skiaTexture = __p_CcDAkXBSygnMdxSKjurX84.Update(__out_layer_Out, __s_textureSize, __c_JyAXoSklpFXQdKKEv8ecxy, true, __c_TA7St5G1rTiPEHVT60zGO5, __c_HMUycR7NZoQMmT0RX67Cos, out var __out_texture_Out);
+            // Each optional-pin setter is chained on the previous result, and every setter always
+            // applies.
+            var __material_WithTexture = __p_Ry9fIqcktbpNm9V0iwhge2.SetTexture(__out_texture_Out);
             // The fallback colour has zero alpha, so the plane is invisible whenever no texture is
             // set.
-            var __material_WithFallback = 1 != 0 ? __material_WithTexture.SetFallbackColor(__c_TxhiqRqO4w8PZ1JoajXUMm) : __material_WithTexture;
+            var __material_WithFallback = __material_WithTexture.SetFallbackColor(__c_TxhiqRqO4w8PZ1JoajXUMm);
             var __blendEnabled = true;
             // Input pin 2 is set true before the output is read, so the blend feature is taken
             // from the updated node.
             VL.Core.CompilationHelper.WritePin<bool>(__p_UuV7BusAqxEMKMxqxZKiUF.Inputs[2], ref __blendEnabled);
-            Stride.Rendering.Materials.MaterialTransparencyBlendFeature LayerBlendMode_Out_To_MaterialTransparencyBlendFeature_In;
+            Stride.Rendering.Materials.MaterialTransparencyBlendFeature __blendFeature;
             __p_UuV7BusAqxEMKMxqxZKiUF.Update();
-            VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(__p_UuV7BusAqxEMKMxqxZKiUF.Outputs[0], out LayerBlendMode_Out_To_MaterialTransparencyBlendFeature_In);
-            var __material_WithTransparency = 1 != 0 ? __material_WithFallback.SetTransparency(LayerBlendMode_Out_To_MaterialTransparencyBlendFeature_In) : __material_WithFallback;
+            VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(__p_UuV7BusAqxEMKMxqxZKiUF.Outputs[0], out __blendFeature);
+            var __material_WithTransparency = __material_WithFallback.SetTransparency(__blendFeature);
             // Cull mode None keeps the plane visible from both sides.
-            var __material_WithCullMode = 1 != 0 ? __material_WithTransparency.SetCullMode(__c_CBFPqUFeRlmQcXiJAEmxJx) : __material_WithTransparency;
+            var __material_WithCullMode = __material_WithTransparency.SetCullMode(__c_CBFPqUFeRlmQcXiJAEmxJx);
             // The material is written through the ref local and then assigned to the plane.
             var __textureMaterial = __material_WithCullMode.Update(ref __callerMaterial);
             // The caller plane's transform is built from three static vectors passed to
             // TransformSRT, applied to an identity matrix.
-            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), __s_8MK9gaBlgAMLSSsOXSlpwA, __s_Iso9LnxHUD3NKEOfAMLN67, __s_ERtCgagjQYGQAF9TGBQD9P, ref __callerTransformation);
-            var __plane_WithTransformation = 1 != 0 ? __p_GVv4Vqk1GnlLbkYnVEaI6R.SetTransformation(__callerTransformation) : __p_GVv4Vqk1GnlLbkYnVEaI6R;
-            var __plane_WithModel = 1 != 0 ? __plane_WithTransformation.SetupModel(__s_KF7zDbpE2ELLQ2rZC1JhDD, __c_JH43lSnRj7MNxO6seB2LmZ, __c_K61uBBdt7wwNPi50iypSgt, true) : __plane_WithTransformation;
-            var __plane_WithMaterial = 1 != 0 ? __plane_WithModel.SetMaterial(__callerMaterial) : __plane_WithModel;
+            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), __s_scaling, __s_rotation, __s_translation, ref __callerTransformation);
+            var __plane_WithTransformation = __p_GVv4Vqk1GnlLbkYnVEaI6R.SetTransformation(__callerTransformation);
+            var __plane_WithModel = __plane_WithTransformation.SetupModel(__s_planeSize, __c_JH43lSnRj7MNxO6seB2LmZ, __c_K61uBBdt7wwNPi50iypSgt, true);
+            var __plane_WithMaterial = __plane_WithModel.SetMaterial(__callerMaterial);
             // The caller plane is shown only when ShowCallerObjects_In is set. The group output is
             // still produced when it is hidden.
-            var __plane_WithEnabled = 1 != 0 ? __plane_WithMaterial.SetEnabled(ShowCallerObjects_In) : __plane_WithMaterial;
+            var __plane_WithEnabled = __plane_WithMaterial.SetEnabled(ShowCallerObjects_In);
             var __callerPlane = __plane_WithEnabled.Update(ref __callerModel);
             // The second child slot stays null every frame; only the caller plane is added as real
             // content.
             Stride.Engine.Entity __s_Child_Out = default;
             // Capacity 2 matches the two Adds.
-            var __builder_IoOrIZO2c66QYRAa6aTc1H = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Child_In_IoOrIZO2c66QYRAa6aTc1H, 2);
-            __builder_IoOrIZO2c66QYRAa6aTc1H.Add(__callerModel);
-            __builder_IoOrIZO2c66QYRAa6aTc1H.Add(__s_Child_Out);
-            var __builder_commit_mvIXFlI2rZaCTOMN6DlWzp = __builder_IoOrIZO2c66QYRAa6aTc1H.Commit();
-            var __group_WithChildren = 1 != 0 ? __p_IoOrIZO2c66QYRAa6aTc1H.SetChildren(__builder_commit_mvIXFlI2rZaCTOMN6DlWzp) : __p_IoOrIZO2c66QYRAa6aTc1H;
+            var __childBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Child_In_IoOrIZO2c66QYRAa6aTc1H, 2);
+            __childBuilder.Add(__callerModel);
+            __childBuilder.Add(__s_Child_Out);
+            var __children = __childBuilder.Commit();
+            var __group_WithChildren = __p_IoOrIZO2c66QYRAa6aTc1H.SetChildren(__children);
             // Enabled_In switches the whole group, which is the only entity returned through
             // Output_Out.
-            var __group_WithEnabled = 1 != 0 ? __group_WithChildren.SetEnabled(Enabled_In) : __group_WithChildren;
+            var __group_WithEnabled = __group_WithChildren.SetEnabled(Enabled_In);
             Stride.Engine.Entity __out_ent_Out = default;
             var __group = __group_WithEnabled.Update(ref __out_ent_Out);
             // The help plane is built the same way as the caller plane but is not added to the
             // group, so Output_Out never contains it.
-            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), __s_TbpcBo88TL8OQHofsa1VIT, __s_YGoJvhLhXEnN3qDrPGWvft, __s_KzGRYvJ58bPMAr9HPLfqI6, ref __helpTransformation);
-            var __helpPlane_WithTransformation = 1 != 0 ? __p_C8dPXDgFJevPtbG7enPlBW.SetTransformation(__helpTransformation) : __p_C8dPXDgFJevPtbG7enPlBW;
-            var __helpPlane_WithModel = 1 != 0 ? __helpPlane_WithTransformation.SetupModel(__s_HDgnfgWAcMYNrG2FMtG4c2, __c_PcSwIQ12bVtM7CeBoMx37s, __c_CLSDzZjeM83N2RJnWauFZ7, true) : __helpPlane_WithTransformation;
+            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), __s_helpScaling, __s_helpRotation, __s_helpTranslation, ref __helpTransformation);
+            var __helpPlane_WithTransformation = __p_C8dPXDgFJevPtbG7enPlBW.SetTransformation(__helpTransformation);
+            var __helpPlane_WithModel = __helpPlane_WithTransformation.SetupModel(__s_helpPlaneSize, __c_PcSwIQ12bVtM7CeBoMx37s, __c_CLSDzZjeM83N2RJnWauFZ7, true);
             // The help text uses Arial, BoldItalic, centered both ways, with line spacing 1.49.
-            var __helpFontAndParagraph = __p_LnocpbEd0FPNPxZkNSWe4n.Update(_VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault(), __c_UH3e6WPkpZAM8ovR9c9k2n, __s_CUVOGZZVZwhPgUCDzsKSGy, __s_N1LA8v0yVZVO8e07jLHzDN, __c_HD9UKAgiLr7NhAohdnk6Tc, 1.49F, __c_HqGNcXoBdTmL58q1xpaVJT, __c_OOe2qtPVdjrOqhihHhszwp, false, out var __out_skiaPaint_GRhk9hjkhFIMy4YM2vmtzt);
-            var __helpText = __p_FUtIWXeU0nrQPWIieKWmIX.Update(__s_helpTextPosition, __s_LyEddfBIEkCQqdJl9NpF0v, __c_GZNmVXIw9k3NcAOwSHL1XD, __Joiner_Out_PJLcsypaLUyOSGgJ6LaZRS, __out_skiaPaint_GRhk9hjkhFIMy4YM2vmtzt, true, out var __out_layer_Out_6DU3DyWYruQPV2XfoFX0LL, out _);
+            var __helpFontAndParagraph = __p_LnocpbEd0FPNPxZkNSWe4n.Update(_VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault(), __c_UH3e6WPkpZAM8ovR9c9k2n, __s_helpTypefaceStyle, __s_helpTextSize, __c_HD9UKAgiLr7NhAohdnk6Tc, 1.49F, __c_HqGNcXoBdTmL58q1xpaVJT, __c_OOe2qtPVdjrOqhihHhszwp, false, out var __helpPaint);
+            var __helpText = __p_FUtIWXeU0nrQPWIieKWmIX.Update(__s_helpTextPosition, __s_helpLayoutSize, __c_GZNmVXIw9k3NcAOwSHL1XD, __selectedHelpText, __helpPaint, true, out var __helpLayer, out _);
             // The help texture is 1000 by 80, a wide strip for a single instruction.
-            var __helpSkiaTexture = __p_HTb3QlNGkJIOVYcoTXvIzn.Update(__out_layer_Out_6DU3DyWYruQPV2XfoFX0LL, __s_FwjoghHzlALQ0Mj3w4GlB0, __c_MahEBanY6sBOi7xwyPiiUj, true, __c_OYT8GNjqoDuOcUWoIT4n0E, __c_OsqNQDeDvGrNIbA6rqH2zJ, out var __out_texture_Out_TDkwXQE0Cc6N0G0TxZaRcO);
-            var __helpMaterial_WithTexture = 1 != 0 ? __p_L8cde96nSE6N5MLukIVuBt.SetTexture(__out_texture_Out_TDkwXQE0Cc6N0G0TxZaRcO) : __p_L8cde96nSE6N5MLukIVuBt;
-            var __helpMaterial_WithFallback = 1 != 0 ? __helpMaterial_WithTexture.SetFallbackColor(__c_GCKyUOYgMeNM0TRj6eHJIm) : __helpMaterial_WithTexture;
+            var __helpSkiaTexture = __p_HTb3QlNGkJIOVYcoTXvIzn.Update(__helpLayer, __s_helpTextureSize, __c_MahEBanY6sBOi7xwyPiiUj, true, __c_OYT8GNjqoDuOcUWoIT4n0E, __c_OsqNQDeDvGrNIbA6rqH2zJ, out var __helpTexture);
+            var __helpMaterial_WithTexture = __p_L8cde96nSE6N5MLukIVuBt.SetTexture(__helpTexture);
+            var __helpMaterial_WithFallback = __helpMaterial_WithTexture.SetFallbackColor(__c_GCKyUOYgMeNM0TRj6eHJIm);
             var __helpBlendEnabled = true;
             VL.Core.CompilationHelper.WritePin<bool>(__p_MJhn2qbwaIAMGuSTtGNV8L.Inputs[2], ref __helpBlendEnabled);
-            Stride.Rendering.Materials.MaterialTransparencyBlendFeature LayerBlendMode_Out_To_MaterialTransparencyBlendFeature_In_iV7KYUG7aVMMmYbptU3KkN;
+            Stride.Rendering.Materials.MaterialTransparencyBlendFeature __helpBlendFeature;
             __p_MJhn2qbwaIAMGuSTtGNV8L.Update();
-            VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(__p_MJhn2qbwaIAMGuSTtGNV8L.Outputs[0], out LayerBlendMode_Out_To_MaterialTransparencyBlendFeature_In_iV7KYUG7aVMMmYbptU3KkN);
-            var __helpMaterial_WithTransparency = 1 != 0 ? __helpMaterial_WithFallback.SetTransparency(LayerBlendMode_Out_To_MaterialTransparencyBlendFeature_In_iV7KYUG7aVMMmYbptU3KkN) : __helpMaterial_WithFallback;
-            var __helpMaterial_WithCullMode = 1 != 0 ? __helpMaterial_WithTransparency.SetCullMode(__c_OboChAFREZeOqVCVhByMaB) : __helpMaterial_WithTransparency;
+            VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(__p_MJhn2qbwaIAMGuSTtGNV8L.Outputs[0], out __helpBlendFeature);
+            var __helpMaterial_WithTransparency = __helpMaterial_WithFallback.SetTransparency(__helpBlendFeature);
+            var __helpMaterial_WithCullMode = __helpMaterial_WithTransparency.SetCullMode(__c_OboChAFREZeOqVCVhByMaB);
             var __helpTextureMaterial = __helpMaterial_WithCullMode.Update(ref __helpMaterial);
-            var __helpPlane_WithMaterial = 1 != 0 ? __helpPlane_WithModel.SetMaterial(__helpMaterial) : __helpPlane_WithModel;
+            var __helpPlane_WithMaterial = __helpPlane_WithModel.SetMaterial(__helpMaterial);
             // The help plane is hidden while the selected help text is empty.
-            var __helpPlane_WithEnabled = 1 != 0 ? __helpPlane_WithMaterial.SetEnabled(__Joiner_Out_PJLcsypaLUyOSGgJ6LaZRS.Length > 0) : __helpPlane_WithMaterial;
+            var __helpPlane_WithEnabled = __helpPlane_WithMaterial.SetEnabled(__selectedHelpText.Length > 0);
             var __helpPlane = __helpPlane_WithEnabled.Update(ref __helpModel);
             Output_Out = __out_ent_Out;
-            var __o_Node_Context = this;
-            var __t_P2pSnHAcwwNA0x2THs2BjH = __GetContext__().IsImmutable;
+            var __result = this;
             // In an immutable context the node returns a clone if any state changed. Callers must
             // use the returned instance, not this one.
-            if (__t_P2pSnHAcwwNA0x2THs2BjH && (__iter_Et04RtitPwZMwRRf6LGAUu != this.__loop_Et04RtitPwZMwRRf6LGAUu
+            if (__GetContext__().IsImmutable && (__loopState != this.__loop_Et04RtitPwZMwRRf6LGAUu
                 || __callerIndices != this.__cp_LwVuPNBMfMMQBSzv6Ae8Ib
                 || __openedEdges != this.__cp_VYbYDxkwa3nPUgRNMqFvKC
                 || __helpInstructions != this.__cp_OMssvx8Lm8ZM7EoziwdrAe
                 || __sampleAndHoldResult != this.__p_MInLUOX9bO1P6uTIzZl1gm
-                || __Joiner_out_tClpOfrp7QCL2MPArt9Zlz != this.__slot_JgfYGCiyEaZP1JCbnRJm4n
+                || __selectedHelpText != this.__slot_JgfYGCiyEaZP1JCbnRJm4n
                 || __fontAndParagraph != this.__p_C4dfzpP71h4QBhqehuAceN
                 || __text != this.__p_S1n0TD4IHCRLrFSVU088CA
                 || __skiaTexture != this.__p_CcDAkXBSygnMdxSKjurX84
                 || __textureMaterial != this.__p_Ry9fIqcktbpNm9V0iwhge2
                 || __callerPlane != this.__p_GVv4Vqk1GnlLbkYnVEaI6R
-                || __builder_commit_mvIXFlI2rZaCTOMN6DlWzp != this.__pin_group_Child_In_IoOrIZO2c66QYRAa6aTc1H
+                || __children != this.__pin_group_Child_In_IoOrIZO2c66QYRAa6aTc1H
                 || __group != this.__p_IoOrIZO2c66QYRAa6aTc1H
                 || __helpPlane != this.__p_C8dPXDgFJevPtbG7enPlBW
                 || __helpFontAndParagraph != this.__p_LnocpbEd0FPNPxZkNSWe4n
@@ -534,42 +522,42 @@ namespace _Main_.Main
             {
                 var clone = new ShowCallers_GexWjDa8RgpMJWy07eqlkC(this)
                 {
-                    __loop_Et04RtitPwZMwRRf6LGAUu = __iter_Et04RtitPwZMwRRf6LGAUu,
+                    __loop_Et04RtitPwZMwRRf6LGAUu = __loopState,
                     __cp_LwVuPNBMfMMQBSzv6Ae8Ib = __callerIndices,
                     __cp_VYbYDxkwa3nPUgRNMqFvKC = __openedEdges,
                     __cp_OMssvx8Lm8ZM7EoziwdrAe = __helpInstructions,
                     __p_MInLUOX9bO1P6uTIzZl1gm = __sampleAndHoldResult,
-                    __slot_JgfYGCiyEaZP1JCbnRJm4n = __Joiner_out_tClpOfrp7QCL2MPArt9Zlz,
+                    __slot_JgfYGCiyEaZP1JCbnRJm4n = __selectedHelpText,
                     __p_C4dfzpP71h4QBhqehuAceN = __fontAndParagraph,
                     __p_S1n0TD4IHCRLrFSVU088CA = __text,
                     __p_CcDAkXBSygnMdxSKjurX84 = __skiaTexture,
                     __p_Ry9fIqcktbpNm9V0iwhge2 = __textureMaterial,
                     __p_GVv4Vqk1GnlLbkYnVEaI6R = __callerPlane,
                     __p_IoOrIZO2c66QYRAa6aTc1H = __group,
-                    __pin_group_Child_In_IoOrIZO2c66QYRAa6aTc1H = __builder_commit_mvIXFlI2rZaCTOMN6DlWzp,
+                    __pin_group_Child_In_IoOrIZO2c66QYRAa6aTc1H = __children,
                     __p_C8dPXDgFJevPtbG7enPlBW = __helpPlane,
                     __p_LnocpbEd0FPNPxZkNSWe4n = __helpFontAndParagraph,
                     __p_FUtIWXeU0nrQPWIieKWmIX = __helpText,
                     __p_HTb3QlNGkJIOVYcoTXvIzn = __helpSkiaTexture,
                     __p_L8cde96nSE6N5MLukIVuBt = __helpTextureMaterial
                 };
-                __o_Node_Context = clone;
+                __result = clone;
             }
             else
             {
-                __loop_Et04RtitPwZMwRRf6LGAUu = __iter_Et04RtitPwZMwRRf6LGAUu;
+                __loop_Et04RtitPwZMwRRf6LGAUu = __loopState;
                 __cp_LwVuPNBMfMMQBSzv6Ae8Ib = __callerIndices;
                 __cp_VYbYDxkwa3nPUgRNMqFvKC = __openedEdges;
                 __cp_OMssvx8Lm8ZM7EoziwdrAe = __helpInstructions;
                 __p_MInLUOX9bO1P6uTIzZl1gm = __sampleAndHoldResult;
-                __slot_JgfYGCiyEaZP1JCbnRJm4n = __Joiner_out_tClpOfrp7QCL2MPArt9Zlz;
+                __slot_JgfYGCiyEaZP1JCbnRJm4n = __selectedHelpText;
                 __p_C4dfzpP71h4QBhqehuAceN = __fontAndParagraph;
                 __p_S1n0TD4IHCRLrFSVU088CA = __text;
                 __p_CcDAkXBSygnMdxSKjurX84 = __skiaTexture;
                 __p_Ry9fIqcktbpNm9V0iwhge2 = __textureMaterial;
                 __p_GVv4Vqk1GnlLbkYnVEaI6R = __callerPlane;
                 __p_IoOrIZO2c66QYRAa6aTc1H = __group;
-                __pin_group_Child_In_IoOrIZO2c66QYRAa6aTc1H = __builder_commit_mvIXFlI2rZaCTOMN6DlWzp;
+                __pin_group_Child_In_IoOrIZO2c66QYRAa6aTc1H = __children;
                 __p_C8dPXDgFJevPtbG7enPlBW = __helpPlane;
                 __p_LnocpbEd0FPNPxZkNSWe4n = __helpFontAndParagraph;
                 __p_FUtIWXeU0nrQPWIieKWmIX = __helpText;
@@ -577,7 +565,7 @@ namespace _Main_.Main
                 __p_L8cde96nSE6N5MLukIVuBt = __helpTextureMaterial;
             }
 
-            return __o_Node_Context;
+            return __result;
         }
 
         /// <summary>
@@ -589,43 +577,43 @@ namespace _Main_.Main
             // Throws InsufficientExecutionStackException instead of overflowing the stack when
             // patches nest deeply.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __p_IoOrIZO2c66QYRAa6aTc1H = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "IoNdIAL3a48EPXQv1rZh6C", 96537));
-            var __p_S1n0TD4IHCRLrFSVU088CA = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "S1r7VO0JCYUYlDHEC072KG", 98125));
-            var __p_C4dfzpP71h4QBhqehuAceN = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "C4bcouG63k0ROvdjizVvsA", 98222));
-            var __p_CcDAkXBSygnMdxSKjurX84 = _VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "CcPHsQDNzodEdrWPmrbR26", 98372));
-            var __p_GVv4Vqk1GnlLbkYnVEaI6R = _VL_Stride_Engine_.Stride.Models.Plane_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GVj0Abe0JqmWcdRtQKcJ7F", 98654));
+            var __group = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "IoNdIAL3a48EPXQv1rZh6C", 96537));
+            var __text = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "S1r7VO0JCYUYlDHEC072KG", 98125));
+            var __fontAndParagraph = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "C4bcouG63k0ROvdjizVvsA", 98222));
+            var __skiaTexture = _VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "CcPHsQDNzodEdrWPmrbR26", 98372));
+            var __callerPlane = _VL_Stride_Engine_.Stride.Models.Plane_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GVj0Abe0JqmWcdRtQKcJ7F", 98654));
             // Blend is created by name and category, so it is disposed as a generic IVLNode.
-            var __p_UuV7BusAqxEMKMxqxZKiUF = VL.Core.CompilationHelper.CreateNodeById(Node_Context,"Blend", "Stride.Materials.MiscAttributes.Transparency");
-            var __p_Ry9fIqcktbpNm9V0iwhge2 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.TextureMaterial_GcrZaZrLZ4ULleUejNKyEc.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Ry9fIqcktbpNm9V0iwhge2", 98792));
-            var __p_MInLUOX9bO1P6uTIzZl1gm = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<int>>.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "MIpJXML6dN7P4fDPxEm2wr", 98956), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>());
-            var __p_C8dPXDgFJevPtbG7enPlBW = _VL_Stride_Engine_.Stride.Models.Plane_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "C8gJNWgMAeuFsuT7ekRlRE", 99179));
-            var __p_MJhn2qbwaIAMGuSTtGNV8L = VL.Core.CompilationHelper.CreateNodeById(Node_Context,"Blend", "Stride.Materials.MiscAttributes.Transparency");
-            var __p_L8cde96nSE6N5MLukIVuBt = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.TextureMaterial_GcrZaZrLZ4ULleUejNKyEc.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "L8pay76aJO3N5TLusBMsOv", 99366));
-            var __p_FUtIWXeU0nrQPWIieKWmIX = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FUcEHQbI4byNIXUagHEiSL", 99475));
-            var __p_LnocpbEd0FPNPxZkNSWe4n = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "LnmppzPq9VXLTaSbYWSp5q", 99533));
-            var __p_HTb3QlNGkJIOVYcoTXvIzn = _VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "HTt4QlBRbTPIIGbfNFlMrc", 99632));
-            var __o_Node_Context = this;
+            var __blend = VL.Core.CompilationHelper.CreateNodeById(Node_Context,"Blend", "Stride.Materials.MiscAttributes.Transparency");
+            var __textureMaterial = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.TextureMaterial_GcrZaZrLZ4ULleUejNKyEc.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Ry9fIqcktbpNm9V0iwhge2", 98792));
+            var __sampleAndHold = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<int>>.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "MIpJXML6dN7P4fDPxEm2wr", 98956), _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>());
+            var __helpPlane = _VL_Stride_Engine_.Stride.Models.Plane_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "C8gJNWgMAeuFsuT7ekRlRE", 99179));
+            var __helpBlend = VL.Core.CompilationHelper.CreateNodeById(Node_Context,"Blend", "Stride.Materials.MiscAttributes.Transparency");
+            var __helpTextureMaterial = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.TextureMaterial_GcrZaZrLZ4ULleUejNKyEc.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "L8pay76aJO3N5TLusBMsOv", 99366));
+            var __helpText = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FUcEHQbI4byNIXUagHEiSL", 99475));
+            var __helpFontAndParagraph = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "LnmppzPq9VXLTaSbYWSp5q", 99533));
+            var __helpSkiaTexture = _VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "HTt4QlBRbTPIIGbfNFlMrc", 99632));
+            var __result = this;
             __slot_JgfYGCiyEaZP1JCbnRJm4n = "";
             __cp_LwVuPNBMfMMQBSzv6Ae8Ib = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             __cp_VYbYDxkwa3nPUgRNMqFvKC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
             __cp_OMssvx8Lm8ZM7EoziwdrAe = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
             __pin_group_Child_In_IoOrIZO2c66QYRAa6aTc1H = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
-            this.__p_IoOrIZO2c66QYRAa6aTc1H = __p_IoOrIZO2c66QYRAa6aTc1H;
-            this.__p_S1n0TD4IHCRLrFSVU088CA = __p_S1n0TD4IHCRLrFSVU088CA;
-            this.__p_C4dfzpP71h4QBhqehuAceN = __p_C4dfzpP71h4QBhqehuAceN;
-            this.__p_CcDAkXBSygnMdxSKjurX84 = __p_CcDAkXBSygnMdxSKjurX84;
-            this.__p_GVv4Vqk1GnlLbkYnVEaI6R = __p_GVv4Vqk1GnlLbkYnVEaI6R;
-            this.__p_UuV7BusAqxEMKMxqxZKiUF = __p_UuV7BusAqxEMKMxqxZKiUF;
-            this.__p_Ry9fIqcktbpNm9V0iwhge2 = __p_Ry9fIqcktbpNm9V0iwhge2;
-            this.__p_MInLUOX9bO1P6uTIzZl1gm = __p_MInLUOX9bO1P6uTIzZl1gm;
-            this.__p_C8dPXDgFJevPtbG7enPlBW = __p_C8dPXDgFJevPtbG7enPlBW;
-            this.__p_MJhn2qbwaIAMGuSTtGNV8L = __p_MJhn2qbwaIAMGuSTtGNV8L;
-            this.__p_L8cde96nSE6N5MLukIVuBt = __p_L8cde96nSE6N5MLukIVuBt;
-            this.__p_FUtIWXeU0nrQPWIieKWmIX = __p_FUtIWXeU0nrQPWIieKWmIX;
-            this.__p_LnocpbEd0FPNPxZkNSWe4n = __p_LnocpbEd0FPNPxZkNSWe4n;
-            this.__p_HTb3QlNGkJIOVYcoTXvIzn = __p_HTb3QlNGkJIOVYcoTXvIzn;
+            this.__p_IoOrIZO2c66QYRAa6aTc1H = __group;
+            this.__p_S1n0TD4IHCRLrFSVU088CA = __text;
+            this.__p_C4dfzpP71h4QBhqehuAceN = __fontAndParagraph;
+            this.__p_CcDAkXBSygnMdxSKjurX84 = __skiaTexture;
+            this.__p_GVv4Vqk1GnlLbkYnVEaI6R = __callerPlane;
+            this.__p_UuV7BusAqxEMKMxqxZKiUF = __blend;
+            this.__p_Ry9fIqcktbpNm9V0iwhge2 = __textureMaterial;
+            this.__p_MInLUOX9bO1P6uTIzZl1gm = __sampleAndHold;
+            this.__p_C8dPXDgFJevPtbG7enPlBW = __helpPlane;
+            this.__p_MJhn2qbwaIAMGuSTtGNV8L = __helpBlend;
+            this.__p_L8cde96nSE6N5MLukIVuBt = __helpTextureMaterial;
+            this.__p_FUtIWXeU0nrQPWIieKWmIX = __helpText;
+            this.__p_LnocpbEd0FPNPxZkNSWe4n = __helpFontAndParagraph;
+            this.__p_HTb3QlNGkJIOVYcoTXvIzn = __helpSkiaTexture;
             __loop_Et04RtitPwZMwRRf6LGAUu = null;
-            return __o_Node_Context;
+            return __result;
         }
 
         /// <summary>
@@ -634,7 +622,7 @@ namespace _Main_.Main
         /// </summary>
         public ShowCallers_GexWjDa8RgpMJWy07eqlkC __CreateDefault__()
         {
-            var __o_Node_Context = this;
+            var __result = this;
             __slot_JgfYGCiyEaZP1JCbnRJm4n = "";
             __cp_LwVuPNBMfMMQBSzv6Ae8Ib = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             __cp_VYbYDxkwa3nPUgRNMqFvKC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
@@ -655,7 +643,7 @@ namespace _Main_.Main
             __p_HTb3QlNGkJIOVYcoTXvIzn = _VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.CreateDefault();
             __p_L8cde96nSE6N5MLukIVuBt = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.TextureMaterial_GcrZaZrLZ4ULleUejNKyEc.CreateDefault();
             __p_MJhn2qbwaIAMGuSTtGNV8L = default;
-            return __o_Node_Context;
+            return __result;
         }
 
         /// <summary>
