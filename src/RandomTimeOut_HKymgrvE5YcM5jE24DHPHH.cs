@@ -65,52 +65,42 @@ namespace _Main_.Main
         {
             // This is a rising-edge detector, so holding SetNew true does not restart the timer
             // every frame. Only the frame where it turns true samples.
-            var __p_EwSA5osfHhfMme4mPOpa5Y_Out = this.__p_EwSA5osfHhfMme4mPOpa5Y.Update(SetNew_In, out var Edge_Out, out var Toggle__Out);
-            var __hasValue_20 = true;
-            var __p_Qv9TL2k5Mt8OpGJaz1ZWwa_Out = this.__p_Qv9TL2k5Mt8OpGJaz1ZWwa;
-            if (__hasValue_20)
-            {
-                // Stores GlobalTime only on the edge frame. Before the first edge the held start
-                // is 0, so time equals GlobalTime.
-                __p_Qv9TL2k5Mt8OpGJaz1ZWwa_Out = this.__p_Qv9TL2k5Mt8OpGJaz1ZWwa.SetValue(GlobalTime_In, Edge_Out);
-            }
-            var __p_Qv9TL2k5Mt8OpGJaz1ZWwa_outValue = __p_Qv9TL2k5Mt8OpGJaz1ZWwa_Out.GetValue(out var value);
-            var time = GlobalTime_In - value;
+            var setNewEdgeNode = this.__p_EwSA5osfHhfMme4mPOpa5Y.Update(SetNew_In, out var Edge_Out, out var Toggle__Out);
+            // Stores GlobalTime only on the edge frame. Before the first edge the held start
+            // is 0, so time equals GlobalTime.
+            var startTimeSet = this.__p_Qv9TL2k5Mt8OpGJaz1ZWwa.SetValue(GlobalTime_In, Edge_Out);
+            var startTimeHold = startTimeSet.GetValue(out var startTime);
+            var time = GlobalTime_In - startTime;
             // A value is drawn on every frame but is kept only on the edge frame below. This call
             // must stay in the same frame as the start-time sample, so that the start time and the
             // timeout belong to the same trigger.
-            var rand_out = VL.Lib.Mathematics.Noise.Random(From_In, To_In);
-            var __hasValue_63 = true;
-            var __p_FfiEymJn2qoPhIVW6rDnrv_Out = this.__p_FfiEymJn2qoPhIVW6rDnrv;
-            if (__hasValue_63)
-            {
-                // Samples the random timeout on the same edge as the start time. Before any
-                // trigger the held timeout is 0, so the timeout counts as reached as soon as time
-                // is above 0.
-                __p_FfiEymJn2qoPhIVW6rDnrv_Out = this.__p_FfiEymJn2qoPhIVW6rDnrv.SetValue(rand_out, Edge_Out);
-            }
-            var __p_FfiEymJn2qoPhIVW6rDnrv_outValue = __p_FfiEymJn2qoPhIVW6rDnrv_Out.GetValue(out var value1);
+            var randomTimeout = VL.Lib.Mathematics.Noise.Random(From_In, To_In);
+            // Samples the random timeout on the same edge as the start time. Before any
+            // trigger the held timeout is 0, so the timeout counts as reached as soon as time
+            // is above 0.
+            var timeoutSet = this.__p_FfiEymJn2qoPhIVW6rDnrv.SetValue(randomTimeout, Edge_Out);
+            var timeoutHold = timeoutSet.GetValue(out var timeout);
             // The comparison is strict, so time equal to the timeout does not count as reached
             // yet.
-            var TimeOutTrigger = time > value1;
+            var TimeOutTrigger = time > timeout;
             // Goes negative after the timeout. Example: timeout 3, time 4.5 gives -1.5.
-            var TimeLeft = value1 - time;
-            var FROM = 0.0f;
-            var TO = 1f;
-            var from = 0.0f;
-            // Maps time from the range 0..timeout onto 0..1. Example: time 1.5 with timeout 3
+            var TimeLeft = timeout - time;
+            var inputMin = 0.0f;
+            var outputMin = 1f;
+            var outputMax = 0.0f;
+            // Maps time from the range 0..timeout onto 1..0. Example: time 1.5 with timeout 3
             // gives 0.5. A timeout of 0 makes this range empty.
             _CoreLibBasics_.Math.Ranges.Generic.Advanced._Operations_.Map<
                 float, 
                 __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI
                 >
-                (time, FROM, value1, TO, from, out var result);
+                (time, inputMin, timeout, outputMin, outputMax, out var result);
             // The edge of the comparison is used so that TimeOutReached fires once per trigger,
             // not on every frame after expiry.
-            var __p_RacOLRJjmS1Mn4upjGUH6T_Out = this.__p_RacOLRJjmS1Mn4upjGUH6T.Update(TimeOutTrigger, out var Edge__Out, out var Toggle1_Out);
+            var timeoutEdgeNode = this.__p_RacOLRJjmS1Mn4upjGUH6T.Update(TimeOutTrigger, out var Edge__Out, out var Toggle1_Out);
             Time_Out = time;
             TimeOutReached_Out = Edge__Out;
-            TimeOutPoint_Out = value1;
+            TimeOutPoint_Out = timeout;
             TimeLeft_Out = TimeLeft;
             TimeLeftNormalised_Out = result;
             var __self = this;
@@ -121,25 +111,25 @@ namespace _Main_.Main
             {
                 // The state nodes are compared by reference, so unchanged nodes avoid an
                 // allocation.
-                if (__p_EwSA5osfHhfMme4mPOpa5Y_Out == this.__p_EwSA5osfHhfMme4mPOpa5Y && __p_Qv9TL2k5Mt8OpGJaz1ZWwa_outValue == this.__p_Qv9TL2k5Mt8OpGJaz1ZWwa && __p_FfiEymJn2qoPhIVW6rDnrv_outValue == this.__p_FfiEymJn2qoPhIVW6rDnrv && __p_RacOLRJjmS1Mn4upjGUH6T_Out == this.__p_RacOLRJjmS1Mn4upjGUH6T)
+                if (setNewEdgeNode == this.__p_EwSA5osfHhfMme4mPOpa5Y && startTimeHold == this.__p_Qv9TL2k5Mt8OpGJaz1ZWwa && timeoutHold == this.__p_FfiEymJn2qoPhIVW6rDnrv && timeoutEdgeNode == this.__p_RacOLRJjmS1Mn4upjGUH6T)
                 {
                     return __self;
                 }
                 var __self_22 = new RandomTimeOut_HKymgrvE5YcM5jE24DHPHH(this);
                 {
-                    __self_22.__p_EwSA5osfHhfMme4mPOpa5Y = __p_EwSA5osfHhfMme4mPOpa5Y_Out;
-                    __self_22.__p_Qv9TL2k5Mt8OpGJaz1ZWwa = __p_Qv9TL2k5Mt8OpGJaz1ZWwa_outValue;
-                    __self_22.__p_FfiEymJn2qoPhIVW6rDnrv = __p_FfiEymJn2qoPhIVW6rDnrv_outValue;
-                    __self_22.__p_RacOLRJjmS1Mn4upjGUH6T = __p_RacOLRJjmS1Mn4upjGUH6T_Out;
+                    __self_22.__p_EwSA5osfHhfMme4mPOpa5Y = setNewEdgeNode;
+                    __self_22.__p_Qv9TL2k5Mt8OpGJaz1ZWwa = startTimeHold;
+                    __self_22.__p_FfiEymJn2qoPhIVW6rDnrv = timeoutHold;
+                    __self_22.__p_RacOLRJjmS1Mn4upjGUH6T = timeoutEdgeNode;
                 }
                 __self = __self_22;
             }
             else
             {
-                this.__p_EwSA5osfHhfMme4mPOpa5Y = __p_EwSA5osfHhfMme4mPOpa5Y_Out;
-                this.__p_Qv9TL2k5Mt8OpGJaz1ZWwa = __p_Qv9TL2k5Mt8OpGJaz1ZWwa_outValue;
-                this.__p_FfiEymJn2qoPhIVW6rDnrv = __p_FfiEymJn2qoPhIVW6rDnrv_outValue;
-                this.__p_RacOLRJjmS1Mn4upjGUH6T = __p_RacOLRJjmS1Mn4upjGUH6T_Out;
+                this.__p_EwSA5osfHhfMme4mPOpa5Y = setNewEdgeNode;
+                this.__p_Qv9TL2k5Mt8OpGJaz1ZWwa = startTimeHold;
+                this.__p_FfiEymJn2qoPhIVW6rDnrv = timeoutHold;
+                this.__p_RacOLRJjmS1Mn4upjGUH6T = timeoutEdgeNode;
             }
             return __self;
         }
@@ -151,16 +141,16 @@ namespace _Main_.Main
             var TogEdge = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "EwWS6hgcVmiPpi5hBEqa0T", 154833u));
             var Context = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Qv5CK1i5Cr1OjDWpn5IWpa", 154855u);
             // Both held values start at 0, which gives the pre-trigger behaviour described above.
-            var __p_Qv9TL2k5Mt8OpGJaz1ZWwa_InitialValue = 0.0f;
-            var __p_Qv9TL2k5Mt8OpGJaz1ZWwa = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<float>.Create(Context, __p_Qv9TL2k5Mt8OpGJaz1ZWwa_InitialValue);
+            var startTimeInitialValue = 0.0f;
+            var startTimeHold = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<float>.Create(Context, startTimeInitialValue);
             var Context1 = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FfpFbnLx9ypGeFOO4iSsco", 154958u);
-            var __p_FfiEymJn2qoPhIVW6rDnrv_InitialValue = 0.0f;
-            var __p_FfiEymJn2qoPhIVW6rDnrv = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<float>.Create(Context1, __p_FfiEymJn2qoPhIVW6rDnrv_InitialValue);
+            var timeoutInitialValue = 0.0f;
+            var timeoutHold = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<float>.Create(Context1, timeoutInitialValue);
             var TogEdge1 = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "RaeBMRMvyH0Vx3cyzCTU8V", 154985u));
             var __self = this;
             __p_EwSA5osfHhfMme4mPOpa5Y = TogEdge;
-            this.__p_Qv9TL2k5Mt8OpGJaz1ZWwa = __p_Qv9TL2k5Mt8OpGJaz1ZWwa;
-            this.__p_FfiEymJn2qoPhIVW6rDnrv = __p_FfiEymJn2qoPhIVW6rDnrv;
+            this.__p_Qv9TL2k5Mt8OpGJaz1ZWwa = startTimeHold;
+            this.__p_FfiEymJn2qoPhIVW6rDnrv = timeoutHold;
             __p_RacOLRJjmS1Mn4upjGUH6T = TogEdge1;
             return __self;
         }
