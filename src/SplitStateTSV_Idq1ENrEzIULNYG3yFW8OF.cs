@@ -123,16 +123,16 @@ namespace _Main_.Main
 			var moodList_ColumnIdx = __slot_Au06p5SLVEbOvumTzD1sKK;
 			var sentence_ColumnIdx = __slot_EUq8gDNHle4K9oDdl4EpVX;
 			var comment_ColumnIdx = __slot_Cc2iqdAROXqOoNw61ZxNVd;
-			var recievedRelatedIndex_ColumnIdx = __slot_VYQB0c94bHbL64JCfevDvF;
+			var recipientRelatedIndex_ColumnIdx = __slot_VYQB0c94bHbL64JCfevDvF;
 			// Each flag column holds a numeric index, not the word itself. Index 0 picks "FALSE"
 			// and index 1 picks "TRUE", and the picked word is then parsed as a bool. So a cell of
 			// "1" yields true and "0" yields false.
 			var recipientRelated_ListItem00 = __slot_OCs54oPddV0MN71sPMhbi8;
 			var recipientRelated_ListItem01 = __slot_PCfVWVRVuwoQR0quCciqOX;
-			var voiceSample_ListIdx = __slot_KecZjBmMzaIOgwA8zSPPry;
+			var voiceSample_ColumnIdx = __slot_KecZjBmMzaIOgwA8zSPPry;
 			var voiceSample_ListItem00 = __slot_PO0FckAub69MSmBIepqyzt;
 			var voiceSample_ListItem01 = __slot_MrCtdzP3QFzLjWt9gqPy63;
-			var containsAudioFile_ListIdx = __slot_VSpIvaGukNbMOrcH24GQj6;
+			var containsAudioFile_ColumnIdx = __slot_VSpIvaGukNbMOrcH24GQj6;
 			var containsAudioFile_ListItem00 = __slot_RAtNYQUzpezMdh84ZCsvhc;
 			var containsAudioFile_ListItem01 = __slot_IxmoJ07Wj1sNB2mmrc2eh8;
 			
@@ -142,32 +142,32 @@ namespace _Main_.Main
 			_CoreLibBasics_.Primitive.String._Operations_.SplitToLines(StatesTSV_In, false, out VL.Lib.Collections.Spread<string> states_PerLine);
 			// The "" passed to each GetSlice is its default value, so that a missing line or
 			// missing column arrives as an empty string rather than as null.
-			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(states_PerLine, "", Index_In, out string currentLineOfStateNameMoodAndComment);
+			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(states_PerLine, "", Index_In, out string currentLine);
 			// StringSplitOptions.None keeps empty fields, so a row with an empty cell (two
 			// adjacent tabs) still keeps every later column at its fixed index. Dropping empty
 			// entries would shift the columns.
-			_CoreLibBasics_.Primitive.String._Operations_.Split_String(currentLineOfStateNameMoodAndComment, splitString_Separator, System.StringSplitOptions.None, out VL.Lib.Collections.Spread<string> columnOfStateNameAndMood);
+			_CoreLibBasics_.Primitive.String._Operations_.Split_String(currentLine, splitString_Separator, System.StringSplitOptions.None, out VL.Lib.Collections.Spread<string> currentColumns);
 			
-			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(columnOfStateNameAndMood, "", stateName_ColumnIdx, out string currentStateName);
+			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(currentColumns, "", stateName_ColumnIdx, out string currentStateName);
 			
-			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(columnOfStateNameAndMood, "", variantCount_ColumnIdx, out string currentVariantCount);
+			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(currentColumns, "", variantCount_ColumnIdx, out string currentVariantCount);
 			// The variant count is parsed from text, so a non-numeric or empty cell does not give
 			// a count read from the row. The parse result is ignored, and the failure is not
 			// reported.
 			VL.Lib.Primitive.StringExtensions.TryParse(currentVariantCount, out int variantCountInt);
 			
-			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(columnOfStateNameAndMood, "", moodList_ColumnIdx, out string currentMoodsCommaSeparated);
+			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(currentColumns, "", moodList_ColumnIdx, out string currentMoodsCommaSeparated);
 			// The moods are split on "," with no trimming, so "happy, sad" yields " sad" with a
 			// leading space. Empty entries are kept as well, so an empty mood cell still yields
 			// one empty mood, and the mood count below is 1, not 0.
 			_CoreLibBasics_.Primitive.String._Operations_.Split_String(currentMoodsCommaSeparated, ",", System.StringSplitOptions.None, out VL.Lib.Collections.Spread<string> currentMoodsCommaSeparated_SplitIt);
 			_VL_Collections_.Collections.Spread._Operations_.Count<string>(currentMoodsCommaSeparated_SplitIt, out int countOfMoodsPerState);
 			
-			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(columnOfStateNameAndMood, "", sentence_ColumnIdx, out string currentSentence);
-			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(columnOfStateNameAndMood, "", comment_ColumnIdx, out string currentComment);
+			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(currentColumns, "", sentence_ColumnIdx, out string currentSentence);
+			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(currentColumns, "", comment_ColumnIdx, out string currentComment);
 			
-			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(columnOfStateNameAndMood, "", recievedRelatedIndex_ColumnIdx, out string currentRecievedRelatedIndex);
-			VL.Lib.Primitive.StringExtensions.TryParse(currentRecievedRelatedIndex, out int recievedRelatedIndex);
+			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(currentColumns, "", recipientRelatedIndex_ColumnIdx, out string currentRecipientRelatedIndex);
+			VL.Lib.Primitive.StringExtensions.TryParse(currentRecipientRelatedIndex, out int recipientRelatedIndex);
 			// The builder is handed the list stored from the previous call, with a capacity of 2.
 			// That stored list is the same reference the identity check near the end compares
 			// against, and keeping the two in step avoids copying the node when nothing changed.
@@ -178,13 +178,13 @@ namespace _Main_.Main
 			// Switch selects the list entry at the parsed index. The index comes from the row, so
 			// any value other than 0 or 1 depends on how Switch treats an out-of-range index, not
 			// on this node.
-			_CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(recievedRelatedIndex, recipientRelated_List, out string recipientRelatedText);
+			_CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(recipientRelatedIndex, recipientRelated_List, out string recipientRelatedText);
 			// The bool parse reads the "TRUE"/"FALSE" word chosen above. It does not read the raw
 			// cell.
-			VL.Lib.Primitive.StringExtensions.TryParse(recipientRelatedText, out bool isRecievedRelated);
+			VL.Lib.Primitive.StringExtensions.TryParse(recipientRelatedText, out bool isRecipientRelated);
 			
 			// Same index-to-word-to-bool pattern as the recipient flag, here reading column 6.
-			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(columnOfStateNameAndMood, "", voiceSample_ListIdx, out string currentVoiceSampleIndex);
+			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(currentColumns, "", voiceSample_ColumnIdx, out string currentVoiceSampleIndex);
 			VL.Lib.Primitive.StringExtensions.TryParse(currentVoiceSampleIndex, out int voiceSampleIndex);
 			var voiceSample_Builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<string>(this.__pin_group_Input_In_R1LGK3V7VovOoxYAUYphUY, 2);
 			voiceSample_Builder.Add(voiceSample_ListItem00);
@@ -194,7 +194,7 @@ namespace _Main_.Main
 			VL.Lib.Primitive.StringExtensions.TryParse(voiceSampleText, out bool isVoiceSample);
 			
 			// Same pattern again, reading column 7, the last column this node reads.
-			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(columnOfStateNameAndMood, "", containsAudioFile_ListIdx, out string currentAudioFileIndex);
+			_VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(currentColumns, "", containsAudioFile_ColumnIdx, out string currentAudioFileIndex);
 			VL.Lib.Primitive.StringExtensions.TryParse(currentAudioFileIndex, out int audioFileIndex);
 			var containsAudioFile_Builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<string>(this.__pin_group_Input_In_TcQxB6DB4gDPgQ77QtrSky, 2);
 			containsAudioFile_Builder.Add(containsAudioFile_ListItem00);
@@ -209,7 +209,7 @@ namespace _Main_.Main
 			Moods_Out = currentMoodsCommaSeparated_SplitIt;
 			Sentence_Out = currentSentence;
 			Comment_Out = currentComment;
-			RecipientRelated_Out = isRecievedRelated;
+			RecipientRelated_Out = isRecipientRelated;
 			IsVoiceSample_Out = isVoiceSample;
 			HasAudio_Out = containsAudioFile;
 			// In an immutable context this instance is never mutated. A copy with the new lists is
@@ -221,13 +221,13 @@ namespace _Main_.Main
 				// Comparison is by reference through object casts, not by content. A freshly built
 				// list with equal contents still counts as a change unless the builder handed back
 				// the stored instance.
-				if ((object)this.__pin_group_Input_In_S7pdZhsV4LAPJ8GNsavIdS != (object)recipientRelated_List || (object)this.__pin_group_Input_In_R1LGK3V7VovOoxYAUYphUY != (object)voiceSample_List || (object)this.__pin_group_Input_In_TcQxB6DB4gDPgQ77QtrSky != (object)containsAudioFile_List || (object)this.__slot_KYfCdzVaBUJPiq7L5OfwNj != (object)columnOfStateNameAndMood)
+				if ((object)this.__pin_group_Input_In_S7pdZhsV4LAPJ8GNsavIdS != (object)recipientRelated_List || (object)this.__pin_group_Input_In_R1LGK3V7VovOoxYAUYphUY != (object)voiceSample_List || (object)this.__pin_group_Input_In_TcQxB6DB4gDPgQ77QtrSky != (object)containsAudioFile_List || (object)this.__slot_KYfCdzVaBUJPiq7L5OfwNj != (object)currentColumns)
 				{
 					node = new SplitStateTSV_Idq1ENrEzIULNYG3yFW8OF(this);
 					node.__pin_group_Input_In_S7pdZhsV4LAPJ8GNsavIdS = recipientRelated_List;
 					node.__pin_group_Input_In_R1LGK3V7VovOoxYAUYphUY = voiceSample_List;
 					node.__pin_group_Input_In_TcQxB6DB4gDPgQ77QtrSky = containsAudioFile_List;
-					node.__slot_KYfCdzVaBUJPiq7L5OfwNj = columnOfStateNameAndMood;
+					node.__slot_KYfCdzVaBUJPiq7L5OfwNj = currentColumns;
 				}
 			}
 			else
@@ -235,7 +235,7 @@ namespace _Main_.Main
 				this.__pin_group_Input_In_S7pdZhsV4LAPJ8GNsavIdS = recipientRelated_List;
 				this.__pin_group_Input_In_R1LGK3V7VovOoxYAUYphUY = voiceSample_List;
 				this.__pin_group_Input_In_TcQxB6DB4gDPgQ77QtrSky = containsAudioFile_List;
-				this.__slot_KYfCdzVaBUJPiq7L5OfwNj = columnOfStateNameAndMood;
+				this.__slot_KYfCdzVaBUJPiq7L5OfwNj = currentColumns;
 			}
 			return node;
 		}
