@@ -99,13 +99,13 @@ namespace _Main_.Phonebook
             VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>> numberTemp = default(VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>>);
             // The outer per-entry state is lazily created: a null manager on first run or after
             // __Create__ starts from an empty set of per-entry slots.
-            var __loop_G7CgYtHwUK5MVRF6couwZF2 = (this.__loop_G7CgYtHwUK5MVRF6couwZF ?? new VL.Lib.Runtime.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>)));
-            var __loop_G7CgYtHwUK5MVRF6couwZF1 = __loop_G7CgYtHwUK5MVRF6couwZF2.GetIterator(__GetContext__());
+            var entryLoopManager = (this.__loop_G7CgYtHwUK5MVRF6couwZF ?? new VL.Lib.Runtime.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>)));
+            var entryIterator = entryLoopManager.GetIterator(__GetContext__());
             // Builders are seeded with the previous output spread and a capacity hint of 16; they
             // let Commit return the previous instance when contents are unchanged, which the
             // ReferenceEquals checks further down rely on.
-            var __cp_C3pgF5TLggLMD0xnw1GMTO3 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_C3pgF5TLggLMD0xnw1GMTO, 16);
-            var __cp_LjdOO2nSeh4PsunKlcsfB0_Building = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_LjdOO2nSeh4PsunKlcsfB0, 16);
+            var specialCasesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_C3pgF5TLggLMD0xnw1GMTO, 16);
+            var numbersBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_LjdOO2nSeh4PsunKlcsfB0, 16);
             _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA i;
             try
             {
@@ -115,102 +115,98 @@ namespace _Main_.Phonebook
                     // One binder is kept per input entry, matched by position. When the input
                     // grows beyond the stored count, a fresh binder with empty string and int
                     // spreads is appended so later Commit calls can reuse its builders.
-                    if (!__loop_G7CgYtHwUK5MVRF6couwZF1.MoveNext(out binder))
+                    if (!entryIterator.MoveNext(out binder))
                     {
-                        var __dummy = new __UpWYmjlA55fODiTcv2D6ZQ();
-                        __dummy.__cp_ATFYOwqID7PLTYyOzW7AyL = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
-                        __dummy.__cp_GmdRUiPuD7uPNEblCBGMs8 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
-                        binder = __dummy;
-                        __loop_G7CgYtHwUK5MVRF6couwZF1.Add(__dummy);
+                        var newBinder = new __UpWYmjlA55fODiTcv2D6ZQ();
+                        newBinder.__cp_ATFYOwqID7PLTYyOzW7AyL = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+                        newBinder.__cp_GmdRUiPuD7uPNEblCBGMs8 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
+                        binder = newBinder;
+                        entryIterator.Add(newBinder);
                     }
                     // Only direct children named "subscriber" are looked up here; the false
                     // argument is passed through to XElementsByName unchanged.
                     var valueFromXElementsByName = VL.Lib.Xml.XmlNodes.XElementsByName(node, __slot_VRmC3fQ4b0dPnPxCMjmnSE, false);
-                    var __loop_CzE3P60Rt1BOzkgFz53yxx1 = (binder.__loop_CzE3P60Rt1BOzkgFz53yxx ?? new VL.Lib.Runtime.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>)));
-                    var __loop_CzE3P60Rt1BOzkgFz53yxx = __loop_CzE3P60Rt1BOzkgFz53yxx1.GetIterator(__GetContext__());
-                    var __cp_ATFYOwqID7PLTYyOzW7AyL1 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(binder.__cp_ATFYOwqID7PLTYyOzW7AyL, 16);
+                    var subscriberLoopManager = (binder.__loop_CzE3P60Rt1BOzkgFz53yxx ?? new VL.Lib.Runtime.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>)));
+                    var subscriberIterator = subscriberLoopManager.GetIterator(__GetContext__());
+                    var entrySpecialCasesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(binder.__cp_ATFYOwqID7PLTYyOzW7AyL, 16);
                     VL.Lib.Collections.Spread<string> specialCaseTemp_ = default(VL.Lib.Collections.Spread<string>);
-                    var __cp_GmdRUiPuD7uPNEblCBGMs8_Building = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(binder.__cp_GmdRUiPuD7uPNEblCBGMs8, 16);
+                    var entryNumbersBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(binder.__cp_GmdRUiPuD7uPNEblCBGMs8, 16);
                     VL.Lib.Collections.Spread<int> numberTemp_ = default(VL.Lib.Collections.Spread<int>);
                     try
                     {
                         foreach (var element in VL.Core.CompilerServices.CollectionExtensions.AsSpan(valueFromXElementsByName))
                         {
-                            _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.__JRJvEI86vQ2Lx5npi9nK2b s = default(_Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.__JRJvEI86vQ2Lx5npi9nK2b);
+                            _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.__JRJvEI86vQ2Lx5npi9nK2b subscriberState = default(_Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.__JRJvEI86vQ2Lx5npi9nK2b);
                             // Per-subscriber state is matched by position inside its entry, so
                             // reordering subscribers in the XML changes which slot each value is
                             // compared against.
-                            if (!__loop_CzE3P60Rt1BOzkgFz53yxx.MoveNext(out s))
+                            if (!subscriberIterator.MoveNext(out subscriberState))
                             {
-                                var __dummy = new _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.__JRJvEI86vQ2Lx5npi9nK2b();
+                                var newSubscriberState = new _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.__JRJvEI86vQ2Lx5npi9nK2b();
                                 // A new slot starts with an empty specialcase string and number 0,
                                 // so a first subscriber with an empty or missing specialcase and
                                 // number 0 counts as unchanged.
-                                __dummy.__slot_Vvdm4d2uHcOOaYNuPO8aOI = "";
-                                s = __dummy;
-                                __loop_CzE3P60Rt1BOzkgFz53yxx.Add(__dummy);
+                                newSubscriberState.__slot_Vvdm4d2uHcOOaYNuPO8aOI = "";
+                                subscriberState = newSubscriberState;
+                                subscriberIterator.Add(newSubscriberState);
                             }
-                            var __slot_Mpb5koOzTl8PJYmS7vjt4o = _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.__slot_Mpb5koOzTl8PJYmS7vjt4o;
-                            var __slot_JnFVB3ymQmFMwn0DB6ePtt = _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.__slot_JnFVB3ymQmFMwn0DB6ePtt;
                             // The Found flags are not consulted: a missing attribute still adds a
                             // value to both output lists, so the two inner lists always have the
                             // same length as the subscriber list.
-                            _VL_Xml_.System.XML.XElement._Operations_.GetAttributeValue<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(element, __slot_JnFVB3ymQmFMwn0DB6ePtt, out string Value_, out bool Found);
-                            _VL_Xml_.System.XML.XElement._Operations_.GetAttributeValue<int, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(element, __slot_Mpb5koOzTl8PJYmS7vjt4o, out int Value_1, out bool Found1);
-                            var number = Value_1;
-                            var specialcase = Value_;
+                            _VL_Xml_.System.XML.XElement._Operations_.GetAttributeValue<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(element, __slot_JnFVB3ymQmFMwn0DB6ePtt, out string specialcase, out bool Found);
+                            _VL_Xml_.System.XML.XElement._Operations_.GetAttributeValue<int, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(element, __slot_Mpb5koOzTl8PJYmS7vjt4o, out int number, out bool Found1);
                             // In an immutable context the slot object is replaced only when number
                             // or specialcase differ; an identical pair keeps the same instance so
                             // unchanged state is shared instead of copied.
                             if (this.__GetContext__().IsImmutable)
                             {
-                                __loop_CzE3P60Rt1BOzkgFz53yxx.Update(Value_1 == s.__slot_GnvncHE8bDaMHIHtftaGq4 && Value_ == s.__slot_Vvdm4d2uHcOOaYNuPO8aOI ? s : new _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.__JRJvEI86vQ2Lx5npi9nK2b(s) { __slot_GnvncHE8bDaMHIHtftaGq4 = Value_1, __slot_Vvdm4d2uHcOOaYNuPO8aOI = Value_ });
+                                subscriberIterator.Update(number == subscriberState.__slot_GnvncHE8bDaMHIHtftaGq4 && specialcase == subscriberState.__slot_Vvdm4d2uHcOOaYNuPO8aOI ? subscriberState : new _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.__JRJvEI86vQ2Lx5npi9nK2b(subscriberState) { __slot_GnvncHE8bDaMHIHtftaGq4 = number, __slot_Vvdm4d2uHcOOaYNuPO8aOI = specialcase });
                             }
                             else
                             {
-                                s.__slot_GnvncHE8bDaMHIHtftaGq4 = Value_1;
-                                s.__slot_Vvdm4d2uHcOOaYNuPO8aOI = Value_;
-                                __loop_CzE3P60Rt1BOzkgFz53yxx.Update(s);
+                                subscriberState.__slot_GnvncHE8bDaMHIHtftaGq4 = number;
+                                subscriberState.__slot_Vvdm4d2uHcOOaYNuPO8aOI = specialcase;
+                                subscriberIterator.Update(subscriberState);
                             }
                             // Both values are added for every subscriber, which keeps index k of
                             // the specialcase list aligned with index k of the number list.
-                            __cp_ATFYOwqID7PLTYyOzW7AyL1.Add(specialcase);
-                            __cp_GmdRUiPuD7uPNEblCBGMs8_Building.Add(number);
+                            entrySpecialCasesBuilder.Add(specialcase);
+                            entryNumbersBuilder.Add(number);
                         }
                     }
                     finally
                     {
-                        __loop_CzE3P60Rt1BOzkgFz53yxx1 = __loop_CzE3P60Rt1BOzkgFz53yxx.Commit();
-                        specialCaseTemp_ = __cp_ATFYOwqID7PLTYyOzW7AyL1.Commit();
-                        numberTemp_ = __cp_GmdRUiPuD7uPNEblCBGMs8_Building.Commit();
+                        subscriberLoopManager = subscriberIterator.Commit();
+                        specialCaseTemp_ = entrySpecialCasesBuilder.Commit();
+                        numberTemp_ = entryNumbersBuilder.Commit();
                     }
                     // The binder is reused only when its lifetime manager and both inner spreads
                     // are the same instances as before, meaning that entry's subscribers did not
                     // change.
                     if (this.__GetContext__().IsImmutable)
                     {
-                        __loop_G7CgYtHwUK5MVRF6couwZF1.Update(__loop_CzE3P60Rt1BOzkgFz53yxx1 == binder.__loop_CzE3P60Rt1BOzkgFz53yxx && object.ReferenceEquals(specialCaseTemp_, binder.__cp_ATFYOwqID7PLTYyOzW7AyL) && object.ReferenceEquals(numberTemp_, binder.__cp_GmdRUiPuD7uPNEblCBGMs8) ? binder : new _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.__UpWYmjlA55fODiTcv2D6ZQ(binder) { __loop_CzE3P60Rt1BOzkgFz53yxx = __loop_CzE3P60Rt1BOzkgFz53yxx1, __cp_ATFYOwqID7PLTYyOzW7AyL = specialCaseTemp_, __cp_GmdRUiPuD7uPNEblCBGMs8 = numberTemp_ });
+                        entryIterator.Update(subscriberLoopManager == binder.__loop_CzE3P60Rt1BOzkgFz53yxx && object.ReferenceEquals(specialCaseTemp_, binder.__cp_ATFYOwqID7PLTYyOzW7AyL) && object.ReferenceEquals(numberTemp_, binder.__cp_GmdRUiPuD7uPNEblCBGMs8) ? binder : new _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.__UpWYmjlA55fODiTcv2D6ZQ(binder) { __loop_CzE3P60Rt1BOzkgFz53yxx = subscriberLoopManager, __cp_ATFYOwqID7PLTYyOzW7AyL = specialCaseTemp_, __cp_GmdRUiPuD7uPNEblCBGMs8 = numberTemp_ });
                     }
                     else
                     {
-                        binder.__loop_CzE3P60Rt1BOzkgFz53yxx = __loop_CzE3P60Rt1BOzkgFz53yxx1;
+                        binder.__loop_CzE3P60Rt1BOzkgFz53yxx = subscriberLoopManager;
                         binder.__cp_ATFYOwqID7PLTYyOzW7AyL = specialCaseTemp_;
                         binder.__cp_GmdRUiPuD7uPNEblCBGMs8 = numberTemp_;
-                        __loop_G7CgYtHwUK5MVRF6couwZF1.Update(binder);
+                        entryIterator.Update(binder);
                     }
                     // Outer lists get exactly one inner list per input entry, so an entry with no
                     // subscribers yields an empty inner list rather than being skipped. For
                     // example, three entries with 2, 0 and 1 subscribers give inner lists of
                     // lengths 2, 0 and 1 in both outputs.
-                    __cp_C3pgF5TLggLMD0xnw1GMTO3.Add(specialCaseTemp_);
-                    __cp_LjdOO2nSeh4PsunKlcsfB0_Building.Add(numberTemp_);
+                    specialCasesBuilder.Add(specialCaseTemp_);
+                    numbersBuilder.Add(numberTemp_);
                 }
             }
             finally
             {
-                __loop_G7CgYtHwUK5MVRF6couwZF2 = __loop_G7CgYtHwUK5MVRF6couwZF1.Commit();
-                specialCaseTemp = __cp_C3pgF5TLggLMD0xnw1GMTO3.Commit();
-                numberTemp = __cp_LjdOO2nSeh4PsunKlcsfB0_Building.Commit();
+                entryLoopManager = entryIterator.Commit();
+                specialCaseTemp = specialCasesBuilder.Commit();
+                numberTemp = numbersBuilder.Commit();
             }
             SpecialCase_Out = specialCaseTemp;
             Number_Out = numberTemp;
@@ -219,11 +215,11 @@ namespace _Main_.Phonebook
             // it returns a copy carrying the new state and leaves this instance untouched.
             if (this.__GetContext__().IsImmutable)
             {
-                return (__loop_G7CgYtHwUK5MVRF6couwZF2 == this.__loop_G7CgYtHwUK5MVRF6couwZF && object.ReferenceEquals(specialCaseTemp, this.__cp_C3pgF5TLggLMD0xnw1GMTO) && object.ReferenceEquals(numberTemp, this.__cp_LjdOO2nSeh4PsunKlcsfB0) ? i : new _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA(this) { __loop_G7CgYtHwUK5MVRF6couwZF = __loop_G7CgYtHwUK5MVRF6couwZF2, __cp_C3pgF5TLggLMD0xnw1GMTO = specialCaseTemp, __cp_LjdOO2nSeh4PsunKlcsfB0 = numberTemp });
+                return (entryLoopManager == this.__loop_G7CgYtHwUK5MVRF6couwZF && object.ReferenceEquals(specialCaseTemp, this.__cp_C3pgF5TLggLMD0xnw1GMTO) && object.ReferenceEquals(numberTemp, this.__cp_LjdOO2nSeh4PsunKlcsfB0) ? i : new _Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA(this) { __loop_G7CgYtHwUK5MVRF6couwZF = entryLoopManager, __cp_C3pgF5TLggLMD0xnw1GMTO = specialCaseTemp, __cp_LjdOO2nSeh4PsunKlcsfB0 = numberTemp });
             }
             else
             {
-                this.__loop_G7CgYtHwUK5MVRF6couwZF = __loop_G7CgYtHwUK5MVRF6couwZF2;
+                this.__loop_G7CgYtHwUK5MVRF6couwZF = entryLoopManager;
                 this.__cp_C3pgF5TLggLMD0xnw1GMTO = specialCaseTemp;
                 this.__cp_LjdOO2nSeh4PsunKlcsfB0 = numberTemp;
                 return i;
