@@ -83,41 +83,26 @@ namespace _Main_.Main
         /// </summary>
         public DisplayComponentProcessor_C Update(System.Collections.IEnumerable Components_In, VL.Lib.Collections.Spread<_SpreadStateMachine_.Main.Caller_C> Callers_In, GameSettingsData_C GameSettingsData_In, System.Single NightFactor_In, System.Collections.Generic.IEnumerable<TouchControllerAdvanced2_C> Touch_Device_In, System.Collections.IEnumerable ActiveComponents_In, out Stride.Engine.Entity Output_2_Out, out System.Boolean ToSettings_Out, out System.Boolean StartGameButton_Out, out System.Boolean ToIdleButton_Out, out System.Boolean QuitGameButton_Out)
         {
-            var @this = __slot_SzSPqyJsXUePnRCdL6gG3G;
-            var @this_1 = SelectedCaller;
-            var __p_MPOTCtbDTIQLR52Q661hUf_local = __p_MPOTCtbDTIQLR52Q661hUf;
+            var helpers = __slot_SzSPqyJsXUePnRCdL6gG3G;
+            var selectedCaller = SelectedCaller;
             // The static boolean slot is read here and passed as the same flag to buttons,
             // sockets, plugs, lamps and switches; on-screen help gets SelectedCaller instead and
             // cabinets get neither. Since the slot is static, every instance shares one value, and
             // nothing in this class ever writes it, so it stays at false unless set from outside.
-            var __p_MPOTCtbDTIQLR52Q661hUf2_local = __p_MPOTCtbDTIQLR52Q661hUf_local.Update(Components_In, @this, out var DisplayButtons_Active_Capsule_Entity_Out);
-            __p_MPOTCtbDTIQLR52Q661hUf = __p_MPOTCtbDTIQLR52Q661hUf2_local;
-            var __p_TFloOI3zM9BOaumrzX7EFG_local = __p_TFloOI3zM9BOaumrzX7EFG;
+            __p_MPOTCtbDTIQLR52Q661hUf = __p_MPOTCtbDTIQLR52Q661hUf.Update(Components_In, helpers, out var DisplayButtons_Active_Capsule_Entity_Out);
             // Callers_In is cast with 'as', so sockets receive null only when the spread is null.
             // Lamps get the spread itself through an explicit generic call.
-            var __p_TFloOI3zM9BOaumrzX7EFG2_local = __p_TFloOI3zM9BOaumrzX7EFG_local.Update(Components_In, @this, Callers_In as System.Collections.Generic.IEnumerable<_SpreadStateMachine_.Main.Caller_C>, out var DisplaySockets_Active_Capsule_Entity_Out);
-            __p_TFloOI3zM9BOaumrzX7EFG = __p_TFloOI3zM9BOaumrzX7EFG2_local;
-            var __p_IjObRV3P2ifMT9VWSmRPdm_local = __p_IjObRV3P2ifMT9VWSmRPdm;
-            var __p_IjObRV3P2ifMT9VWSmRPdm2_local = __p_IjObRV3P2ifMT9VWSmRPdm_local.Update(Components_In, @this, out var DisplayPlugs_Active_Capsule_Entity_Out);
-            __p_IjObRV3P2ifMT9VWSmRPdm = __p_IjObRV3P2ifMT9VWSmRPdm2_local;
-            var __p_V40pAdpKbf0PDPkVIsYH8C_local = __p_V40pAdpKbf0PDPkVIsYH8C;
+            __p_TFloOI3zM9BOaumrzX7EFG = __p_TFloOI3zM9BOaumrzX7EFG.Update(Components_In, helpers, Callers_In as System.Collections.Generic.IEnumerable<_SpreadStateMachine_.Main.Caller_C>, out var DisplaySockets_Active_Capsule_Entity_Out);
+            __p_IjObRV3P2ifMT9VWSmRPdm = __p_IjObRV3P2ifMT9VWSmRPdm.Update(Components_In, helpers, out var DisplayPlugs_Active_Capsule_Entity_Out);
             // On-screen help is the only sub-node that takes touch input and the active components
             // list, and it is passed a constant true as its sixth argument. Its four one-shot
             // outputs are the only source of the menu presses returned from this method.
-            var __p_V40pAdpKbf0PDPkVIsYH8C2_local = __p_V40pAdpKbf0PDPkVIsYH8C_local.Update(Callers_In, @this_1, Touch_Device_In, ActiveComponents_In, GameSettingsData_In, true, out var DisplayOnScreenHelp_Active_Capsule_Entity_Out, out var Instant_One_Shot_To_Settings_SelectableButton_Out, out var Instant_One_Shot_Start_Game_SelectableButton_Out, out var Instant_One_Shot_Go_To_Idle_SelectableButton_Out, out var Instant_One_Shot_Quit_Game_SelectableButton_Out);
-            __p_V40pAdpKbf0PDPkVIsYH8C = __p_V40pAdpKbf0PDPkVIsYH8C2_local;
-            var __p_VCX0W2ExXe3Ll8CSiwvBSi_local = __p_VCX0W2ExXe3Ll8CSiwvBSi;
-            var __p_VCX0W2ExXe3Ll8CSiwvBSi2_local = __p_VCX0W2ExXe3Ll8CSiwvBSi_local.Update<System.Collections.IEnumerable, VL.Lib.Collections.Spread<_SpreadStateMachine_.Main.Caller_C>>(Components_In, @this, Callers_In, out var DisplayLamps_Active_Capsule_Entity_Out);
-            __p_VCX0W2ExXe3Ll8CSiwvBSi = __p_VCX0W2ExXe3Ll8CSiwvBSi2_local;
-            var __p_V5TM7Rtvm4kPMBpmcvOnRL_local = __p_V5TM7Rtvm4kPMBpmcvOnRL;
-            var __p_V5TM7Rtvm4kPMBpmcvOnRL2_local = __p_V5TM7Rtvm4kPMBpmcvOnRL_local.Update(Components_In, @this, out var DisplaySwitches_Active_Capsule_Entity_Out);
-            __p_V5TM7Rtvm4kPMBpmcvOnRL = __p_V5TM7Rtvm4kPMBpmcvOnRL2_local;
-            var __p_K3yI0zLhJT8LLFmN38oRrM_local = __p_K3yI0zLhJT8LLFmN38oRrM;
+            __p_V40pAdpKbf0PDPkVIsYH8C = __p_V40pAdpKbf0PDPkVIsYH8C.Update(Callers_In, selectedCaller, Touch_Device_In, ActiveComponents_In, GameSettingsData_In, true, out var DisplayOnScreenHelp_Active_Capsule_Entity_Out, out var Instant_One_Shot_To_Settings_SelectableButton_Out, out var Instant_One_Shot_Start_Game_SelectableButton_Out, out var Instant_One_Shot_Go_To_Idle_SelectableButton_Out, out var Instant_One_Shot_Quit_Game_SelectableButton_Out);
+            __p_VCX0W2ExXe3Ll8CSiwvBSi = __p_VCX0W2ExXe3Ll8CSiwvBSi.Update<System.Collections.IEnumerable, VL.Lib.Collections.Spread<_SpreadStateMachine_.Main.Caller_C>>(Components_In, helpers, Callers_In, out var DisplayLamps_Active_Capsule_Entity_Out);
+            __p_V5TM7Rtvm4kPMBpmcvOnRL = __p_V5TM7Rtvm4kPMBpmcvOnRL.Update(Components_In, helpers, out var DisplaySwitches_Active_Capsule_Entity_Out);
             // Cabinets are the only part that takes the night factor, and they do not use the
             // shared boolean slot.
-            var __p_K3yI0zLhJT8LLFmN38oRrM2_local = __p_K3yI0zLhJT8LLFmN38oRrM_local.Update(Components_In, NightFactor_In, GameSettingsData_In, Callers_In as System.Collections.Generic.IEnumerable<_SpreadStateMachine_.Main.Caller_C>, out var DisplayCabinets_Active_Capsule_Entity_Out);
-            __p_K3yI0zLhJT8LLFmN38oRrM = __p_K3yI0zLhJT8LLFmN38oRrM2_local;
-            int applyEquipmentChildren = 1;
+            __p_K3yI0zLhJT8LLFmN38oRrM = __p_K3yI0zLhJT8LLFmN38oRrM.Update(Components_In, NightFactor_In, GameSettingsData_In, Callers_In as System.Collections.Generic.IEnumerable<_SpreadStateMachine_.Main.Caller_C>, out var DisplayCabinets_Active_Capsule_Entity_Out);
             // The builder reuses the previous frame's child spread and is sized for exactly seven
             // entries. The seven Add calls below must stay in step with that size, and their order
             // fixes the child order inside the equipment group.
@@ -132,48 +117,33 @@ namespace _Main_.Main
             // Commit hands back the spread to store as the new pin value. Keeping it lets the
             // builder compare against the last frame on the next call, so the group is not handed
             // a new child list when nothing changed.
-            var __pin_group_Child_In_J66GWWQFxD1Mmy8UH1XWeX_local = collectionBuilder.Commit();
-            __pin_group_Child_In_J66GWWQFxD1Mmy8UH1XWeX = __pin_group_Child_In_J66GWWQFxD1Mmy8UH1XWeX_local;
-            var __p_J66GWWQFxD1Mmy8UH1XWeX_local = __p_J66GWWQFxD1Mmy8UH1XWeX;
-            // The apply flags are constant 1, so SetChildren and SetEnabled always run on every
-            // frame. The group is always enabled before its Update produces the entity.
-            if (applyEquipmentChildren != 0) __p_J66GWWQFxD1Mmy8UH1XWeX_local = __p_J66GWWQFxD1Mmy8UH1XWeX.SetChildren(__pin_group_Child_In_J66GWWQFxD1Mmy8UH1XWeX_local);
-            __p_J66GWWQFxD1Mmy8UH1XWeX = __p_J66GWWQFxD1Mmy8UH1XWeX_local;
+            __pin_group_Child_In_J66GWWQFxD1Mmy8UH1XWeX = collectionBuilder.Commit();
+            // SetChildren and SetEnabled run on every frame. The group is always enabled before
+            // its Update produces the entity.
+            __p_J66GWWQFxD1Mmy8UH1XWeX = __p_J66GWWQFxD1Mmy8UH1XWeX.SetChildren(__pin_group_Child_In_J66GWWQFxD1Mmy8UH1XWeX);
             var equipmentEnabled = true;
-            int applyEquipmentEnabled = 1;
-            var __p_J66GWWQFxD1Mmy8UH1XWeX_local_ref = __p_J66GWWQFxD1Mmy8UH1XWeX_local;
-            if (applyEquipmentEnabled != 0) __p_J66GWWQFxD1Mmy8UH1XWeX_local_ref = __p_J66GWWQFxD1Mmy8UH1XWeX_local.SetEnabled(equipmentEnabled);
-            __p_J66GWWQFxD1Mmy8UH1XWeX = __p_J66GWWQFxD1Mmy8UH1XWeX_local_ref;
+            __p_J66GWWQFxD1Mmy8UH1XWeX = __p_J66GWWQFxD1Mmy8UH1XWeX.SetEnabled(equipmentEnabled);
             // The inner group must be updated before the outer group's builder runs, because its
             // output entity is the first child of the outer group. Reordering these blocks would
             // feed the outer group last frame's entity or a null.
-            Stride.Engine.Entity DCEquipment_Group_Active_Copsule_Entity_Out = default;
-            var __p_J66GWWQFxD1Mmy8UH1XWeX2_local = __p_J66GWWQFxD1Mmy8UH1XWeX_local_ref.Update(ref DCEquipment_Group_Active_Copsule_Entity_Out);
-            __p_J66GWWQFxD1Mmy8UH1XWeX = __p_J66GWWQFxD1Mmy8UH1XWeX2_local;
+            Stride.Engine.Entity DCEquipment_Group_Active_Capsule_Entity_Out = default;
+            __p_J66GWWQFxD1Mmy8UH1XWeX = __p_J66GWWQFxD1Mmy8UH1XWeX.Update(ref DCEquipment_Group_Active_Capsule_Entity_Out);
             var emptyEntity = (Stride.Engine.Entity)null;
-            int applySceneChildren = 1;
             var sceneCollectionBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(__pin_group_Child_In_N4Lyy7VefqbPS4N6k7k3S0, 2);
-            sceneCollectionBuilder.Add(DCEquipment_Group_Active_Copsule_Entity_Out);
+            sceneCollectionBuilder.Add(DCEquipment_Group_Active_Capsule_Entity_Out);
             // The second child of the outer group is always a null entity, so the outer group gets
             // two children of which only the first is real. Code that walks these children must
             // tolerate the null slot.
             sceneCollectionBuilder.Add(emptyEntity);
-            var __pin_group_Child_In_N4Lyy7VefqbPS4N6k7k3S0_local = sceneCollectionBuilder.Commit();
-            __pin_group_Child_In_N4Lyy7VefqbPS4N6k7k3S0 = __pin_group_Child_In_N4Lyy7VefqbPS4N6k7k3S0_local;
-            var __p_N4Lyy7VefqbPS4N6k7k3S0_local = __p_N4Lyy7VefqbPS4N6k7k3S0;
-            if (applySceneChildren != 0) __p_N4Lyy7VefqbPS4N6k7k3S0_local = __p_N4Lyy7VefqbPS4N6k7k3S0.SetChildren(__pin_group_Child_In_N4Lyy7VefqbPS4N6k7k3S0_local);
-            __p_N4Lyy7VefqbPS4N6k7k3S0 = __p_N4Lyy7VefqbPS4N6k7k3S0_local;
+            __pin_group_Child_In_N4Lyy7VefqbPS4N6k7k3S0 = sceneCollectionBuilder.Commit();
+            __p_N4Lyy7VefqbPS4N6k7k3S0 = __p_N4Lyy7VefqbPS4N6k7k3S0.SetChildren(__pin_group_Child_In_N4Lyy7VefqbPS4N6k7k3S0);
             var sceneEnabled = true;
-            int applySceneEnabled = 1;
-            var __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref = __p_N4Lyy7VefqbPS4N6k7k3S0_local;
-            if (applySceneEnabled != 0) __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref = __p_N4Lyy7VefqbPS4N6k7k3S0_local.SetEnabled(sceneEnabled);
-            __p_N4Lyy7VefqbPS4N6k7k3S0 = __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref;
+            __p_N4Lyy7VefqbPS4N6k7k3S0 = __p_N4Lyy7VefqbPS4N6k7k3S0.SetEnabled(sceneEnabled);
             Stride.Engine.Entity Scene_Body_Group_Active_Capsule_Entity_Out = default;
-            var __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref2 = __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref.Update(ref Scene_Body_Group_Active_Capsule_Entity_Out);
-            __p_N4Lyy7VefqbPS4N6k7k3S0 = __p_N4Lyy7VefqbPS4N6k7k3S0_local_ref2;
+            __p_N4Lyy7VefqbPS4N6k7k3S0 = __p_N4Lyy7VefqbPS4N6k7k3S0.Update(ref Scene_Body_Group_Active_Capsule_Entity_Out);
             // The selected caller's number is read after all sub-nodes have updated and stored in
             // the instance slot. It is written every frame but not read anywhere in this method.
-            @this_1.GetNumber(out var Selector_Active_Capsule_Number_LocalSpace_Out);
+            selectedCaller.GetNumber(out var Selector_Active_Capsule_Number_LocalSpace_Out);
             __slot_LyvRdPQs6xAPLTQSktBqvN = Selector_Active_Capsule_Number_LocalSpace_Out;
             Output_2_Out = Scene_Body_Group_Active_Capsule_Entity_Out;
             // These outputs are passed straight through from the on-screen help buttons, so each
@@ -299,21 +269,20 @@ namespace _Main_.Main
             VL.Lib.Collections.Spread<Stride.Engine.Entity> __pin_group_Child_In_N4Lyy7VefqbPS4N6k7k3S0
         )
         {
-            DisplayComponentProcessor_C @__ = this;
-            @__.__slot_LyvRdPQs6xAPLTQSktBqvN = __slot_LyvRdPQs6xAPLTQSktBqvN;
-            @__.SelectedCaller = SelectedCaller;
-            @__.__p_MPOTCtbDTIQLR52Q661hUf = __p_MPOTCtbDTIQLR52Q661hUf;
-            @__.__p_TFloOI3zM9BOaumrzX7EFG = __p_TFloOI3zM9BOaumrzX7EFG;
-            @__.__p_IjObRV3P2ifMT9VWSmRPdm = __p_IjObRV3P2ifMT9VWSmRPdm;
-            @__.__p_V40pAdpKbf0PDPkVIsYH8C = __p_V40pAdpKbf0PDPkVIsYH8C;
-            @__.__p_VCX0W2ExXe3Ll8CSiwvBSi = __p_VCX0W2ExXe3Ll8CSiwvBSi;
-            @__.__p_V5TM7Rtvm4kPMBpmcvOnRL = __p_V5TM7Rtvm4kPMBpmcvOnRL;
-            @__.__p_K3yI0zLhJT8LLFmN38oRrM = __p_K3yI0zLhJT8LLFmN38oRrM;
-            @__.__p_J66GWWQFxD1Mmy8UH1XWeX = __p_J66GWWQFxD1Mmy8UH1XWeX;
-            @__.__pin_group_Child_In_J66GWWQFxD1Mmy8UH1XWeX = __pin_group_Child_In_J66GWWQFxD1Mmy8UH1XWeX;
-            @__.__p_N4Lyy7VefqbPS4N6k7k3S0 = __p_N4Lyy7VefqbPS4N6k7k3S0;
-            @__.__pin_group_Child_In_N4Lyy7VefqbPS4N6k7k3S0 = __pin_group_Child_In_N4Lyy7VefqbPS4N6k7k3S0;
-            return @__;
+            this.__slot_LyvRdPQs6xAPLTQSktBqvN = __slot_LyvRdPQs6xAPLTQSktBqvN;
+            this.SelectedCaller = SelectedCaller;
+            this.__p_MPOTCtbDTIQLR52Q661hUf = __p_MPOTCtbDTIQLR52Q661hUf;
+            this.__p_TFloOI3zM9BOaumrzX7EFG = __p_TFloOI3zM9BOaumrzX7EFG;
+            this.__p_IjObRV3P2ifMT9VWSmRPdm = __p_IjObRV3P2ifMT9VWSmRPdm;
+            this.__p_V40pAdpKbf0PDPkVIsYH8C = __p_V40pAdpKbf0PDPkVIsYH8C;
+            this.__p_VCX0W2ExXe3Ll8CSiwvBSi = __p_VCX0W2ExXe3Ll8CSiwvBSi;
+            this.__p_V5TM7Rtvm4kPMBpmcvOnRL = __p_V5TM7Rtvm4kPMBpmcvOnRL;
+            this.__p_K3yI0zLhJT8LLFmN38oRrM = __p_K3yI0zLhJT8LLFmN38oRrM;
+            this.__p_J66GWWQFxD1Mmy8UH1XWeX = __p_J66GWWQFxD1Mmy8UH1XWeX;
+            this.__pin_group_Child_In_J66GWWQFxD1Mmy8UH1XWeX = __pin_group_Child_In_J66GWWQFxD1Mmy8UH1XWeX;
+            this.__p_N4Lyy7VefqbPS4N6k7k3S0 = __p_N4Lyy7VefqbPS4N6k7k3S0;
+            this.__pin_group_Child_In_N4Lyy7VefqbPS4N6k7k3S0 = __pin_group_Child_In_N4Lyy7VefqbPS4N6k7k3S0;
+            return this;
         }
 
         /// <summary>
