@@ -187,7 +187,7 @@ namespace _Main_.Main
                         // defaults, so later identity comparisons have something to compare
                         // against.
                         rowState = new __GoBjLYNd6FCMcov5uhRbMg(){__slot_DYWJVvlxSqkO56CMVUiBpW = "", __slot_RKR5nQY8z8OPnXDMp3itxj = SpreadOperations.CreateDefault<string>(), __slot_SJR25SVCBhBOOVk6tIYFQH = "", __pin_group_Input_In_RS2FxLSTNAzLjhQw8qGZDB = SpreadOperations.CreateDefault<IEnumerable<string>>(), __cp_K3IDNfq1AapO54g3TGBLXr = SpreadOperations.CreateDefault<int>()};
-                        rowIterator.Add((object)rowState);
+                        rowIterator.Add(rowState);
                     }
                     
                     // These five state names are expanded once per matched subscriber index rather
@@ -223,11 +223,11 @@ namespace _Main_.Main
                                 if (!variantIterator.MoveNext(out variantState))
                                 {
                                     variantState = new __LBMOusl3H8JL93YLF31Urb(){__cp_LoEIGBifkdtPqG9hrFoPGB = SpreadOperations.CreateDefault<string>()};
-                                    variantIterator.Add((object)variantState);
+                                    variantIterator.Add(variantState);
                                 }
                                 // Example: state "Greeting" with variant 2 and suffix "A" gives
                                 // "Greeting_Variant_2_A". Variants are numbered from 0.
-                                var Variant_Number = VL.Lib.Primitive.StringExtensions.Plus(__slot_IPfsSwDDSFyMbzRwmBA6f3, VL.Lib.Primitive.Object.ObjectHelpers.ToString((object)variantIndex));
+                                var Variant_Number = VL.Lib.Primitive.StringExtensions.Plus(__slot_IPfsSwDDSFyMbzRwmBA6f3, VL.Lib.Primitive.Object.ObjectHelpers.ToString(variantIndex));
                                 var statePrefix = VL.Lib.Primitive.StringExtensions.Plus(stateName, "_");
                                 var variantNamesBuilder = CollectionBuilders.GetBuilder<string>(variantState.__cp_LoEIGBifkdtPqG9hrFoPGB, 16);
                                 Spread<string> variantNames;
@@ -263,7 +263,7 @@ namespace _Main_.Main
                                 {
                                     variantState.__cp_LoEIGBifkdtPqG9hrFoPGB = variantNames;
                                 }
-                                variantIterator.Update((object)variantState);
+                                variantIterator.Update(variantState);
                                 variantStatesBuilder.Add(variantNames);
                             }
                         }
@@ -325,12 +325,12 @@ namespace _Main_.Main
                                 if (!numberIterator.MoveNext(out numberState))
                                 {
                                     numberState = new __P3YpxaPTKNlOadwl8lnmIV(){__cp_TIuY0i5eO0TOe08BM4O6Fm = SpreadOperations.CreateDefault<string>()};
-                                    numberIterator.Add((object)numberState);
+                                    numberIterator.Add(numberState);
                                 }
                                 // Example: state "CallerGaveName", subscriber index 5 and suffix
                                 // "A" give "CallerGaveName_Number_5_A". The number is the
                                 // subscriber index, not the loop position.
-                                var Number_Index = VL.Lib.Primitive.StringExtensions.Plus(__slot_NaDd14NtqnINpOUlV6oiUl, VL.Lib.Primitive.Object.ObjectHelpers.ToString((object)subscriberIndex));
+                                var Number_Index = VL.Lib.Primitive.StringExtensions.Plus(__slot_NaDd14NtqnINpOUlV6oiUl, VL.Lib.Primitive.Object.ObjectHelpers.ToString(subscriberIndex));
                                 var statePrefix = VL.Lib.Primitive.StringExtensions.Plus(stateName, "_");
                                 var numberNamesBuilder = CollectionBuilders.GetBuilder<string>(numberState.__cp_TIuY0i5eO0TOe08BM4O6Fm, 16);
                                 Spread<string> numberNames;
@@ -358,7 +358,7 @@ namespace _Main_.Main
                                 {
                                     numberState.__cp_TIuY0i5eO0TOe08BM4O6Fm = numberNames;
                                 }
-                                numberIterator.Update((object)numberState);
+                                numberIterator.Update(numberState);
                                 numberStatesBuilder.Add(numberNames);
                             }
                         }
@@ -400,11 +400,11 @@ namespace _Main_.Main
                         // The state name is lowercased and the lowercased "Specialcase" prefix is
                         // removed. "SpecialcaseProfession" becomes "profession", and that string
                         // is compared with each directory value.
-                        var __compareInput = stateName.ToLowerInvariant();
-                        var __compareToInput = __slot_VAgEilv4EEqOZ1z4u02jD5.ToLowerInvariant();
+                        var lowerStateName = stateName.ToLowerInvariant();
+                        var lowerPrefix = __slot_VAgEilv4EEqOZ1z4u02jD5.ToLowerInvariant();
                         // Replace removes every occurrence of the prefix, not only the leading
                         // one.
-                        _CoreLibBasics_.Primitive.String._Operations_.Replace(__compareInput, __compareToInput, "", out var specialcaseName);
+                        _CoreLibBasics_.Primitive.String._Operations_.Replace(lowerStateName, lowerPrefix, "", out var specialcaseName);
                         // Directory values and subscriber indices are walked in lockstep. The loop
                         // stops at the end of the shorter list, so unpaired entries are ignored.
                         var directoryValueEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(directoryValues_flat).GetEnumerator();
@@ -425,7 +425,7 @@ namespace _Main_.Main
                                 if (!specialcaseIterator.MoveNext(out specialcaseState))
                                 {
                                     specialcaseState = new __QNKskA2NU96MtEySzmHOAl(){__cp_MtWKthAUtx1LaM3VNHQqNQ = SpreadOperations.CreateDefault<string>()};
-                                    specialcaseIterator.Add((object)specialcaseState);
+                                    specialcaseIterator.Add(specialcaseState);
                                 }
                                 // The directory value must equal the reduced name exactly. Since
                                 // the name was lowercased, a directory value with any capital
@@ -434,7 +434,7 @@ namespace _Main_.Main
                                 // Example: "SpecialcaseSpelling" matched at subscriber index 7
                                 // with suffix "B" gives "SpecialcaseSpelling_Number_7_B". The
                                 // original casing of the state name is kept.
-                                var Number_Index = VL.Lib.Primitive.StringExtensions.Plus(__slot_DCwrFxzWaHTPFqBhymnMk5, VL.Lib.Primitive.Object.ObjectHelpers.ToString((object)subscriberIndex));
+                                var Number_Index = VL.Lib.Primitive.StringExtensions.Plus(__slot_DCwrFxzWaHTPFqBhymnMk5, VL.Lib.Primitive.Object.ObjectHelpers.ToString(subscriberIndex));
                                 var specialcaseNamesBuilder = CollectionBuilders.GetBuilder<string>(specialcaseState.__cp_MtWKthAUtx1LaM3VNHQqNQ, 16);
                                 Spread<string> specialcaseNames;
                                 try
@@ -462,7 +462,7 @@ namespace _Main_.Main
                                 {
                                     specialcaseState.__cp_MtWKthAUtx1LaM3VNHQqNQ = specialcaseNames;
                                 }
-                                specialcaseIterator.Update((object)specialcaseState);
+                                specialcaseIterator.Update(specialcaseState);
                                 // Names are built for every pair, but only matching pairs reach
                                 // the output. Non-matching pairs drop their cached slot from the
                                 // iterator.
@@ -566,7 +566,7 @@ namespace _Main_.Main
                         rowState.__pin_group_Input_In_RS2FxLSTNAzLjhQw8qGZDB = rowInputs;
                         rowState.__cp_K3IDNfq1AapO54g3TGBLXr = rowFormerIndex;
                     }
-                    rowIterator.Update((object)rowState);
+                    rowIterator.Update(rowState);
                     // The names and the row markers are added in the same order, so after
                     // flattening both outputs have the same length and line up entry for entry.
                     flattenStatesBuilder.Add(rowFlattenStates);
@@ -669,9 +669,9 @@ namespace _Main_.Main
         {
             // Guards against very deep recursion while the helper nodes are created.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __p_TQdD0rz1TmhLfrq02z71hn = SplitStatesTSV_PXQnFgh8qoCOfGiu67iGRz.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TQwK7da6UnbZewz21m36lk", 118202u));
-            var __p_KlRIFOqdLLzPkG4gbo1lZ5 = global::_Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KlEBDDdjFCeAoY7dzz0fH5", 121282u));
-            var __p_KiAuzd02UmSPzS8y12NFJD = global::_Main_.Phonebook.GetSubscriberValue_OaImCO4DBRELvT54MA0bXf.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KiZzlm45FdRDcZ8e41XUPU", 121290u));
+            var splitStates = SplitStatesTSV_PXQnFgh8qoCOfGiu67iGRz.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TQwK7da6UnbZewz21m36lk", 118202u));
+            var getPersonalDirectoryValues = global::_Main_.Phonebook.GetPersonalDirectoryValues_ETDJt1mDDDWPtwB76jBeqA.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KlEBDDdjFCeAoY7dzz0fH5", 121282u));
+            var getSubscriberValue = global::_Main_.Phonebook.GetSubscriberValue_OaImCO4DBRELvT54MA0bXf.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KiZzlm45FdRDcZ8e41XUPU", 121290u));
             var c = this;
             this.__slot_Exg7zCQNqEXLQTjwnZ4lp7 = "";
             this.__slot_QbibEVJrK52MhzA4wgEcti = SpreadOperations.CreateDefault<string>();
@@ -687,9 +687,9 @@ namespace _Main_.Main
             this.__cp_KK9XTSYb5XjOZSvye4l07O = SpreadOperations.CreateDefault<Spread<string>>();
             this.__cp_VLLtLPIpaJUO2LqbIw6tl3 = SpreadOperations.CreateDefault<Spread<int>>();
             
-            this.__p_TQdD0rz1TmhLfrq02z71hn = __p_TQdD0rz1TmhLfrq02z71hn;
-            this.__p_KlRIFOqdLLzPkG4gbo1lZ5 = __p_KlRIFOqdLLzPkG4gbo1lZ5;
-            this.__p_KiAuzd02UmSPzS8y12NFJD = __p_KiAuzd02UmSPzS8y12NFJD;
+            this.__p_TQdD0rz1TmhLfrq02z71hn = splitStates;
+            this.__p_KlRIFOqdLLzPkG4gbo1lZ5 = getPersonalDirectoryValues;
+            this.__p_KiAuzd02UmSPzS8y12NFJD = getSubscriberValue;
             
 
             this.__loop_NhFz9M98HMQNx4bQnc35gY = null;
