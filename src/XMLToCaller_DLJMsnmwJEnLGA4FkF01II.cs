@@ -262,134 +262,134 @@ namespace _Main_.Main
 			out 
 			VL.Lib.Collections.Spread<_SpreadStateMachine_.Main.Caller_C> Output_Out)
 		{
-			var __pad_JcBYAOys9qtOMgHjF428gA_0 = __slot_JcBYAOys9qtOMgHjF428gA;
-			var l_JdK5XyXt0doPwQ1gjLAwSf_0 = __slot_GcYFhIz4CtrQaJpBMeuinN;
-			var sb_one_40 = 
+			var filterNumbers = __slot_JcBYAOys9qtOMgHjF428gA;
+			var callers = __slot_GcYFhIz4CtrQaJpBMeuinN;
+			var numbersBuilder = 
 			VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(__cp_GHjLxu2eryXLuomQy2RXSo, 16);
-			VL.Lib.Collections.Spread<int> __spread_41;
+			VL.Lib.Collections.Spread<int> numbers;
 			
-			var sb_Tspl03RcBajOSH9qKPjkIm_n0 = 
+			var pageIndicesBuilder = 
 			VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(__cp_EUR9Tdus5eEOqijDcq1O30, 16);
-			VL.Lib.Collections.Spread<int> __spread_Tspl03RcBajOSH9qKPjkIm;
+			VL.Lib.Collections.Spread<int> pageIndices;
 			
-			var sb_OMz6ABPlu8OMy1wgGSskcX_n0 = 
+			var callersPdNumbersBuilder = 
 			VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<int>>(__cp_Uw7BhdF94cSLIQy73I6D2b, 16);
-			VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>> __spread_OMz6ABPlu8OMy1wgGSskcX;
-			int gc_Caller_one_41 = 0;
+			VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>> callersPdNumbers;
+			int callerIndex = 0;
 			try 
 			{
-				foreach (var item_Caller_one_41 in 
-				VL.Core.CompilerServices.CollectionExtensions.AsSpan<_SpreadStateMachine_.Main.Caller_C>(l_JdK5XyXt0doPwQ1gjLAwSf_0))
+				foreach (var caller in 
+				VL.Core.CompilerServices.CollectionExtensions.AsSpan<_SpreadStateMachine_.Main.Caller_C>(callers))
 				{
 					// The callers read from the file are the input on every call, not the previous
 					// output, so directory page indices are rebuilt from the file's data each
 					// time. Earlier results never feed back in.
-					item_Caller_one_41.GetCaller(out string s_q45nMJScJwqMCCT5KoNBkF, out bool b_KMQw9AbasTrNQQR9MoVR1F, out float f_UwbUxyxOhgnQpTBWE5BxCB, out bool b_S2MzLNF16mJNdM2GfFTZUQ, out float f_SQ7cKmyxBcRNt7T1ROym7w, out bool b_LLBK9MOrlhYQJgMrui5od9, out int i_PLP3iQVQb2XOTzfh9WAnfP, out string s_T1rJY0t9S0qMF6SH8gwwsk, out string s_Sria2vNxMa0OcdboX9M4CN, out string s_Z3D4FOBYnelPhO4iLJCMiA, out string s_Lrh2BYdzik3NCoATHC7BNp, out string s_HFepf2uRW1mLkZqRySnyVQ, out string s_S7n41xXCGmbPxQof1ISKoI, out int i_TArbepwYGRyNX0zmyqZyLu, out VL.Lib.Collections.Spread<int> spread_Tspl_NXeKAyg7ZMOOBsP1x5Sgu_n0, out VL.Lib.Collections.Spread<int> spread_extraNumbers_n0, out VL.Lib.Collections.Spread<string> spread_I0JAuVbtxveM3jgGDWck7F, out VL.Lib.Collections.Spread<float> spread_I5QHNMyf0p1Meom5AXnLcz, out float f_Aaw7iBHHtMsNg2JHSy0aLF, out bool b_Xvs6KcIS2CAMo78VmJy9AC);
+					caller.GetCaller(out string state, out bool sampleFinished, out float stateTime, out bool flag, out float progress, out bool waitsForOp, out int number, out string prefixNumber, out string firstName, out string lastName, out string sex, out string companyName, out string profession, out int pageIndex, out VL.Lib.Collections.Spread<int> pdNumbers, out VL.Lib.Collections.Spread<int> personalDirPageIndex, out VL.Lib.Collections.Spread<string> personalDirSC, out VL.Lib.Collections.Spread<float> personalDirSCProbability, out float timeoutScale, out bool hangUp);
 					
 					// The seventh value from GetCaller is collected as the subscriber number. It
 					// is kept in step with the page index added next, so position k in both
 					// spreads describes the same caller.
-					sb_one_40.Add(i_PLP3iQVQb2XOTzfh9WAnfP);
-					sb_Tspl03RcBajOSH9qKPjkIm_n0.Add(i_TArbepwYGRyNX0zmyqZyLu);
+					numbersBuilder.Add(number);
+					pageIndicesBuilder.Add(pageIndex);
 					
 					// Each caller's list of directory numbers is collected by position, ready for
 					// the lookup below.
-					sb_OMz6ABPlu8OMy1wgGSskcX_n0.Add(spread_Tspl_NXeKAyg7ZMOOBsP1x5Sgu_n0);
+					callersPdNumbersBuilder.Add(pdNumbers);
 					
-					gc_Caller_one_41++;
+					callerIndex++;
 				}
 			}
 			finally
 			{
 				// Committing in finally means the builders always hand back a spread, even if
 				// GetCaller throws part way through.
-				__spread_41 = sb_one_40.Commit();
-				__spread_Tspl03RcBajOSH9qKPjkIm = sb_Tspl03RcBajOSH9qKPjkIm_n0.Commit();
-				__spread_OMz6ABPlu8OMy1wgGSskcX = sb_OMz6ABPlu8OMy1wgGSskcX_n0.Commit();
+				numbers = numbersBuilder.Commit();
+				pageIndices = pageIndicesBuilder.Commit();
+				callersPdNumbers = callersPdNumbersBuilder.Commit();
 			}
 			// On the first call the lifetime manager field is null and a fresh one is used. After
 			// that the committed manager keeps one per-caller state record for each position.
-			var im_n0 = __loop_C2M4GZKYfjWNR1tyE5L9yc 
+			var callerLoopManager = __loop_C2M4GZKYfjWNR1tyE5L9yc 
 			?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
-			var ii_n0 = im_n0.GetIterator(__GetContext__());
-			var sb_W4LgFuk9QxyOVS5l9dANcu_n0 = 
+			var callerIterator = callerLoopManager.GetIterator(__GetContext__());
+			var callersDirPageIndicesBuilder = 
 			VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<int>>(__cp_HjSL6zcTJzALUo4u8dAMsV, 16);
-			VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>> __spread_W4LgFuk9QxyOVS5l9dANcu;
-			int gc_Loop_two_35 = 0;
+			VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>> callersDirPageIndices;
+			int pdCallerIndex = 0;
 			try 
 			{
-				foreach (var item_Loop_two_35 in 
-				VL.Core.CompilerServices.CollectionExtensions.AsSpan<VL.Lib.Collections.Spread<int>>(__spread_OMz6ABPlu8OMy1wgGSskcX))
+				foreach (var callerPdNumbers in 
+				VL.Core.CompilerServices.CollectionExtensions.AsSpan<VL.Lib.Collections.Spread<int>>(callersPdNumbers))
 				{
 					// MoveNext reuses the state record stored at this position. A new record is
 					// created only when there are more callers than on the last call.
-					if (!ii_n0.MoveNext(out __TO1C95ANFWtPxipTGU6ons element_TO1C95ANFWtPxipTGU6ons_n0))
+					if (!callerIterator.MoveNext(out __TO1C95ANFWtPxipTGU6ons callerState))
 					{
-						var tuple1 = new __TO1C95ANFWtPxipTGU6ons
+						var newCallerState = new __TO1C95ANFWtPxipTGU6ons
 						{
 							__cp_DDPjdzs91mLNnk9V3Zc1mC = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<int>>()
 						};
-						element_TO1C95ANFWtPxipTGU6ons_n0 = tuple1;
-						ii_n0.Add(tuple1);
+						callerState = newCallerState;
+						callerIterator.Add(newCallerState);
 					}
 					
-					var im_n1 = element_TO1C95ANFWtPxipTGU6ons_n0.__loop_IZcPFgX47ktPl7cx2rvFiY 
+					var entryLoopManager = callerState.__loop_IZcPFgX47ktPl7cx2rvFiY 
 					?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
-					var ii_n1 = im_n1.GetIterator(__GetContext__());
-					var sb_D1Du0eSpl2Vtz4fwzqWKVd_n0 = 
-					VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<int>>(element_TO1C95ANFWtPxipTGU6ons_n0.__cp_DDPjdzs91mLNnk9V3Zc1mC, 16);
-					VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>> __spread_D1Du0eSpl2Vtz4fwzqWKVd;
+					var entryIterator = entryLoopManager.GetIterator(__GetContext__());
+					var entryPageIndicesBuilder = 
+					VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<int>>(callerState.__cp_DDPjdzs91mLNnk9V3Zc1mC, 16);
+					VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>> entryPageIndices;
 					try 
 					{
-						int gc_Loop_three_12 = 0;
-						foreach (var item_Loop_three_12 in 
-						VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(item_Loop_two_35))
+						int pdEntryIndex = 0;
+						foreach (var pdNumber in 
+						VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(callerPdNumbers))
 						{
 							// There is one state record for each directory entry, matched by
 							// position within the caller's list.
-							if (!ii_n1.MoveNext(out __ERJn9MaA0bMMi23ktG0B79 element_ERJn9MaA0bMMi23ktG0B79_n0))
+							if (!entryIterator.MoveNext(out __ERJn9MaA0bMMi23ktG0B79 entryState))
 							{
-								var tuple2 = new __ERJn9MaA0bMMi23ktG0B79
+								var newEntryState = new __ERJn9MaA0bMMi23ktG0B79
 								{
 									__cp_JjBLEG60KWLNVyjZ81zUeY = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>()
 								};
-								element_ERJn9MaA0bMMi23ktG0B79_n0 = tuple2;
-								ii_n1.Add(tuple2);
+								entryState = newEntryState;
+								entryIterator.Add(newEntryState);
 							}
-							VL.Lib.Collections.Spread<int> element_TJeVUmmdwuEL0v02104W1x_k__BackingField_n0;
+							VL.Lib.Collections.Spread<int> matchingPageIndices;
 							
 							var e_numbers_n0 = 
-							VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(__spread_41).GetEnumerator();
+							VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(numbers).GetEnumerator();
 							var e_pageIndices_n0 = 
-							VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(__spread_Tspl03RcBajOSH9qKPjkIm).GetEnumerator();
-							var sb_OwEFXiHALBlMQWnOmRFmSa_n0 = 
-							VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(element_ERJn9MaA0bMMi23ktG0B79_n0.__cp_JjBLEG60KWLNVyjZ81zUeY, 16);
+							VL.Core.CompilerServices.CollectionExtensions.AsSpan<int>(pageIndices).GetEnumerator();
+							var matchingPageIndicesBuilder = 
+							VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(entryState.__cp_JjBLEG60KWLNVyjZ81zUeY, 16);
 							try 
 							{
-								int gc_Loop_four_14 = 0;
+								int subscriberIndex = 0;
 								// This walks numbers and page indices together and stops at the
 								// shorter spread. They are built in the same loop, so their
 								// lengths match.
 								while (e_numbers_n0.MoveNext() && 
 								e_pageIndices_n0.MoveNext())
 								{
-									var item_spt_n0 = e_numbers_n0.Current;
-									var item_spte_n0 = e_pageIndices_n0.Current;
+									var number = e_numbers_n0.Current;
+									var pageIndex = e_pageIndices_n0.Current;
 									// Every subscriber whose number equals the directory entry
 									// adds its page index. For numbers [101,102,103] and page
 									// indices [4,7,9], entry 103 gives [9]. A number that appears
 									// twice gives two indices. An unknown number gives an empty
 									// spread.
-									if (item_spt_n0 == item_Loop_three_12)
+									if (number == pdNumber)
 									{
-										sb_OwEFXiHALBlMQWnOmRFmSa_n0.Add(item_spte_n0);
+										matchingPageIndicesBuilder.Add(pageIndex);
 									}
-									gc_Loop_four_14++;
+									subscriberIndex++;
 								}
 							}
 							finally
 							{
-								element_TJeVUmmdwuEL0v02104W1x_k__BackingField_n0 = sb_OwEFXiHALBlMQWnOmRFmSa_n0.Commit();
+								matchingPageIndices = matchingPageIndicesBuilder.Commit();
 							}
 							
 							// In an immutable context the record is copied when the result is a
@@ -397,39 +397,39 @@ namespace _Main_.Main
 							// Otherwise the record is changed in place.
 							if (__GetContext__().IsImmutable)
 							{
-								var tuple3 = 
-								((object)element_TJeVUmmdwuEL0v02104W1x_k__BackingField_n0 ==
-								(object)element_ERJn9MaA0bMMi23ktG0B79_n0.__cp_JjBLEG60KWLNVyjZ81zUeY)
-								? element_ERJn9MaA0bMMi23ktG0B79_n0
-								: (element_ERJn9MaA0bMMi23ktG0B79_n0 = new XMLToCaller_DLJMsnmwJEnLGA4FkF01II.__ERJn9MaA0bMMi23ktG0B79(element_ERJn9MaA0bMMi23ktG0B79_n0) { __cp_JjBLEG60KWLNVyjZ81zUeY = element_TJeVUmmdwuEL0v02104W1x_k__BackingField_n0 });
-								element_ERJn9MaA0bMMi23ktG0B79_n0 = tuple3;
+								var updatedEntryState = 
+								((object)matchingPageIndices ==
+								(object)entryState.__cp_JjBLEG60KWLNVyjZ81zUeY)
+								? entryState
+								: (entryState = new XMLToCaller_DLJMsnmwJEnLGA4FkF01II.__ERJn9MaA0bMMi23ktG0B79(entryState) { __cp_JjBLEG60KWLNVyjZ81zUeY = matchingPageIndices });
+								entryState = updatedEntryState;
 							}
 							else
 							{
-								element_ERJn9MaA0bMMi23ktG0B79_n0.__cp_JjBLEG60KWLNVyjZ81zUeY = element_TJeVUmmdwuEL0v02104W1x_k__BackingField_n0;
+								entryState.__cp_JjBLEG60KWLNVyjZ81zUeY = matchingPageIndices;
 							}
-							ii_n1.Update(element_ERJn9MaA0bMMi23ktG0B79_n0);
-							sb_D1Du0eSpl2Vtz4fwzqWKVd_n0.Add(element_TJeVUmmdwuEL0v02104W1x_k__BackingField_n0);
-							gc_Loop_three_12++;
+							entryIterator.Update(entryState);
+							entryPageIndicesBuilder.Add(matchingPageIndices);
+							pdEntryIndex++;
 						}
 					}
 					finally
 					{
 						// Committing in finally drops state records for positions no longer
 						// visited, so a shorter directory frees the extra entries.
-						im_n1 = ii_n1.Commit();
-						__spread_D1Du0eSpl2Vtz4fwzqWKVd = sb_D1Du0eSpl2Vtz4fwzqWKVd_n0.Commit();
+						entryLoopManager = entryIterator.Commit();
+						entryPageIndices = entryPageIndicesBuilder.Commit();
 					}
 					
-					VL.Lib.Collections.Spread<int> __pad_xGckp5ftrsuOUlHmE20uzu_n0;
+					VL.Lib.Collections.Spread<int> callerDirPageIndices;
 					// The per-entry spreads are flattened into one list per caller, in directory
 					// order. For directory [103,101] with the numbers above, the result is [9,4].
 					// Entries with no match add nothing, so positions do not line up with the
 					// directory list.
 					_VL_Collections_.Collections.Spread._Operations_.Flatten<VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>>, int>
-					(__spread_D1Du0eSpl2Vtz4fwzqWKVd
+					(entryPageIndices
 					, 
-					out __pad_xGckp5ftrsuOUlHmE20uzu_n0
+					out callerDirPageIndices
 					);
 					
 					if (__GetContext__().IsImmutable)
@@ -437,89 +437,82 @@ namespace _Main_.Main
 						// The record is reused only when both the manager and the result spread
 						// are the very same objects. This is a reference check, not a content
 						// check.
-						var tuple4 = 
-						((object)im_n1 ==
-						(object)element_TO1C95ANFWtPxipTGU6ons_n0.__loop_IZcPFgX47ktPl7cx2rvFiY)&&
-						((object)__spread_D1Du0eSpl2Vtz4fwzqWKVd ==
-						(object)element_TO1C95ANFWtPxipTGU6ons_n0.__cp_DDPjdzs91mLNnk9V3Zc1mC)
-						? element_TO1C95ANFWtPxipTGU6ons_n0
-						: new XMLToCaller_DLJMsnmwJEnLGA4FkF01II.__TO1C95ANFWtPxipTGU6ons(element_TO1C95ANFWtPxipTGU6ons_n0) { __loop_IZcPFgX47ktPl7cx2rvFiY = im_n1, __cp_DDPjdzs91mLNnk9V3Zc1mC = __spread_D1Du0eSpl2Vtz4fwzqWKVd };
-						element_TO1C95ANFWtPxipTGU6ons_n0 = tuple4;
+						var updatedCallerState = 
+						((object)entryLoopManager ==
+						(object)callerState.__loop_IZcPFgX47ktPl7cx2rvFiY)&&
+						((object)entryPageIndices ==
+						(object)callerState.__cp_DDPjdzs91mLNnk9V3Zc1mC)
+						? callerState
+						: new XMLToCaller_DLJMsnmwJEnLGA4FkF01II.__TO1C95ANFWtPxipTGU6ons(callerState) { __loop_IZcPFgX47ktPl7cx2rvFiY = entryLoopManager, __cp_DDPjdzs91mLNnk9V3Zc1mC = entryPageIndices };
+						callerState = updatedCallerState;
 					}
 					else
 					{
-						element_TO1C95ANFWtPxipTGU6ons_n0.__loop_IZcPFgX47ktPl7cx2rvFiY = im_n1;
-						element_TO1C95ANFWtPxipTGU6ons_n0.__cp_DDPjdzs91mLNnk9V3Zc1mC = __spread_D1Du0eSpl2Vtz4fwzqWKVd;
+						callerState.__loop_IZcPFgX47ktPl7cx2rvFiY = entryLoopManager;
+						callerState.__cp_DDPjdzs91mLNnk9V3Zc1mC = entryPageIndices;
 					}
-					ii_n0.Update(element_TO1C95ANFWtPxipTGU6ons_n0);
-					sb_W4LgFuk9QxyOVS5l9dANcu_n0.Add(__pad_xGckp5ftrsuOUlHmE20uzu_n0);
-					gc_Loop_two_35++;
+					callerIterator.Update(callerState);
+					callersDirPageIndicesBuilder.Add(callerDirPageIndices);
+					pdCallerIndex++;
 				}
 			}
 			finally
 			{
-				im_n0 = ii_n0.Commit();
-				__spread_W4LgFuk9QxyOVS5l9dANcu = sb_W4LgFuk9QxyOVS5l9dANcu_n0.Commit();
+				callerLoopManager = callerIterator.Commit();
+				callersDirPageIndices = callersDirPageIndicesBuilder.Commit();
 			}
 			
-			var e_7GLlE2zOKlkM1WAf933My0_0 = 
-			VL.Core.CompilerServices.CollectionExtensions.AsSpan<_SpreadStateMachine_.Main.Caller_C>(l_JdK5XyXt0doPwQ1gjLAwSf_0).GetEnumerator();
-			var e_Q0tCrn9TuNZQQ9g6RI0SmK_0 = 
-			VL.Core.CompilerServices.CollectionExtensions.AsSpan<VL.Lib.Collections.Spread<int>>(__spread_W4LgFuk9QxyOVS5l9dANcu).GetEnumerator();
-			var sb_KkpSZldcNI5PSGT1QRJxyF = 
+			var callerEnumerator = 
+			VL.Core.CompilerServices.CollectionExtensions.AsSpan<_SpreadStateMachine_.Main.Caller_C>(callers).GetEnumerator();
+			var dirPageIndicesEnumerator = 
+			VL.Core.CompilerServices.CollectionExtensions.AsSpan<VL.Lib.Collections.Spread<int>>(callersDirPageIndices).GetEnumerator();
+			var updatedCallersBuilder = 
 			VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_SpreadStateMachine_.Main.Caller_C>(__cp_TGZudh9MSWXNvmHtP9XSFh, 16);
-			VL.Lib.Collections.Spread<_SpreadStateMachine_.Main.Caller_C> __result_KkpSZldcNI5PSGT1QRJxyF;
+			VL.Lib.Collections.Spread<_SpreadStateMachine_.Main.Caller_C> updatedCallers;
 			try 
 			{
-				int gc_Results_one_28 = 0;
+				int resultIndex = 0;
 				// Callers are zipped with their lookup results. Both come from the same caller
 				// spread, so their lengths match and no caller is skipped.
-				while (e_7GLlE2zOKlkM1WAf933My0_0.MoveNext() && 
-				e_Q0tCrn9TuNZQQ9g6RI0SmK_0.MoveNext())
+				while (callerEnumerator.MoveNext() && 
+				dirPageIndicesEnumerator.MoveNext())
 				{
-					var item_Caller_one_28 = e_7GLlE2zOKlkM1WAf933My0_0.Current;
-					var item_d9pyOOnSx97LV0z0KZwBMO_n0 = e_Q0tCrn9TuNZQQ9g6RI0SmK_0.Current;
+					var caller = callerEnumerator.Current;
+					var callerDirPageIndices = dirPageIndicesEnumerator.Current;
 					// SetPersonalDirPageIndex returns the caller to put in the output. The
 					// original entry in the stored spread is left as it is.
-					var to_n0 = item_Caller_one_28.SetPersonalDirPageIndex(item_d9pyOOnSx97LV0z0KZwBMO_n0);
-					sb_KkpSZldcNI5PSGT1QRJxyF.Add(to_n0);
-					gc_Results_one_28++;
+					var updatedCaller = caller.SetPersonalDirPageIndex(callerDirPageIndices);
+					updatedCallersBuilder.Add(updatedCaller);
+					resultIndex++;
 				}
 			}
 			finally
 			{
-				__result_KkpSZldcNI5PSGT1QRJxyF = sb_KkpSZldcNI5PSGT1QRJxyF.Commit();
+				updatedCallers = updatedCallersBuilder.Commit();
 			}
-			var to1_n0 = __result_KkpSZldcNI5PSGT1QRJxyF;
 			
-			var __result_UhF6YUsRg5lvMcqx7jnAoB = to1_n0;
-			VL.Lib.Collections.Spread<_SpreadStateMachine_.Main.Caller_C> rt_n0 = __result_UhF6YUsRg5lvMcqx7jnAoB;
-			
-			var sr4_In9gqcvMLFVushpuYbqJqb = VL.Core.ServiceRegistry.CurrentOrGlobal;
+			var serviceRegistry = VL.Core.ServiceRegistry.CurrentOrGlobal;
 			_VL_Collections_.Collections.Sequence._Operations_.Where<_SpreadStateMachine_.Main.Caller_C>(
-				rt_n0
+				updatedCallers
 				, new 
-				System.Func<_SpreadStateMachine_.Main.Caller_C, int, bool>((_SpreadStateMachine_.Main.Caller_C Input_1_In_77, int Input_2_In_78) =>
+				System.Func<_SpreadStateMachine_.Main.Caller_C, int, bool>((_SpreadStateMachine_.Main.Caller_C caller, int index) =>
 				{ 
-					using (var sr4_In9gqcvMLFVushpuYbqJqb_In_77Current = sr4_In9gqcvMLFVushpuYbqJqb.MakeCurrentIfNone())
+					using (var registrySubscription = serviceRegistry.MakeCurrentIfNone())
 					{
-						var __slot___slot__8yqb3qs7GHogEaF7XDZu6__LtEAd = Input_1_In_77;
-						__slot___slot__8yqb3qs7GHogEaF7XDZu6__LtEAd.GetCaller(out string s_q45nMJScJwqMCCT5KoNBkF, out bool b_KMQw9AbasTrNQQR9MoVR1F, out float f_UwbUxyxOhgnQpTBWE5BxCB, out bool b_S2MzLNF16mJNdM2GfFTZUQ, out float f_SQ7cKmyxBcRNt7T1ROym7w, out bool b_LLBK9MOrlhYQJgMrui5od9, out int i_31G91qTBK0WMcvExGMuvi5, out string s_T1rJY0t9S0qMF6SH8gwwsk, out string s_Sria2vNxMa0OcdboX9M4CN, out string s_Z3D4FOBYnelPhO4iLJCMiA, out string s_Lrh2BYdzik3NCoATHC7BNp, out string s_HFepf2uRW1mLkZqRySnyVQ, out string s_S7n41xXCGmbPxQof1ISKoI, out int i_TArbepwYGRyNX0zmyqZyLu, out VL.Lib.Collections.Spread<int> spread_ie03nDNGyKPPUGJkghjIwl, out VL.Lib.Collections.Spread<int> spread_extraNumbers, out VL.Lib.Collections.Spread<string> spread_I0JAuVbtxveM3jgGDWck7F, out VL.Lib.Collections.Spread<float> spread_I5QHNMyf0p1Meom5AXnLcz, out float f_Aaw7iBHHtMsNg2JHSy0aLF, out bool b_Xvs6KcIS2CAMo78VmJy9AC);
+						caller.GetCaller(out string state, out bool sampleFinished, out float stateTime, out bool flag, out float progress, out bool waitsForOp, out int number, out string prefixNumber, out string firstName, out string lastName, out string sex, out string companyName, out string profession, out int pageIndex, out VL.Lib.Collections.Spread<int> pdNumbers, out VL.Lib.Collections.Spread<int> personalDirPageIndex, out VL.Lib.Collections.Spread<string> personalDirSC, out VL.Lib.Collections.Spread<float> personalDirSCProbability, out float timeoutScale, out bool hangUp);
 						// The filter tests the caller's number against the configured integer set.
 						_VL_Collections_.Collections.Spread._Operations_.Contains<int>
-						(__pad_JcBYAOys9qtOMgHjF428gA_0
-						, i_31G91qTBK0WMcvExGMuvi5
-						, out bool b_qit5Qk6XhVKQ167VGAb8bH
+						(filterNumbers
+						, number
+						, out bool isFilterNumber
 						);
-						var __result_BloVzqlQ032h5sRoxVJ9Fh = 
-						b_qit5Qk6XhVKQ167VGAb8bH;
-						return __result_BloVzqlQ032h5sRoxVJ9Fh;
+						return isFilterNumber;
 					}
 				})
-				, out var __result_oeo4eEBw09PbocBSB3iS8x);
+				, out var filteredCallers);
 			// The output is the full zipped spread of updated callers.
 			Output_Out 
-			= __result_UhF6YUsRg5lvMcqx7jnAoB
+			= updatedCallers
 			;
 			var to_8gauFyZJBtaQMaYv7qTIpmQ = this;
 			// In an immutable context this instance is returned only if every committed spread and
@@ -527,44 +520,44 @@ namespace _Main_.Main
 			// new values.
 			if (__GetContext__().IsImmutable)
 			{
-				var tuple5 = (((object)__spread_41 ==
+				var updated = (((object)numbers ==
 				(object)__cp_GHjLxu2eryXLuomQy2RXSo)&&
-				((object)__spread_Tspl03RcBajOSH9qKPjkIm ==
+				((object)pageIndices ==
 				(object)__cp_EUR9Tdus5eEOqijDcq1O30)&&
-				((object)__spread_OMz6ABPlu8OMy1wgGSskcX ==
+				((object)callersPdNumbers ==
 				(object)__cp_Uw7BhdF94cSLIQy73I6D2b)&&
-				((object)im_n0 ==
+				((object)callerLoopManager ==
 				(object)__loop_C2M4GZKYfjWNR1tyE5L9yc)&&
-				((object)__spread_W4LgFuk9QxyOVS5l9dANcu ==
+				((object)callersDirPageIndices ==
 				(object)__cp_HjSL6zcTJzALUo4u8dAMsV)&&
-				((object)__result_KkpSZldcNI5PSGT1QRJxyF ==
+				((object)updatedCallers ==
 				(object)__cp_TGZudh9MSWXNvmHtP9XSFh)&&
-				((object)__result_KkpSZldcNI5PSGT1QRJxyF ==
+				((object)updatedCallers ==
 				(object)__slot_Tf4K1fXwTXdPQTc5R3BWh0))
 				? to_8gauFyZJBtaQMaYv7qTIpmQ
 				: new XMLToCaller_DLJMsnmwJEnLGA4FkF01II(this)
 				{
-					__cp_GHjLxu2eryXLuomQy2RXSo = __spread_41, 
-					__cp_EUR9Tdus5eEOqijDcq1O30 = __spread_Tspl03RcBajOSH9qKPjkIm, 
-					__cp_Uw7BhdF94cSLIQy73I6D2b = __spread_OMz6ABPlu8OMy1wgGSskcX, 
-					__loop_C2M4GZKYfjWNR1tyE5L9yc = im_n0, 
-					__cp_HjSL6zcTJzALUo4u8dAMsV = __spread_W4LgFuk9QxyOVS5l9dANcu, 
-					__cp_TGZudh9MSWXNvmHtP9XSFh = __result_KkpSZldcNI5PSGT1QRJxyF, 
-					__slot_Tf4K1fXwTXdPQTc5R3BWh0 = __result_KkpSZldcNI5PSGT1QRJxyF
+					__cp_GHjLxu2eryXLuomQy2RXSo = numbers, 
+					__cp_EUR9Tdus5eEOqijDcq1O30 = pageIndices, 
+					__cp_Uw7BhdF94cSLIQy73I6D2b = callersPdNumbers, 
+					__loop_C2M4GZKYfjWNR1tyE5L9yc = callerLoopManager, 
+					__cp_HjSL6zcTJzALUo4u8dAMsV = callersDirPageIndices, 
+					__cp_TGZudh9MSWXNvmHtP9XSFh = updatedCallers, 
+					__slot_Tf4K1fXwTXdPQTc5R3BWh0 = updatedCallers
 				};
-				to_8gauFyZJBtaQMaYv7qTIpmQ = tuple5;
+				to_8gauFyZJBtaQMaYv7qTIpmQ = updated;
 			}
 			else
 			{
 				// In a mutable context the same fields are overwritten in place and this instance
 				// is returned.
-				__cp_GHjLxu2eryXLuomQy2RXSo = __spread_41;
-				__cp_EUR9Tdus5eEOqijDcq1O30 = __spread_Tspl03RcBajOSH9qKPjkIm;
-				__cp_Uw7BhdF94cSLIQy73I6D2b = __spread_OMz6ABPlu8OMy1wgGSskcX;
-				__loop_C2M4GZKYfjWNR1tyE5L9yc = im_n0;
-				__cp_HjSL6zcTJzALUo4u8dAMsV = __spread_W4LgFuk9QxyOVS5l9dANcu;
-				__cp_TGZudh9MSWXNvmHtP9XSFh = __result_KkpSZldcNI5PSGT1QRJxyF;
-				__slot_Tf4K1fXwTXdPQTc5R3BWh0 = __result_KkpSZldcNI5PSGT1QRJxyF;
+				__cp_GHjLxu2eryXLuomQy2RXSo = numbers;
+				__cp_EUR9Tdus5eEOqijDcq1O30 = pageIndices;
+				__cp_Uw7BhdF94cSLIQy73I6D2b = callersPdNumbers;
+				__loop_C2M4GZKYfjWNR1tyE5L9yc = callerLoopManager;
+				__cp_HjSL6zcTJzALUo4u8dAMsV = callersDirPageIndices;
+				__cp_TGZudh9MSWXNvmHtP9XSFh = updatedCallers;
+				__slot_Tf4K1fXwTXdPQTc5R3BWh0 = updatedCallers;
 			}
 			return to_8gauFyZJBtaQMaYv7qTIpmQ
 			;
@@ -577,70 +570,70 @@ namespace _Main_.Main
 		public XMLToCaller_DLJMsnmwJEnLGA4FkF01II __Create__(VL.Core.NodeContext Node_Context)
 		{
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-			VL.Lib.IO.Path l_DlHYfqPEYp8Np5Ya9DI7sC_0 = __slot_MfbbkuuDxpUOBYeZ2vGSr0;
-			bool l_SMAKJ2s8Va6MMOodWqCGcL_0 = __slot_EaniJzwZsziPC2GO7oF53R;
-			string l_Bfekw35T8BGLiTTmyoCIh9_0 = __slot_TPuBsEj4EToLpNt8AyQs0l;
+			VL.Lib.IO.Path phonebookPath = __slot_MfbbkuuDxpUOBYeZ2vGSr0;
+			bool simulateOpen = __slot_EaniJzwZsziPC2GO7oF53R;
+			string subscriberTag = __slot_TPuBsEj4EToLpNt8AyQs0l;
 			
-			var l_N5qOfrkI3CcMBERdupgjKM_0 = 
+			var xmlReader = 
 			_VL_Xml_.System.XML.XMLReader_OcM6yTDIunKLXht5WzCyyW.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "A9DulSV26NTWFChvT2J5bQ", 92376u));
 			
-			var node_Ck4IxKf9GyNMOSpmhKsV8M_n0 = _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Ck0WmSb4RcPCHIpjwKcV1J", 92456u));
+			var onOpen = _CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Ck0WmSb4RcPCHIpjwKcV1J", 92456u));
 			
 			// OnOpen is fed the fixed static flag, and its output tells the reader whether to
 			// read.
-			var o_O2tiQmIftVSGRJ95FAOf8x_0 = 
-			node_Ck4IxKf9GyNMOSpmhKsV8M_n0.Update(l_SMAKJ2s8Va6MMOodWqCGcL_0, out bool o_GengXbfYEGAO9b98pBKLnO_0);
+			var onOpenUpdated = 
+			onOpen.Update(simulateOpen, out bool read);
 			
-			var n_KFsPaoOnLOS1YMmtawKwI9_0 = 
-			l_N5qOfrkI3CcMBERdupgjKM_0.Update(l_DlHYfqPEYp8Np5Ya9DI7sC_0, 
-			o_GengXbfYEGAO9b98pBKLnO_0
-			, out var __result_CkUubk27EMmovXZBJVJrEu);
+			var xmlReaderUpdated = 
+			xmlReader.Update(phonebookPath, 
+			read
+			, out var phonebook);
 			
 			// Only direct children named "subscriber" are matched, because the search is not
 			// recursive. Subscriber elements nested deeper are ignored.
-			var matches_Nna7iGY4QAHOGnIVvzXjzz_n0 = 
-			VL.Lib.Xml.XmlNodes.XElementsByName(__result_CkUubk27EMmovXZBJVJrEu, l_Bfekw35T8BGLiTTmyoCIh9_0, 
+			var subscriberElements = 
+			VL.Lib.Xml.XmlNodes.XElementsByName(phonebook, subscriberTag, 
 			false);
 			
-			var l_KMPer0lySxnPTI2HYEpC7M_0 = __loop_KMPer0lySxnPTI2HYEpC7M 
+			var subscriberLoopManager = __loop_KMPer0lySxnPTI2HYEpC7M 
 			?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
-			var ii_KMPer0lySxnPTI2HYEpC7M_0 = l_KMPer0lySxnPTI2HYEpC7M_0.GetIterator(Node_Context);
+			var subscriberIterator = subscriberLoopManager.GetIterator(Node_Context);
 			
-			var l_T3j9RSKoTE2NDpMIgABzSj_0 = 
+			var callersBuilder = 
 			VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_SpreadStateMachine_.Main.Caller_C>(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<_SpreadStateMachine_.Main.Caller_C>(), 16);
-			VL.Lib.Collections.Spread<_SpreadStateMachine_.Main.Caller_C> l_Fe8n5hHXZ7MLwuDwaisgDG_0;
+			VL.Lib.Collections.Spread<_SpreadStateMachine_.Main.Caller_C> callers;
 			
-			var l_CXWHBBiPRUKLmqfpaZQJjL_0 = 
+			var pageIndicesBuilder = 
 			VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>(), 16);
-			VL.Lib.Collections.Spread<int> l_JGfZuYwEYXBPHl0Rh7JZAs_0;
+			VL.Lib.Collections.Spread<int> pageIndices;
 			
-			var l_H4rMmVtsSk1LjjoQUwto62_0 = 
+			var pdNumbersBuilder = 
 			VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<int>>(_VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<int>>(), 16);
-			VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>> l_Cty9RAICbgnN5o5v90uoQT_0;
+			VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<int>> pdNumbers;
 			
 			// These locals are declared outside the loop and passed by ref to the XPath reads.
 			// Whatever a read leaves in them is what the next subscriber's read starts from.
 			int pageindex = default;
-			bool b_0j0XL8vBXOuNgdAFfUEwkP = default;
+			bool pageindexFound = default;
 			VL.Lib.Collections.Spread<int> index = default;
-			VL.Lib.Collections.Spread<bool> __result_wWCjo24JJ8AQPSkL3Jpabz = default;
+			VL.Lib.Collections.Spread<bool> indexFound = default;
 			VL.Lib.Collections.Spread<string> sc = default;
-			VL.Lib.Collections.Spread<bool> __result_utfvZQmUwZkOZTORF9DEKb = default;
+			VL.Lib.Collections.Spread<bool> scFound = default;
 			VL.Lib.Collections.Spread<float> prob = default;
-			VL.Lib.Collections.Spread<bool> __result_JyCQagBtp6jO51o3VOuk35 = default;
+			VL.Lib.Collections.Spread<bool> probFound = default;
 			string xycoords = default;
-			bool __result_ngR0CBE8SUJL95jKefvWNb = default;
-			int gc_Loop__0 = 0;
+			bool xycoordsFound = default;
+			int subscriberIndex = 0;
 			try 
 			{
-				foreach (var item_Loop__0 in 
-				VL.Core.CompilerServices.CollectionExtensions.AsSpan<System.Xml.Linq.XElement>(matches_Nna7iGY4QAHOGnIVvzXjzz_n0))
+				foreach (var subscriber in 
+				VL.Core.CompilerServices.CollectionExtensions.AsSpan<System.Xml.Linq.XElement>(subscriberElements))
 				{
 					// There is one state record per subscriber position. Records are added only
 					// for positions not seen before.
-					if (!ii_KMPer0lySxnPTI2HYEpC7M_0.MoveNext(out __PCX0XmLhXNbMk7k8h6PDiG element_PCX0XmLhXNbMk7k8h6PDiG_n0))
+					if (!subscriberIterator.MoveNext(out __PCX0XmLhXNbMk7k8h6PDiG subscriberState))
 					{
-						var tuple6 = new __PCX0XmLhXNbMk7k8h6PDiG
+						var newSubscriberState = new __PCX0XmLhXNbMk7k8h6PDiG
 						{
 							__slot_HnmD4M35nAJLIUZhSbN7LX="", 
 							__slot_CSaT2xSeFM4LOUo2AyZ9E4="", 
@@ -654,192 +647,187 @@ namespace _Main_.Main
 							__slot_TCGZqP5vlvgLximWh013Cb=_VL_Xml_.System.XML.XElement._Operations_.CreateDefault(), 
 							__slot_FOWdtWnrgjwNXwDU8VWCBz=""
 						};
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0 = tuple6;
-						ii_KMPer0lySxnPTI2HYEpC7M_0.Add(tuple6);
+						subscriberState = newSubscriberState;
+						subscriberIterator.Add(newSubscriberState);
 					}
 					
-					var l_R1r24kdl3NeMRUgwvnSd45_0 = __slot_R1r24kdl3NeMRUgwvnSd45;
-					var l_ImER0w59lGXLzpK17LtCGW_0 = __slot_ImER0w59lGXLzpK17LtCGW;
-					var l_NkoKa5q2m3SNroRwQ71Mkb_0 = __slot_NkoKa5q2m3SNroRwQ71Mkb;
-					var l_S4ZVejjK7orOtSCOEUnxzL_0 = __slot_S4ZVejjK7orOtSCOEUnxzL;
-					var l_EaP4M2mHvZVLkkjmzTdllx_0 = __slot_EaP4M2mHvZVLkkjmzTdllx;
-					var l_Ic9WgRHn13ONFROds1ENzP_0 = __slot_Ic9WgRHn13ONFROds1ENzP;
-					var l_Jnrosn8BBBxQMD4laJy647_0 = __slot_Jnrosn8BBBxQMD4laJy647;
-					var l_DIDRIxBhBxCN8yN6bRu0P2_0 = __slot_DIDRIxBhBxCN8yN6bRu0P2;
-					var l_MtxfDmCKbSwOsSTig2vrHL_0 = __slot_MtxfDmCKbSwOsSTig2vrHL;
-					var l_EZhZQrLXb89NGEiJHLYJMw_0 = __slot_EZhZQrLXb89NGEiJHLYJMw;
-					var l_GQVwJbslVKJM5A6iUA5ec9_0 = __slot_GQVwJbslVKJM5A6iUA5ec9;
-					var l_C5IQDsUEniSMHcSvx3ZOEN_0 = __slot_C5IQDsUEniSMHcSvx3ZOEN;
-					var l_IxrEEIRYN46NRLY9NcLYg0_0 = __slot_IxrEEIRYN46NRLY9NcLYg0;
-					var l_JbDEwapaXOLO45uWCPnSJK_0 = __slot_JbDEwapaXOLO45uWCPnSJK;
-					var l_R4jjUKpj7XKO74iuTxwujV_0 = __slot_R4jjUKpj7XKO74iuTxwujV;
-					var l_F69dBcuHrbmOFLOE7lIpP0_0 = __slot_F69dBcuHrbmOFLOE7lIpP0;
-					var l_EeO0TGMNiF1OkLQaLJjpdO_0 = __slot_EeO0TGMNiF1OkLQaLJjpdO;
+					var numberAttribute = __slot_R1r24kdl3NeMRUgwvnSd45;
+					var sampleFinished = __slot_ImER0w59lGXLzpK17LtCGW;
+					var firstnameTag = __slot_NkoKa5q2m3SNroRwQ71Mkb;
+					var lastnameTag = __slot_S4ZVejjK7orOtSCOEUnxzL;
+					var sexTag = __slot_EaP4M2mHvZVLkkjmzTdllx;
+					var companynameTag = __slot_Ic9WgRHn13ONFROds1ENzP;
+					var professionTag = __slot_Jnrosn8BBBxQMD4laJy647;
+					var pageindexPath = __slot_DIDRIxBhBxCN8yN6bRu0P2;
+					var pdNumbersPath = __slot_MtxfDmCKbSwOsSTig2vrHL;
+					var lineStatus = __slot_EZhZQrLXb89NGEiJHLYJMw;
+					var pdSpecialcasesPath = __slot_GQVwJbslVKJM5A6iUA5ec9;
+					var pdProbabilitiesPath = __slot_C5IQDsUEniSMHcSvx3ZOEN;
+					var timeoutScale = __slot_IxrEEIRYN46NRLY9NcLYg0;
+					var activeAttribute = __slot_JbDEwapaXOLO45uWCPnSJK;
+					var activeTrue = __slot_R4jjUKpj7XKO74iuTxwujV;
+					var xycoordsPath = __slot_F69dBcuHrbmOFLOE7lIpP0;
+					var prefixnumberAttribute = __slot_EeO0TGMNiF1OkLQaLJjpdO;
 					// prefixnumber and number are attributes of the subscriber element itself. The
 					// success flags are not checked, so a missing or unparsable attribute gives
 					// the reader's default.
 					_VL_Xml_.System.XML.XElement._Operations_.GetAttributeValue<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
-					(item_Loop__0
-					, l_EeO0TGMNiF1OkLQaLJjpdO_0
+					(subscriber
+					, prefixnumberAttribute
 					, out string prefixnumber
-					, out bool b_8BHYdqAetdZMyvOxsaQfBH
+					, out bool prefixnumberFound
 					);
 					
 					_VL_Xml_.System.XML.XElement._Operations_.GetAttributeValue<int, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
-					(item_Loop__0
-					, l_R1r24kdl3NeMRUgwvnSd45_0
+					(subscriber
+					, numberAttribute
 					, out int number
-					, out bool b_WsHkA2QEc9FOcqbPY1sT4p
+					, out bool numberFound
 					);
 					
 					// Names, sex, company and profession are direct child elements. If a child is
 					// missing, FirstOrDefault falls back to an empty XElement, and its value is
 					// used instead of throwing.
-					var recursive_KuQzpIEfKOdPsSE6HO3CSg_n0 = false;
-					var matches_F8KoFgWRbugNH8USJys5Pf_n0 = 
-					VL.Lib.Xml.XmlNodes.XElementsByName(item_Loop__0, l_NkoKa5q2m3SNroRwQ71Mkb_0, 
-					recursive_KuQzpIEfKOdPsSE6HO3CSg_n0);
+					var firstnameElements = 
+					VL.Lib.Xml.XmlNodes.XElementsByName(subscriber, firstnameTag, 
+					false);
 					
-					var fallback_aXhpb86eyuqMZSxOfKMmga_n0 = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
+					var firstnameDefault = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
 					_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault
-					(matches_F8KoFgWRbugNH8USJys5Pf_n0
-					, fallback_aXhpb86eyuqMZSxOfKMmga_n0
-					, out var __multi_a_FswfAUk7VlPPQPispwN3v
+					(firstnameElements
+					, firstnameDefault
+					, out var firstnameRest
 					, out System.Xml.Linq.XElement firstnameElement);
 					
 					_VL_Xml_.System.XML.XElement._Operations_.GetValue<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
 					(firstnameElement
 					, out string firstname
-					, out bool b_8k6ocfLLgqmNLr6OgVIsH7
+					, out bool firstnameFound
 					);
 					
-					var recursive_TNDYO3QryFRNFoueKHSWRj_n0 = false;
-					var matches_GDxBhRADoxFOvbuHVksNvH_n0 = 
-					VL.Lib.Xml.XmlNodes.XElementsByName(item_Loop__0, l_S4ZVejjK7orOtSCOEUnxzL_0, 
-					recursive_TNDYO3QryFRNFoueKHSWRj_n0);
+					var lastnameElements = 
+					VL.Lib.Xml.XmlNodes.XElementsByName(subscriber, lastnameTag, 
+					false);
 					
-					var fallback_bKdSkylfI7TLQTtqmf5atX_n0 = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
+					var lastnameDefault = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
 					_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault
-					(matches_GDxBhRADoxFOvbuHVksNvH_n0
-					, fallback_bKdSkylfI7TLQTtqmf5atX_n0
-					, out var __multi_uHyBMcohU0AMkJzjShUKV8
+					(lastnameElements
+					, lastnameDefault
+					, out var lastnameRest
 					, out System.Xml.Linq.XElement lastnameElement);
 					
 					_VL_Xml_.System.XML.XElement._Operations_.GetValue<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
 					(lastnameElement
 					, out string lastname
-					, out bool b_LLCAijZwHJbNrGmpz2YeAV
+					, out bool lastnameFound
 					);
 					
-					var recursive_S3WEXIhAitaLyLmKTlZIFL_n0 = false;
-					var matches_MyyvHTQB2ThLbWThODS8Xj_n0 = 
-					VL.Lib.Xml.XmlNodes.XElementsByName(item_Loop__0, l_EaP4M2mHvZVLkkjmzTdllx_0, 
-					recursive_S3WEXIhAitaLyLmKTlZIFL_n0);
+					var sexElements = 
+					VL.Lib.Xml.XmlNodes.XElementsByName(subscriber, sexTag, 
+					false);
 					
-					var fallback_JvHuZanj5N6MEr9AgASRjt_n0 = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
+					var sexDefault = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
 					_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault
-					(matches_MyyvHTQB2ThLbWThODS8Xj_n0
-					, fallback_JvHuZanj5N6MEr9AgASRjt_n0
-					, out var __multi_Xxf8I0w8c6fOzwnq5cHLek
+					(sexElements
+					, sexDefault
+					, out var sexRest
 					, out System.Xml.Linq.XElement sexElement);
 					
 					_VL_Xml_.System.XML.XElement._Operations_.GetValue<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
 					(sexElement
 					, out string sex
-					, out bool b_UFroE42cazbOyogdcvjXPF
+					, out bool sexFound
 					);
 					
-					var recursive_zCA2KJXDonWQXdn8ulEu91_n0 = false;
-					var matches_MzpIwWIlJJeMahBKQ0p190_n0 = 
-					VL.Lib.Xml.XmlNodes.XElementsByName(item_Loop__0, l_Ic9WgRHn13ONFROds1ENzP_0, 
-					recursive_zCA2KJXDonWQXdn8ulEu91_n0);
+					var companynameElements = 
+					VL.Lib.Xml.XmlNodes.XElementsByName(subscriber, companynameTag, 
+					false);
 					
-					var fallback_qk4xNQhJt6hNPyglTAsnUa_n0 = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
+					var companynameDefault = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
 					_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault
-					(matches_MzpIwWIlJJeMahBKQ0p190_n0
-					, fallback_qk4xNQhJt6hNPyglTAsnUa_n0
-					, out var __multi_gna1Xzk1YiBPtAqEE3mI4x
+					(companynameElements
+					, companynameDefault
+					, out var companynameRest
 					, out System.Xml.Linq.XElement companynameElement);
 					
 					_VL_Xml_.System.XML.XElement._Operations_.GetValue<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
 					(companynameElement
 					, out string companyname
-					, out bool b_R0Xd4dzPdkpNqcKKFUjK8t
+					, out bool companynameFound
 					);
 					
-					var recursive_S6L4f2fSRTRQKzXRh1OXiK_n0 = false;
-					var matches_LfKmri9IY1JMmvj2HiYTz6_n0 = 
-					VL.Lib.Xml.XmlNodes.XElementsByName(item_Loop__0, l_Jnrosn8BBBxQMD4laJy647_0, 
-					recursive_S6L4f2fSRTRQKzXRh1OXiK_n0);
+					var professionElements = 
+					VL.Lib.Xml.XmlNodes.XElementsByName(subscriber, professionTag, 
+					false);
 					
-					var fallback_izqIclYkRKNLq94Hm7twGc_n0 = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
+					var professionDefault = _VL_Xml_.System.XML.XElement._Operations_.CreateDefault();
 					_VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault
-					(matches_LfKmri9IY1JMmvj2HiYTz6_n0
-					, fallback_izqIclYkRKNLq94Hm7twGc_n0
-					, out var __multi_j5gKKhsTrRBNyUNy9uNeF2
+					(professionElements
+					, professionDefault
+					, out var professionRest
 					, out System.Xml.Linq.XElement professionElement);
 					
 					_VL_Xml_.System.XML.XElement._Operations_.GetValue<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
 					(professionElement
 					, out string profession
-					, out bool b_NXUSFUDdPsSMfOkqCvV9kg
+					, out bool professionFound
 					);
 					
 					// The page index comes from the phonebookinfo child's attribute. The personal
 					// directory numbers, special cases and probabilities are each read as spreads
 					// from all subscriber entries under personaldirectory.
 					_VL_Xml_.System.XML._Operations_.XPathGetAttributeValue<System.Xml.Linq.XElement, int, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
-					(item_Loop__0
-					, l_DIDRIxBhBxCN8yN6bRu0P2_0
-					, ref pageindex, ref b_0j0XL8vBXOuNgdAFfUEwkP);
+					(subscriber
+					, pageindexPath
+					, ref pageindex, ref pageindexFound);
 					
 					_VL_Xml_.System.XML._Operations_.XPathGetAttributeValues<System.Xml.Linq.XElement, int, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
-					(item_Loop__0
-					, l_MtxfDmCKbSwOsSTig2vrHL_0
-					, ref index, ref __result_wWCjo24JJ8AQPSkL3Jpabz);
+					(subscriber
+					, pdNumbersPath
+					, ref index, ref indexFound);
 					
 					// The special-case and probability spreads are read separately. Their lengths
 					// match the number spread only if every directory entry carries all three
 					// attributes.
 					_VL_Xml_.System.XML._Operations_.XPathGetAttributeValues<System.Xml.Linq.XElement, string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
-					(item_Loop__0
-					, l_GQVwJbslVKJM5A6iUA5ec9_0
-					, ref sc, ref __result_utfvZQmUwZkOZTORF9DEKb);
+					(subscriber
+					, pdSpecialcasesPath
+					, ref sc, ref scFound);
 					
 					_VL_Xml_.System.XML._Operations_.XPathGetAttributeValues<System.Xml.Linq.XElement, float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
-					(item_Loop__0
-					, l_C5IQDsUEniSMHcSvx3ZOEN_0
-					, ref prob, ref __result_JyCQagBtp6jO51o3VOuk35);
+					(subscriber
+					, pdProbabilitiesPath
+					, ref prob, ref probFound);
 					
 					_VL_Xml_.System.XML.XElement._Operations_.GetAttributeValue<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
-					(item_Loop__0
-					, l_JbDEwapaXOLO45uWCPnSJK_0
+					(subscriber
+					, activeAttribute
 					, out string active
-					, out bool b_LgwQYinxyP2M2uS3XqzqqH
+					, out bool activeFound
 					);
 					
 					// The active flag is true only for the exact string "TRUE". The comparison is
 					// ordinal and case-sensitive, so "true", "True" or a missing attribute give
 					// false.
-					var b_aI4HfLWoxTw8rW3TeJg658 = active == l_R4jjUKpj7XKO74iuTxwujV_0;
+					var isActive = active == activeTrue;
 					
-					var node_NEQROgCK0ZeNkw2C2e04dN_n0 = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TdehZ0jy6qJG7Gfpk5ejBa", 93365u);
+					var callerContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TdehZ0jy6qJG7Gfpk5ejBa", 93365u);
 					
 					// These are the starting values for the caller's remaining fields: -1 for the
 					// float, 0 for the int, an empty spread, false flags and empty strings.
-					var fvalue_YxTvXFUrEiQMlGgmTzP2Yn_n0 = -1f;
-					var ivalue_ULgXhZ6FcDBNuyE8QLk47R_n0 = 0;
-					var ldf = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
-					var bvalue_BmvJl9Cki7QOqMKSbX1vfp_n0 = false;
-					var svalue_A3OgHyT78UkMKabD7vN4h9_n0 = "";
-					var bvalue_QqVpyvjSpqqMCrH6stCOuW_n0 = false;
-					var svalue_OobJnLLLCMsPNUlJUFrt1V_n0 = "";
+					var progress = -1f;
+					var toggleSwitchPos = 0;
+					var personalDirPageIndex = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
+					var flag = false;
+					var helpInstructions = "";
+					var hangUp = false;
+					var voiceSentence = "";
 					
 					
 					// The argument order must match Caller_C.Create's parameter list. Swapping two
 					// strings such as firstname and lastname would still compile.
-					var e_Mivuw1C7b94QD8dfQifUEw = _SpreadStateMachine_.Main.Caller_C.Create(node_NEQROgCK0ZeNkw2C2e04dN_n0
-					, l_ImER0w59lGXLzpK17LtCGW_0
+					var caller = _SpreadStateMachine_.Main.Caller_C.Create(callerContext
+					, sampleFinished
 					, number
 					, prefixnumber
 					, firstname
@@ -848,28 +836,28 @@ namespace _Main_.Main
 					, companyname
 					, profession
 					, pageindex
-					, fvalue_YxTvXFUrEiQMlGgmTzP2Yn_n0
+					, progress
 					, index
-					, ivalue_ULgXhZ6FcDBNuyE8QLk47R_n0
-					, ldf
-					, l_EZhZQrLXb89NGEiJHLYJMw_0
+					, toggleSwitchPos
+					, personalDirPageIndex
+					, lineStatus
 					, sc
 					, prob
-					, bvalue_BmvJl9Cki7QOqMKSbX1vfp_n0
-					, l_IxrEEIRYN46NRLY9NcLYg0_0
-					, svalue_A3OgHyT78UkMKabD7vN4h9_n0
-					, bvalue_QqVpyvjSpqqMCrH6stCOuW_n0
-					, b_aI4HfLWoxTw8rW3TeJg658
-					, svalue_OobJnLLLCMsPNUlJUFrt1V_n0
+					, flag
+					, timeoutScale
+					, helpInstructions
+					, hangUp
+					, isActive
+					, voiceSentence
 					);
 					
 					// xycoords is read after the caller is built, so it is stored only in the
 					// state record and never reaches the caller.
 					_VL_Xml_.System.XML._Operations_.XPathGetAttributeValue<System.Xml.Linq.XElement, string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>
-					(item_Loop__0
-					, l_F69dBcuHrbmOFLOE7lIpP0_0
+					(subscriber
+					, xycoordsPath
 					, ref xycoords
-					, ref __result_ngR0CBE8SUJL95jKefvWNb
+					, ref xycoordsFound
 					);
 					
 					if (__GetContext__().IsImmutable)
@@ -877,25 +865,25 @@ namespace _Main_.Main
 						// In an immutable context the record is reused only when every value and
 						// spread reference is unchanged. Spreads and the element are compared by
 						// reference.
-						var tuple7 = (number == element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_LPFJ7hKFdybLEXnHK1UVRt &&
-						prefixnumber == element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_HnmD4M35nAJLIUZhSbN7LX &&
-						firstname == element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_CSaT2xSeFM4LOUo2AyZ9E4 &&
-						lastname == element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_MTUBS1KG4XDO6VKuQGlosL &&
-						sex == element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_A0ZNoEWnw3VOxSOaBIvXTo &&
-						companyname == element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_SJHdWRaY14jNBYjJJFMzzc &&
-						profession == element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_OGXomdfIzo0LzIB9W7KafJ &&
-						pageindex == element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_P3iOpMKoe4aMbzG79tp7cD &&
+						var updatedSubscriberState = (number == subscriberState.__slot_LPFJ7hKFdybLEXnHK1UVRt &&
+						prefixnumber == subscriberState.__slot_HnmD4M35nAJLIUZhSbN7LX &&
+						firstname == subscriberState.__slot_CSaT2xSeFM4LOUo2AyZ9E4 &&
+						lastname == subscriberState.__slot_MTUBS1KG4XDO6VKuQGlosL &&
+						sex == subscriberState.__slot_A0ZNoEWnw3VOxSOaBIvXTo &&
+						companyname == subscriberState.__slot_SJHdWRaY14jNBYjJJFMzzc &&
+						profession == subscriberState.__slot_OGXomdfIzo0LzIB9W7KafJ &&
+						pageindex == subscriberState.__slot_P3iOpMKoe4aMbzG79tp7cD &&
 						((object)index ==
-						(object)element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_U4Cv1XPVJpTM6iAYRFPDOQ)&&
+						(object)subscriberState.__slot_U4Cv1XPVJpTM6iAYRFPDOQ)&&
 						((object)sc ==
-						(object)element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_I2JCVKPH7G0Mx42whEzG9i)&&
+						(object)subscriberState.__slot_I2JCVKPH7G0Mx42whEzG9i)&&
 						((object)prob ==
-						(object)element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_EJzdOCoPrLsMbHjB7va46l)&&
-						((object)item_Loop__0 ==
-						(object)element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_TCGZqP5vlvgLximWh013Cb)&&
-						xycoords == element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_FOWdtWnrgjwNXwDU8VWCBz)
-						? element_PCX0XmLhXNbMk7k8h6PDiG_n0
-						: new XMLToCaller_DLJMsnmwJEnLGA4FkF01II.__PCX0XmLhXNbMk7k8h6PDiG(element_PCX0XmLhXNbMk7k8h6PDiG_n0)
+						(object)subscriberState.__slot_EJzdOCoPrLsMbHjB7va46l)&&
+						((object)subscriber ==
+						(object)subscriberState.__slot_TCGZqP5vlvgLximWh013Cb)&&
+						xycoords == subscriberState.__slot_FOWdtWnrgjwNXwDU8VWCBz)
+						? subscriberState
+						: new XMLToCaller_DLJMsnmwJEnLGA4FkF01II.__PCX0XmLhXNbMk7k8h6PDiG(subscriberState)
 						{
 							__slot_LPFJ7hKFdybLEXnHK1UVRt = number, 
 							__slot_HnmD4M35nAJLIUZhSbN7LX = prefixnumber, 
@@ -908,60 +896,60 @@ namespace _Main_.Main
 							__slot_U4Cv1XPVJpTM6iAYRFPDOQ = index, 
 							__slot_I2JCVKPH7G0Mx42whEzG9i = sc, 
 							__slot_EJzdOCoPrLsMbHjB7va46l = prob, 
-							__slot_TCGZqP5vlvgLximWh013Cb = item_Loop__0, 
+							__slot_TCGZqP5vlvgLximWh013Cb = subscriber, 
 							__slot_FOWdtWnrgjwNXwDU8VWCBz = xycoords
 						};
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0 = tuple7;
+						subscriberState = updatedSubscriberState;
 					}
 					else
 					{
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_LPFJ7hKFdybLEXnHK1UVRt = number;
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_HnmD4M35nAJLIUZhSbN7LX = prefixnumber;
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_CSaT2xSeFM4LOUo2AyZ9E4 = firstname;
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_MTUBS1KG4XDO6VKuQGlosL = lastname;
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_A0ZNoEWnw3VOxSOaBIvXTo = sex;
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_SJHdWRaY14jNBYjJJFMzzc = companyname;
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_OGXomdfIzo0LzIB9W7KafJ = profession;
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_P3iOpMKoe4aMbzG79tp7cD = pageindex;
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_U4Cv1XPVJpTM6iAYRFPDOQ = index;
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_I2JCVKPH7G0Mx42whEzG9i = sc;
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_EJzdOCoPrLsMbHjB7va46l = prob;
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_TCGZqP5vlvgLximWh013Cb = item_Loop__0;
-						element_PCX0XmLhXNbMk7k8h6PDiG_n0.__slot_FOWdtWnrgjwNXwDU8VWCBz = xycoords;
+						subscriberState.__slot_LPFJ7hKFdybLEXnHK1UVRt = number;
+						subscriberState.__slot_HnmD4M35nAJLIUZhSbN7LX = prefixnumber;
+						subscriberState.__slot_CSaT2xSeFM4LOUo2AyZ9E4 = firstname;
+						subscriberState.__slot_MTUBS1KG4XDO6VKuQGlosL = lastname;
+						subscriberState.__slot_A0ZNoEWnw3VOxSOaBIvXTo = sex;
+						subscriberState.__slot_SJHdWRaY14jNBYjJJFMzzc = companyname;
+						subscriberState.__slot_OGXomdfIzo0LzIB9W7KafJ = profession;
+						subscriberState.__slot_P3iOpMKoe4aMbzG79tp7cD = pageindex;
+						subscriberState.__slot_U4Cv1XPVJpTM6iAYRFPDOQ = index;
+						subscriberState.__slot_I2JCVKPH7G0Mx42whEzG9i = sc;
+						subscriberState.__slot_EJzdOCoPrLsMbHjB7va46l = prob;
+						subscriberState.__slot_TCGZqP5vlvgLximWh013Cb = subscriber;
+						subscriberState.__slot_FOWdtWnrgjwNXwDU8VWCBz = xycoords;
 					}
-					ii_KMPer0lySxnPTI2HYEpC7M_0.Update(element_PCX0XmLhXNbMk7k8h6PDiG_n0);
+					subscriberIterator.Update(subscriberState);
 					// The caller, page index and directory number spread are added together, so
 					// the three spreads keep the same order and length.
-					l_T3j9RSKoTE2NDpMIgABzSj_0.Add(e_Mivuw1C7b94QD8dfQifUEw);
-					l_CXWHBBiPRUKLmqfpaZQJjL_0.Add(pageindex);
-					l_H4rMmVtsSk1LjjoQUwto62_0.Add(index);
-					gc_Loop__0++;
+					callersBuilder.Add(caller);
+					pageIndicesBuilder.Add(pageindex);
+					pdNumbersBuilder.Add(index);
+					subscriberIndex++;
 				}
 			}
 			finally
 			{
-				l_KMPer0lySxnPTI2HYEpC7M_0 = ii_KMPer0lySxnPTI2HYEpC7M_0.Commit();
-				l_Fe8n5hHXZ7MLwuDwaisgDG_0 = l_T3j9RSKoTE2NDpMIgABzSj_0.Commit();
-				l_JGfZuYwEYXBPHl0Rh7JZAs_0 = l_CXWHBBiPRUKLmqfpaZQJjL_0.Commit();
-				l_Cty9RAICbgnN5o5v90uoQT_0 = l_H4rMmVtsSk1LjjoQUwto62_0.Commit();
+				subscriberLoopManager = subscriberIterator.Commit();
+				callers = callersBuilder.Commit();
+				pageIndices = pageIndicesBuilder.Commit();
+				pdNumbers = pdNumbersBuilder.Commit();
 			}
 			var to_8gauFyZJBtaQMaYv7qTIpmQ = this;
 			// The page indices and callers kept here are what Update works from. The fields Update
 			// writes are reset to empty.
-			__slot_NyfGlrGkyilLtyvbVhry87 = l_JGfZuYwEYXBPHl0Rh7JZAs_0;
-			__slot_GcYFhIz4CtrQaJpBMeuinN = l_Fe8n5hHXZ7MLwuDwaisgDG_0;
+			__slot_NyfGlrGkyilLtyvbVhry87 = pageIndices;
+			__slot_GcYFhIz4CtrQaJpBMeuinN = callers;
 			__slot_Tf4K1fXwTXdPQTc5R3BWh0 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_SpreadStateMachine_.Main.Caller_C>();
 			__cp_GHjLxu2eryXLuomQy2RXSo = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
 			__cp_EUR9Tdus5eEOqijDcq1O30 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
 			__cp_Uw7BhdF94cSLIQy73I6D2b = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<int>>();
 			__cp_HjSL6zcTJzALUo4u8dAMsV = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<int>>();
 			__cp_TGZudh9MSWXNvmHtP9XSFh = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_SpreadStateMachine_.Main.Caller_C>();
-			__cp_Dnl51TIcOY6MvS3AAatoRK = l_Fe8n5hHXZ7MLwuDwaisgDG_0;
-			__cp_IByxDq2UzgBQV09KHzWIee = l_JGfZuYwEYXBPHl0Rh7JZAs_0;
-			__cp_SmSG7wvf94ONT62FmhNPcD = l_Cty9RAICbgnN5o5v90uoQT_0;
-			__p_A9WowZY05PEPDKddK1F3bC = n_KFsPaoOnLOS1YMmtawKwI9_0;
-			__p_Ck4IxKf9GyNMOSpmhKsV8M = o_O2tiQmIftVSGRJ95FAOf8x_0;
-			__loop_KMPer0lySxnPTI2HYEpC7M = l_KMPer0lySxnPTI2HYEpC7M_0;
+			__cp_Dnl51TIcOY6MvS3AAatoRK = callers;
+			__cp_IByxDq2UzgBQV09KHzWIee = pageIndices;
+			__cp_SmSG7wvf94ONT62FmhNPcD = pdNumbers;
+			__p_A9WowZY05PEPDKddK1F3bC = xmlReaderUpdated;
+			__p_Ck4IxKf9GyNMOSpmhKsV8M = onOpenUpdated;
+			__loop_KMPer0lySxnPTI2HYEpC7M = subscriberLoopManager;
 			// The Update lifetime manager starts as null, so the first Update builds its
 			// per-caller state from scratch.
 			__loop_C2M4GZKYfjWNR1tyE5L9yc = null;
@@ -1110,7 +1098,7 @@ namespace _Main_.Main
 			// reference. Otherwise this same instance is returned.
 			if (__GetContext__().IsImmutable)
 			{
-				var tuple8 = ((((((((((((((((object)__slot_NyfGlrGkyilLtyvbVhry87 ==
+				var updated = ((((((((((((((((object)__slot_NyfGlrGkyilLtyvbVhry87 ==
 				(object)this.__slot_NyfGlrGkyilLtyvbVhry87)&&
 				((object)__slot_GcYFhIz4CtrQaJpBMeuinN ==
 				(object)this.__slot_GcYFhIz4CtrQaJpBMeuinN))&&
@@ -1159,7 +1147,7 @@ namespace _Main_.Main
 					__cp_IByxDq2UzgBQV09KHzWIee = __cp_IByxDq2UzgBQV09KHzWIee, 
 					__cp_SmSG7wvf94ONT62FmhNPcD = __cp_SmSG7wvf94ONT62FmhNPcD
 				};
-				to_8gauFyZJBtaQMaYv7qTIpmQ = tuple8;
+				to_8gauFyZJBtaQMaYv7qTIpmQ = updated;
 			}
 			else
 			{
