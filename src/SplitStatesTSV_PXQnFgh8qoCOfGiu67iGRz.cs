@@ -76,10 +76,10 @@ namespace _Main_.Main
         /// </summary>
         public global::_Main_.Main.SplitStatesTSV_PXQnFgh8qoCOfGiu67iGRz Update(string StatesTSV_In, out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> States_Out, out VL.Lib.Collections.Spread<string> StateName_Out, out VL.Lib.Collections.Spread<int> VariantCount_Out, out VL.Lib.Collections.Spread<int> MoodCount_Out, out VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<string>> Moods_Out, out VL.Lib.Collections.Spread<string> Sentence_Out, out VL.Lib.Collections.Spread<string> Comment_Out, out VL.Lib.Collections.Spread<bool> RecipientRelated_Out, out VL.Lib.Collections.Spread<bool> IsVoiceSample_Out, out VL.Lib.Collections.Spread<bool> HasAudio_Out, out VL.Lib.Collections.Spread<string> HelpText_Out, out VL.Lib.Collections.Spread<string> VoiceSentences_Out)
         {
-            bool __block_invoke_SL_8_20_TJHfIpkgbN2pXuC0iUp2AG;
-            __block_invoke_SL_8_20_TJHfIpkgbN2pXuC0iUp2AG = false;
-            VL.Lib.Collections.Spread<string> __splits__;
-            global::_CoreLibBasics_.Primitive.String._Operations_.SplitToLines(StatesTSV_In, __block_invoke_SL_8_20_TJHfIpkgbN2pXuC0iUp2AG, out __splits__);
+            bool removeEmptyLines;
+            removeEmptyLines = false;
+            VL.Lib.Collections.Spread<string> lines;
+            global::_CoreLibBasics_.Primitive.String._Operations_.SplitToLines(StatesTSV_In, removeEmptyLines, out lines);
             // On the first update, and after creation, the lifetime manager field is null, so an
             // empty one is created here.
             var __loop_TtKjq6cnivUMLTFLq9x5c1 = this.__loop_TtKjq6cnivUMLTFLq9x5c1 ?? (new global::VL.Lib.Runtime.ImmutableLifetimeManager(null));
@@ -114,11 +114,11 @@ namespace _Main_.Main
             VL.Lib.Collections.Spread<string> __cp_UBYKqRXPeaxP5fizpRZkws_output;
             try
             {
-                int idx22970 = 0;
-                var __block_invoke_f22998 = __splits__.AsSpan();
-                for (int i = 0; i < __block_invoke_f22998.Length; i++)
+                int rowIndex = 0;
+                var lineSpan = lines.AsSpan();
+                for (int i = 0; i < lineSpan.Length; i++)
                 {
-                    string line = __block_invoke_f22998[i];
+                    string line = lineSpan[i];
                     // There is one per-row state object for each line. When the table has more
                     // lines than on the last update, a new state object with empty spreads is
                     // created and registered for the extra row.
@@ -132,127 +132,116 @@ namespace _Main_.Main
                         };
                         __loop_TtKjq6cnivUMLTFLq9x5c1Iterator.Add(__iter);
                     }
-                    var __group_aOgyjqwHH8nPJCEJlPzKjJ_ = __iter;
-                    var __block_invoke_SL_15_40_aOgyjqwHH8nPJCEJlPzKjJ = __slot_OB7tepyIsLmMiQbTcYX71r;
-                    var __block_invoke_SL_18_49_aOgyjqwHH8nPJCEJlPzKjJ = __slot_RSzQPSmRnFYNirkIRFLamF;
-                    var __block_invoke_SL_20_41_aOgyjqwHH8nPJCEJlPzKjJ = __slot_UCsgAD9qI1wMhlFmg3JCOq;
-                    var __block_invoke_SL_22_56_aOgyjqwHH8nPJCEJlPzKjJ = __slot_PtEw2sPzG5KNslhNbWMXLQ;
-                    var __block_invoke_SL_24_48_aOgyjqwHH8nPJCEJlPzKjJ = __slot_MRGG824ObWwQU0djpmZonW;
-                    var __block_invoke_SL_25_48_aOgyjqwHH8nPJCEJlPzKjJ = __slot_QxCCvJUBbUvNWaSHMEgP1x;
-                    var __block_invoke_SL_27_49_aOgyjqwHH8nPJCEJlPzKjJ = __slot_PAv03nZdiyVPcL5pPt3ZzU;
-                    var __block_invoke_SL_29_72_aOgyjqwHH8nPJCEJlPzKjJ = __slot_D2CHGkbGegXLGTbnRFWcKp;
-                    var __block_invoke_SL_29_102_aOgyjqwHH8nPJCEJlPzKjJ = __slot_KveIv87VlzOLFEAVgMqFkC;
-                    var __block_invoke_SL_31_29_aOgyjqwHH8nPJCEJlPzKjJ = __slot_BIhunt5YnDGPZUZGTEHt9g;
-                    var __block_invoke_SL_32_80_aOgyjqwHH8nPJCEJlPzKjJ = __slot_UGKh23QazyPOVQ5UT8RcGX;
-                    var __block_invoke_SL_32_112_aOgyjqwHH8nPJCEJlPzKjJ = __slot_G4DTSMACLn6QVMkmT5AXF7;
-                    var __block_invoke_SL_34_24_aOgyjqwHH8nPJCEJlPzKjJ = __slot_QhHUoNtuE7oN8ro2NaWJAf;
-                    var __block_invoke_SL_35_73_aOgyjqwHH8nPJCEJlPzKjJ = __slot_MeiAcTELDwWL7RELKLJatk;
-                    var __block_invoke_SL_35_104_aOgyjqwHH8nPJCEJlPzKjJ = __slot_KDMqrYgwOX5LJDeZPwyHKW;
-                    var __block_invoke_SL_37_14_aOgyjqwHH8nPJCEJlPzKjJ = __slot_NFQtOOIIBPpORRMuGDOXm8;
-                    var __block_invoke_SL_38_14_aOgyjqwHH8nPJCEJlPzKjJ = __slot_AwCZXeJokHwPOVuH1qV8Y6;
-                    var __block_invoke_SL_48_20_CrdJrEvnaJWPiiAg8UL0tT = global::System.StringSplitOptions.None;
-                    VL.Lib.Collections.Spread<string> __block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT;
+                    var separator = __slot_OB7tepyIsLmMiQbTcYX71r;
+                    var stateNameColumn = __slot_RSzQPSmRnFYNirkIRFLamF;
+                    var variantCountColumn = __slot_UCsgAD9qI1wMhlFmg3JCOq;
+                    var moodsColumn = __slot_PtEw2sPzG5KNslhNbWMXLQ;
+                    var sentenceColumn = __slot_MRGG824ObWwQU0djpmZonW;
+                    var commentColumn = __slot_QxCCvJUBbUvNWaSHMEgP1x;
+                    var recipientRelatedColumn = __slot_PAv03nZdiyVPcL5pPt3ZzU;
+                    var recipientRelatedFalse = __slot_D2CHGkbGegXLGTbnRFWcKp;
+                    var recipientRelatedTrue = __slot_KveIv87VlzOLFEAVgMqFkC;
+                    var voiceSampleColumn = __slot_BIhunt5YnDGPZUZGTEHt9g;
+                    var voiceSampleFalse = __slot_UGKh23QazyPOVQ5UT8RcGX;
+                    var voiceSampleTrue = __slot_G4DTSMACLn6QVMkmT5AXF7;
+                    var hasAudioColumn = __slot_QhHUoNtuE7oN8ro2NaWJAf;
+                    var hasAudioFalse = __slot_MeiAcTELDwWL7RELKLJatk;
+                    var hasAudioTrue = __slot_KDMqrYgwOX5LJDeZPwyHKW;
+                    var helpTextColumn = __slot_NFQtOOIIBPpORRMuGDOXm8;
+                    var voiceSentencesColumn = __slot_AwCZXeJokHwPOVuH1qV8Y6;
+                    var splitOptions = global::System.StringSplitOptions.None;
+                    VL.Lib.Collections.Spread<string> columns;
                     // The line is split on the tab slot with StringSplitOptions.None, so empty
                     // cells are kept. That keeps every later column at its fixed index. With
                     // RemoveEmptyEntries, a blank comment would shift help text into the comment's
                     // place, and so on for every column after it.
-                    global::_CoreLibBasics_.Primitive.String._Operations_.Split_String(((string)(line)), __block_invoke_SL_15_40_aOgyjqwHH8nPJCEJlPzKjJ, __block_invoke_SL_48_20_CrdJrEvnaJWPiiAg8UL0tT, out __block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT);
-                    string __block_invoke_SL_44_14_SqlA2dFLANbMIClNdWZOKv = "";
-                    string __block_invoke_SL_44_12_SqlA2dFLANbMIClNdWZOKv;
+                    global::_CoreLibBasics_.Primitive.String._Operations_.Split_String(line, separator, splitOptions, out columns);
+                    string stateName;
                     // The empty string is the default value handed to GetSlice for the name
                     // column.
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(__block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT, __block_invoke_SL_44_14_SqlA2dFLANbMIClNdWZOKv, __block_invoke_SL_18_49_aOgyjqwHH8nPJCEJlPzKjJ, out __block_invoke_SL_44_12_SqlA2dFLANbMIClNdWZOKv);
-                    string __block_invoke_SL_45_14_lgzFR46y2FSNUXopxQ2tTt = "";
-                    string __block_invoke_SL_45_12_lgzFR46y2FSNUXopxQ2tTt;
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(__block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT, __block_invoke_SL_45_14_lgzFR46y2FSNUXopxQ2tTt, __block_invoke_SL_20_41_aOgyjqwHH8nPJCEJlPzKjJ, out __block_invoke_SL_45_12_lgzFR46y2FSNUXopxQ2tTt);
-                    int __pin_stream_SL_45_36_5q5QRcYy6xGPT1Eqh0B39e;
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(columns, "", stateNameColumn, out stateName);
+                    string variantCountText;
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(columns, "", variantCountColumn, out variantCountText);
+                    int variantCount;
                     // The success result of this TryParse is ignored, so a non-numeric variant
                     // cell produces whatever value the out parameter holds rather than an error.
-                    VL.Lib.Primitive.StringExtensions.TryParse(__block_invoke_SL_45_12_lgzFR46y2FSNUXopxQ2tTt, out __pin_stream_SL_45_36_5q5QRcYy6xGPT1Eqh0B39e);
-                    string __block_invoke_SL_46_14_fCl3FdHJ8EJP2URmRbSSW6 = "";
-                    string __block_invoke_SL_46_12_fCl3FdHJ8EJP2URmRbSSW6;
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(__block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT, __block_invoke_SL_46_14_fCl3FdHJ8EJP2URmRbSSW6, __block_invoke_SL_22_56_aOgyjqwHH8nPJCEJlPzKjJ, out __block_invoke_SL_46_12_fCl3FdHJ8EJP2URmRbSSW6);
-                    string __block_invoke_SL_49_11_OEBQmosrHaQPEDkIppvfwH = ",";
-                    global::System.StringSplitOptions __block_invoke_SL_50_20_OEBQmosrHaQPEDkIppvfwH = global::System.StringSplitOptions.None;
-                    VL.Lib.Collections.Spread<string> __block_invoke_SL_50_11_OEBQmosrHaQPEDkIppvfwH;
+                    VL.Lib.Primitive.StringExtensions.TryParse(variantCountText, out variantCount);
+                    string moodsText;
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(columns, "", moodsColumn, out moodsText);
+                    string moodSeparator = ",";
+                    global::System.StringSplitOptions moodSplitOptions = global::System.StringSplitOptions.None;
+                    VL.Lib.Collections.Spread<string> moods;
                     // The mood cell is split on commas with empty entries kept. For example,
                     // "happy,sad" gives two moods and a mood count of 2, and "happy,,sad" gives
                     // three entries, one of them empty.
-                    global::_CoreLibBasics_.Primitive.String._Operations_.Split_String(((string)(__block_invoke_SL_46_12_fCl3FdHJ8EJP2URmRbSSW6)), __block_invoke_SL_49_11_OEBQmosrHaQPEDkIppvfwH, __block_invoke_SL_50_20_OEBQmosrHaQPEDkIppvfwH, out __block_invoke_SL_50_11_OEBQmosrHaQPEDkIppvfwH);
-                    int __block_invoke_SL_57_34_qqlJxN5LO7gOHNOgpB30SZ;
+                    global::_CoreLibBasics_.Primitive.String._Operations_.Split_String(moodsText, moodSeparator, moodSplitOptions, out moods);
+                    int moodCount;
                     // The mood count is the number of comma-separated entries, counted after the
                     // split. It is not read from the table.
-                    _VL_Collections_.Collections.Spread._Operations_.Count(__block_invoke_SL_50_11_OEBQmosrHaQPEDkIppvfwH, out __block_invoke_SL_57_34_qqlJxN5LO7gOHNOgpB30SZ);
-                    string __block_invoke_SL_53_14_CtCYNOpjkERIlqV8CDDN5S = "";
-                    string __block_invoke_SL_53_12_CtCYNOpjkERIlqV8CDDN5S;
+                    _VL_Collections_.Collections.Spread._Operations_.Count(moods, out moodCount);
+                    string sentence;
                     // Sentence and comment are taken as raw text, with no parsing.
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(__block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT, __block_invoke_SL_53_14_CtCYNOpjkERIlqV8CDDN5S, __block_invoke_SL_24_48_aOgyjqwHH8nPJCEJlPzKjJ, out __block_invoke_SL_53_12_CtCYNOpjkERIlqV8CDDN5S);
-                    string __block_invoke_SL_54_14_qfSpBSQBKSjNQANYHmdunC = "";
-                    string __block_invoke_SL_54_12_qfSpBSQBKSjNQANYHmdunC;
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(__block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT, __block_invoke_SL_54_14_qfSpBSQBKSjNQANYHmdunC, __block_invoke_SL_25_48_aOgyjqwHH8nPJCEJlPzKjJ, out __block_invoke_SL_54_12_qfSpBSQBKSjNQANYHmdunC);
-                    string __block_invoke_SL_56_14_ISecDpbMhCCQwKxnYLmkTY = "";
-                    string __block_invoke_SL_56_12_ISecDpbMhCCQwKxnYLmkTY;
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(__block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT, __block_invoke_SL_56_14_ISecDpbMhCCQwKxnYLmkTY, __block_invoke_SL_27_49_aOgyjqwHH8nPJCEJlPzKjJ, out __block_invoke_SL_56_12_ISecDpbMhCCQwKxnYLmkTY);
-                    int __pin_stream_SL_56_37_glXgsXJ26jkNFYEmYUcIdx;
-                    VL.Lib.Primitive.StringExtensions.TryParse(__block_invoke_SL_56_12_ISecDpbMhCCQwKxnYLmkTY, out __pin_stream_SL_56_37_glXgsXJ26jkNFYEmYUcIdx);
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(columns, "", sentenceColumn, out sentence);
+                    string comment;
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(columns, "", commentColumn, out comment);
+                    string recipientRelatedText;
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(columns, "", recipientRelatedColumn, out recipientRelatedText);
+                    int recipientRelatedIndex;
+                    VL.Lib.Primitive.StringExtensions.TryParse(recipientRelatedText, out recipientRelatedIndex);
                     // The builder is seeded with the spread stored for this row on the previous
                     // update. If the same two strings are added again, the committed result can be
                     // that same object, and the reference check below then avoids a copy.
-                    VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<string> __cp_subscribe_f24278_lNgo8ZwGofJOYnbmXpHe7Q_cseKbxHLMj4NIz6p3fSRzp = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__group_aOgyjqwHH8nPJCEJlPzKjJ_.__pin_group_Input_In_NddRIEVRW6iQJklgmbnFi2, 2);
-                    __cp_subscribe_f24278_lNgo8ZwGofJOYnbmXpHe7Q_cseKbxHLMj4NIz6p3fSRzp.Add(((string)(__block_invoke_SL_29_72_aOgyjqwHH8nPJCEJlPzKjJ)));
-                    __cp_subscribe_f24278_lNgo8ZwGofJOYnbmXpHe7Q_cseKbxHLMj4NIz6p3fSRzp.Add(((string)(__block_invoke_SL_29_102_aOgyjqwHH8nPJCEJlPzKjJ)));
-                    VL.Lib.Collections.Spread<string> __cp_subscribe_f24278_lNgo8ZwGofJOYnbmXpHe7Q_cseKbxHLMj4NIz6p3fSRzp_commit = __cp_subscribe_f24278_lNgo8ZwGofJOYnbmXpHe7Q_cseKbxHLMj4NIz6p3fSRzp.Commit();
-                    string __cp_switch_return_f24249_KNau9BuJslMNFmATk9mtJQ;
+                    VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<string> recipientRelatedWordsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__iter.__pin_group_Input_In_NddRIEVRW6iQJklgmbnFi2, 2);
+                    recipientRelatedWordsBuilder.Add(recipientRelatedFalse);
+                    recipientRelatedWordsBuilder.Add(recipientRelatedTrue);
+                    VL.Lib.Collections.Spread<string> recipientRelatedWords = recipientRelatedWordsBuilder.Commit();
+                    string recipientRelatedWord;
                     // The integer in column 5 is used as an index into the two-item spread {
                     // "FALSE", "TRUE" }. For example, a cell "1" selects "TRUE" and a cell "0"
                     // selects "FALSE". The chosen text is then parsed into the bool output, so the
                     // flag is stored as 0 or 1 in the table, not as the words.
-                    _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(__pin_stream_SL_56_37_glXgsXJ26jkNFYEmYUcIdx, __cp_subscribe_f24278_lNgo8ZwGofJOYnbmXpHe7Q_cseKbxHLMj4NIz6p3fSRzp_commit, out __cp_switch_return_f24249_KNau9BuJslMNFmATk9mtJQ);
-                    bool __block_invoke_SL_63_39_MXQvTkh8cq1OYVjcC7CmDH;
-                    VL.Lib.Primitive.StringExtensions.TryParse(__cp_switch_return_f24249_KNau9BuJslMNFmATk9mtJQ, out __block_invoke_SL_63_39_MXQvTkh8cq1OYVjcC7CmDH);
-                    string __block_invoke_SL_64_14_Rri1QiJXYANPSXpRZMnTbG = "";
-                    string __block_invoke_SL_64_12_Rri1QiJXYANPSXpRZMnTbG;
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(__block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT, __block_invoke_SL_64_14_Rri1QiJXYANPSXpRZMnTbG, __block_invoke_SL_31_29_aOgyjqwHH8nPJCEJlPzKjJ, out __block_invoke_SL_64_12_Rri1QiJXYANPSXpRZMnTbG);
-                    int __pin_stream_SL_64_39_oSvn7AF6UH8o4ppaqrfhiC;
-                    VL.Lib.Primitive.StringExtensions.TryParse(__block_invoke_SL_64_12_Rri1QiJXYANPSXpRZMnTbG, out __pin_stream_SL_64_39_oSvn7AF6UH8o4ppaqrfhiC);
-                    VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<string> __cp_subscribe_f24367_O41PAdbsO2JQ2G44R22002_x6vEdyu7SOqOXrqQ5RQ6AN = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__group_aOgyjqwHH8nPJCEJlPzKjJ_.__pin_group_Input_In_VbJJbHrfcToPnk0vP0F60t, 2);
-                    __cp_subscribe_f24367_O41PAdbsO2JQ2G44R22002_x6vEdyu7SOqOXrqQ5RQ6AN.Add(((string)(__block_invoke_SL_32_80_aOgyjqwHH8nPJCEJlPzKjJ)));
-                    __cp_subscribe_f24367_O41PAdbsO2JQ2G44R22002_x6vEdyu7SOqOXrqQ5RQ6AN.Add(((string)(__block_invoke_SL_32_112_aOgyjqwHH8nPJCEJlPzKjJ)));
-                    VL.Lib.Collections.Spread<string> __cp_subscribe_f24367_O41PAdbsO2JQ2G44R22002_x6vEdyu7SOqOXrqQ5RQ6AN_commit = __cp_subscribe_f24367_O41PAdbsO2JQ2G44R22002_x6vEdyu7SOqOXrqQ5RQ6AN.Commit();
-                    string __cp_switch_return_f24338_g9bUqQZGneOMr7TJJXFivD;
+                    _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(recipientRelatedIndex, recipientRelatedWords, out recipientRelatedWord);
+                    bool recipientRelated;
+                    VL.Lib.Primitive.StringExtensions.TryParse(recipientRelatedWord, out recipientRelated);
+                    string voiceSampleText;
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(columns, "", voiceSampleColumn, out voiceSampleText);
+                    int voiceSampleIndex;
+                    VL.Lib.Primitive.StringExtensions.TryParse(voiceSampleText, out voiceSampleIndex);
+                    VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<string> voiceSampleWordsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__iter.__pin_group_Input_In_VbJJbHrfcToPnk0vP0F60t, 2);
+                    voiceSampleWordsBuilder.Add(voiceSampleFalse);
+                    voiceSampleWordsBuilder.Add(voiceSampleTrue);
+                    VL.Lib.Collections.Spread<string> voiceSampleWords = voiceSampleWordsBuilder.Commit();
+                    string voiceSampleWord;
                     // This is the same index-to-text scheme as column 5, applied to column 6. For
                     // example, "1" gives "TRUE", which parses to true.
-                    _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(__pin_stream_SL_64_39_oSvn7AF6UH8o4ppaqrfhiC, __cp_subscribe_f24367_O41PAdbsO2JQ2G44R22002_x6vEdyu7SOqOXrqQ5RQ6AN_commit, out __cp_switch_return_f24338_g9bUqQZGneOMr7TJJXFivD);
-                    bool __block_invoke_SL_65_39_8DofzxwzdGcPeVu8bbiOC6;
-                    VL.Lib.Primitive.StringExtensions.TryParse(__cp_switch_return_f24338_g9bUqQZGneOMr7TJJXFivD, out __block_invoke_SL_65_39_8DofzxwzdGcPeVu8bbiOC6);
-                    string __block_invoke_SL_66_14_aCGPJe9Nu9FPHvjlg7lXHA = "";
-                    string __block_invoke_SL_66_12_aCGPJe9Nu9FPHvjlg7lXHA;
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(__block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT, __block_invoke_SL_66_14_aCGPJe9Nu9FPHvjlg7lXHA, __block_invoke_SL_34_24_aOgyjqwHH8nPJCEJlPzKjJ, out __block_invoke_SL_66_12_aCGPJe9Nu9FPHvjlg7lXHA);
-                    int __pin_stream_SL_66_38_nFRktkeUpRiO9dqC8HKCIl;
-                    VL.Lib.Primitive.StringExtensions.TryParse(__block_invoke_SL_66_12_aCGPJe9Nu9FPHvjlg7lXHA, out __pin_stream_SL_66_38_nFRktkeUpRiO9dqC8HKCIl);
-                    VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<string> __cp_subscribe_f24456_5D7FROhLkFtOCTAbjPaNoB_igxqM9uIWll0qfyBGZpTq = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__group_aOgyjqwHH8nPJCEJlPzKjJ_.__pin_group_Input_In_Jwy9qRTk03xPnp9qeYSbmE, 2);
-                    __cp_subscribe_f24456_5D7FROhLkFtOCTAbjPaNoB_igxqM9uIWll0qfyBGZpTq.Add(((string)(__block_invoke_SL_35_73_aOgyjqwHH8nPJCEJlPzKjJ)));
-                    __cp_subscribe_f24456_5D7FROhLkFtOCTAbjPaNoB_igxqM9uIWll0qfyBGZpTq.Add(((string)(__block_invoke_SL_35_104_aOgyjqwHH8nPJCEJlPzKjJ)));
-                    VL.Lib.Collections.Spread<string> __cp_subscribe_f24456_5D7FROhLkFtOCTAbjPaNoB_igxqM9uIWll0qfyBGZpTq_commit = __cp_subscribe_f24456_5D7FROhLkFtOCTAbjPaNoB_igxqM9uIWll0qfyBGZpTq.Commit();
-                    string __cp_switch_return_f24427_gxIxQArBtsCMNVrHCZqQWB;
+                    _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(voiceSampleIndex, voiceSampleWords, out voiceSampleWord);
+                    bool isVoiceSample;
+                    VL.Lib.Primitive.StringExtensions.TryParse(voiceSampleWord, out isVoiceSample);
+                    string hasAudioText;
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(columns, "", hasAudioColumn, out hasAudioText);
+                    int hasAudioIndex;
+                    VL.Lib.Primitive.StringExtensions.TryParse(hasAudioText, out hasAudioIndex);
+                    VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<string> hasAudioWordsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__iter.__pin_group_Input_In_Jwy9qRTk03xPnp9qeYSbmE, 2);
+                    hasAudioWordsBuilder.Add(hasAudioFalse);
+                    hasAudioWordsBuilder.Add(hasAudioTrue);
+                    VL.Lib.Collections.Spread<string> hasAudioWords = hasAudioWordsBuilder.Commit();
+                    string hasAudioWord;
                     // This is the same index-to-text scheme, applied to column 7.
-                    _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(__pin_stream_SL_66_38_nFRktkeUpRiO9dqC8HKCIl, __cp_subscribe_f24456_5D7FROhLkFtOCTAbjPaNoB_igxqM9uIWll0qfyBGZpTq_commit, out __cp_switch_return_f24427_gxIxQArBtsCMNVrHCZqQWB);
-                    bool __block_invoke_SL_67_39_tqbD2Nmtmg8OqGqjUR9Vqo;
-                    VL.Lib.Primitive.StringExtensions.TryParse(__cp_switch_return_f24427_gxIxQArBtsCMNVrHCZqQWB, out __block_invoke_SL_67_39_tqbD2Nmtmg8OqGqjUR9Vqo);
-                    string __block_invoke_SL_68_14_tzmxRLpmJmrLeG0US1c1Xr = "";
-                    string __block_invoke_SL_68_12_tzmxRLpmJmrLeG0US1c1Xr;
+                    _CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(hasAudioIndex, hasAudioWords, out hasAudioWord);
+                    bool hasAudio;
+                    VL.Lib.Primitive.StringExtensions.TryParse(hasAudioWord, out hasAudio);
+                    string helpText;
                     // Help text and voice sentences are also taken as raw text, from columns 8 and
                     // 9.
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(__block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT, __block_invoke_SL_68_14_tzmxRLpmJmrLeG0US1c1Xr, __block_invoke_SL_37_14_aOgyjqwHH8nPJCEJlPzKjJ, out __block_invoke_SL_68_12_tzmxRLpmJmrLeG0US1c1Xr);
-                    string __block_invoke_SL_69_14_ajdU9EfiOXYISwY9FFIk1b = "";
-                    string __block_invoke_SL_69_12_ajdU9EfiOXYISwY9FFIk1b;
-                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(__block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT, __block_invoke_SL_69_14_ajdU9EfiOXYISwY9FFIk1b, __block_invoke_SL_38_14_aOgyjqwHH8nPJCEJlPzKjJ, out __block_invoke_SL_69_12_ajdU9EfiOXYISwY9FFIk1b);
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(columns, "", helpTextColumn, out helpText);
+                    string voiceSentences;
+                    _VL_Collections_.Collections.Spread._Operations_.GetSlice(columns, "", voiceSentencesColumn, out voiceSentences);
                     // This branch decides between copy-on-change and in-place update of the
                     // per-row state. The two paths must stay equivalent, because the context flag
                     // decides which one runs.
                     if (this.__GetContext__().IsImmutable)
                     {
-                        if (__cp_subscribe_f24278_lNgo8ZwGofJOYnbmXpHe7Q_cseKbxHLMj4NIz6p3fSRzp_commit == __iter.__pin_group_Input_In_NddRIEVRW6iQJklgmbnFi2 && __cp_subscribe_f24367_O41PAdbsO2JQ2G44R22002_x6vEdyu7SOqOXrqQ5RQ6AN_commit == __iter.__pin_group_Input_In_VbJJbHrfcToPnk0vP0F60t && __cp_subscribe_f24456_5D7FROhLkFtOCTAbjPaNoB_igxqM9uIWll0qfyBGZpTq_commit == __iter.__pin_group_Input_In_Jwy9qRTk03xPnp9qeYSbmE)
+                        if (recipientRelatedWords == __iter.__pin_group_Input_In_NddRIEVRW6iQJklgmbnFi2 && voiceSampleWords == __iter.__pin_group_Input_In_VbJJbHrfcToPnk0vP0F60t && hasAudioWords == __iter.__pin_group_Input_In_Jwy9qRTk03xPnp9qeYSbmE)
                         { }
                         else
                         {
@@ -262,34 +251,34 @@ namespace _Main_.Main
                             // state object is reused.
                             __iter = new __FoYP3GQ4xHTM1pt7hAdSBE(__iter)
                             {
-                                __pin_group_Input_In_NddRIEVRW6iQJklgmbnFi2 = __cp_subscribe_f24278_lNgo8ZwGofJOYnbmXpHe7Q_cseKbxHLMj4NIz6p3fSRzp_commit,
-                                __pin_group_Input_In_VbJJbHrfcToPnk0vP0F60t = __cp_subscribe_f24367_O41PAdbsO2JQ2G44R22002_x6vEdyu7SOqOXrqQ5RQ6AN_commit,
-                                __pin_group_Input_In_Jwy9qRTk03xPnp9qeYSbmE = __cp_subscribe_f24456_5D7FROhLkFtOCTAbjPaNoB_igxqM9uIWll0qfyBGZpTq_commit,
+                                __pin_group_Input_In_NddRIEVRW6iQJklgmbnFi2 = recipientRelatedWords,
+                                __pin_group_Input_In_VbJJbHrfcToPnk0vP0F60t = voiceSampleWords,
+                                __pin_group_Input_In_Jwy9qRTk03xPnp9qeYSbmE = hasAudioWords,
                             };
                         }
                     }
                     else
                     {
-                        __iter.__pin_group_Input_In_NddRIEVRW6iQJklgmbnFi2 = __cp_subscribe_f24278_lNgo8ZwGofJOYnbmXpHe7Q_cseKbxHLMj4NIz6p3fSRzp_commit;
-                        __iter.__pin_group_Input_In_VbJJbHrfcToPnk0vP0F60t = __cp_subscribe_f24367_O41PAdbsO2JQ2G44R22002_x6vEdyu7SOqOXrqQ5RQ6AN_commit;
-                        __iter.__pin_group_Input_In_Jwy9qRTk03xPnp9qeYSbmE = __cp_subscribe_f24456_5D7FROhLkFtOCTAbjPaNoB_igxqM9uIWll0qfyBGZpTq_commit;
+                        __iter.__pin_group_Input_In_NddRIEVRW6iQJklgmbnFi2 = recipientRelatedWords;
+                        __iter.__pin_group_Input_In_VbJJbHrfcToPnk0vP0F60t = voiceSampleWords;
+                        __iter.__pin_group_Input_In_Jwy9qRTk03xPnp9qeYSbmE = hasAudioWords;
                     }
                     __loop_TtKjq6cnivUMLTFLq9x5c1Iterator.Update(__iter);
                     // The full split row is kept as well, so callers can read columns that this
                     // node does not map to an output.
-                    __cp_K3GoeyepQRNN5HaRLg2S4E.Add(__block_invoke_SL_48_11_CrdJrEvnaJWPiiAg8UL0tT);
-                    __cp_GxOlSAo07nPM2p3RHgPLte.Add(__block_invoke_SL_44_12_SqlA2dFLANbMIClNdWZOKv);
-                    __cp_OJawVBZk7X5OhChjnoart5.Add(__pin_stream_SL_45_36_5q5QRcYy6xGPT1Eqh0B39e);
-                    __cp_BwQwF3IdcosLF8BtcJ0VzU.Add(__block_invoke_SL_57_34_qqlJxN5LO7gOHNOgpB30SZ);
-                    __cp_Imw4MZW4jqOQUOYt2JYz3X.Add(__block_invoke_SL_50_11_OEBQmosrHaQPEDkIppvfwH);
-                    __cp_L4SVrXvTi98MuOHUpBAdCT.Add(__block_invoke_SL_53_12_CtCYNOpjkERIlqV8CDDN5S);
-                    __cp_QEDeva4RB0uMMoWRaBlNH4.Add(__block_invoke_SL_54_12_qfSpBSQBKSjNQANYHmdunC);
-                    __cp_LPniYTEwRCoN8jAOA3vVc6.Add(__block_invoke_SL_63_39_MXQvTkh8cq1OYVjcC7CmDH);
-                    __cp_AB3ae8w6rSILGYZw14WXl2.Add(__block_invoke_SL_65_39_8DofzxwzdGcPeVu8bbiOC6);
-                    __cp_FlvnjZCmXsxMLCxMZ21ODx.Add(__block_invoke_SL_67_39_tqbD2Nmtmg8OqGqjUR9Vqo);
-                    __cp_RCsGgAGBJ9GN72C6ygvR7O.Add(__block_invoke_SL_68_12_tzmxRLpmJmrLeG0US1c1Xr);
-                    __cp_UBYKqRXPeaxP5fizpRZkws.Add(__block_invoke_SL_69_12_ajdU9EfiOXYISwY9FFIk1b);
-                    idx22970++;
+                    __cp_K3GoeyepQRNN5HaRLg2S4E.Add(columns);
+                    __cp_GxOlSAo07nPM2p3RHgPLte.Add(stateName);
+                    __cp_OJawVBZk7X5OhChjnoart5.Add(variantCount);
+                    __cp_BwQwF3IdcosLF8BtcJ0VzU.Add(moodCount);
+                    __cp_Imw4MZW4jqOQUOYt2JYz3X.Add(moods);
+                    __cp_L4SVrXvTi98MuOHUpBAdCT.Add(sentence);
+                    __cp_QEDeva4RB0uMMoWRaBlNH4.Add(comment);
+                    __cp_LPniYTEwRCoN8jAOA3vVc6.Add(recipientRelated);
+                    __cp_AB3ae8w6rSILGYZw14WXl2.Add(isVoiceSample);
+                    __cp_FlvnjZCmXsxMLCxMZ21ODx.Add(hasAudio);
+                    __cp_RCsGgAGBJ9GN72C6ygvR7O.Add(helpText);
+                    __cp_UBYKqRXPeaxP5fizpRZkws.Add(voiceSentences);
+                    rowIndex++;
                 }
             }
             finally
