@@ -84,7 +84,7 @@ namespace _Main_.Main
             var __cp_DqHevabhenvMNFuR0eFpnP_builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Vector3>(this.__cp_DqHevabhenvMNFuR0eFpnP, 16);
             try
             {
-                var __mergedloop_VgdL5PJWpD3Mk8MJyIFTHL_index = 0;
+                var cabinetIndex = 0;
                 foreach (var CabinetComponent_Project_0 in cabinetComponents)
                 {
                     if (!__loop_MRjcKkINGAfNNPDE4rwLb6_iter.MoveNext<__FCt2h9VW4M7N9E8DWsLcbZ>(out var __loopState))
@@ -127,10 +127,7 @@ namespace _Main_.Main
                     // updated in place.
                     if (this.__GetContext__().IsImmutable)
                     {
-                        var __cache_V0clcOtQTQKOQY6LS44Lkn_obj = __cache_V0clcOtQTQKOQY6LS44Lkn;
-                        if (__cache_V0clcOtQTQKOQY6LS44Lkn_obj == __loopState.__cache_V0clcOtQTQKOQY6LS44Lkn)
-                            __loopState = __loopState;
-                        else
+                        if (__cache_V0clcOtQTQKOQY6LS44Lkn != __loopState.__cache_V0clcOtQTQKOQY6LS44Lkn)
                         {
                             __loopState = new __FCt2h9VW4M7N9E8DWsLcbZ(__loopState);
                             __loopState.__cache_V0clcOtQTQKOQY6LS44Lkn = __cache_V0clcOtQTQKOQY6LS44Lkn;
@@ -142,7 +139,7 @@ namespace _Main_.Main
                     }
                     __loop_MRjcKkINGAfNNPDE4rwLb6_iter.Update(__loopState);
                     __cp_DqHevabhenvMNFuR0eFpnP_builder.Add(Position);
-                    __mergedloop_VgdL5PJWpD3Mk8MJyIFTHL_index++;
+                    cabinetIndex++;
                 }
             }
             finally
@@ -168,7 +165,7 @@ namespace _Main_.Main
             var __cp_DSFZtzk5OE5PAzZ93cBJem_builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(this.__cp_DSFZtzk5OE5PAzZ93cBJem, 16);
             try
             {
-                var __mergedloop_VwRsXa8OQgQMe6nXehtajZ_index = 0;
+                var switchIndex = 0;
                 foreach (var SwitchComponent_Project_1 in switchComponents)
                 {
                     if (!__loop_AKTuF2YrlpYPtAogNWAniB_iter.MoveNext<__TlaRPTTD5WWMaMrDUlirKn>(out var __loopState))
@@ -210,10 +207,7 @@ namespace _Main_.Main
 
                     if (this.__GetContext__().IsImmutable)
                     {
-                        var __cache_VT2K7zrlftEO6C9dgRaN9F_obj = __cache_VT2K7zrlftEO6C9dgRaN9F;
-                        if (__cache_VT2K7zrlftEO6C9dgRaN9F_obj == __loopState.__cache_VT2K7zrlftEO6C9dgRaN9F)
-                            __loopState = __loopState;
-                        else
+                        if (__cache_VT2K7zrlftEO6C9dgRaN9F != __loopState.__cache_VT2K7zrlftEO6C9dgRaN9F)
                         {
                             __loopState = new __TlaRPTTD5WWMaMrDUlirKn(__loopState);
                             __loopState.__cache_VT2K7zrlftEO6C9dgRaN9F = __cache_VT2K7zrlftEO6C9dgRaN9F;
@@ -228,7 +222,7 @@ namespace _Main_.Main
                     // full list is returned as SwitchPositions_Out.
                     __cp_TsXhBhLn03PMlAesI5OgJ7_builder.Add(Position);
                     __cp_DSFZtzk5OE5PAzZ93cBJem_builder.Add(TouchEdge1);
-                    __mergedloop_VwRsXa8OQgQMe6nXehtajZ_index++;
+                    switchIndex++;
                 }
             }
             finally
@@ -249,7 +243,7 @@ namespace _Main_.Main
             var __cp_DvvgvnVIz33MfTBahBzysC_builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(this.__cp_DvvgvnVIz33MfTBahBzysC, 16);
             try
             {
-                var __mergedloop_PbGKIMaLHd2NvOkeBhnhsD_index = 0;
+                var plugIndex = 0;
                 foreach (var PlugComponent_Project_2 in plugComponents)
                 {
                     if (!__loop_KbXwKcZLf8TMfYtVCGtEbB_iter.MoveNext<__IFka5ksNwzcM6VwcUSjiQr>(out var __loopState))
@@ -286,10 +280,7 @@ namespace _Main_.Main
 
                     if (this.__GetContext__().IsImmutable)
                     {
-                        var __cache_V4ub9s89eoKMeeof7dGCam_obj = __cache_V4ub9s89eoKMeeof7dGCam;
-                        if (__cache_V4ub9s89eoKMeeof7dGCam_obj == __loopState.__cache_V4ub9s89eoKMeeof7dGCam)
-                            __loopState = __loopState;
-                        else
+                        if (__cache_V4ub9s89eoKMeeof7dGCam != __loopState.__cache_V4ub9s89eoKMeeof7dGCam)
                         {
                             __loopState = new __IFka5ksNwzcM6VwcUSjiQr(__loopState);
                             __loopState.__cache_V4ub9s89eoKMeeof7dGCam = __cache_V4ub9s89eoKMeeof7dGCam;
@@ -301,7 +292,7 @@ namespace _Main_.Main
                     }
                     __loop_KbXwKcZLf8TMfYtVCGtEbB_iter.Update(__loopState);
                     __cp_DvvgvnVIz33MfTBahBzysC_builder.Add(TouchEdge2);
-                    __mergedloop_PbGKIMaLHd2NvOkeBhnhsD_index++;
+                    plugIndex++;
                 }
             }
             finally
@@ -325,7 +316,7 @@ namespace _Main_.Main
             var __cp_RSwCW9MgzolN97qTwpYtvi_builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(this.__cp_RSwCW9MgzolN97qTwpYtvi, 16);
             try
             {
-                var __mergedloop_VknfZOsEHdhQ4NiOHhlPMD_index = 0;
+                var buttonIndex1 = 0;
                 foreach (var ButtonComponent_Project_3 in buttonComponents1)
                 {
                     if (!__loop_BDwIC0TKGJjPPfTslr0Guz_iter.MoveNext<__Fv1IZsT22l1MaMbyy6jWJY>(out var __loopState))
@@ -361,10 +352,7 @@ namespace _Main_.Main
 
                     if (this.__GetContext__().IsImmutable)
                     {
-                        var __cache_VmxGFJ6tvE7PxByIWD6NEw_obj = __cache_VmxGFJ6tvE7PxByIWD6NEw;
-                        if (__cache_VmxGFJ6tvE7PxByIWD6NEw_obj == __loopState.__cache_VmxGFJ6tvE7PxByIWD6NEw)
-                            __loopState = __loopState;
-                        else
+                        if (__cache_VmxGFJ6tvE7PxByIWD6NEw != __loopState.__cache_VmxGFJ6tvE7PxByIWD6NEw)
                         {
                             __loopState = new __Fv1IZsT22l1MaMbyy6jWJY(__loopState);
                             __loopState.__cache_VmxGFJ6tvE7PxByIWD6NEw = __cache_VmxGFJ6tvE7PxByIWD6NEw;
@@ -376,7 +364,7 @@ namespace _Main_.Main
                     }
                     __loop_BDwIC0TKGJjPPfTslr0Guz_iter.Update(__loopState);
                     __cp_RSwCW9MgzolN97qTwpYtvi_builder.Add(TouchedEdge1);
-                    __mergedloop_VknfZOsEHdhQ4NiOHhlPMD_index++;
+                    buttonIndex1++;
                 }
             }
             finally
@@ -400,7 +388,7 @@ namespace _Main_.Main
             var __cp_Rcl9vAHaN6sMGs6TQU0p1E_builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(this.__cp_Rcl9vAHaN6sMGs6TQU0p1E, 16);
             try
             {
-                var __mergedloop_RGNn2TBL5WYLRa5ES5k6dj_index = 0;
+                var buttonIndex2 = 0;
                 foreach (var ButtonComponent_Project_4 in buttonComponents2)
                 {
                     if (!__loop_C6XF8nAESCHPhoaB86Vq2b_iter.MoveNext<__SOtUq0r0mnpN03Gkf2P4aI>(out var __loopState))
@@ -434,10 +422,7 @@ namespace _Main_.Main
 
                     if (this.__GetContext__().IsImmutable)
                     {
-                        var __cache_JdRvguSXZDBPveeup6y4Gw_obj = __cache_JdRvguSXZDBPveeup6y4Gw;
-                        if (__cache_JdRvguSXZDBPveeup6y4Gw_obj == __loopState.__cache_JdRvguSXZDBPveeup6y4Gw)
-                            __loopState = __loopState;
-                        else
+                        if (__cache_JdRvguSXZDBPveeup6y4Gw != __loopState.__cache_JdRvguSXZDBPveeup6y4Gw)
                         {
                             __loopState = new __SOtUq0r0mnpN03Gkf2P4aI(__loopState);
                             __loopState.__cache_JdRvguSXZDBPveeup6y4Gw = __cache_JdRvguSXZDBPveeup6y4Gw;
@@ -449,7 +434,7 @@ namespace _Main_.Main
                     }
                     __loop_C6XF8nAESCHPhoaB86Vq2b_iter.Update(__loopState);
                     __cp_Rcl9vAHaN6sMGs6TQU0p1E_builder.Add(TouchedEdge2);
-                    __mergedloop_RGNn2TBL5WYLRa5ES5k6dj_index++;
+                    buttonIndex2++;
                 }
             }
             finally
@@ -482,7 +467,7 @@ namespace _Main_.Main
             var __cp_MKVo1zgvAYIPuiHF7EAsfR_builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(this.__cp_MKVo1zgvAYIPuiHF7EAsfR, 16);
             try
             {
-                var __mergedloop_FXrgM55M3TiLNKt8JQO7mT_index = 0;
+                var channelLoopIndex = 0;
                 // The seven flag lists are walked in step, and the loop stops as soon as any one
                 // of them runs out. That caps the channel count at the shortest list. Each list is
                 // a slice of at most 10 entries, so there are never more than 10 channels. With 10
@@ -500,15 +485,15 @@ namespace _Main_.Main
                     var TouchButton4 = ButtonsD_Enumerator.Current;
                     // The channel index is the position in the lock-step walk, so it ranges from 0
                     // to 9. It is the value that ends up in ChannelIndex_Out.
-                    var Index1 = __mergedloop_FXrgM55M3TiLNKt8JQO7mT_index;
+                    var Index1 = channelLoopIndex;
                     // Each channel slot owns its own TogEdge instance, created the first time the
                     // slot is reached. The edge is therefore tracked per channel and not across
                     // channels.
                     if (!__loop_QPELgXnWiJqNDsxb2noTv3_iter.MoveNext<__MboWVEQ343GOgRqns1XgE8>(out var __loopState))
                     {
                         __loop_QPELgXnWiJqNDsxb2noTv3_iter.Add(__loopState = new __MboWVEQ343GOgRqns1XgE8());
-                        var p_CJ2kIWoVvKMPErIv0VfpBF = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "CJ9mZLhJmJOIZcMl2YjeKG", 200065u));
-                        __loopState.__p_CJ2kIWoVvKMPErIv0VfpBF = p_CJ2kIWoVvKMPErIv0VfpBF;
+                        var newTogEdge = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "CJ9mZLhJmJOIZcMl2YjeKG", 200065u));
+                        __loopState.__p_CJ2kIWoVvKMPErIv0VfpBF = newTogEdge;
                     }
                     // A channel counts as touched when any of its seven parts is hovered: plug i,
                     // plug i+10, switch i, and buttons i and i+10 from each of the two button
@@ -516,22 +501,19 @@ namespace _Main_.Main
                     var Input = TouchPlug1 || TouchPlug2 || TouchSwitch1 || TouchButton1 || TouchButton2 || TouchButton3 || TouchButton4;
                     // Edge comes from the per-channel TogEdge fed with this frame's combined touch
                     // flag. Only Edge is read afterwards; Output is not used further here.
-                    var __p_CJ2kIWoVvKMPErIv0VfpBF = __loopState.__p_CJ2kIWoVvKMPErIv0VfpBF
+                    var channelTogEdge = __loopState.__p_CJ2kIWoVvKMPErIv0VfpBF
                         .Update(Input, out var Edge, out var Output);
                     if (this.__GetContext__().IsImmutable)
                     {
-                        var __p_CJ2kIWoVvKMPErIv0VfpBF_obj = __p_CJ2kIWoVvKMPErIv0VfpBF;
-                        if (__p_CJ2kIWoVvKMPErIv0VfpBF_obj == __loopState.__p_CJ2kIWoVvKMPErIv0VfpBF)
-                            __loopState = __loopState;
-                        else
+                        if (channelTogEdge != __loopState.__p_CJ2kIWoVvKMPErIv0VfpBF)
                         {
                             __loopState = new __MboWVEQ343GOgRqns1XgE8(__loopState);
-                            __loopState.__p_CJ2kIWoVvKMPErIv0VfpBF = __p_CJ2kIWoVvKMPErIv0VfpBF;
+                            __loopState.__p_CJ2kIWoVvKMPErIv0VfpBF = channelTogEdge;
                         }
                     }
                     else
                     {
-                        __loopState.__p_CJ2kIWoVvKMPErIv0VfpBF = __p_CJ2kIWoVvKMPErIv0VfpBF;
+                        __loopState.__p_CJ2kIWoVvKMPErIv0VfpBF = channelTogEdge;
                     }
                     __loop_QPELgXnWiJqNDsxb2noTv3_iter.Update(__loopState);
                     // Only channels that report an edge this frame add entries. The three result
@@ -549,7 +531,7 @@ namespace _Main_.Main
                     }
                     else
                         __loop_QPELgXnWiJqNDsxb2noTv3_iter.Remove();
-                    __mergedloop_FXrgM55M3TiLNKt8JQO7mT_index++;
+                    channelLoopIndex++;
                 }
             }
             finally
@@ -565,15 +547,12 @@ namespace _Main_.Main
             // This is true when at least one edged channel is also touched now. It gates the
             // sample-and-hold below.
             var AnyInput = VL.Lib.Collections.EnumerableNodes.OR(__cp_MKVo1zgvAYIPuiHF7EAsfR);
-            var Enable1 = true;
             // The S+H keeps the last index list that was sampled while AnyInput was true. On
             // frames with no qualifying touch, the previously held list is returned unchanged, so
             // ChannelIndex_Out keeps its last value.
-            var __p_PzFKtgnuuulMu7DXOxampm = this.__p_PzFKtgnuuulMu7DXOxampm;
-            if (Enable1)
-                __p_PzFKtgnuuulMu7DXOxampm = this.__p_PzFKtgnuuulMu7DXOxampm
-                    .SetValue(__cp_GbBDjjmIXD2MQjvTFNvacw, AnyInput);
-            __p_PzFKtgnuuulMu7DXOxampm = __p_PzFKtgnuuulMu7DXOxampm
+            var channelIndexHold = this.__p_PzFKtgnuuulMu7DXOxampm
+                .SetValue(__cp_GbBDjjmIXD2MQjvTFNvacw, AnyInput);
+            channelIndexHold = channelIndexHold
                 .GetValue(out var HeldIndices);
             // When nothing has been held yet, for example an empty list from creation,
             // ChannelIndex_Out becomes -100. Callers can test for that value to mean no channel.
@@ -595,7 +574,7 @@ namespace _Main_.Main
             // so the caller must keep using the returned instance.
             if (this.__GetContext__().IsImmutable)
             {
-                if (__loop_MRjcKkINGAfNNPDE4rwLb6 == this.__loop_MRjcKkINGAfNNPDE4rwLb6 && __cp_DqHevabhenvMNFuR0eFpnP == this.__cp_DqHevabhenvMNFuR0eFpnP && __loop_AKTuF2YrlpYPtAogNWAniB == this.__loop_AKTuF2YrlpYPtAogNWAniB && __cp_TsXhBhLn03PMlAesI5OgJ7 == this.__cp_TsXhBhLn03PMlAesI5OgJ7 && __cp_DSFZtzk5OE5PAzZ93cBJem == this.__cp_DSFZtzk5OE5PAzZ93cBJem && __loop_KbXwKcZLf8TMfYtVCGtEbB == this.__loop_KbXwKcZLf8TMfYtVCGtEbB && __cp_DvvgvnVIz33MfTBahBzysC == this.__cp_DvvgvnVIz33MfTBahBzysC && __loop_BDwIC0TKGJjPPfTslr0Guz == this.__loop_BDwIC0TKGJjPPfTslr0Guz && __cp_RSwCW9MgzolN97qTwpYtvi == this.__cp_RSwCW9MgzolN97qTwpYtvi && __loop_C6XF8nAESCHPhoaB86Vq2b == this.__loop_C6XF8nAESCHPhoaB86Vq2b && __cp_Rcl9vAHaN6sMGs6TQU0p1E == this.__cp_Rcl9vAHaN6sMGs6TQU0p1E && __loop_QPELgXnWiJqNDsxb2noTv3 == this.__loop_QPELgXnWiJqNDsxb2noTv3 && __cp_JxgAZorX6t9LwqDAP9IDOz == this.__cp_JxgAZorX6t9LwqDAP9IDOz && __cp_GbBDjjmIXD2MQjvTFNvacw == this.__cp_GbBDjjmIXD2MQjvTFNvacw && __cp_MKVo1zgvAYIPuiHF7EAsfR == this.__cp_MKVo1zgvAYIPuiHF7EAsfR && __p_PzFKtgnuuulMu7DXOxampm == this.__p_PzFKtgnuuulMu7DXOxampm)
+                if (__loop_MRjcKkINGAfNNPDE4rwLb6 == this.__loop_MRjcKkINGAfNNPDE4rwLb6 && __cp_DqHevabhenvMNFuR0eFpnP == this.__cp_DqHevabhenvMNFuR0eFpnP && __loop_AKTuF2YrlpYPtAogNWAniB == this.__loop_AKTuF2YrlpYPtAogNWAniB && __cp_TsXhBhLn03PMlAesI5OgJ7 == this.__cp_TsXhBhLn03PMlAesI5OgJ7 && __cp_DSFZtzk5OE5PAzZ93cBJem == this.__cp_DSFZtzk5OE5PAzZ93cBJem && __loop_KbXwKcZLf8TMfYtVCGtEbB == this.__loop_KbXwKcZLf8TMfYtVCGtEbB && __cp_DvvgvnVIz33MfTBahBzysC == this.__cp_DvvgvnVIz33MfTBahBzysC && __loop_BDwIC0TKGJjPPfTslr0Guz == this.__loop_BDwIC0TKGJjPPfTslr0Guz && __cp_RSwCW9MgzolN97qTwpYtvi == this.__cp_RSwCW9MgzolN97qTwpYtvi && __loop_C6XF8nAESCHPhoaB86Vq2b == this.__loop_C6XF8nAESCHPhoaB86Vq2b && __cp_Rcl9vAHaN6sMGs6TQU0p1E == this.__cp_Rcl9vAHaN6sMGs6TQU0p1E && __loop_QPELgXnWiJqNDsxb2noTv3 == this.__loop_QPELgXnWiJqNDsxb2noTv3 && __cp_JxgAZorX6t9LwqDAP9IDOz == this.__cp_JxgAZorX6t9LwqDAP9IDOz && __cp_GbBDjjmIXD2MQjvTFNvacw == this.__cp_GbBDjjmIXD2MQjvTFNvacw && __cp_MKVo1zgvAYIPuiHF7EAsfR == this.__cp_MKVo1zgvAYIPuiHF7EAsfR && channelIndexHold == this.__p_PzFKtgnuuulMu7DXOxampm)
                     result = this;
                 else
                 {
@@ -615,7 +594,7 @@ namespace _Main_.Main
                     result.__cp_JxgAZorX6t9LwqDAP9IDOz = __cp_JxgAZorX6t9LwqDAP9IDOz;
                     result.__cp_GbBDjjmIXD2MQjvTFNvacw = __cp_GbBDjjmIXD2MQjvTFNvacw;
                     result.__cp_MKVo1zgvAYIPuiHF7EAsfR = __cp_MKVo1zgvAYIPuiHF7EAsfR;
-                    result.__p_PzFKtgnuuulMu7DXOxampm = __p_PzFKtgnuuulMu7DXOxampm;
+                    result.__p_PzFKtgnuuulMu7DXOxampm = channelIndexHold;
                 }
             }
             else
@@ -635,7 +614,7 @@ namespace _Main_.Main
                 this.__cp_JxgAZorX6t9LwqDAP9IDOz = __cp_JxgAZorX6t9LwqDAP9IDOz;
                 this.__cp_GbBDjjmIXD2MQjvTFNvacw = __cp_GbBDjjmIXD2MQjvTFNvacw;
                 this.__cp_MKVo1zgvAYIPuiHF7EAsfR = __cp_MKVo1zgvAYIPuiHF7EAsfR;
-                this.__p_PzFKtgnuuulMu7DXOxampm = __p_PzFKtgnuuulMu7DXOxampm;
+                this.__p_PzFKtgnuuulMu7DXOxampm = channelIndexHold;
                 result = this;
             }
             
@@ -655,7 +634,7 @@ namespace _Main_.Main
             var context = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "PzFKtgnuuulMu7DXOxampm", 200777u);
             
             var DefaultValue1 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
-            var __p_PzFKtgnuuulMu7DXOxampm = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<int>>.Create(context, DefaultValue1);
+            var channelIndexHold = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<int>>.Create(context, DefaultValue1);
             var result = this;
             this.__cp_DqHevabhenvMNFuR0eFpnP = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
             this.__cp_TsXhBhLn03PMlAesI5OgJ7 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
@@ -666,7 +645,7 @@ namespace _Main_.Main
             this.__cp_JxgAZorX6t9LwqDAP9IDOz = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
             this.__cp_GbBDjjmIXD2MQjvTFNvacw = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             this.__cp_MKVo1zgvAYIPuiHF7EAsfR = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
-            this.__p_PzFKtgnuuulMu7DXOxampm = __p_PzFKtgnuuulMu7DXOxampm;
+            this.__p_PzFKtgnuuulMu7DXOxampm = channelIndexHold;
 
             this.__loop_MRjcKkINGAfNNPDE4rwLb6 = default;
 
