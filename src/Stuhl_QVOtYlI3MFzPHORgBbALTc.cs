@@ -143,13 +143,13 @@ namespace _Main_.Main
         public Stuhl_QVOtYlI3MFzPHORgBbALTc __Create__(VL.Core.NodeContext Node_Context)
         {
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __v_ITP5439VhlEP9i4Oze0G2g = global::_VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "ITN4975TosUR6i2Jbl7W1g", 3368u));
-            var __v_U32m3VwiUo9NQ6Qw9iCooL = global::_VL_Stride_Engine_.Stride.Models.ModelEntity_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "U32a8SjqSg9JJ2Gy0oCpmW", 3378u));
-            var __v_GRXj5B5RDrjMUCKEh1u6DX = global::_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GRXa9Z5IGajPACFMf6g4ZJ", 3492u));
+            var fileModel = global::_VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "ITN4975TosUR6i2Jbl7W1g", 3368u));
+            var modelEntity = global::_VL_Stride_Engine_.Stride.Models.ModelEntity_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "U32a8SjqSg9JJ2Gy0oCpmW", 3378u));
+            var instancing = global::_VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GRXa9Z5IGajPACFMf6g4ZJ", 3492u));
             this.__pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Engine.EntityComponent>();
-            this.__p_ITP5439VhlEP9i4Oze0G2g = __v_ITP5439VhlEP9i4Oze0G2g;
-            this.__p_U32m3VwiUo9NQ6Qw9iCooL = __v_U32m3VwiUo9NQ6Qw9iCooL;
-            this.__p_GRXj5B5RDrjMUCKEh1u6DX = __v_GRXj5B5RDrjMUCKEh1u6DX;
+            this.__p_ITP5439VhlEP9i4Oze0G2g = fileModel;
+            this.__p_U32m3VwiUo9NQ6Qw9iCooL = modelEntity;
+            this.__p_GRXj5B5RDrjMUCKEh1u6DX = instancing;
             this.__if_RhzEn5rBf72OywLSpvfcYF = null;
             return this;
         }
@@ -178,257 +178,226 @@ namespace _Main_.Main
         {
             var Path = __slot_Vl6RGmTVyf1LlG49cByaro;
             var Position = __slot_U6DqUMGGI3gNn81LuEr0Ff;
-            // The index is fixed at -1 and the flag at 1, so the world matrices are refreshed from
+            // The index is fixed at -1, so the world matrices are refreshed from
             // Instance_Transformations_In on every Update call, whether the sequence is empty or
             // not.
-            var __i_GRXj5B5RDrjMUCKEh1u6DX = -1;
-            var __s_GRXj5B5RDrjMUCKEh1u6DX = this.__p_GRXj5B5RDrjMUCKEh1u6DX;
-            var __i__s_GRXj5B5RDrjMUCKEh1u6DX = 1;
-            if ((__i__s_GRXj5B5RDrjMUCKEh1u6DX != 0))
-            {
-                __s_GRXj5B5RDrjMUCKEh1u6DX = this.__p_GRXj5B5RDrjMUCKEh1u6DX.UpdateWorldMatrices(Instance_Transformations_In, __i_GRXj5B5RDrjMUCKEh1u6DX);
-            }
+            var instanceIndex = -1;
+            var instancingSpread = this.__p_GRXj5B5RDrjMUCKEh1u6DX.UpdateWorldMatrices(Instance_Transformations_In, instanceIndex);
             global::Stride.Engine.InstancingComponent InstancingComponent = default;
-            var __v_GRXj5B5RDrjMUCKEh1u6DX = __s_GRXj5B5RDrjMUCKEh1u6DX.GetComponent(ref InstancingComponent);
+            var instancing = instancingSpread.GetComponent(ref InstancingComponent);
             // The model is loaded at scale 1 with its position set to the origin slot.
             // Premultiplied alpha is turned off.
-            var ScaleFactor = (float)(1);
+            var ScaleFactor = 1f;
             var SetSposition = true;
-            var IsPremultipliedAlpha = (bool)(false);
-            var __v_ITP5439VhlEP9i4Oze0G2g = this.__p_ITP5439VhlEP9i4Oze0G2g.Update(Path, ScaleFactor, Position, SetSposition, IsPremultipliedAlpha, out global::Stride.Rendering.Model Model_Out, out bool __pcount_Model_Out, out bool __pexists_Model_Out);
-            global::Stride.Rendering.Model __s_Model_Out;
+            var IsPremultipliedAlpha = false;
+            var fileModel = this.__p_ITP5439VhlEP9i4Oze0G2g.Update(Path, ScaleFactor, Position, SetSposition, IsPremultipliedAlpha, out global::Stride.Rendering.Model Model_Out, out bool __pcount_Model_Out, out bool __pexists_Model_Out);
+            global::Stride.Rendering.Model entityModel;
             bool HasValue, IsAssigned;
             // Only HasValue is used below. While no model is assigned (path missing, still loading
             // or failed), the material branch is skipped and Model_Out goes to the entity
             // unchanged.
-            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned((object)Model_Out, out HasValue, out IsAssigned);
+            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned(Model_Out, out HasValue, out IsAssigned);
             // The material state lives in an untyped field and is recovered here. It is null on
             // the first frame that has a model, and it stays null for as long as no model has ever
             // arrived.
-            var __s___if_RhzEn5rBf72OywLSpvfcYF = VL.Core.CompilationHelper.Restore<__I94HaiNncSfLPqNtfjBFPd>(this.__if_RhzEn5rBf72OywLSpvfcYF, this.__GetContext__());
+            var materialState = VL.Core.CompilationHelper.Restore<__I94HaiNncSfLPqNtfjBFPd>(this.__if_RhzEn5rBf72OywLSpvfcYF, this.__GetContext__());
             if (HasValue)
             {
                 // All material nodes are built once, on the first frame with a model, and reused
                 // after that. If the model later disappears, this state is kept rather than
                 // disposed, so it is ready when the model returns.
-                if ((__s___if_RhzEn5rBf72OywLSpvfcYF == null))
+                if ((materialState == null))
                 {
                     // The material spread starts empty. The builder below reuses it and only hands
                     // back a new spread when the contents change.
-                    __s___if_RhzEn5rBf72OywLSpvfcYF = new __I94HaiNncSfLPqNtfjBFPd() { __pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Rendering.Material>() };
-                    var __s_SYKzjpQGe5XPqz4WvhEAkk = global::_VL_Stride_Rendering_.Stride.Models.WithMaterials_KbwMyFGOXtyOhAzUhwBjbu.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "SYIvnmCVa9RFxy4PbvIIpe", 3395u));
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_SYKzjpQGe5XPqz4WvhEAkk = __s_SYKzjpQGe5XPqz4WvhEAkk;
-                    var __s_AeWjnhkfW30LiDZd9W9tn5 = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "AeVsolqqK42UcIMq1J7km0", 3405u));
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_AeWjnhkfW30LiDZd9W9tn5 = __s_AeWjnhkfW30LiDZd9W9tn5;
-                    var __v_AClAjN6WCl1NqhnljNmop1_Value = "";
-                    var __v_AClAjN6WCl1NqhnljNmop1_Maximum = (float)(0);
-                    var __s_AClAjN6WCl1NqhnljNmop1 = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "ACuLsB0XYl9XcmaqnJcks2", 3420u), __v_AClAjN6WCl1NqhnljNmop1_Value, __v_AClAjN6WCl1NqhnljNmop1_Maximum);
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_AClAjN6WCl1NqhnljNmop1 = __s_AClAjN6WCl1NqhnljNmop1;
-                    var __v_GhAY2fXIRmBOsnqPAXqO6m_Value = "";
-                    var __v_GhAY2fXIRmBOsnqPAXqO6m_Maximum = (float)(0);
-                    var __s_GhAY2fXIRmBOsnqPAXqO6m = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GhBJ6rVFGkTLxjgJKOjW1n", 3423u), __v_GhAY2fXIRmBOsnqPAXqO6m_Value, __v_GhAY2fXIRmBOsnqPAXqO6m_Maximum);
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_GhAY2fXIRmBOsnqPAXqO6m = __s_GhAY2fXIRmBOsnqPAXqO6m;
-                    var __s_ITJYW7Tbp6dP9J1Ub5qVgM = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "ITVEG4Jcz9uH3X4Pt1vJuA", 3426u));
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_ITJYW7Tbp6dP9J1Ub5qVgM = __s_ITJYW7Tbp6dP9J1Ub5qVgM;
-                    var __s_I6NVRUIUdC2NAeZHFtRdtI = global::_VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "I6BCCSOYwS9JZbBRNhTazP", 3432u));
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_I6NVRUIUdC2NAeZHFtRdtI = __s_I6NVRUIUdC2NAeZHFtRdtI;
-                    var __s_H2w0Q0KPjIdOhgacnRqfSd = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "H2a8P2MSqUqTwqhzfSysPo", 3444u));
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_H2w0Q0KPjIdOhgacnRqfSd = __s_H2w0Q0KPjIdOhgacnRqfSd;
-                    var __v_P7rqwtPHkjoMT6RxhPp8Fz_Value = "";
-                    var __v_P7rqwtPHkjoMT6RxhPp8Fz_Maximum = (float)(0);
-                    var __s_P7rqwtPHkjoMT6RxhPp8Fz = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "P7hmecNIkudOW5NdhWf2Xq", 3459u), __v_P7rqwtPHkjoMT6RxhPp8Fz_Value, __v_P7rqwtPHkjoMT6RxhPp8Fz_Maximum);
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_P7rqwtPHkjoMT6RxhPp8Fz = __s_P7rqwtPHkjoMT6RxhPp8Fz;
-                    var __v_Fg3fZkG2p8lLSFhSbndYHz_Value = "";
-                    var __v_Fg3fZkG2p8lLSFhSbndYHz_Maximum = (float)(0);
-                    var __s_Fg3fZkG2p8lLSFhSbndYHz = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Fg5eUtY3p7uKINnRayiNOj", 3462u), __v_Fg3fZkG2p8lLSFhSbndYHz_Value, __v_Fg3fZkG2p8lLSFhSbndYHz_Maximum);
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_Fg3fZkG2p8lLSFhSbndYHz = __s_Fg3fZkG2p8lLSFhSbndYHz;
-                    var __v_UP0IB12Vy2NLKU6uB3WNIf_Value = "";
-                    var __s_UP0IB12Vy2NLKU6uB3WNIf = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorIn_FJoAunb6ndhPhaVQtnyUOJ.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "UP6PM28Dv0RTMA4cY4YNBf", 3465u), __v_UP0IB12Vy2NLKU6uB3WNIf_Value);
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_UP0IB12Vy2NLKU6uB3WNIf = __s_UP0IB12Vy2NLKU6uB3WNIf;
-                    var __s_KPQ2thYIpRgLETcQZvAMZv = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KPC1ouKSvLxZRUrYXdLKMq", 3469u));
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_KPQ2thYIpRgLETcQZvAMZv = __s_KPQ2thYIpRgLETcQZvAMZv;
+                    materialState = new __I94HaiNncSfLPqNtfjBFPd() { __pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c = global::_VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::Stride.Rendering.Material>() };
+                    materialState.__p_SYKzjpQGe5XPqz4WvhEAkk = global::_VL_Stride_Rendering_.Stride.Models.WithMaterials_KbwMyFGOXtyOhAzUhwBjbu.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "SYIvnmCVa9RFxy4PbvIIpe", 3395u));
+                    materialState.__p_AeWjnhkfW30LiDZd9W9tn5 = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "AeVsolqqK42UcIMq1J7km0", 3405u));
+                    materialState.__p_AClAjN6WCl1NqhnljNmop1 = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "ACuLsB0XYl9XcmaqnJcks2", 3420u), "", 0f);
+                    materialState.__p_GhAY2fXIRmBOsnqPAXqO6m = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GhBJ6rVFGkTLxjgJKOjW1n", 3423u), "", 0f);
+                    materialState.__p_ITJYW7Tbp6dP9J1Ub5qVgM = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "ITVEG4Jcz9uH3X4Pt1vJuA", 3426u));
+                    materialState.__p_I6NVRUIUdC2NAeZHFtRdtI = global::_VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "I6BCCSOYwS9JZbBRNhTazP", 3432u));
+                    materialState.__p_H2w0Q0KPjIdOhgacnRqfSd = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "H2a8P2MSqUqTwqhzfSysPo", 3444u));
+                    materialState.__p_P7rqwtPHkjoMT6RxhPp8Fz = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "P7hmecNIkudOW5NdhWf2Xq", 3459u), "", 0f);
+                    materialState.__p_Fg3fZkG2p8lLSFhSbndYHz = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Fg5eUtY3p7uKINnRayiNOj", 3462u), "", 0f);
+                    materialState.__p_UP0IB12Vy2NLKU6uB3WNIf = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorIn_FJoAunb6ndhPhaVQtnyUOJ.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "UP6PM28Dv0RTMA4cY4YNBf", 3465u), "");
+                    materialState.__p_KPQ2thYIpRgLETcQZvAMZv = global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KPC1ouKSvLxZRUrYXdLKMq", 3469u));
                     // The HSCB filter is resolved by name and category at run time rather than
                     // through a typed wrapper, so its pins are reached by index further down.
-                    var __s_QqCdl8dZzFCQbQ9BCkX4ao = VL.Core.CompilationHelper.CreateNodeById(this.__GetContext__(), "HSCB", "Stride.Textures.Filter");
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao = __s_QqCdl8dZzFCQbQ9BCkX4ao;
+                    materialState.__p_QqCdl8dZzFCQbQ9BCkX4ao = VL.Core.CompilationHelper.CreateNodeById(this.__GetContext__(), "HSCB", "Stride.Textures.Filter");
                 }
                 var Mesh_Material_Indices = __slot_Nw0CVBBq0CYQbbwrkJ7JCO;
                 var Reload = __slot_STJ8NDmufpSMBlf4wQE5IU;
                 global::Stride.Rendering.Model Model = default;
-                var __v_SYKzjpQGe5XPqz4WvhEAkk = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_SYKzjpQGe5XPqz4WvhEAkk;
+                var withMaterials = materialState.__p_SYKzjpQGe5XPqz4WvhEAkk;
                 var Path_1 = __c_AQ6loiTsPg6QDoS7LWRHxn;
                 // The texture is loaded premultiplied, as sRGB and compressed, without mipmaps.
                 // Reload comes from a static slot that is false, so the file is not reloaded on
                 // its own.
-                var Apply_Premultiplication = (bool)(true);
-                var sRGB = (bool)(true);
-                var Compress = (bool)(true);
-                var Generate_Mipmaps = (bool)(false);
+                var Apply_Premultiplication = true;
+                var sRGB = true;
+                var Compress = true;
+                var Generate_Mipmaps = false;
                 var Alpha_Format = __c_OnJSaxhZJGFPXdNKzw82JF;
                 global::Stride.Graphics.Texture Texture = default;
                 bool __pcount_Texture = default, __pexists_Texture = default;
-                var __v_I6NVRUIUdC2NAeZHFtRdtI = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_I6NVRUIUdC2NAeZHFtRdtI.Update(Path_1, Apply_Premultiplication, sRGB, Compress, Generate_Mipmaps, Alpha_Format, Reload, ref Texture, ref __pcount_Texture, ref __pexists_Texture);
+                var fileTexture = materialState.__p_I6NVRUIUdC2NAeZHFtRdtI.Update(Path_1, Apply_Premultiplication, sRGB, Compress, Generate_Mipmaps, Alpha_Format, Reload, ref Texture, ref __pcount_Texture, ref __pexists_Texture);
                 // The pins must be written before Outputs[0] is read, or the colour map receives
                 // the filter result from the previous settings. Input 0 takes the loaded texture,
                 // which may still be null while the file is loading.
-                VL.Core.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(__s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[0], ref Texture);
+                VL.Core.CompilationHelper.WritePin<global::Stride.Graphics.Texture>(materialState.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[0], ref Texture);
                 // Only inputs 2, 4, 5, 6 and 7 are written. Inputs 1 and 3 keep whatever defaults
                 // the HSCB node has, so adding a write to them changes the look.
-                var _textureHueShift_QqCdl8dZzFCQbQ9BCkX4ao = (float)(0.02);
-                VL.Core.CompilationHelper.WritePin<float>(__s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[2], ref _textureHueShift_QqCdl8dZzFCQbQ9BCkX4ao);
-                var _textureSaturation_QqCdl8dZzFCQbQ9BCkX4ao = (float)(0.73);
-                VL.Core.CompilationHelper.WritePin<float>(__s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[4], ref _textureSaturation_QqCdl8dZzFCQbQ9BCkX4ao);
-                var _textureContrast_QqCdl8dZzFCQbQ9BCkX4ao = (float)(-3.13);
-                VL.Core.CompilationHelper.WritePin<float>(__s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[5], ref _textureContrast_QqCdl8dZzFCQbQ9BCkX4ao);
-                var _textureNoise_QqCdl8dZzFCQbQ9BCkX4ao = (float)(0.04);
-                VL.Core.CompilationHelper.WritePin<float>(__s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[6], ref _textureNoise_QqCdl8dZzFCQbQ9BCkX4ao);
-                var _textureShift_QqCdl8dZzFCQbQ9BCkX4ao = (float)(-0.84);
-                VL.Core.CompilationHelper.WritePin<float>(__s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[7], ref _textureShift_QqCdl8dZzFCQbQ9BCkX4ao);
-                __s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao.Update();
-                VL.Core.CompilationHelper.ReadPin<global::Stride.Graphics.Texture>(__s___if_RhzEn5rBf72OywLSpvfcYF.__p_QqCdl8dZzFCQbQ9BCkX4ao.Outputs[0], out global::Stride.Graphics.Texture __textureOut_QqCdl8dZzFCQbQ9BCkX4ao);
+                var textureHueShift = 0.02f;
+                VL.Core.CompilationHelper.WritePin<float>(materialState.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[2], ref textureHueShift);
+                var textureSaturation = 0.73f;
+                VL.Core.CompilationHelper.WritePin<float>(materialState.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[4], ref textureSaturation);
+                var textureContrast = -3.13f;
+                VL.Core.CompilationHelper.WritePin<float>(materialState.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[5], ref textureContrast);
+                var textureNoise = 0.04f;
+                VL.Core.CompilationHelper.WritePin<float>(materialState.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[6], ref textureNoise);
+                var textureShift = -0.84f;
+                VL.Core.CompilationHelper.WritePin<float>(materialState.__p_QqCdl8dZzFCQbQ9BCkX4ao.Inputs[7], ref textureShift);
+                materialState.__p_QqCdl8dZzFCQbQ9BCkX4ao.Update();
+                VL.Core.CompilationHelper.ReadPin<global::Stride.Graphics.Texture>(materialState.__p_QqCdl8dZzFCQbQ9BCkX4ao.Outputs[0], out global::Stride.Graphics.Texture filteredTexture);
                 // The filtered texture, not the raw file texture, becomes the diffuse map of the
                 // first material.
-                var __s_ITJYW7Tbp6dP9J1Ub5qVgM_1 = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_ITJYW7Tbp6dP9J1Ub5qVgM.SetTexure(__textureOut_QqCdl8dZzFCQbQ9BCkX4ao);
+                var texturedColorMap = materialState.__p_ITJYW7Tbp6dP9J1Ub5qVgM.SetTexure(filteredTexture);
                 VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> DiffuseMap = default;
-                var __v_ITJYW7Tbp6dP9J1Ub5qVgM = __s_ITJYW7Tbp6dP9J1Ub5qVgM_1.Update(ref DiffuseMap);
-                var __s_AeWjnhkfW30LiDZd9W9tn5_1 = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_AeWjnhkfW30LiDZd9W9tn5.SetDiffuse(DiffuseMap);
+                var colorMap = texturedColorMap.Update(ref DiffuseMap);
+                var anyPbr = materialState.__p_AeWjnhkfW30LiDZd9W9tn5.SetDiffuse(DiffuseMap);
                 // Metalness and roughness come from ValueIn nodes that were created with an empty
                 // value and a maximum of 0. The real values are set further down, after the
                 // material has been updated.
-                var __v_AClAjN6WCl1NqhnljNmop1 = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_AClAjN6WCl1NqhnljNmop1.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> Metalness);
-                var __s_AeWjnhkfW30LiDZd9W9tn5_2 = __s_AeWjnhkfW30LiDZd9W9tn5_1.SetMetalness(Metalness);
-                var __v_GhAY2fXIRmBOsnqPAXqO6m = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_GhAY2fXIRmBOsnqPAXqO6m.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> Roughness);
-                var __s_AeWjnhkfW30LiDZd9W9tn5_3 = __s_AeWjnhkfW30LiDZd9W9tn5_2.SetRoughness(Roughness);
+                var metalnessIn = materialState.__p_AClAjN6WCl1NqhnljNmop1.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> Metalness);
+                var anyPbrMetal = anyPbr.SetMetalness(Metalness);
+                var roughnessIn = materialState.__p_GhAY2fXIRmBOsnqPAXqO6m.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> Roughness);
+                var anyPbrRough = anyPbrMetal.SetRoughness(Roughness);
                 global::Stride.Rendering.Material AnyMaterial = default;
-                var __v_AeWjnhkfW30LiDZd9W9tn5 = __s_AeWjnhkfW30LiDZd9W9tn5_3.Update(ref AnyMaterial);
+                var anyPbrUpdated = anyPbrRough.Update(ref AnyMaterial);
                 VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> LowDiffuseMap = default;
                 // The second material gets its diffuse from a colour map that is never given a
                 // texture here, so it relies on the fallback colour set below.
-                var __v_KPQ2thYIpRgLETcQZvAMZv = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_KPQ2thYIpRgLETcQZvAMZv.Update(ref LowDiffuseMap);
-                var __s_H2w0Q0KPjIdOhgacnRqfSd_1 = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_H2w0Q0KPjIdOhgacnRqfSd.SetDiffuse(LowDiffuseMap);
-                var __v_P7rqwtPHkjoMT6RxhPp8Fz = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_P7rqwtPHkjoMT6RxhPp8Fz.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> LowMetalness);
-                var __s_H2w0Q0KPjIdOhgacnRqfSd_2 = __s_H2w0Q0KPjIdOhgacnRqfSd_1.SetMetalness(LowMetalness);
-                var __v_Fg3fZkG2p8lLSFhSbndYHz = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_Fg3fZkG2p8lLSFhSbndYHz.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> LowRoughness);
-                var __s_H2w0Q0KPjIdOhgacnRqfSd_3 = __s_H2w0Q0KPjIdOhgacnRqfSd_2.SetRoughness(LowRoughness);
+                var lowColorMap = materialState.__p_KPQ2thYIpRgLETcQZvAMZv.Update(ref LowDiffuseMap);
+                var lowPbr = materialState.__p_H2w0Q0KPjIdOhgacnRqfSd.SetDiffuse(LowDiffuseMap);
+                var lowMetalnessIn = materialState.__p_P7rqwtPHkjoMT6RxhPp8Fz.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> LowMetalness);
+                var lowPbrMetal = lowPbr.SetMetalness(LowMetalness);
+                var lowRoughnessIn = materialState.__p_Fg3fZkG2p8lLSFhSbndYHz.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> LowRoughness);
+                var lowPbrRough = lowPbrMetal.SetRoughness(LowRoughness);
                 global::Stride.Rendering.Material LowMaterial = default;
-                var __v_H2w0Q0KPjIdOhgacnRqfSd = __s_H2w0Q0KPjIdOhgacnRqfSd_3.Update(ref LowMaterial);
+                var lowPbrUpdated = lowPbrRough.Update(ref LowMaterial);
                 // The order of the adds fixes the material indices: AnyMaterial is index 0 and
                 // LowMaterial is index 1. The mesh material indices "0, 1" map the first mesh to
                 // the textured material and the second mesh to the plain one. Swapping either list
                 // swaps the looks.
-                var __spread_In_HcnyVjuKf3JOEgg2odDx4c = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Rendering.Material>(__s___if_RhzEn5rBf72OywLSpvfcYF.__pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c, 2);
-                __spread_In_HcnyVjuKf3JOEgg2odDx4c.Add(AnyMaterial);
-                __spread_In_HcnyVjuKf3JOEgg2odDx4c.Add(LowMaterial);
-                var __v___pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c = __spread_In_HcnyVjuKf3JOEgg2odDx4c.Commit();
+                var materialsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Rendering.Material>(materialState.__pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c, 2);
+                materialsBuilder.Add(AnyMaterial);
+                materialsBuilder.Add(LowMaterial);
+                var materialInput = materialsBuilder.Commit();
                 // The committed spread is passed on as it is. Because the builder reuses the
                 // previous spread when both entries are unchanged, the reference comparison in the
                 // immutable branch can detect "no change".
-                global::_VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Rendering.Material>(__v___pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c, out VL.Lib.Collections.Spread<global::Stride.Rendering.Material> __p___pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c);
-                global::System.Collections.Generic.IReadOnlyList<global::Stride.Rendering.Material> Materials = __p___pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c;
-                var __v_SYKzjpQGe5XPqz4WvhEAkk_1 = __v_SYKzjpQGe5XPqz4WvhEAkk.SetMaterials(Materials);
+                global::_VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Rendering.Material>(materialInput, out VL.Lib.Collections.Spread<global::Stride.Rendering.Material> consMaterials);
+                global::System.Collections.Generic.IReadOnlyList<global::Stride.Rendering.Material> Materials = consMaterials;
+                var withMaterialsSet = withMaterials.SetMaterials(Materials);
                 global::System.Collections.Generic.IReadOnlyList<int> Mesh_Material_Indices_1 = Mesh_Material_Indices;
                 // The mesh material indices are handed over as a shared static spread. With fewer
                 // meshes than indices, or more meshes than indices, the result depends on
                 // WithMaterials.
-                var __v_SYKzjpQGe5XPqz4WvhEAkk_2 = __v_SYKzjpQGe5XPqz4WvhEAkk_1.SetMeshMaterialIndices(Mesh_Material_Indices_1);
-                __v_SYKzjpQGe5XPqz4WvhEAkk_2 = __v_SYKzjpQGe5XPqz4WvhEAkk_2.Update(Model_Out, ref Model);
+                var withIndices = withMaterialsSet.SetMeshMaterialIndices(Mesh_Material_Indices_1);
+                withIndices = withIndices.Update(Model_Out, ref Model);
                 // The model passed on is the one produced by WithMaterials, not the raw loaded
                 // model.
-                __s_Model_Out = Model;
+                entityModel = Model;
                 // SetValue is applied after the material's Update, so a change here is picked up
                 // from the next use of the material onward. Textured material: metalness 0,
                 // roughness 0.7.
-                var __v_AClAjN6WCl1NqhnljNmop1_ = (float)(0);
-                var __v_AClAjN6WCl1NqhnljNmop1_1 = __v_AClAjN6WCl1NqhnljNmop1.SetValue(__v_AClAjN6WCl1NqhnljNmop1_);
-                var __v_GhAY2fXIRmBOsnqPAXqO6m_ = (float)(0.7);
-                var __v_GhAY2fXIRmBOsnqPAXqO6m_1 = __v_GhAY2fXIRmBOsnqPAXqO6m.SetValue(__v_GhAY2fXIRmBOsnqPAXqO6m_);
+                var metalnessInSet = metalnessIn.SetValue(0f);
+                var roughnessInSet = roughnessIn.SetValue(0.7f);
                 // The fallback colour is 0.34 grey at full alpha. The two flags are passed as
                 // given.
-                var __v_KPQ2thYIpRgLETcQZvAMZv_1 = __v_KPQ2thYIpRgLETcQZvAMZv.SetFallbackColor(__c_H3JiXSCOtN8K9iXCBTe14g, true, false);
+                var lowColorMapSet = lowColorMap.SetFallbackColor(__c_H3JiXSCOtN8K9iXCBTe14g, true, false);
                 // Plain material: metalness 0.77, roughness 0.56.
-                var __v_P7rqwtPHkjoMT6RxhPp8Fz_ = (float)(0.77);
-                var __v_P7rqwtPHkjoMT6RxhPp8Fz_1 = __v_P7rqwtPHkjoMT6RxhPp8Fz.SetValue(__v_P7rqwtPHkjoMT6RxhPp8Fz_);
-                var __v_Fg3fZkG2p8lLSFhSbndYHz_ = (float)(0.56);
-                var __v_Fg3fZkG2p8lLSFhSbndYHz_1 = __v_Fg3fZkG2p8lLSFhSbndYHz.SetValue(__v_Fg3fZkG2p8lLSFhSbndYHz_);
+                var lowMetalnessInSet = lowMetalnessIn.SetValue(0.77f);
+                var lowRoughnessInSet = lowRoughnessIn.SetValue(0.56f);
                 VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> Color = default;
-                var __v_UP0IB12Vy2NLKU6uB3WNIf = __s___if_RhzEn5rBf72OywLSpvfcYF.__p_UP0IB12Vy2NLKU6uB3WNIf.Update(ref Color);
-                var _Color_UP0IB12Vy2NLKU6uB3WNIf = __c_TZd2IzlU3t6PcpRCa2Xw3t;
-                var __v_UP0IB12Vy2NLKU6uB3WNIf_1 = __v_UP0IB12Vy2NLKU6uB3WNIf.SetValue(_Color_UP0IB12Vy2NLKU6uB3WNIf, true);
+                var colorIn = materialState.__p_UP0IB12Vy2NLKU6uB3WNIf.Update(ref Color);
+                var colorInSet = colorIn.SetValue(__c_TZd2IzlU3t6PcpRCa2Xw3t, true);
                 // In an immutable context, the state object is never modified in place. A copy is
                 // made only when at least one node instance differs by reference, so an unchanged
                 // frame keeps the same state object and the outer comparison can return this.
                 if ((this.__GetContext__().IsImmutable))
                 {
-                    if (!((__v_SYKzjpQGe5XPqz4WvhEAkk_2 == __s___if_RhzEn5rBf72OywLSpvfcYF.__p_SYKzjpQGe5XPqz4WvhEAkk) && ((__v_I6NVRUIUdC2NAeZHFtRdtI == __s___if_RhzEn5rBf72OywLSpvfcYF.__p_I6NVRUIUdC2NAeZHFtRdtI) && ((__v_ITJYW7Tbp6dP9J1Ub5qVgM == __s___if_RhzEn5rBf72OywLSpvfcYF.__p_ITJYW7Tbp6dP9J1Ub5qVgM) && ((__v_AeWjnhkfW30LiDZd9W9tn5 == __s___if_RhzEn5rBf72OywLSpvfcYF.__p_AeWjnhkfW30LiDZd9W9tn5) && ((__v_AClAjN6WCl1NqhnljNmop1_1 == __s___if_RhzEn5rBf72OywLSpvfcYF.__p_AClAjN6WCl1NqhnljNmop1) && ((__v_GhAY2fXIRmBOsnqPAXqO6m_1 == __s___if_RhzEn5rBf72OywLSpvfcYF.__p_GhAY2fXIRmBOsnqPAXqO6m) && ((__v_KPQ2thYIpRgLETcQZvAMZv_1 == __s___if_RhzEn5rBf72OywLSpvfcYF.__p_KPQ2thYIpRgLETcQZvAMZv) && ((__v_H2w0Q0KPjIdOhgacnRqfSd == __s___if_RhzEn5rBf72OywLSpvfcYF.__p_H2w0Q0KPjIdOhgacnRqfSd) && ((__v_P7rqwtPHkjoMT6RxhPp8Fz_1 == __s___if_RhzEn5rBf72OywLSpvfcYF.__p_P7rqwtPHkjoMT6RxhPp8Fz) && ((__v_Fg3fZkG2p8lLSFhSbndYHz_1 == __s___if_RhzEn5rBf72OywLSpvfcYF.__p_Fg3fZkG2p8lLSFhSbndYHz) && ((__v___pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c == __s___if_RhzEn5rBf72OywLSpvfcYF.__pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c) && (__v_UP0IB12Vy2NLKU6uB3WNIf_1 == __s___if_RhzEn5rBf72OywLSpvfcYF.__p_UP0IB12Vy2NLKU6uB3WNIf)))))))))))))
+                    if (!((withIndices == materialState.__p_SYKzjpQGe5XPqz4WvhEAkk) && ((fileTexture == materialState.__p_I6NVRUIUdC2NAeZHFtRdtI) && ((colorMap == materialState.__p_ITJYW7Tbp6dP9J1Ub5qVgM) && ((anyPbrUpdated == materialState.__p_AeWjnhkfW30LiDZd9W9tn5) && ((metalnessInSet == materialState.__p_AClAjN6WCl1NqhnljNmop1) && ((roughnessInSet == materialState.__p_GhAY2fXIRmBOsnqPAXqO6m) && ((lowColorMapSet == materialState.__p_KPQ2thYIpRgLETcQZvAMZv) && ((lowPbrUpdated == materialState.__p_H2w0Q0KPjIdOhgacnRqfSd) && ((lowMetalnessInSet == materialState.__p_P7rqwtPHkjoMT6RxhPp8Fz) && ((lowRoughnessInSet == materialState.__p_Fg3fZkG2p8lLSFhSbndYHz) && ((materialInput == materialState.__pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c) && (colorInSet == materialState.__p_UP0IB12Vy2NLKU6uB3WNIf)))))))))))))
                     {
                         // The copy constructor copies references only. The nodes themselves are
                         // shared with the previous state object.
-                        __s___if_RhzEn5rBf72OywLSpvfcYF = new __I94HaiNncSfLPqNtfjBFPd(__s___if_RhzEn5rBf72OywLSpvfcYF);
-                        __s___if_RhzEn5rBf72OywLSpvfcYF.__p_SYKzjpQGe5XPqz4WvhEAkk = __v_SYKzjpQGe5XPqz4WvhEAkk_2;
-                        __s___if_RhzEn5rBf72OywLSpvfcYF.__p_I6NVRUIUdC2NAeZHFtRdtI = __v_I6NVRUIUdC2NAeZHFtRdtI;
-                        __s___if_RhzEn5rBf72OywLSpvfcYF.__p_ITJYW7Tbp6dP9J1Ub5qVgM = __v_ITJYW7Tbp6dP9J1Ub5qVgM;
-                        __s___if_RhzEn5rBf72OywLSpvfcYF.__p_AeWjnhkfW30LiDZd9W9tn5 = __v_AeWjnhkfW30LiDZd9W9tn5;
-                        __s___if_RhzEn5rBf72OywLSpvfcYF.__p_AClAjN6WCl1NqhnljNmop1 = __v_AClAjN6WCl1NqhnljNmop1_1;
-                        __s___if_RhzEn5rBf72OywLSpvfcYF.__p_GhAY2fXIRmBOsnqPAXqO6m = __v_GhAY2fXIRmBOsnqPAXqO6m_1;
-                        __s___if_RhzEn5rBf72OywLSpvfcYF.__p_KPQ2thYIpRgLETcQZvAMZv = __v_KPQ2thYIpRgLETcQZvAMZv_1;
-                        __s___if_RhzEn5rBf72OywLSpvfcYF.__p_H2w0Q0KPjIdOhgacnRqfSd = __v_H2w0Q0KPjIdOhgacnRqfSd;
-                        __s___if_RhzEn5rBf72OywLSpvfcYF.__p_P7rqwtPHkjoMT6RxhPp8Fz = __v_P7rqwtPHkjoMT6RxhPp8Fz_1;
-                        __s___if_RhzEn5rBf72OywLSpvfcYF.__p_Fg3fZkG2p8lLSFhSbndYHz = __v_Fg3fZkG2p8lLSFhSbndYHz_1;
-                        __s___if_RhzEn5rBf72OywLSpvfcYF.__pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c = __v___pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c;
-                        __s___if_RhzEn5rBf72OywLSpvfcYF.__p_UP0IB12Vy2NLKU6uB3WNIf = __v_UP0IB12Vy2NLKU6uB3WNIf_1;
+                        materialState = new __I94HaiNncSfLPqNtfjBFPd(materialState);
+                        materialState.__p_SYKzjpQGe5XPqz4WvhEAkk = withIndices;
+                        materialState.__p_I6NVRUIUdC2NAeZHFtRdtI = fileTexture;
+                        materialState.__p_ITJYW7Tbp6dP9J1Ub5qVgM = colorMap;
+                        materialState.__p_AeWjnhkfW30LiDZd9W9tn5 = anyPbrUpdated;
+                        materialState.__p_AClAjN6WCl1NqhnljNmop1 = metalnessInSet;
+                        materialState.__p_GhAY2fXIRmBOsnqPAXqO6m = roughnessInSet;
+                        materialState.__p_KPQ2thYIpRgLETcQZvAMZv = lowColorMapSet;
+                        materialState.__p_H2w0Q0KPjIdOhgacnRqfSd = lowPbrUpdated;
+                        materialState.__p_P7rqwtPHkjoMT6RxhPp8Fz = lowMetalnessInSet;
+                        materialState.__p_Fg3fZkG2p8lLSFhSbndYHz = lowRoughnessInSet;
+                        materialState.__pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c = materialInput;
+                        materialState.__p_UP0IB12Vy2NLKU6uB3WNIf = colorInSet;
                     }
                 }
                 else
                 {
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_SYKzjpQGe5XPqz4WvhEAkk = __v_SYKzjpQGe5XPqz4WvhEAkk_2;
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_I6NVRUIUdC2NAeZHFtRdtI = __v_I6NVRUIUdC2NAeZHFtRdtI;
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_ITJYW7Tbp6dP9J1Ub5qVgM = __v_ITJYW7Tbp6dP9J1Ub5qVgM;
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_AeWjnhkfW30LiDZd9W9tn5 = __v_AeWjnhkfW30LiDZd9W9tn5;
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_AClAjN6WCl1NqhnljNmop1 = __v_AClAjN6WCl1NqhnljNmop1_1;
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_GhAY2fXIRmBOsnqPAXqO6m = __v_GhAY2fXIRmBOsnqPAXqO6m_1;
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_KPQ2thYIpRgLETcQZvAMZv = __v_KPQ2thYIpRgLETcQZvAMZv_1;
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_H2w0Q0KPjIdOhgacnRqfSd = __v_H2w0Q0KPjIdOhgacnRqfSd;
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_P7rqwtPHkjoMT6RxhPp8Fz = __v_P7rqwtPHkjoMT6RxhPp8Fz_1;
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_Fg3fZkG2p8lLSFhSbndYHz = __v_Fg3fZkG2p8lLSFhSbndYHz_1;
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c = __v___pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c;
-                    __s___if_RhzEn5rBf72OywLSpvfcYF.__p_UP0IB12Vy2NLKU6uB3WNIf = __v_UP0IB12Vy2NLKU6uB3WNIf_1;
+                    materialState.__p_SYKzjpQGe5XPqz4WvhEAkk = withIndices;
+                    materialState.__p_I6NVRUIUdC2NAeZHFtRdtI = fileTexture;
+                    materialState.__p_ITJYW7Tbp6dP9J1Ub5qVgM = colorMap;
+                    materialState.__p_AeWjnhkfW30LiDZd9W9tn5 = anyPbrUpdated;
+                    materialState.__p_AClAjN6WCl1NqhnljNmop1 = metalnessInSet;
+                    materialState.__p_GhAY2fXIRmBOsnqPAXqO6m = roughnessInSet;
+                    materialState.__p_KPQ2thYIpRgLETcQZvAMZv = lowColorMapSet;
+                    materialState.__p_H2w0Q0KPjIdOhgacnRqfSd = lowPbrUpdated;
+                    materialState.__p_P7rqwtPHkjoMT6RxhPp8Fz = lowMetalnessInSet;
+                    materialState.__p_Fg3fZkG2p8lLSFhSbndYHz = lowRoughnessInSet;
+                    materialState.__pin_group_Input_In_HcnyVjuKf3JOEgg2odDx4c = materialInput;
+                    materialState.__p_UP0IB12Vy2NLKU6uB3WNIf = colorInSet;
                 }
             }
             else
             {
                 // Without a model, the raw output, which may be null, is set on the entity, and no
                 // materials are attached.
-                __s_Model_Out = Model_Out;
+                entityModel = Model_Out;
             }
-            var __v_U32m3VwiUo9NQ6Qw9iCooL = this.__p_U32m3VwiUo9NQ6Qw9iCooL.SetModel(__s_Model_Out);
+            var modelEntity = this.__p_U32m3VwiUo9NQ6Qw9iCooL.SetModel(entityModel);
             // The builder has a capacity of 1 and receives only the instancing component. Reusing
             // the old spread keeps its reference stable when the component is unchanged.
-            var __spread_In_On6NrFu7EGYPY8FSb0gsNx = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.__pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx, 1);
-            __spread_In_On6NrFu7EGYPY8FSb0gsNx.Add(InstancingComponent);
-            var __v___pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx = __spread_In_On6NrFu7EGYPY8FSb0gsNx.Commit();
+            var componentsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(this.__pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx, 1);
+            componentsBuilder.Add(InstancingComponent);
+            var componentInput = componentsBuilder.Commit();
             // The component list is rebuilt from the committed spread on every frame.
             // SetComponents receives it on every call.
-            global::_VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Engine.EntityComponent>(__v___pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx, out VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> Components);
-            var __v_U32m3VwiUo9NQ6Qw9iCooL_1 = __v_U32m3VwiUo9NQ6Qw9iCooL.SetComponents(Components);
+            global::_VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Engine.EntityComponent>(componentInput, out VL.Lib.Collections.Spread<global::Stride.Engine.EntityComponent> Components);
+            var modelEntityWithComponents = modelEntity.SetComponents(Components);
             global::Stride.Engine.Entity Entity = default;
             // The entity is produced anew only through ModelEntity. Its model and components are
             // those set above, in this order.
-            var __v_U32m3VwiUo9NQ6Qw9iCooL_2 = __v_U32m3VwiUo9NQ6Qw9iCooL_1.Update(ref Entity);
+            var modelEntityUpdated = modelEntityWithComponents.Update(ref Entity);
             Entity_Out = Entity;
             // This follows the same copy-on-write rule as the state object: this is returned when
             // all five fields are reference-equal, and otherwise a shallow copy carrying the new
             // values.
             if ((this.__GetContext__().IsImmutable))
             {
-                return ((__v_GRXj5B5RDrjMUCKEh1u6DX == this.__p_GRXj5B5RDrjMUCKEh1u6DX) && ((__v_ITP5439VhlEP9i4Oze0G2g == this.__p_ITP5439VhlEP9i4Oze0G2g) && (((object)__s___if_RhzEn5rBf72OywLSpvfcYF == this.__if_RhzEn5rBf72OywLSpvfcYF) && ((__v_U32m3VwiUo9NQ6Qw9iCooL_2 == this.__p_U32m3VwiUo9NQ6Qw9iCooL) && (__v___pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx == this.__pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx))))) ? this : new Stuhl_QVOtYlI3MFzPHORgBbALTc(this) { __p_GRXj5B5RDrjMUCKEh1u6DX = __v_GRXj5B5RDrjMUCKEh1u6DX, __p_ITP5439VhlEP9i4Oze0G2g = __v_ITP5439VhlEP9i4Oze0G2g, __if_RhzEn5rBf72OywLSpvfcYF = __s___if_RhzEn5rBf72OywLSpvfcYF, __p_U32m3VwiUo9NQ6Qw9iCooL = __v_U32m3VwiUo9NQ6Qw9iCooL_2, __pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx = __v___pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx };
+                return ((instancing == this.__p_GRXj5B5RDrjMUCKEh1u6DX) && ((fileModel == this.__p_ITP5439VhlEP9i4Oze0G2g) && (((object)materialState == this.__if_RhzEn5rBf72OywLSpvfcYF) && ((modelEntityUpdated == this.__p_U32m3VwiUo9NQ6Qw9iCooL) && (componentInput == this.__pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx))))) ? this : new Stuhl_QVOtYlI3MFzPHORgBbALTc(this) { __p_GRXj5B5RDrjMUCKEh1u6DX = instancing, __p_ITP5439VhlEP9i4Oze0G2g = fileModel, __if_RhzEn5rBf72OywLSpvfcYF = materialState, __p_U32m3VwiUo9NQ6Qw9iCooL = modelEntityUpdated, __pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx = componentInput };
             }
             else
             {
-                this.__p_GRXj5B5RDrjMUCKEh1u6DX = __v_GRXj5B5RDrjMUCKEh1u6DX;
-                this.__p_ITP5439VhlEP9i4Oze0G2g = __v_ITP5439VhlEP9i4Oze0G2g;
-                this.__if_RhzEn5rBf72OywLSpvfcYF = __s___if_RhzEn5rBf72OywLSpvfcYF;
-                this.__p_U32m3VwiUo9NQ6Qw9iCooL = __v_U32m3VwiUo9NQ6Qw9iCooL_2;
-                this.__pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx = __v___pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx;
+                this.__p_GRXj5B5RDrjMUCKEh1u6DX = instancing;
+                this.__p_ITP5439VhlEP9i4Oze0G2g = fileModel;
+                this.__if_RhzEn5rBf72OywLSpvfcYF = materialState;
+                this.__p_U32m3VwiUo9NQ6Qw9iCooL = modelEntityUpdated;
+                this.__pin_group_Input_In_On6NrFu7EGYPY8FSb0gsNx = componentInput;
                 return this;
             }
         }
