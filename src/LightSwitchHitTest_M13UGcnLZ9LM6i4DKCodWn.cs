@@ -81,18 +81,18 @@ namespace _Main_.Main
 		{
 			// These thresholds are read from static fields, so they are shared by every instance
 			// of this node.
-			float p_So2AEdAtBeKNflsY9Ltpiq = __slot_So2AEdAtBeKNflsY9Ltpiq;
-			float p_EAXjPzbHH9LNK7nUj50s4N = __slot_EAXjPzbHH9LNK7nUj50s4N;
-			float p_BsNxUsMROYCMsKAcLNtnqx = __slot_BsNxUsMROYCMsKAcLNtnqx;
+			float pressThreshold = __slot_So2AEdAtBeKNflsY9Ltpiq;
+			float nightThreshold = __slot_EAXjPzbHH9LNK7nUj50s4N;
+			float maxTilt = __slot_BsNxUsMROYCMsKAcLNtnqx;
 			// The previous frame's light state, read before anything in this frame changes it.
-			var p_FwixW72DZctOEIraINF24e = state2;
+			var wasLightOn = state2;
 			// Each builder starts from the spread stored on the previous frame. That lets the
 			// identity checks further down compare this frame's result with the stored one.
-			var __pin_group_Output_Out_2s17ucjZGkbOOWu6yqlvq2__Builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Matrix>(__cp_VbVLhEggdS5MPWu6Flopde, 16);
-			VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> __pin_group_Output_Out_2s17ucjZGkbOOWu6yqlvq2;
-			var __pin_group_Output_Out_EB3ObyQ16EvPGtpvXE2YlM__Builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(__cp_D1E65D3fkaROed9K2egfWY, 16);
-			VL.Lib.Collections.Spread<bool> __pin_group_Output_Out_EB3ObyQ16EvPGtpvXE2YlM;
-			Stride.Core.Mathematics.Matrix __transform_Out_3BhtCucLJFnOM8s2xXyujx = default;
+			var touchTransformsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Matrix>(__cp_VbVLhEggdS5MPWu6Flopde, 16);
+			VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> touchTransforms;
+			var pressedBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(__cp_D1E65D3fkaROed9K2egfWY, 16);
+			VL.Lib.Collections.Spread<bool> pressedFlags;
+			Stride.Core.Mathematics.Matrix hitPointTransform = default;
 			try
 			{
 {
@@ -100,23 +100,22 @@ namespace _Main_.Main
 					var __p1_enumerator__ = VL.Core.CompilerServices.CollectionExtensions.AsSpan<TouchControllerAdvanced2_C>(TouchControllerAdvanced_In).GetEnumerator();
 					while (__p1_enumerator__.MoveNext())
 					{
-						var p_UoF6N3pcfAsMlJDVE6fgOV = __p1_enumerator__.Current;
+						var controller = __p1_enumerator__.Current;
 						Stride.Core.Mathematics.Vector3 touchPosition;
 						Stride.Core.Mathematics.Ray touchRay;
 						Stride.Core.Mathematics.Matrix touchTransform;
 						float touchValue;
-						p_UoF6N3pcfAsMlJDVE6fgOV.GetData(out touchPosition, out touchRay, out touchTransform, out touchValue);
-						var v_axTAt8xEtMQAORzidgDmHJ = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
+						controller.GetData(out touchPosition, out touchRay, out touchTransform, out touchValue);
+						var identity = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
 						// Scale is 1 and rotation is left at its default, so the resulting matrix
 						// only places the hit-test point at the controller's position. The
 						// controller's own orientation is ignored.
-						_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(v_axTAt8xEtMQAORzidgDmHJ, __c_NKzrycL9krFMxv5XJwFNhX, _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault(), touchPosition, ref __transform_Out_3BhtCucLJFnOM8s2xXyujx);
-						var potRot_Out_3BhtCucLJFnOM8s2xXyujx = __transform_Out_3BhtCucLJFnOM8s2xXyujx;
+						_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(identity, __c_NKzrycL9krFMxv5XJwFNhX, _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault(), touchPosition, ref hitPointTransform);
 						// A controller counts as pressing only when its trigger value is strictly
 						// above 0.63, so a value of exactly 0.63 is not a press.
-						var v_fxXZXIDb39NNI0NB67yP74 = touchValue > p_So2AEdAtBeKNflsY9Ltpiq;
-						__pin_group_Output_Out_2s17ucjZGkbOOWu6yqlvq2__Builder.Add(potRot_Out_3BhtCucLJFnOM8s2xXyujx);
-						__pin_group_Output_Out_EB3ObyQ16EvPGtpvXE2YlM__Builder.Add(v_fxXZXIDb39NNI0NB67yP74);
+						var isPressed = touchValue > pressThreshold;
+						touchTransformsBuilder.Add(hitPointTransform);
+						pressedBuilder.Add(isPressed);
 						__i++;
 					}
 				}
@@ -125,16 +124,16 @@ namespace _Main_.Main
 			{
 				// Committed in finally so the builders are always closed, even when reading a
 				// controller throws.
-				__pin_group_Output_Out_2s17ucjZGkbOOWu6yqlvq2 = __pin_group_Output_Out_2s17ucjZGkbOOWu6yqlvq2__Builder.Commit();
-				__pin_group_Output_Out_EB3ObyQ16EvPGtpvXE2YlM = __pin_group_Output_Out_EB3ObyQ16EvPGtpvXE2YlM__Builder.Commit();
+				touchTransforms = touchTransformsBuilder.Commit();
+				pressedFlags = pressedBuilder.Commit();
 			}
-			var __loop_enumerator__ = (( System.ReadOnlySpan<Stride.Core.Mathematics.Matrix> )VL.Core.CompilerServices.CollectionExtensions.AsSpan<Stride.Core.Mathematics.Matrix>(__pin_group_Output_Out_2s17ucjZGkbOOWu6yqlvq2)).GetEnumerator();
-			var __p2_enumerator__ = (( System.ReadOnlySpan<bool> )VL.Core.CompilerServices.CollectionExtensions.AsSpan<bool>(__pin_group_Output_Out_EB3ObyQ16EvPGtpvXE2YlM)).GetEnumerator();
+			var __loop_enumerator__ = (( System.ReadOnlySpan<Stride.Core.Mathematics.Matrix> )VL.Core.CompilerServices.CollectionExtensions.AsSpan<Stride.Core.Mathematics.Matrix>(touchTransforms)).GetEnumerator();
+			var __p2_enumerator__ = (( System.ReadOnlySpan<bool> )VL.Core.CompilerServices.CollectionExtensions.AsSpan<bool>(pressedFlags)).GetEnumerator();
 			// A null manager, as on the first frame, is replaced with a new empty one.
 			var __loop__ = __loop_Oknt7zQGolAN10KQSP9K9G ?? new VL.Lib.Runtime.ImmutableLifetimeManager();
 			var __loop_iterator__ = __loop__.GetIterator(base.__GetContext__());
-			var __pin_group_Output_Out_a6yuPTb9zaNOxM0LaBEQX__Builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(__cp_RBPp76HaZFTMmn2yw1bHUA, 16);
-			VL.Lib.Collections.Spread<bool> __pin_group_Output_Out_a6yuPTb9zaNOxM0LaBEQX;
+			var hitBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(__cp_RBPp76HaZFTMmn2yw1bHUA, 16);
+			VL.Lib.Collections.Spread<bool> hitFlags;
 			try
 			{
 				int __i = 0;
@@ -148,33 +147,33 @@ namespace _Main_.Main
 					// The lifetime manager keeps one HitTest per controller slot across frames. A
 					// new HitTest is created only when more controllers arrive than on any earlier
 					// frame, and the commit below keeps the slots that were used.
-					if (!__loop_iterator__.MoveNext<LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn.__BZ7xCxrHJwnOlztTlUArga>(out var __pin_group_Output__iter_KntEmhfjpv8PymSMTuNXLQ))
+					if (!__loop_iterator__.MoveNext<LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn.__BZ7xCxrHJwnOlztTlUArga>(out var hitTestState))
 					{
-						__pin_group_Output__iter_KntEmhfjpv8PymSMTuNXLQ = new LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn.__BZ7xCxrHJwnOlztTlUArga();
-						__loop_iterator__.Add(__pin_group_Output__iter_KntEmhfjpv8PymSMTuNXLQ);
-						__pin_group_Output__iter_KntEmhfjpv8PymSMTuNXLQ.__p_MhsV6CwNXzzMsaYlMQVtAE = HitTest_PXy8TGfUkFsMhTVAgVCUC6.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "MhvE8EtGGstWqcXaEIYlPB", 172694u));
+						hitTestState = new LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn.__BZ7xCxrHJwnOlztTlUArga();
+						__loop_iterator__.Add(hitTestState);
+						hitTestState.__p_MhsV6CwNXzzMsaYlMQVtAE = HitTest_PXy8TGfUkFsMhTVAgVCUC6.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "MhvE8EtGGstWqcXaEIYlPB", 172694u));
 					}
-					var __p1_Output_Out_g09taVb3WdZONR7LNm3doG = __pin_group_Output__iter_KntEmhfjpv8PymSMTuNXLQ.__p_MhsV6CwNXzzMsaYlMQVtAE.Update(__loop_value0__, HitBoxTransform_In, out bool __p1_Output_Out_p7LNhI7T8OrR__iter_Out_p7LNhI7T8OrR);
+					var hitTest = hitTestState.__p_MhsV6CwNXzzMsaYlMQVtAE.Update(__loop_value0__, HitBoxTransform_In, out bool isInside);
 					// A controller registers a hit only when it is both inside the hit box and
 					// pressing. Being inside without pressing, or pressing outside the box, gives
 					// false.
-					var hitStatus_Out_hZpTvJdohx0LJMzvIf6KKY = __p1_Output_Out_p7LNhI7T8OrR__iter_Out_p7LNhI7T8OrR & __loop_value1__;
+					var isHit = isInside & __loop_value1__;
 					// In an immutable context the iteration state is replaced by a copy when the
 					// HitTest instance changed, so earlier snapshots are not modified. In a
 					// mutable context it is updated in place.
 					if (base.__GetContext__().IsImmutable)
 					{
-						if (__p1_Output_Out_g09taVb3WdZONR7LNm3doG != __pin_group_Output__iter_KntEmhfjpv8PymSMTuNXLQ.__p_MhsV6CwNXzzMsaYlMQVtAE)
+						if (hitTest != hitTestState.__p_MhsV6CwNXzzMsaYlMQVtAE)
 						{
-							__pin_group_Output__iter_KntEmhfjpv8PymSMTuNXLQ = new LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn.__BZ7xCxrHJwnOlztTlUArga(__pin_group_Output__iter_KntEmhfjpv8PymSMTuNXLQ) { __p_MhsV6CwNXzzMsaYlMQVtAE = __p1_Output_Out_g09taVb3WdZONR7LNm3doG };
+							hitTestState = new LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn.__BZ7xCxrHJwnOlztTlUArga(hitTestState) { __p_MhsV6CwNXzzMsaYlMQVtAE = hitTest };
 						}
 					}
 					else
 					{
-						__pin_group_Output__iter_KntEmhfjpv8PymSMTuNXLQ.__p_MhsV6CwNXzzMsaYlMQVtAE = __p1_Output_Out_g09taVb3WdZONR7LNm3doG;
+						hitTestState.__p_MhsV6CwNXzzMsaYlMQVtAE = hitTest;
 					}
-					__loop_iterator__.Update(__pin_group_Output__iter_KntEmhfjpv8PymSMTuNXLQ);
-					__pin_group_Output_Out_a6yuPTb9zaNOxM0LaBEQX__Builder.Add(hitStatus_Out_hZpTvJdohx0LJMzvIf6KKY);
+					__loop_iterator__.Update(hitTestState);
+					hitBuilder.Add(isHit);
 					__i++;
 				}
 			}
@@ -183,93 +182,90 @@ namespace _Main_.Main
 				// Committed in finally so the loop state and the hit spread are stored even if an
 				// iteration throws.
 				__loop__ = __loop_iterator__.Commit();
-				__pin_group_Output_Out_a6yuPTb9zaNOxM0LaBEQX = __pin_group_Output_Out_a6yuPTb9zaNOxM0LaBEQX__Builder.Commit();
+				hitFlags = hitBuilder.Commit();
 			}
 			// The per-controller hit flags are ORed, so any one controller hitting is enough. Two
 			// controllers hitting at once count as a single hit state.
-			var __p1_Output_6nYVVvPBEdVNxD0u5blKetz__p2_Out_3DwuZUiCDfGPfxyrLXHeNH = VL.Lib.Collections.EnumerableNodes.OR(__pin_group_Output_Out_a6yuPTb9zaNOxM0LaBEQX);
+			var anyHit = VL.Lib.Collections.EnumerableNodes.OR(hitFlags);
 			// This TogEdge gets the combined hit state. Its first bool output is used below as the
 			// trigger that toggles the light.
-			var __p2_Output_Out_j2lS85Ad7HtME2kLNhva43 = __p_CZQkUZhsLKgPRAQzn4jhBb.Update(__p1_Output_6nYVVvPBEdVNxD0u5blKetz__p2_Out_3DwuZUiCDfGPfxyrLXHeNH, out bool __p2_Output_Out_9haXXoAv91EMDe5Es2qyVi__p1_Out_MVzTSsJ0IwXOQthzv1QVy, out bool __p1_Output_Out_GD3IRhNZ7XIMnfzTn8mGU);
-			var hitStateChanged_Out_dauaM9XoCzbOR5B3sk9EOb = __p2_Output_Out_9haXXoAv91EMDe5Es2qyVi__p1_Out_MVzTSsJ0IwXOQthzv1QVy;
+			var hitTogEdge = __p_CZQkUZhsLKgPRAQzn4jhBb.Update(anyHit, out bool hitChanged, out _);
 			// Night counts only when the factor is strictly above 0.7. The second TogEdge turns
 			// this level into a one-frame trigger, so the light is forced on when night falls, not
 			// on every night frame. That leaves the user free to switch it off again afterwards.
-			var __p3_Output_Out_9F9Spdlvme1PfL73AIfIRF = NightFactor_In > p_EAXjPzbHH9LNK7nUj50s4N;
-			var __p4_Output_Out_CTIqC4cM5BlL3Bplu9Ug6V = __p_VJpYFRDwWx6LSDjyCQCoIY.Update(__p3_Output_Out_9F9Spdlvme1PfL73AIfIRF, out bool __p4_Output_Out_7cuf9AhNS6vPIjXAbyZYcE, out _);
-			var __p1_Output_Out_dJqSDHTrXRDN57Q5X1HM79 = __p4_Output_Out_7cuf9AhNS6vPIjXAbyZYcE;
+			var isNight = NightFactor_In > nightThreshold;
+			var nightTogEdge = __p_VJpYFRDwWx6LSDjyCQCoIY.Update(isNight, out bool nightFell, out _);
 			// The night edge flag becomes the index into the two-item spread built below. 0 picks
 			// the toggled state and 1 picks the constant true value. If a hit change and the night
 			// edge fire on the same frame, the index is 1, so the night rule wins and the light is
 			// forced on.
-			var __p_Cast_int_3qHlmIo8IPiNDULRNEFWAw_Out_hYIXfpA075PQzBOJampNJy = System.Convert.ToInt32(__p1_Output_Out_dJqSDHTrXRDN57Q5X1HM79);
+			var nightIndex = System.Convert.ToInt32(nightFell);
 			// The switch state is re-evaluated only on a frame where either trigger edge fires. On
 			// every other frame it keeps its previous value.
-			var __if_changed_DD7uhbmIr8XLWgoedM2ed5 = hitStateChanged_Out_dauaM9XoCzbOR5B3sk9EOb | __p1_Output_Out_dJqSDHTrXRDN57Q5X1HM79;
+			var triggered = hitChanged | nightFell;
 			// The if-region state is restored from the stored object and may be null until the
 			// first trigger.
-			var __if_state_DD7uhbmIr8XLWgoedM2ed5 = VL.Core.CompilationHelper.Restore<LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn.__CxfvR98Qb3lPsetumznxuQ>(__if_DD7uhbmIr8XLWgoedM2ed5, base.__GetContext__());
-			bool sController_Out_7AFl1oyJId9QAVCdoMTaUi;
-			if (__if_changed_DD7uhbmIr8XLWgoedM2ed5)
+			var regionState = VL.Core.CompilationHelper.Restore<LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn.__CxfvR98Qb3lPsetumznxuQ>(__if_DD7uhbmIr8XLWgoedM2ed5, base.__GetContext__());
+			bool lightOn;
+			if (triggered)
 			{
 				// The region state is created lazily on the first trigger, seeded with an empty
 				// bool spread for the builder to start from.
-				if (__if_state_DD7uhbmIr8XLWgoedM2ed5 == null)
+				if (regionState == null)
 				{
-					__if_state_DD7uhbmIr8XLWgoedM2ed5 = new LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn.__CxfvR98Qb3lPsetumznxuQ() { __pin_group_Input_In_G1YaK4KvGvqLiaBCo4WkgJ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>() };
+					regionState = new LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn.__CxfvR98Qb3lPsetumznxuQ() { __pin_group_Input_In_G1YaK4KvGvqLiaBCo4WkgJ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>() };
 				}
 				// Toggling negates the value from the previous frame, so each hit-change trigger
 				// flips the light once.
-				var __Not_input_Out_kQ8RNsMVAWvJ8vVmPXamxw = !(p_FwixW72DZctOEIraINF24e);
-				var __pin_group_output_groupItems_input_Out_qzRxWOTrAZjMURDl7dQ5F2__Builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(__if_state_DD7uhbmIr8XLWgoedM2ed5.__pin_group_Input_In_G1YaK4KvGvqLiaBCo4WkgJ, 2);
-				__pin_group_output_groupItems_input_Out_qzRxWOTrAZjMURDl7dQ5F2__Builder.Add(__Not_input_Out_kQ8RNsMVAWvJ8vVmPXamxw);
+				var toggled = !(wasLightOn);
+				var lightChoicesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(regionState.__pin_group_Input_In_G1YaK4KvGvqLiaBCo4WkgJ, 2);
+				lightChoicesBuilder.Add(toggled);
 				// This is the static true constant, so nightfall only ever switches the light on,
 				// never off. It is static, so changing it affects every instance.
-				__pin_group_output_groupItems_input_Out_qzRxWOTrAZjMURDl7dQ5F2__Builder.Add(__slot_GzGseMIH3uDP3kovTWY2Fd);
-				var __pin_group_output_groupItems_input_Out_qzRxWOTrAZjMURDl7dQ5F2 = __pin_group_output_groupItems_input_Out_qzRxWOTrAZjMURDl7dQ5F2__Builder.Commit();
-				_CoreLibBasics_.Control._Operations_.Switch<bool, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(__p_Cast_int_3qHlmIo8IPiNDULRNEFWAw_Out_hYIXfpA075PQzBOJampNJy, __pin_group_output_groupItems_input_Out_qzRxWOTrAZjMURDl7dQ5F2, out sController_Out_7AFl1oyJId9QAVCdoMTaUi);
+				lightChoicesBuilder.Add(__slot_GzGseMIH3uDP3kovTWY2Fd);
+				var lightChoices = lightChoicesBuilder.Commit();
+				_CoreLibBasics_.Control._Operations_.Switch<bool, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(nightIndex, lightChoices, out lightOn);
 				// The same immutable rule applies to the region state: copy on change, assign in
 				// place otherwise.
 				if (base.__GetContext__().IsImmutable)
 				{
-					if (__pin_group_output_groupItems_input_Out_qzRxWOTrAZjMURDl7dQ5F2 != __if_state_DD7uhbmIr8XLWgoedM2ed5.__pin_group_Input_In_G1YaK4KvGvqLiaBCo4WkgJ)
+					if (lightChoices != regionState.__pin_group_Input_In_G1YaK4KvGvqLiaBCo4WkgJ)
 					{
-						__if_state_DD7uhbmIr8XLWgoedM2ed5 = new LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn.__CxfvR98Qb3lPsetumznxuQ(__if_state_DD7uhbmIr8XLWgoedM2ed5) { __pin_group_Input_In_G1YaK4KvGvqLiaBCo4WkgJ = __pin_group_output_groupItems_input_Out_qzRxWOTrAZjMURDl7dQ5F2 };
+						regionState = new LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn.__CxfvR98Qb3lPsetumznxuQ(regionState) { __pin_group_Input_In_G1YaK4KvGvqLiaBCo4WkgJ = lightChoices };
 					}
 				}
 				else
 				{
-					__if_state_DD7uhbmIr8XLWgoedM2ed5.__pin_group_Input_In_G1YaK4KvGvqLiaBCo4WkgJ = __pin_group_output_groupItems_input_Out_qzRxWOTrAZjMURDl7dQ5F2;
+					regionState.__pin_group_Input_In_G1YaK4KvGvqLiaBCo4WkgJ = lightChoices;
 				}
 			}
 			else
 			{
 				// With no trigger this frame, the light keeps last frame's state unchanged.
-				sController_Out_7AFl1oyJId9QAVCdoMTaUi = p_FwixW72DZctOEIraINF24e;
+				lightOn = wasLightOn;
 			}
 			// The light state becomes 0 or 1 as a float, so the damper can ease the tilt between
 			// the two positions instead of snapping.
-			var __p_Cast_float_aKoTSRWXGTscBhO7S9D2hW_Out_PMckq1XqeBve9pgdMGBmzz = System.Convert.ToSingle(sController_Out_7AFl1oyJId9QAVCdoMTaUi);
-			var __p1_Input_x_HM06BvhSA9ThR6kq4NBY2N = __p_Cast_float_aKoTSRWXGTscBhO7S9D2hW_Out_PMckq1XqeBve9pgdMGBmzz;
+			var lightLevel = System.Convert.ToSingle(lightOn);
 			// The damper's time input is 0.53. The other flags leave it on the clock passed in at
 			// creation, with auto-reset and disable off.
-			var __p1_Input_Time_SjoFrAXjwi4NcV7QkGgkug = 0.53f;
-			var __p1_Input_UseDefaultClock_BlDhFA7hicsPJLTckDBHZI = false;
-			var __p1_Input_AutoResetDuration_LNsbv98TKqgN7XLh7pi6ky = false;
-			var __p1_Input_Disable_GSi2gSedBhyLaYral32q3T = false;
-			var __p1_Output_Out_IlfJgzewefLOGxoJHFBHcs__p2_Output_Out_dHz9vOHg7MfOjFY0Dg32in = __p_P9R0660hHoFNtQl4lPJ25q.Update(__p1_Input_x_HM06BvhSA9ThR6kq4NBY2N, __p1_Input_Time_SjoFrAXjwi4NcV7QkGgkug, __p1_Input_UseDefaultClock_BlDhFA7hicsPJLTckDBHZI, __p1_Input_AutoResetDuration_LNsbv98TKqgN7XLh7pi6ky, __p1_Input_Disable_GSi2gSedBhyLaYral32q3T, out float __p1_Output_Out_IlfJgzewefLOGxoJHFBHcs, out _, out _, out _, out _);
-			var p_neXU7PkbalyNgb5mrJGUtf = -1f;
+			var damperTime = 0.53f;
+			var useDefaultClock = false;
+			var autoResetDuration = false;
+			var disable = false;
+			var damper = __p_P9R0660hHoFNtQl4lPJ25q.Update(lightLevel, damperTime, useDefaultClock, autoResetDuration, disable, out float dampedLevel, out _, out _, out _, out _);
+			var minusOne = -1f;
 			// The two morph targets are +0.08 and -0.08. A damped value of 0 (light off) gives
 			// 0.08 and 1 (light on) gives -0.08. Halfway through the motion, at 0.5, the rotation
 			// passes 0, so the switch tilts symmetrically about its rest position.
-			var p_c8SVYDGFS6EMDMlZFFL4nQ = p_BsNxUsMROYCMsKAcLNtnqx * p_neXU7PkbalyNgb5mrJGUtf;
-			var __pin_group_Input_x_FactorY_NAWPwheMoscLQuAr89PgEA__Builder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__pin_group_Input_In_EehzjRTqNQ2LJNALRkgj0T, 2);
-			__pin_group_Input_x_FactorY_NAWPwheMoscLQuAr89PgEA__Builder.Add(p_BsNxUsMROYCMsKAcLNtnqx);
-			__pin_group_Input_x_FactorY_NAWPwheMoscLQuAr89PgEA__Builder.Add(p_c8SVYDGFS6EMDMlZFFL4nQ);
-			var __pin_group_Input_x_FactorY_NAWPwheMoscLQuAr89PgEA = __pin_group_Input_x_FactorY_NAWPwheMoscLQuAr89PgEA__Builder.Commit();
-			_CoreLibBasics_.Math.Generic._Operations_.Morph<float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(__p1_Output_Out_IlfJgzewefLOGxoJHFBHcs, __pin_group_Input_x_FactorY_NAWPwheMoscLQuAr89PgEA, out float p_GTL8ztAs3QQQpd0DVd18Kz);
-			SwitchRotation_Out = p_GTL8ztAs3QQQpd0DVd18Kz;
-			Lichtschalter_Status_Out = sController_Out_7AFl1oyJId9QAVCdoMTaUi;
+			var negativeTilt = maxTilt * minusOne;
+			var tiltTargetsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__pin_group_Input_In_EehzjRTqNQ2LJNALRkgj0T, 2);
+			tiltTargetsBuilder.Add(maxTilt);
+			tiltTargetsBuilder.Add(negativeTilt);
+			var tiltTargets = tiltTargetsBuilder.Commit();
+			_CoreLibBasics_.Math.Generic._Operations_.Morph<float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(dampedLevel, tiltTargets, out float tilt);
+			SwitchRotation_Out = tilt;
+			Lichtschalter_Status_Out = lightOn;
 			var __result__ = this;
 			// In an immutable context this instance is never modified. A clone carrying the new
 			// field values is returned only when at least one of them differs, otherwise the same
@@ -277,44 +273,44 @@ namespace _Main_.Main
 			// instance is returned.
 			if (base.__GetContext__().IsImmutable)
 			{
-				if (!(__pin_group_Output_Out_2s17ucjZGkbOOWu6yqlvq2 == __cp_VbVLhEggdS5MPWu6Flopde && __pin_group_Output_Out_EB3ObyQ16EvPGtpvXE2YlM == __cp_D1E65D3fkaROed9K2egfWY && __loop__ == __loop_Oknt7zQGolAN10KQSP9K9G && __pin_group_Output_Out_a6yuPTb9zaNOxM0LaBEQX == __cp_RBPp76HaZFTMmn2yw1bHUA && __p2_Output_Out_j2lS85Ad7HtME2kLNhva43 == __p_CZQkUZhsLKgPRAQzn4jhBb && __p2_Output_Out_9haXXoAv91EMDe5Es2qyVi__p1_Out_MVzTSsJ0IwXOQthzv1QVy == __slot_TCWLuqx95SkOcxV2fi7TxD && __p4_Output_Out_CTIqC4cM5BlL3Bplu9Ug6V == __p_VJpYFRDwWx6LSDjyCQCoIY && __p4_Output_Out_7cuf9AhNS6vPIjXAbyZYcE == __slot_LaTRB9khS8ZOfIRl9pcbjw && (object)__if_state_DD7uhbmIr8XLWgoedM2ed5 == __if_DD7uhbmIr8XLWgoedM2ed5 && sController_Out_7AFl1oyJId9QAVCdoMTaUi == state2 && sController_Out_7AFl1oyJId9QAVCdoMTaUi == __slot_LdHWyBtRx1JNRtdJMDnYrm && __p1_Output_Out_IlfJgzewefLOGxoJHFBHcs__p2_Output_Out_dHz9vOHg7MfOjFY0Dg32in == __p_P9R0660hHoFNtQl4lPJ25q && __pin_group_Input_x_FactorY_NAWPwheMoscLQuAr89PgEA == __pin_group_Input_In_EehzjRTqNQ2LJNALRkgj0T))
+				if (!(touchTransforms == __cp_VbVLhEggdS5MPWu6Flopde && pressedFlags == __cp_D1E65D3fkaROed9K2egfWY && __loop__ == __loop_Oknt7zQGolAN10KQSP9K9G && hitFlags == __cp_RBPp76HaZFTMmn2yw1bHUA && hitTogEdge == __p_CZQkUZhsLKgPRAQzn4jhBb && hitChanged == __slot_TCWLuqx95SkOcxV2fi7TxD && nightTogEdge == __p_VJpYFRDwWx6LSDjyCQCoIY && nightFell == __slot_LaTRB9khS8ZOfIRl9pcbjw && (object)regionState == __if_DD7uhbmIr8XLWgoedM2ed5 && lightOn == state2 && lightOn == __slot_LdHWyBtRx1JNRtdJMDnYrm && damper == __p_P9R0660hHoFNtQl4lPJ25q && tiltTargets == __pin_group_Input_In_EehzjRTqNQ2LJNALRkgj0T))
 				{
 					var __immutable_clone__ = new LightSwitchHitTest_M13UGcnLZ9LM6i4DKCodWn(this);
-					__immutable_clone__.__cp_VbVLhEggdS5MPWu6Flopde = __pin_group_Output_Out_2s17ucjZGkbOOWu6yqlvq2;
-					__immutable_clone__.__cp_D1E65D3fkaROed9K2egfWY = __pin_group_Output_Out_EB3ObyQ16EvPGtpvXE2YlM;
+					__immutable_clone__.__cp_VbVLhEggdS5MPWu6Flopde = touchTransforms;
+					__immutable_clone__.__cp_D1E65D3fkaROed9K2egfWY = pressedFlags;
 					__immutable_clone__.__loop_Oknt7zQGolAN10KQSP9K9G = __loop__;
-					__immutable_clone__.__cp_RBPp76HaZFTMmn2yw1bHUA = __pin_group_Output_Out_a6yuPTb9zaNOxM0LaBEQX;
-					__immutable_clone__.__p_CZQkUZhsLKgPRAQzn4jhBb = __p2_Output_Out_j2lS85Ad7HtME2kLNhva43;
-					__immutable_clone__.__slot_TCWLuqx95SkOcxV2fi7TxD = __p2_Output_Out_9haXXoAv91EMDe5Es2qyVi__p1_Out_MVzTSsJ0IwXOQthzv1QVy;
-					__immutable_clone__.__p_VJpYFRDwWx6LSDjyCQCoIY = __p4_Output_Out_CTIqC4cM5BlL3Bplu9Ug6V;
-					__immutable_clone__.__slot_LaTRB9khS8ZOfIRl9pcbjw = __p4_Output_Out_7cuf9AhNS6vPIjXAbyZYcE;
-					__immutable_clone__.__if_DD7uhbmIr8XLWgoedM2ed5 = __if_state_DD7uhbmIr8XLWgoedM2ed5;
+					__immutable_clone__.__cp_RBPp76HaZFTMmn2yw1bHUA = hitFlags;
+					__immutable_clone__.__p_CZQkUZhsLKgPRAQzn4jhBb = hitTogEdge;
+					__immutable_clone__.__slot_TCWLuqx95SkOcxV2fi7TxD = hitChanged;
+					__immutable_clone__.__p_VJpYFRDwWx6LSDjyCQCoIY = nightTogEdge;
+					__immutable_clone__.__slot_LaTRB9khS8ZOfIRl9pcbjw = nightFell;
+					__immutable_clone__.__if_DD7uhbmIr8XLWgoedM2ed5 = regionState;
 					// state2 and the light slot both store the new light state. state2 is read
 					// back as the previous value at the start of the next Update.
-					__immutable_clone__.state2 = sController_Out_7AFl1oyJId9QAVCdoMTaUi;
-					__immutable_clone__.__slot_LdHWyBtRx1JNRtdJMDnYrm = sController_Out_7AFl1oyJId9QAVCdoMTaUi;
-					__immutable_clone__.__p_P9R0660hHoFNtQl4lPJ25q = __p1_Output_Out_IlfJgzewefLOGxoJHFBHcs__p2_Output_Out_dHz9vOHg7MfOjFY0Dg32in;
-					__immutable_clone__.__pin_group_Input_In_EehzjRTqNQ2LJNALRkgj0T = __pin_group_Input_x_FactorY_NAWPwheMoscLQuAr89PgEA;
+					__immutable_clone__.state2 = lightOn;
+					__immutable_clone__.__slot_LdHWyBtRx1JNRtdJMDnYrm = lightOn;
+					__immutable_clone__.__p_P9R0660hHoFNtQl4lPJ25q = damper;
+					__immutable_clone__.__pin_group_Input_In_EehzjRTqNQ2LJNALRkgj0T = tiltTargets;
 					__result__ = __immutable_clone__;
 				}
 			}
 			else
 			{
-				__cp_VbVLhEggdS5MPWu6Flopde = __pin_group_Output_Out_2s17ucjZGkbOOWu6yqlvq2;
-				__cp_D1E65D3fkaROed9K2egfWY = __pin_group_Output_Out_EB3ObyQ16EvPGtpvXE2YlM;
+				__cp_VbVLhEggdS5MPWu6Flopde = touchTransforms;
+				__cp_D1E65D3fkaROed9K2egfWY = pressedFlags;
 				__loop_Oknt7zQGolAN10KQSP9K9G = __loop__;
-				__cp_RBPp76HaZFTMmn2yw1bHUA = __pin_group_Output_Out_a6yuPTb9zaNOxM0LaBEQX;
-				__p_CZQkUZhsLKgPRAQzn4jhBb = __p2_Output_Out_j2lS85Ad7HtME2kLNhva43;
-				__slot_TCWLuqx95SkOcxV2fi7TxD = __p2_Output_Out_9haXXoAv91EMDe5Es2qyVi__p1_Out_MVzTSsJ0IwXOQthzv1QVy;
-				__p_VJpYFRDwWx6LSDjyCQCoIY = __p4_Output_Out_CTIqC4cM5BlL3Bplu9Ug6V;
-				__slot_LaTRB9khS8ZOfIRl9pcbjw = __p4_Output_Out_7cuf9AhNS6vPIjXAbyZYcE;
-				__if_DD7uhbmIr8XLWgoedM2ed5 = __if_state_DD7uhbmIr8XLWgoedM2ed5;
+				__cp_RBPp76HaZFTMmn2yw1bHUA = hitFlags;
+				__p_CZQkUZhsLKgPRAQzn4jhBb = hitTogEdge;
+				__slot_TCWLuqx95SkOcxV2fi7TxD = hitChanged;
+				__p_VJpYFRDwWx6LSDjyCQCoIY = nightTogEdge;
+				__slot_LaTRB9khS8ZOfIRl9pcbjw = nightFell;
+				__if_DD7uhbmIr8XLWgoedM2ed5 = regionState;
 				// Mutable path: these assignments persist all per-frame state for the next Update
 				// call.
-				state2 = sController_Out_7AFl1oyJId9QAVCdoMTaUi;
-				__slot_LdHWyBtRx1JNRtdJMDnYrm = sController_Out_7AFl1oyJId9QAVCdoMTaUi;
-				__p_P9R0660hHoFNtQl4lPJ25q = __p1_Output_Out_IlfJgzewefLOGxoJHFBHcs__p2_Output_Out_dHz9vOHg7MfOjFY0Dg32in;
-				__pin_group_Input_In_EehzjRTqNQ2LJNALRkgj0T = __pin_group_Input_x_FactorY_NAWPwheMoscLQuAr89PgEA;
+				state2 = lightOn;
+				__slot_LdHWyBtRx1JNRtdJMDnYrm = lightOn;
+				__p_P9R0660hHoFNtQl4lPJ25q = damper;
+				__pin_group_Input_In_EehzjRTqNQ2LJNALRkgj0T = tiltTargets;
 			}
 			return __result__;
 		}
@@ -324,12 +320,12 @@ namespace _Main_.Main
 			// Guards against deeply nested creation by throwing before the stack runs out.
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			var __context__ = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "P9B3317kZgIPgWv0lJT90b", 172345u);
-			var __p_Clock_PfkZa8sLqD0LFmzTV1LWiY__Node_Context = _CoreLibBasics_.Animation.IClock.Advanced._Operations_.CreateDefault();
+			var clock = _CoreLibBasics_.Animation.IClock.Advanced._Operations_.CreateDefault();
 			var __state__ = this;
 			{
 				// The damper is built with a default clock, which is what its
 				// UseDefaultClock=false input in Update refers to.
-				this.__p_P9R0660hHoFNtQl4lPJ25q = _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z.Create(__context__, __p_Clock_PfkZa8sLqD0LFmzTV1LWiY__Node_Context);
+				this.__p_P9R0660hHoFNtQl4lPJ25q = _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z.Create(__context__, clock);
 				this.__p_CZQkUZhsLKgPRAQzn4jhBb = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "CZFuXUvbNYhKMDBvu2mdHt", 172800u));
 				this.__p_VJpYFRDwWx6LSDjyCQCoIY = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "VJhDIPKkUi3NJAreVFZtGO", 173045u));
 			}
