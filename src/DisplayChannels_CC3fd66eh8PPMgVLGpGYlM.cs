@@ -55,34 +55,33 @@ namespace _Main_.Main
         public static Stride.Core.Mathematics.Vector4 __c_I5fYptGAcwwMKumSjqJKm2 = VL.Core.CompilationHelper.Deserialize<Stride.Core.Mathematics.Vector4>("1.36, 0, 0, 1", false, "Vem8dK2q4R9L8CyIzKfuEI", "I5fYptGAcwwMKumSjqJKm2");
         
         public DisplayChannels_CC3fd66eh8PPMgVLGpGYlM Update(_SpreadStateMachine_.Main.Caller_C Caller_In, System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3> Positions_In, [VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Enabled_In, out Stride.Engine.Entity Output_Out) {
-            VL.Lib.Collections.Spread<Stride.Engine.Entity> r_c8628e29e1724ca194dee0f8e16e6d09 = default(VL.Lib.Collections.Spread<Stride.Engine.Entity>);
-            Stride.Engine.Entity r_71276473fc514cc5967473dc78c3b94b = default(Stride.Engine.Entity);
-            Stride.Core.Mathematics.Matrix r_a009d3edd7674bb1ba05e76a14ba09df = default(Stride.Core.Mathematics.Matrix);
-            Stride.Rendering.Material r_3d520b42c3584eb090b4e82a21dbfad4 = default(Stride.Rendering.Material);
-            Stride.Engine.Entity r_3a0e964d34df41bca033f156fd10f526 = default(Stride.Engine.Entity);
+            VL.Lib.Collections.Spread<Stride.Engine.Entity> entities = default(VL.Lib.Collections.Spread<Stride.Engine.Entity>);
+            Stride.Engine.Entity spectralEntity = default(Stride.Engine.Entity);
+            Stride.Core.Mathematics.Matrix boxTransform = default(Stride.Core.Mathematics.Matrix);
+            Stride.Rendering.Material boxMaterial = default(Stride.Rendering.Material);
+            Stride.Engine.Entity boxEntity = default(Stride.Engine.Entity);
             
-            bool r_b79ccb98948f4120b8c12c43b5d00f79 = false;
-            int r_2f6b8cc28e8c471e9e978daa98b87118 = 0;
-            bool r_86f46f189ed349fdbc12be7e013cb4e8 = false;
-            bool r_8691eb43b2004bc8a818a8b45db9bec0 = false;
-            float r_8c6adc6ae0eb41ca9a110b19e9fc7f4a = 0.0f;
-            bool r_a95aa04f3cb34281bd2f3886ae0be02d = false;
-            bool r_71332fe2f2544461b95fa767733e9416 = false;
-            bool r_2d02d782f74f4c64b12f1172ecb6ec07 = false;
-            Caller_In.GetPatchboardFlags(out r_b79ccb98948f4120b8c12c43b5d00f79, out r_2f6b8cc28e8c471e9e978daa98b87118, out r_86f46f189ed349fdbc12be7e013cb4e8, out r_8691eb43b2004bc8a818a8b45db9bec0, out r_8c6adc6ae0eb41ca9a110b19e9fc7f4a, out r_a95aa04f3cb34281bd2f3886ae0be02d, out r_71332fe2f2544461b95fa767733e9416, out r_2d02d782f74f4c64b12f1172ecb6ec07);
+            bool redCable = false;
+            int toggleSwitchPos = 0;
+            bool redButton = false;
+            bool blackButton = false;
+            float channel = 0.0f;
+            bool connectedToOp = false;
+            bool connectedToRec = false;
+            bool connectedToWrongRec = false;
+            Caller_In.GetPatchboardFlags(out redCable, out toggleSwitchPos, out redButton, out blackButton, out channel, out connectedToOp, out connectedToRec, out connectedToWrongRec);
             // The float selector from GetPatchboardFlags becomes the one index whose box is shown;
             // it is also stored in the slot field so an unchanged value keeps the instance
             // unchanged in immutable mode.
-            int r_ed91a63c7857406c823c6ed6d725da97 = VL.Lib.Primitive.IntegerConversions.ToInt32(r_8c6adc6ae0eb41ca9a110b19e9fc7f4a);
-            int r_5dee8c13a42d41c89a205633fc9e2480 = r_ed91a63c7857406c823c6ed6d725da97;
+            int selectedIndex = VL.Lib.Primitive.IntegerConversions.ToInt32(channel);
             // The per-position state lives in a lifetime manager; on the first call, or after
             // __Create__ reset it to null, a fresh empty one is made so the iterator below has
             // something to walk.
-            VL.Lib.Runtime.ImmutableLifetimeManager r_5f67b0a95e274f1696e873beabd9cb24 = __loop_SuDe3iquilUQMhEFS21fqX ?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
+            VL.Lib.Runtime.ImmutableLifetimeManager lifetimeManager = __loop_SuDe3iquilUQMhEFS21fqX ?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
             // The iterator hands back the state created for each index on earlier frames, so every
             // position keeps its own box, material and emissive node across calls instead of
             // rebuilding them each frame.
-            VL.Lib.Runtime.ImmutableLifetimeManager.Iterator r_60aace93a3ef47b6bfd032a819caca8d = r_5f67b0a95e274f1696e873beabd9cb24.GetIterator(base.__GetContext__());
+            VL.Lib.Runtime.ImmutableLifetimeManager.Iterator iterator = lifetimeManager.GetIterator(base.__GetContext__());
             // The builder starts from last frame's entity spread, with a capacity hint of 16.
             VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Engine.Entity> entitiesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(__cp_VJZ72gjAy7NNI3oOGg0XmX, 16);
             
@@ -92,276 +91,237 @@ namespace _Main_.Main
             try {
                 // Running index of the current position; it is compared against the selector and
                 // only advances at the bottom of the loop body.
-                int r_61b7830029654ab7aa7dc8abcd52fb38 = 0;
+                int index = 0;
                 foreach (Stride.Core.Mathematics.Vector3 _item1 in Positions_In)
                 {
-                    Stride.Core.Mathematics.Vector3 r_c64843b87fb3415aa0e7ad55c58d48b6 = _item1;
-                    int r_b9275b8d96524c3cb116426965e549f2 = r_61b7830029654ab7aa7dc8abcd52fb38;
-                    __F9IyzI3qYIRMLAMrxlDs8T f_321ae0a62abb42d0b9fb422c5eb0cffe;
+                    Stride.Core.Mathematics.Vector3 position = _item1;
+                    __F9IyzI3qYIRMLAMrxlDs8T state;
                     
                     // MoveNext fails when there is no stored state for this index, for example on
                     // the first frame or when the position list has grown; only then are new box,
                     // blend, material and emissive nodes created and registered with Add.
-                    if (!r_60aace93a3ef47b6bfd032a819caca8d.MoveNext<__F9IyzI3qYIRMLAMrxlDs8T>(out f_321ae0a62abb42d0b9fb422c5eb0cffe)) {
-                        _VL_Stride_Engine_.Stride.Models.Box_C c_53a8b620defa4aea94993d84b63e6aad = _VL_Stride_Engine_.Stride.Models.Box_C.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "IxBjcK3vpuhD28quofa4lh", 198543u));
-                        VL.Core.IVLNode n_8549a3ea6b6c44daad27a4a43d7e1cd3 = VL.Core.CompilationHelper.CreateNodeById(base.__GetContext__(), "Blend", "Stride.Materials.MiscAttributes.Transparency");
-                        _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT c_c7c97ad18e044287ad8d4e312650ce15 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GoWSdwGmxoJDRU83btEyPc", 198771u));
-                        VL.Core.IVLNode n_6439f530f9ec4880a81231a5cd08ebbf = VL.Core.CompilationHelper.CreateNodeById(base.__GetContext__(), "Emissive", "Stride.Materials.ShadingAttributes");
-                        f_321ae0a62abb42d0b9fb422c5eb0cffe = new __F9IyzI3qYIRMLAMrxlDs8T()
+                    if (!iterator.MoveNext<__F9IyzI3qYIRMLAMrxlDs8T>(out state)) {
+                        _VL_Stride_Engine_.Stride.Models.Box_C box = _VL_Stride_Engine_.Stride.Models.Box_C.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "IxBjcK3vpuhD28quofa4lh", 198543u));
+                        VL.Core.IVLNode blend = VL.Core.CompilationHelper.CreateNodeById(base.__GetContext__(), "Blend", "Stride.Materials.MiscAttributes.Transparency");
+                        _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT material = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GoWSdwGmxoJDRU83btEyPc", 198771u));
+                        VL.Core.IVLNode emissiveNode = VL.Core.CompilationHelper.CreateNodeById(base.__GetContext__(), "Emissive", "Stride.Materials.ShadingAttributes");
+                        state = new __F9IyzI3qYIRMLAMrxlDs8T()
                         {
-                            __p_IxJvrA9lbctL82apfla9nz = c_53a8b620defa4aea94993d84b63e6aad,
-                            __p_GtoOmsqzij5NgcMg2VgSL2 = n_8549a3ea6b6c44daad27a4a43d7e1cd3,
-                            __p_GoHTpkCowvHMLO78hsIbSd = c_c7c97ad18e044287ad8d4e312650ce15,
-                            __p_O1LP2tNqu4gNclwJQ5bGcG = n_6439f530f9ec4880a81231a5cd08ebbf
+                            __p_IxJvrA9lbctL82apfla9nz = box,
+                            __p_GtoOmsqzij5NgcMg2VgSL2 = blend,
+                            __p_GoHTpkCowvHMLO78hsIbSd = material,
+                            __p_O1LP2tNqu4gNclwJQ5bGcG = emissiveNode
                         };
-                        r_60aace93a3ef47b6bfd032a819caca8d.Add((object)f_321ae0a62abb42d0b9fb422c5eb0cffe);
+                        iterator.Add(state);
                     };
                     
                     // node-bound parameter
-                    Stride.Core.Mathematics.Vector3 r_9e4f0a96b725475094c3d8801ebdcbbc = __slot_T9JcefQ1FFMOvvN7f44kRA;
+                    Stride.Core.Mathematics.Vector3 boxScale = __slot_T9JcefQ1FFMOvvN7f44kRA;
                     // Only the box at the position whose running index equals the selector is
                     // enabled. With a selector of 2 and five positions, only the third box is
                     // visible; a negative selector or one at or past the count shows no box at
                     // all.
-                    bool r_00172372cafa46088b860b482735b862 = r_5dee8c13a42d41c89a205633fc9e2480 == r_b9275b8d96524c3cb116426965e549f2;
+                    bool isSelected = selectedIndex == index;
                     // Fixed offset added to each incoming position before it becomes the box
                     // translation. For example, a position of (1, 2, 3) gives a translation of (1,
                     // 2.01, 2.79).
-                    Stride.Core.Mathematics.Vector3 r_1a5210a60c5f468594a9a74325a2895f = __c_QfDcvJhQa4hL65JmguQBqM;
+                    Stride.Core.Mathematics.Vector3 positionOffset = __c_QfDcvJhQa4hL65JmguQBqM;
                     
-                    Stride.Core.Mathematics.Vector3 r_a16589618f44402c86f388541d12c22d = default(Stride.Core.Mathematics.Vector3);
-                    Stride.Core.Mathematics.Vector3.Add(ref r_c64843b87fb3415aa0e7ad55c58d48b6, ref r_1a5210a60c5f468594a9a74325a2895f, out r_a16589618f44402c86f388541d12c22d);
+                    Stride.Core.Mathematics.Vector3 boxPosition = default(Stride.Core.Mathematics.Vector3);
+                    Stride.Core.Mathematics.Vector3.Add(ref position, ref positionOffset, out boxPosition);
                     
                     {
                         // Default rotation and default input matrix, so the SRT result depends
                         // only on the scale and the shifted position.
-                        Stride.Core.Mathematics.Vector3 r_82868761abda45b1a6be8becfcfcafeb = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-                        Stride.Core.Mathematics.Matrix r_a3023f550fb346e8bcc0f830433f5be7 = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
-                        _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(r_a3023f550fb346e8bcc0f830433f5be7, r_9e4f0a96b725475094c3d8801ebdcbbc, r_82868761abda45b1a6be8becfcfcafeb, r_a16589618f44402c86f388541d12c22d, ref r_a009d3edd7674bb1ba05e76a14ba09df);
+                        Stride.Core.Mathematics.Vector3 rotation = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+                        Stride.Core.Mathematics.Matrix identity = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
+                        _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(identity, boxScale, rotation, boxPosition, ref boxTransform);
                     }
                     
                     // write back node fields
-                    int r_8de83b4086a445cbb16e2c204fafabb6 = 1;
                     // The box is carried through a chain of setters; each setter returns the
                     // instance that the next step must use, so the order transformation, material,
                     // shadow, enabled and then Update has to be kept.
-                    _VL_Stride_Engine_.Stride.Models.Box_C f_decef387c52746d990e27e75ff61c3df = f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_IxJvrA9lbctL82apfla9nz;
-                    if(r_8de83b4086a445cbb16e2c204fafabb6 != 0){    // enabled
-                        f_decef387c52746d990e27e75ff61c3df = f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_IxJvrA9lbctL82apfla9nz.SetTransformation(r_a009d3edd7674bb1ba05e76a14ba09df);    // node: Box
-                    }
+                    _VL_Stride_Engine_.Stride.Models.Box_C boxPlaced = state.__p_IxJvrA9lbctL82apfla9nz.SetTransformation(boxTransform);
                     
                     // bind variables
-                    Stride.Core.Mathematics.Vector4 r_3b01ef94529b4a83a5c14434c486d018 = __c_DBZy1YxDGQYMqbuogt35zG;
+                    Stride.Core.Mathematics.Vector4 diffuseValue = __c_DBZy1YxDGQYMqbuogt35zG;
                     
                     // node-bound parameter
-                    VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> r_4a2fc89e48aa48f48bced1de45dd46a2 = f_321ae0a62abb42d0b9fb422c5eb0cffe.__monadBuilder_DBZy1YxDGQYMqbuogt35zG.Return(r_3b01ef94529b4a83a5c14434c486d018);
+                    VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> diffuseVar = state.__monadBuilder_DBZy1YxDGQYMqbuogt35zG.Return(diffuseValue);
                     
-                    _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT f_30f817d4f7de40cdac52fbda78898ce3 = f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_GoHTpkCowvHMLO78hsIbSd;
+                    _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT pbr = state.__p_GoHTpkCowvHMLO78hsIbSd;
                     
-                    VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> r_d755cf2a558646298a672c1d99a4d335 = r_4a2fc89e48aa48f48bced1de45dd46a2;
-                    
-                    _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT r_c70db8eaccfe424294a9e4d21470a37d = f_30f817d4f7de40cdac52fbda78898ce3.SetDiffuse(r_d755cf2a558646298a672c1d99a4d335);
+                    _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT pbrDiffuse = pbr.SetDiffuse(diffuseVar);
                     
                     // bind variables
-                    Stride.Core.Mathematics.Vector4 r_78a3ebfdae534159912811530defb85e = __c_I5fYptGAcwwMKumSjqJKm2;
+                    Stride.Core.Mathematics.Vector4 emissiveColorValue = __c_I5fYptGAcwwMKumSjqJKm2;
                     
                     // node-bound parameter
-                    VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> r_902388f6cd3a4befb2eb05ef250cd173 = f_321ae0a62abb42d0b9fb422c5eb0cffe.__monadBuilder_I5fYptGAcwwMKumSjqJKm2.Return(r_78a3ebfdae534159912811530defb85e);
+                    VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> emissiveColorVar = state.__monadBuilder_I5fYptGAcwwMKumSjqJKm2.Return(emissiveColorValue);
                     
                     // node-bound property
-                    VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4>>(f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_O1LP2tNqu4gNclwJQ5bGcG.Inputs[0], ref r_902388f6cd3a4befb2eb05ef250cd173);
+                    VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4>>(state.__p_O1LP2tNqu4gNclwJQ5bGcG.Inputs[0], ref emissiveColorVar);
                     // Second emissive input, a constant intensity written to input 1 of the
                     // Emissive node.
-                    float r_bb04b6ac6c3a4e5ea1ae532244187edd = 0.02f;
+                    float emissiveIntensityValue = 0.02f;
                     
                     // node-bound parameter
-                    VL.Stride.Shaders.ShaderFX.SetVar<float> r_3ec4be80cce14545be70ec2219fbfdf3 = f_321ae0a62abb42d0b9fb422c5eb0cffe.__monadBuilder_OTlNkkzRSeVLNHvZ00I6Sr.Return(r_bb04b6ac6c3a4e5ea1ae532244187edd);
+                    VL.Stride.Shaders.ShaderFX.SetVar<float> emissiveIntensityVar = state.__monadBuilder_OTlNkkzRSeVLNHvZ00I6Sr.Return(emissiveIntensityValue);
                     
                     // node-bound property
-                    VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_O1LP2tNqu4gNclwJQ5bGcG.Inputs[1], ref r_3ec4be80cce14545be70ec2219fbfdf3);
+                    VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(state.__p_O1LP2tNqu4gNclwJQ5bGcG.Inputs[1], ref emissiveIntensityVar);
                     // Third emissive input is fixed to true.
-                    bool r_09c8577299c5451bbf414b7796c543f1 = true;
+                    bool emissiveFlag = true;
                     
                     // node-bound property
-                    VL.Core.CompilationHelper.WritePin<bool>(f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_O1LP2tNqu4gNclwJQ5bGcG.Inputs[2], ref r_09c8577299c5451bbf414b7796c543f1);
-                    f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_O1LP2tNqu4gNclwJQ5bGcG.Update();
+                    VL.Core.CompilationHelper.WritePin<bool>(state.__p_O1LP2tNqu4gNclwJQ5bGcG.Inputs[2], ref emissiveFlag);
+                    state.__p_O1LP2tNqu4gNclwJQ5bGcG.Update();
                     
                     // output-bound parameter
-                    Stride.Rendering.Materials.MaterialEmissiveMapFeature r_227ccdaaec0542959a7b2483534e4cbd;
+                    Stride.Rendering.Materials.MaterialEmissiveMapFeature emissiveFeature;
                     // The emissive feature is read back from the node only after all three inputs
                     // are written, so it reflects this frame's values.
-                    VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_O1LP2tNqu4gNclwJQ5bGcG.Outputs[0], out r_227ccdaaec0542959a7b2483534e4cbd);
+                    VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(state.__p_O1LP2tNqu4gNclwJQ5bGcG.Outputs[0], out emissiveFeature);
                     
                     // bind variables
-                    Stride.Rendering.Materials.IMaterialEmissiveFeature r_87e11be446da454983ac65a09fd0908b = r_227ccdaaec0542959a7b2483534e4cbd;
+                    Stride.Rendering.Materials.IMaterialEmissiveFeature emissive = emissiveFeature;
                     
                     // write back node fields
-                    int r_c9acee374c8e421fbccabfa34a7e70fd = 1;
-                    _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT f_ed4e038a6a664ecbab1f36f5c546fe01 = r_c70db8eaccfe424294a9e4d21470a37d;
-                    if(r_c9acee374c8e421fbccabfa34a7e70fd != 0){    // enabled
-                        f_ed4e038a6a664ecbab1f36f5c546fe01 = r_c70db8eaccfe424294a9e4d21470a37d.SetEmissive(r_87e11be446da454983ac65a09fd0908b);    // node: PBRMaterial (Metallic)
-                    }
+                    _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT pbrEmissive = pbrDiffuse.SetEmissive(emissive);
                     
                     // node-bound property
-                    float r_cab8c81c29094b7590f7fd9fc6f03b75 = 0.21f;
+                    float alphaValue = 0.21f;
                     
                     // node-bound parameter
-                    VL.Stride.Shaders.ShaderFX.SetVar<float> r_c2f306d49d9146f8b3f57b9c00de75ee = f_321ae0a62abb42d0b9fb422c5eb0cffe.__monadBuilder_SbYCIgLhOabPLhq5nmlE7b.Return(r_cab8c81c29094b7590f7fd9fc6f03b75);
+                    VL.Stride.Shaders.ShaderFX.SetVar<float> alphaVar = state.__monadBuilder_SbYCIgLhOabPLhq5nmlE7b.Return(alphaValue);
                     
                     // node-bound property
-                    VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_GtoOmsqzij5NgcMg2VgSL2.Inputs[0], ref r_c2f306d49d9146f8b3f57b9c00de75ee);
-                    f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_GtoOmsqzij5NgcMg2VgSL2.Update();
+                    VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(state.__p_GtoOmsqzij5NgcMg2VgSL2.Inputs[0], ref alphaVar);
+                    state.__p_GtoOmsqzij5NgcMg2VgSL2.Update();
                     
                     // output-bound parameter
-                    Stride.Rendering.Materials.MaterialTransparencyBlendFeature r_737f4f26c152455bbc4b8fd645e42929;
-                    VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_GtoOmsqzij5NgcMg2VgSL2.Outputs[0], out r_737f4f26c152455bbc4b8fd645e42929);
+                    Stride.Rendering.Materials.MaterialTransparencyBlendFeature transparencyFeature;
+                    VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialTransparencyBlendFeature>(state.__p_GtoOmsqzij5NgcMg2VgSL2.Outputs[0], out transparencyFeature);
                     
                     // bind variables
-                    Stride.Rendering.Materials.IMaterialTransparencyFeature r_02850a9b6d9d4926aedde96e36192faf = r_737f4f26c152455bbc4b8fd645e42929;
+                    Stride.Rendering.Materials.IMaterialTransparencyFeature transparency = transparencyFeature;
                     
                     // write back node fields
-                    int r_845a30dfbd5d4b3bb83e6d7d9a1820fa = 1;
-                    _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT f_d84e7c05e8944ddf89d0f01f49e9cdef = f_ed4e038a6a664ecbab1f36f5c546fe01;
-                    if(r_845a30dfbd5d4b3bb83e6d7d9a1820fa != 0){    // enabled
-                        f_d84e7c05e8944ddf89d0f01f49e9cdef = f_ed4e038a6a664ecbab1f36f5c546fe01.SetTransparency(r_02850a9b6d9d4926aedde96e36192faf);    // node: PBRMaterial (Metallic)
-                    }
+                    _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT pbrTransparent = pbrEmissive.SetTransparency(transparency);
                     
                     // box-bound parameter
-                    _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT r_ddf179d41aef4c049c97f18bf4ccf2ca = f_d84e7c05e8944ddf89d0f01f49e9cdef.Update(ref r_3d520b42c3584eb090b4e82a21dbfad4);
+                    _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT pbrOut = pbrTransparent.Update(ref boxMaterial);
                     
                     // write back node fields
-                    int r_293511273f44442a8140f07291f0b335 = 1;
-                    _VL_Stride_Engine_.Stride.Models.Box_C f_d8699a9c95cf4fad9eeecd82c37481cf = f_decef387c52746d990e27e75ff61c3df;
-                    if(r_293511273f44442a8140f07291f0b335 != 0){    // enabled
-                        f_d8699a9c95cf4fad9eeecd82c37481cf = f_decef387c52746d990e27e75ff61c3df.SetMaterial(r_3d520b42c3584eb090b4e82a21dbfad4);    // node: Box
-                    }
+                    _VL_Stride_Engine_.Stride.Models.Box_C boxWithMaterial = boxPlaced.SetMaterial(boxMaterial);
                     
                     // node-bound property
-                    bool r_a308a350ed2e44c1ae1854b6ef6dda38 = false;
+                    bool castsShadow = false;
                     
                     // node-bound property
-                    int r_4a33f528ae8d433d83b53802bcae8984 = 1;
-                    _VL_Stride_Engine_.Stride.Models.Box_C f_6a7a16e6b0a54b15aed66a0aae2d055d = f_d8699a9c95cf4fad9eeecd82c37481cf;
-                    if(r_4a33f528ae8d433d83b53802bcae8984 != 0){
-                        f_6a7a16e6b0a54b15aed66a0aae2d055d = f_d8699a9c95cf4fad9eeecd82c37481cf.SetIsShadowCaster(r_a308a350ed2e44c1ae1854b6ef6dda38);  // node: Box
-                    }
+                    _VL_Stride_Engine_.Stride.Models.Box_C boxNoShadow = boxWithMaterial.SetIsShadowCaster(castsShadow);
                     
                     // node-bound property
-                    int r_9636b19cb4c94143a55d4c8902e542fd = 1;
-                    _VL_Stride_Engine_.Stride.Models.Box_C f_265d43b9d1de4f37ab6b7c808d6e0c11 = f_6a7a16e6b0a54b15aed66a0aae2d055d;
-                    if(r_9636b19cb4c94143a55d4c8902e542fd != 0){
-                        f_265d43b9d1de4f37ab6b7c808d6e0c11 = f_6a7a16e6b0a54b15aed66a0aae2d055d.SetEnabled(r_00172372cafa46088b860b482735b862);  // node: Box
-                    }
+                    _VL_Stride_Engine_.Stride.Models.Box_C boxEnabled = boxNoShadow.SetEnabled(isSelected);
                     
                     // box-bound parameter
-                    _VL_Stride_Engine_.Stride.Models.Box_C r_8da26c5ec71c4c33ba413d9ec8427fdb = f_265d43b9d1de4f37ab6b7c808d6e0c11.Update(ref r_3a0e964d34df41bca033f156fd10f526);
+                    _VL_Stride_Engine_.Stride.Models.Box_C boxOut = boxEnabled.Update(ref boxEntity);
                     // In immutable mode the per-index state is only copied when the box or
                     // material instance has changed; otherwise the same object is kept, so
                     // unchanged frames allocate nothing.
                     if(base.__GetContext__().IsImmutable) {
                         __F9IyzI3qYIRMLAMrxlDs8T nextFrame;
-                        if((object)r_8da26c5ec71c4c33ba413d9ec8427fdb == (object)f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_IxJvrA9lbctL82apfla9nz && (object)r_ddf179d41aef4c049c97f18bf4ccf2ca == (object)f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_GoHTpkCowvHMLO78hsIbSd && (object)f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_O1LP2tNqu4gNclwJQ5bGcG == (object)f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_O1LP2tNqu4gNclwJQ5bGcG && (object)f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_GtoOmsqzij5NgcMg2VgSL2 == (object)f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_GtoOmsqzij5NgcMg2VgSL2) {
-                            nextFrame = f_321ae0a62abb42d0b9fb422c5eb0cffe;
+                        if((object)boxOut == (object)state.__p_IxJvrA9lbctL82apfla9nz && (object)pbrOut == (object)state.__p_GoHTpkCowvHMLO78hsIbSd && (object)state.__p_O1LP2tNqu4gNclwJQ5bGcG == (object)state.__p_O1LP2tNqu4gNclwJQ5bGcG && (object)state.__p_GtoOmsqzij5NgcMg2VgSL2 == (object)state.__p_GtoOmsqzij5NgcMg2VgSL2) {
+                            nextFrame = state;
                         }
                         else
                         {
-                            nextFrame = new __F9IyzI3qYIRMLAMrxlDs8T(f_321ae0a62abb42d0b9fb422c5eb0cffe);
-                            nextFrame.__p_IxJvrA9lbctL82apfla9nz = r_8da26c5ec71c4c33ba413d9ec8427fdb;
-                            nextFrame.__p_GoHTpkCowvHMLO78hsIbSd = r_ddf179d41aef4c049c97f18bf4ccf2ca;
-                            nextFrame.__p_O1LP2tNqu4gNclwJQ5bGcG = f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_O1LP2tNqu4gNclwJQ5bGcG;
-                            nextFrame.__p_GtoOmsqzij5NgcMg2VgSL2 = f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_GtoOmsqzij5NgcMg2VgSL2;
+                            nextFrame = new __F9IyzI3qYIRMLAMrxlDs8T(state);
+                            nextFrame.__p_IxJvrA9lbctL82apfla9nz = boxOut;
+                            nextFrame.__p_GoHTpkCowvHMLO78hsIbSd = pbrOut;
+                            nextFrame.__p_O1LP2tNqu4gNclwJQ5bGcG = state.__p_O1LP2tNqu4gNclwJQ5bGcG;
+                            nextFrame.__p_GtoOmsqzij5NgcMg2VgSL2 = state.__p_GtoOmsqzij5NgcMg2VgSL2;
                         }
-                        f_321ae0a62abb42d0b9fb422c5eb0cffe = nextFrame;
+                        state = nextFrame;
                     } else {
-                        f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_IxJvrA9lbctL82apfla9nz = r_8da26c5ec71c4c33ba413d9ec8427fdb;
-                        f_321ae0a62abb42d0b9fb422c5eb0cffe.__p_GoHTpkCowvHMLO78hsIbSd = r_ddf179d41aef4c049c97f18bf4ccf2ca;
+                        state.__p_IxJvrA9lbctL82apfla9nz = boxOut;
+                        state.__p_GoHTpkCowvHMLO78hsIbSd = pbrOut;
                     }
                     
                     // The possibly replaced state is stored back for this index so the next frame
                     // finds it.
-                    r_60aace93a3ef47b6bfd032a819caca8d.Update((object)f_321ae0a62abb42d0b9fb422c5eb0cffe);
+                    iterator.Update(state);
                     
                     // Add to loop output
-                    entitiesBuilder.Add(r_3a0e964d34df41bca033f156fd10f526);
-                    r_61b7830029654ab7aa7dc8abcd52fb38 = r_61b7830029654ab7aa7dc8abcd52fb38 + 1;
+                    entitiesBuilder.Add(boxEntity);
+                    index = index + 1;
                 }
             } finally {
                 // Commit drops the state of indices that were not visited this frame, so when the
                 // list shrinks the extra boxes go away; an empty position list leaves no state and
                 // an empty entity spread.
-                r_5f67b0a95e274f1696e873beabd9cb24 = r_60aace93a3ef47b6bfd032a819caca8d.Commit();
-                r_c8628e29e1724ca194dee0f8e16e6d09 = entitiesBuilder.Commit();
+                lifetimeManager = iterator.Commit();
+                entities = entitiesBuilder.Commit();
             }
-            int r_63f7724b7a5a4da99b642174e004ae76 = 1;
             // All box entities go into one spectral group, whose single entity is the first child
             // of the outer group.
-            _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX f_3e8cdc1581bf4eaa9844d94af9ebee4c = __p_L1xkxlZ5CwzLmFCIjHbaJT;
-            if(r_63f7724b7a5a4da99b642174e004ae76 != 0){    // enabled
-                f_3e8cdc1581bf4eaa9844d94af9ebee4c = __p_L1xkxlZ5CwzLmFCIjHbaJT.SetEntities(r_c8628e29e1724ca194dee0f8e16e6d09);    // node: Group (Spectral)
-            }
+            _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX spectralGroup = __p_L1xkxlZ5CwzLmFCIjHbaJT.SetEntities(entities);
             
             // box-bound parameter
-            _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX r_bae3648e952f43bfb2747cc689706574 = f_3e8cdc1581bf4eaa9844d94af9ebee4c.Update(ref r_71276473fc514cc5967473dc78c3b94b);
+            _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX spectralGroupOut = spectralGroup.Update(ref spectralEntity);
             
             // bind variables
-            Stride.Engine.Entity r_1d753b1f06a64e86b4a4e8955bdf359c = null;
+            Stride.Engine.Entity emptyChild = null;
             
             // The builder reuses last frame's child spread, so an unchanged pair of children keeps
             // the same spread instance.
             VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Engine.Entity> childrenBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(__pin_group_Child_In_TPwVB0uuiplPOAv5LEMlRI, 2);
-            childrenBuilder.Add(r_71276473fc514cc5967473dc78c3b94b);
-            childrenBuilder.Add(r_1d753b1f06a64e86b4a4e8955bdf359c);
-            VL.Lib.Collections.Spread<Stride.Engine.Entity> r_8ded52a06b64464790f360a7fade820a = childrenBuilder.Commit();
+            childrenBuilder.Add(spectralEntity);
+            childrenBuilder.Add(emptyChild);
+            VL.Lib.Collections.Spread<Stride.Engine.Entity> children = childrenBuilder.Commit();
             
-            int r_c661e418471844c99ff06829d34e136c = 1;
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm f_5b81680bfc7f4e55a6943c942101525e = __p_TPwVB0uuiplPOAv5LEMlRI;
-            if(r_c661e418471844c99ff06829d34e136c != 0){    // enabled
-                f_5b81680bfc7f4e55a6943c942101525e = __p_TPwVB0uuiplPOAv5LEMlRI.SetChildren(r_8ded52a06b64464790f360a7fade820a);    // node: Group
-            }
-            int r_c42b9e013a9345afb93ef7a122110c71 = 1;
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm f_e73883be54cd45f486c0d024420e6104 = f_5b81680bfc7f4e55a6943c942101525e;
-            if(r_c42b9e013a9345afb93ef7a122110c71 != 0){
-                // Enabled_In switches the whole set of boxes on or off at once, whatever the
-                // selector says.
-                f_e73883be54cd45f486c0d024420e6104 = f_5b81680bfc7f4e55a6943c942101525e.SetEnabled(Enabled_In);    // node: Group
-            }
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm groupWithChildren = __p_TPwVB0uuiplPOAv5LEMlRI.SetChildren(children);
+            // Enabled_In switches the whole set of boxes on or off at once, whatever the
+            // selector says.
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm groupEnabled = groupWithChildren.SetEnabled(Enabled_In);
             
             // output-bound parameter
-            Stride.Engine.Entity r_ae1cda09b98e46cf874066c346b89684 = default;
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm r_0bc94161e0f1480c95c0c70eca3d5902 = f_e73883be54cd45f486c0d024420e6104.Update(ref r_ae1cda09b98e46cf874066c346b89684);
+            Stride.Engine.Entity groupEntity = default;
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm groupOut = groupEnabled.Update(ref groupEntity);
             
             // write output back
-            Output_Out = r_ae1cda09b98e46cf874066c346b89684;
+            Output_Out = groupEntity;
             
-            DisplayChannels_CC3fd66eh8PPMgVLGpGYlM ef_48998c88bc6f40c9ba2dcb4b9e80f9be = this;
+            DisplayChannels_CC3fd66eh8PPMgVLGpGYlM result = this;
             // In immutable mode a new instance is returned only if some stored field differs by
             // value for the selector or by reference for the others; in mutable mode the fields
             // are overwritten in place and this is returned.
             if(base.__GetContext__().IsImmutable) {
-                if(r_ed91a63c7857406c823c6ed6d725da97 == __slot_Ps8QQ2LAEJbPwDl6Dixuhi && (object)r_5f67b0a95e274f1696e873beabd9cb24 == (object)__loop_SuDe3iquilUQMhEFS21fqX && (object)r_c8628e29e1724ca194dee0f8e16e6d09 == (object)__cp_VJZ72gjAy7NNI3oOGg0XmX && (object)r_bae3648e952f43bfb2747cc689706574 == (object)__p_L1xkxlZ5CwzLmFCIjHbaJT && (object)r_8ded52a06b64464790f360a7fade820a == (object)__pin_group_Child_In_TPwVB0uuiplPOAv5LEMlRI && (object)r_0bc94161e0f1480c95c0c70eca3d5902 == (object)__p_TPwVB0uuiplPOAv5LEMlRI) {
-                    ef_48998c88bc6f40c9ba2dcb4b9e80f9be = this;
+                if(selectedIndex == __slot_Ps8QQ2LAEJbPwDl6Dixuhi && (object)lifetimeManager == (object)__loop_SuDe3iquilUQMhEFS21fqX && (object)entities == (object)__cp_VJZ72gjAy7NNI3oOGg0XmX && (object)spectralGroupOut == (object)__p_L1xkxlZ5CwzLmFCIjHbaJT && (object)children == (object)__pin_group_Child_In_TPwVB0uuiplPOAv5LEMlRI && (object)groupOut == (object)__p_TPwVB0uuiplPOAv5LEMlRI) {
+                    result = this;
                 }
                 else
                 {
-                    ef_48998c88bc6f40c9ba2dcb4b9e80f9be = new DisplayChannels_CC3fd66eh8PPMgVLGpGYlM(this);
-                    ef_48998c88bc6f40c9ba2dcb4b9e80f9be.__slot_Ps8QQ2LAEJbPwDl6Dixuhi = r_ed91a63c7857406c823c6ed6d725da97;
-                    ef_48998c88bc6f40c9ba2dcb4b9e80f9be.__loop_SuDe3iquilUQMhEFS21fqX = r_5f67b0a95e274f1696e873beabd9cb24;
-                    ef_48998c88bc6f40c9ba2dcb4b9e80f9be.__cp_VJZ72gjAy7NNI3oOGg0XmX = r_c8628e29e1724ca194dee0f8e16e6d09;
-                    ef_48998c88bc6f40c9ba2dcb4b9e80f9be.__p_L1xkxlZ5CwzLmFCIjHbaJT = r_bae3648e952f43bfb2747cc689706574;
-                    ef_48998c88bc6f40c9ba2dcb4b9e80f9be.__pin_group_Child_In_TPwVB0uuiplPOAv5LEMlRI = r_8ded52a06b64464790f360a7fade820a;
-                    ef_48998c88bc6f40c9ba2dcb4b9e80f9be.__p_TPwVB0uuiplPOAv5LEMlRI = r_0bc94161e0f1480c95c0c70eca3d5902;
+                    result = new DisplayChannels_CC3fd66eh8PPMgVLGpGYlM(this);
+                    result.__slot_Ps8QQ2LAEJbPwDl6Dixuhi = selectedIndex;
+                    result.__loop_SuDe3iquilUQMhEFS21fqX = lifetimeManager;
+                    result.__cp_VJZ72gjAy7NNI3oOGg0XmX = entities;
+                    result.__p_L1xkxlZ5CwzLmFCIjHbaJT = spectralGroupOut;
+                    result.__pin_group_Child_In_TPwVB0uuiplPOAv5LEMlRI = children;
+                    result.__p_TPwVB0uuiplPOAv5LEMlRI = groupOut;
                 }
                 
             } else {
-                __slot_Ps8QQ2LAEJbPwDl6Dixuhi = r_ed91a63c7857406c823c6ed6d725da97;
-                __loop_SuDe3iquilUQMhEFS21fqX = r_5f67b0a95e274f1696e873beabd9cb24;
-                __cp_VJZ72gjAy7NNI3oOGg0XmX = r_c8628e29e1724ca194dee0f8e16e6d09;
-                __p_L1xkxlZ5CwzLmFCIjHbaJT = r_bae3648e952f43bfb2747cc689706574;
-                __pin_group_Child_In_TPwVB0uuiplPOAv5LEMlRI = r_8ded52a06b64464790f360a7fade820a;
-                __p_TPwVB0uuiplPOAv5LEMlRI = r_0bc94161e0f1480c95c0c70eca3d5902;
+                __slot_Ps8QQ2LAEJbPwDl6Dixuhi = selectedIndex;
+                __loop_SuDe3iquilUQMhEFS21fqX = lifetimeManager;
+                __cp_VJZ72gjAy7NNI3oOGg0XmX = entities;
+                __p_L1xkxlZ5CwzLmFCIjHbaJT = spectralGroupOut;
+                __pin_group_Child_In_TPwVB0uuiplPOAv5LEMlRI = children;
+                __p_TPwVB0uuiplPOAv5LEMlRI = groupOut;
             }
             
-            return ef_48998c88bc6f40c9ba2dcb4b9e80f9be;
+            return result;
         }
         
         /// <summary>
@@ -437,21 +397,20 @@ namespace _Main_.Main
             // created.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // pin init code
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm r_19337ae188a645e5a49cd78b766175c1 = default(_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm);
-            _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX __p_L1xkxlZ5CwzLmFCIjHbaJT_w1aAYJ2i4pHckROR1L7Om7 = default(_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX);
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm group = default(_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm);
+            _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX spectralGroup = default(_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX);
             
-            r_19337ae188a645e5a49cd78b766175c1 = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TPaLZ1rvoczKEFk5EWTbIZ", 198479u));
-            __p_L1xkxlZ5CwzLmFCIjHbaJT_w1aAYJ2i4pHckROR1L7Om7 = _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "L1albgC9UcxKuTQDzMblVR", 198923u));
+            group = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TPaLZ1rvoczKEFk5EWTbIZ", 198479u));
+            spectralGroup = _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "L1albgC9UcxKuTQDzMblVR", 198923u));
             
-            DisplayChannels_CC3fd66eh8PPMgVLGpGYlM ef_37b36da006ff471191e3793ccb647005 = this;
             __slot_Ps8QQ2LAEJbPwDl6Dixuhi = 0;
             __cp_VJZ72gjAy7NNI3oOGg0XmX = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
             __pin_group_Child_In_TPwVB0uuiplPOAv5LEMlRI = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
-            __p_TPwVB0uuiplPOAv5LEMlRI = r_19337ae188a645e5a49cd78b766175c1;
-            __p_L1xkxlZ5CwzLmFCIjHbaJT = __p_L1xkxlZ5CwzLmFCIjHbaJT_w1aAYJ2i4pHckROR1L7Om7;
+            __p_TPwVB0uuiplPOAv5LEMlRI = group;
+            __p_L1xkxlZ5CwzLmFCIjHbaJT = spectralGroup;
             
             __loop_SuDe3iquilUQMhEFS21fqX = null;
-            return ef_37b36da006ff471191e3793ccb647005;
+            return this;
         }
         
         /// <summary>
@@ -460,21 +419,20 @@ namespace _Main_.Main
         public DisplayChannels_CC3fd66eh8PPMgVLGpGYlM __CreateDefault__() {
             
             // pin init code
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm r_261ef992b59c4cd3af8a885107a08439 = default(_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm);
-            _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX __p_L1xkxlZ5CwzLmFCIjHbaJT_w1aAYJ2i4pHckROR1L7Om7 = default(_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX);
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm group = default(_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm);
+            _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX spectralGroup = default(_VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX);
             
-            r_261ef992b59c4cd3af8a885107a08439 = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.CreateDefault();
-            __p_L1xkxlZ5CwzLmFCIjHbaJT_w1aAYJ2i4pHckROR1L7Om7 = _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.CreateDefault();
+            group = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.CreateDefault();
+            spectralGroup = _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.CreateDefault();
             
-            DisplayChannels_CC3fd66eh8PPMgVLGpGYlM ef_02835db2c3cf48be96eeea1ef64d4f50 = this;
             __slot_Ps8QQ2LAEJbPwDl6Dixuhi = 0;
             __cp_VJZ72gjAy7NNI3oOGg0XmX = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
             __pin_group_Child_In_TPwVB0uuiplPOAv5LEMlRI = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
-            __p_TPwVB0uuiplPOAv5LEMlRI = r_261ef992b59c4cd3af8a885107a08439;
-            __p_L1xkxlZ5CwzLmFCIjHbaJT = __p_L1xkxlZ5CwzLmFCIjHbaJT_w1aAYJ2i4pHckROR1L7Om7;
+            __p_TPwVB0uuiplPOAv5LEMlRI = group;
+            __p_L1xkxlZ5CwzLmFCIjHbaJT = spectralGroup;
             
             __loop_SuDe3iquilUQMhEFS21fqX = null;
-            return ef_02835db2c3cf48be96eeea1ef64d4f50;
+            return this;
         }
         
         /// <summary>
