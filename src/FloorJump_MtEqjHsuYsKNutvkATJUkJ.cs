@@ -179,348 +179,299 @@ namespace _Main_.Main
         /// </summary>
         public FloorJump_MtEqjHsuYsKNutvkATJUkJ Update([global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1", false)] Matrix Player_Offset_Transform_In, global::Stride.VirtualReality.TouchController RightTouchController_In, global::Stride.VirtualReality.TouchController LeftTouchController_In, Vector3 HeadPosition_In, [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("False", false)] bool Jump_To_Settings_In, GameSettingsData_C GameSettingsData_In, bool Jump_To_Booth_In, out global::Stride.Engine.Entity Output_Out, out Vector3 Intersection_Pos_Out, out global::Stride.Core.Mathematics.Matrix Right_Transform_Out, out global::Stride.Core.Mathematics.Matrix Left_Transform_Out)
         {
-            var __slot_HFw1vf2IBwpQYtnfBPUoRV__2 = __slot_HFw1vf2IBwpQYtnfBPUoRV;
-            var __slot_R2LVJq94vtVOs8e8G7c41q__3 = __slot_R2LVJq94vtVOs8e8G7c41q;
-            var __slot_J332wjwu6uQNPRQQzvVbhC__4 = __slot_J332wjwu6uQNPRQQzvVbhC;
-            var __slot_MW8cSQh2y4SMaApeGhUqMQ__5 = __slot_MW8cSQh2y4SMaApeGhUqMQ;
-            var __slot_JIMrqJq4d6JOpIZkUnpb8C__6 = __slot_JIMrqJq4d6JOpIZkUnpb8C;
-            var __slot_HNtdpzJ7T1QOCPFyytf008__7 = __slot_HNtdpzJ7T1QOCPFyytf008;
-            var __slot_E0ERFv68V7CNR0JCmxQUWr__8 = __slot_E0ERFv68V7CNR0JCmxQUWr;
-            var __slot_CmztnbwxCYROkcv4zwvVIx__9 = __slot_CmztnbwxCYROkcv4zwvVIx;
-            var __slot_C59MILWL5TpNjdzSLHCSLS__10 = __slot_C59MILWL5TpNjdzSLHCSLS;
-            var __slot_J7SfgUOR6dCNgyQFFnP5My__11 = __slot_J7SfgUOR6dCNgyQFFnP5My;
-            var __slot_CEVBKiPxOcmMsUQGgsrEZO__12 = __slot_CEVBKiPxOcmMsUQGgsrEZO;
-
-            // Right controller ray. v24 is the ray used for the floor test, v42 gates an aimed
-            // jump, v72 shows the hit marker, and v71 is the transform behind Right_Transform_Out.
-            global::_Main_.Main.ControllerRay_SE1FLF7Sn9tMS8uDNDOXPs v17; global::Stride.Core.Mathematics.Ray v24; global::Stride.Engine.Entity v0; float v41; bool v42; global::Stride.Core.Mathematics.Matrix v71; bool v72; v17 = __p_J78lY6fAZ8nMwiB24D9AWW.Update(RightTouchController_In, Player_Offset_Transform_In, out v24, out v0, out v41, out v42, out v71, out v72);
+            // Right controller ray. rightRay is used for the floor test, rightJump gates an aimed jump,
+            // rightShowRay shows the hit marker, and rightRayTransform is behind Right_Transform_Out.
+            global::_Main_.Main.ControllerRay_SE1FLF7Sn9tMS8uDNDOXPs rightControllerRay; global::Stride.Core.Mathematics.Ray rightRay; global::Stride.Engine.Entity rightControllerVis; float rightTrigger; bool rightJump; global::Stride.Core.Mathematics.Matrix rightRayTransform; bool rightShowRay; rightControllerRay = __p_J78lY6fAZ8nMwiB24D9AWW.Update(RightTouchController_In, Player_Offset_Transform_In, out rightRay, out rightControllerVis, out rightTrigger, out rightJump, out rightRayTransform, out rightShowRay);
 
             // Plane with normal (0,1,0) and distance 0, i.e. the y = 0 plane before it is
             // transformed.
-            float v25 = 0f;
-            float v26 = 1f;
-            float v27 = 0f;
-            float v28 = 0f;
+            float normalX = 0f;
+            float normalY = 1f;
+            float normalZ = 0f;
+            float distance = 0f;
 
-            Stride.Core.Mathematics.Plane v29 = new Stride.Core.Mathematics.Plane(v25, v26, v27, v28);
+            Stride.Core.Mathematics.Plane floorPlane = new Stride.Core.Mathematics.Plane(normalX, normalY, normalZ, distance);
 
 
-            var v91 = global::_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
-            var v10 = __slot_HFw1vf2IBwpQYtnfBPUoRV__2;
-            var v92 = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            global::Stride.Core.Mathematics.Matrix v2 = default;
-            // The same matrix v2 moves the intersection plane and the visible plane model, so both
-            // must keep using it.
-            global::_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(v91, __slot_R2LVJq94vtVOs8e8G7c41q__3, v92, v10, ref v2);
+            var planeIdentity = global::_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
+            var planeRotation = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            global::Stride.Core.Mathematics.Matrix planeTransform = default;
+            // The same matrix planeTransform moves the intersection plane and the visible plane model,
+            // so both must keep using it.
+            global::_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(planeIdentity, __slot_R2LVJq94vtVOs8e8G7c41q, planeRotation, __slot_HFw1vf2IBwpQYtnfBPUoRV, ref planeTransform);
 
-            Stride.Core.Mathematics.Plane v1;
+            Stride.Core.Mathematics.Plane worldPlane;
 
-            Stride.Core.Mathematics.Plane.Transform(ref v29, ref v2, out v1);
+            Stride.Core.Mathematics.Plane.Transform(ref floorPlane, ref planeTransform, out worldPlane);
 
-            Stride.Core.Mathematics.Vector3 v36;
+            Stride.Core.Mathematics.Vector3 hitPoint;
 
-            // The hit/miss result is dropped, so v36 is used on every frame whether or not the ray
-            // meets the plane.
-            Stride.Core.Mathematics.CollisionHelper.RayIntersectsPlane(ref v24, ref v1, out v36);
+            // The hit/miss result is dropped, so hitPoint is used on every frame whether or not the
+            // ray meets the plane.
+            Stride.Core.Mathematics.CollisionHelper.RayIntersectsPlane(ref rightRay, ref worldPlane, out hitPoint);
 
-            var v93 = 1;
+            _VL_Stride_Engine_.Stride.Models.Plane_C planeModel = __p_KDawTCDIpVhM5OZmRgYteP.SetTransformation(planeTransform);
 
-            _VL_Stride_Engine_.Stride.Models.Plane_C v3 = __p_KDawTCDIpVhM5OZmRgYteP;
-            if (v93 != 0) { v3 = __p_KDawTCDIpVhM5OZmRgYteP.SetTransformation(v2); }
+            Stride.Engine.Entity planeEntity = default;
+            _VL_Stride_Engine_.Stride.Models.Plane_C planeModelOut = planeModel.Update(ref planeEntity);
 
-            Stride.Engine.Entity v31 = default;
-            _VL_Stride_Engine_.Stride.Models.Plane_C v4 = v3.Update(ref v31);
+            Stride.Core.Mathematics.Vector3 negatedHit;
 
-            Stride.Core.Mathematics.Vector3 v30;
+            // negatedHit = -hit. Example: hit (2, 0, 3) gives (-2, -0, -3).
+            global::VL.Lib.Mathematics.Vector3Nodes.Multiply(ref hitPoint, ref __slot_J332wjwu6uQNPRQQzvVbhC, out negatedHit);
 
-            // v30 = -hit. Example: hit (2, 0, 3) gives (-2, -0, -3).
-            global::VL.Lib.Mathematics.Vector3Nodes.Multiply(ref v36, ref __slot_J332wjwu6uQNPRQQzvVbhC__4, out v30);
+            Stride.Core.Mathematics.Vector3 aimedPoint;
 
-            Stride.Core.Mathematics.Vector3 v16;
-
-            // v16 = head - hit. Example: head (0.5, 1.7, 0.2) with hit (2, 0, 3) gives (-1.5, 1.7,
+            // aimedPoint = head - hit. Example: head (0.5, 1.7, 0.2) with hit (2, 0, 3) gives (-1.5, 1.7,
             // -2.8).
-            Stride.Core.Mathematics.Vector3.Add(ref v30, ref HeadPosition_In, out v16);
+            Stride.Core.Mathematics.Vector3.Add(ref negatedHit, ref HeadPosition_In, out aimedPoint);
 
-            bool v104 = Jump_To_Settings_In;
             // The bool becomes the switch index: false picks the first entry (the aimed point) and
             // true picks the second (the settings point).
-            int v103 = global::System.Convert.ToInt32(v104);
+            int settingsIndex = global::System.Convert.ToInt32(Jump_To_Settings_In);
             // The pin-group spread from the last frame is passed in so the builder can reuse it
             // when the contents are unchanged. The identity checks below depend on this.
-            var v102 = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Vector3>(__pin_group_Input_In_K3HaukeOomCNV4fccZ20bU, 2);
-            v102.Add(v16);
-            v102.Add(__slot_MW8cSQh2y4SMaApeGhUqMQ__5);
-            var v101 = v102.Commit();
-            Stride.Core.Mathematics.Vector3 v19;
+            var settingsChoicesBuilder = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Vector3>(__pin_group_Input_In_K3HaukeOomCNV4fccZ20bU, 2);
+            settingsChoicesBuilder.Add(aimedPoint);
+            settingsChoicesBuilder.Add(__slot_MW8cSQh2y4SMaApeGhUqMQ);
+            var settingsChoices = settingsChoicesBuilder.Commit();
+            Stride.Core.Mathematics.Vector3 pickedPoint;
 
-            _CoreLibBasics_.Control._Operations_.Switch<Stride.Core.Mathematics.Vector3, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(v103, v101, out v19);
+            _CoreLibBasics_.Control._Operations_.Switch<Stride.Core.Mathematics.Vector3, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(settingsIndex, settingsChoices, out pickedPoint);
 
-            string v66;
-            GameSettingsData_In.GetGameState(out v66);
+            string gameState;
+            GameSettingsData_In.GetGameState(out gameState);
 
             // The game state is read every frame. A null state compares false, so it counts as not
             // running.
-            bool v109 = v66 == __slot_HNtdpzJ7T1QOCPFyytf008__7;
-            _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr v110 = __p_H06xO66U9GkPKNuyfSRyrJ;
-            bool v111; bool v112;
-            // v111 is the first edge output of TogEdge and forces a jump in the same way as the
-            // booth input. v112 is not used.
-            v110 = __p_H06xO66U9GkPKNuyfSRyrJ.Update(v109, out v111, out v112);
+            bool gameRunning = gameState == __slot_HNtdpzJ7T1QOCPFyytf008;
+            _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr runningTogEdge = __p_H06xO66U9GkPKNuyfSRyrJ;
+            bool gameStarted; bool gameStopped;
+            // gameStarted is the first edge output of TogEdge and forces a jump in the same way as
+            // the booth input. gameStopped is not used.
+            runningTogEdge = __p_H06xO66U9GkPKNuyfSRyrJ.Update(gameRunning, out gameStarted, out gameStopped);
 
-            // v59 is stored in a slot. Under an immutable context, a change in this flag alone is
-            // enough to create a new instance.
-            bool v59 = Jump_To_Booth_In || v111;
-            bool v113 = v59;
-            int v107 = global::System.Convert.ToInt32(v113);
-            var v105 = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Vector3>(__pin_group_Input_In_EXzMV1qABlTLsCKBvzekFp, 2);
-            v105.Add(v19);
-            v105.Add(__slot_JIMrqJq4d6JOpIZkUnpb8C__6);
-            var v37 = v105.Commit();
-            Stride.Core.Mathematics.Vector3 v38;
+            // jumpToBooth is stored in a slot. Under an immutable context, a change in this flag alone
+            // is enough to create a new instance.
+            bool jumpToBooth = Jump_To_Booth_In || gameStarted;
+            int boothIndex = global::System.Convert.ToInt32(jumpToBooth);
+            var boothChoicesBuilder = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Vector3>(__pin_group_Input_In_EXzMV1qABlTLsCKBvzekFp, 2);
+            boothChoicesBuilder.Add(pickedPoint);
+            boothChoicesBuilder.Add(__slot_JIMrqJq4d6JOpIZkUnpb8C);
+            var boothChoices = boothChoicesBuilder.Commit();
+            Stride.Core.Mathematics.Vector3 targetPoint;
 
             // Index 1 picks the second point, so the booth point wins over the settings point when
             // both are asked for.
-            _CoreLibBasics_.Control._Operations_.Switch<Stride.Core.Mathematics.Vector3, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(v107, v37, out v38);
+            _CoreLibBasics_.Control._Operations_.Switch<Stride.Core.Mathematics.Vector3, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(boothIndex, boothChoices, out targetPoint);
 
-            bool v60 = !v109;
+            bool notRunning = !gameRunning;
 
             // && binds tighter than ||, so this is (aimed jump and not running) or settings or
             // booth/edge. Only the aimed jump is blocked while the game runs.
-            bool v61 = v42 && v60 || v104 || v113;
+            bool doJump = rightJump && notRunning || Jump_To_Settings_In || jumpToBooth;
 
-            int v62 = 1;
-
-            _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Vector3> v39 = __p_DPxHdsqQPwTOAUz1phShvY;
-            // The held value changes only on frames where v61 is true. On other frames it keeps
+            // The held value changes only on frames where doJump is true. On other frames it keeps
             // the last sample, starting from the create-time value.
-            if (v62 != 0) { v39 = __p_DPxHdsqQPwTOAUz1phShvY.SetValue(v38, v61); }
+            _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Vector3> sampleHold = __p_DPxHdsqQPwTOAUz1phShvY.SetValue(targetPoint, doJump);
 
-            Stride.Core.Mathematics.Vector3 v40;
-            _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Vector3> v5;
+            Stride.Core.Mathematics.Vector3 heldPoint;
+            _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Vector3> sampleHoldOut;
 
-            v5 = v39.GetValue(out v40);
+            sampleHoldOut = sampleHold.GetValue(out heldPoint);
 
-            var v108 = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
-            var v33 = global::_Main_.Main.FloorJump_MtEqjHsuYsKNutvkATJUkJ.__c_I0n73tw6qgPM1sp6aHbCPE;
-            var v63 = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            Matrix v46 = default;
-            // The small marker sits on the raw hit v36, not on the clamped point, so it can show
+            var hitMarkerIdentity = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
+            var hitMarkerRotation = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            Matrix hitMarkerTransform = default;
+            // The small marker sits on the raw hitPoint, not on the clamped point, so it can show
             // outside the play box.
-            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(v108, v33, v63, v36, ref v46);
+            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(hitMarkerIdentity, __c_I0n73tw6qgPM1sp6aHbCPE, hitMarkerRotation, hitPoint, ref hitMarkerTransform);
 
-            int v64 = 1;
+            _VL_Stride_Engine_.Stride.Models.Sphere_C hitMarker = __p_S5Pq1b5z4KrNT2KaOJLAWu.SetTransformation(hitMarkerTransform);
 
-            _VL_Stride_Engine_.Stride.Models.Sphere_C v7 = __p_S5Pq1b5z4KrNT2KaOJLAWu;
-            if (v64 != 0) { v7 = __p_S5Pq1b5z4KrNT2KaOJLAWu.SetTransformation(v46); }
+            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx colorMap;
 
-            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx v13;
-
-            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> v15 = default;
+            VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4> emissiveColor = default;
             // The colour and value maps are updated before their outputs are written into the
             // Emissive node's inputs. The material built below reads this frame's shader
             // variables.
-            v13 = __p_GvvEc0iMf8CMOgAsBenCsf.Update(ref v15);
+            colorMap = __p_GvvEc0iMf8CMOgAsBenCsf.Update(ref emissiveColor);
             // Inputs[0] takes the colour and Inputs[1] takes the strength. Swapping the indices
             // would mismatch the pin types.
-            VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4>>(__p_C0csiq1JQ85MPU01fyhXt5.Inputs[0], ref v15);
+            VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4>>(__p_C0csiq1JQ85MPU01fyhXt5.Inputs[0], ref emissiveColor);
 
 
-            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu v11;
+            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu valueMap;
 
-            VL.Stride.Shaders.ShaderFX.SetVar<float> v14 = default;
-            v11 = __p_JRA8AcdM6F6NEY7EyIQxWi.Update(ref v14);
-            VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_C0csiq1JQ85MPU01fyhXt5.Inputs[1], ref v14);
+            VL.Stride.Shaders.ShaderFX.SetVar<float> emissiveStrength = default;
+            valueMap = __p_JRA8AcdM6F6NEY7EyIQxWi.Update(ref emissiveStrength);
+            VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_C0csiq1JQ85MPU01fyhXt5.Inputs[1], ref emissiveStrength);
             __p_C0csiq1JQ85MPU01fyhXt5.Update();
-            Stride.Rendering.Materials.MaterialEmissiveMapFeature v6;
+            Stride.Rendering.Materials.MaterialEmissiveMapFeature emissiveFeature;
             // This read must come after both input writes, or the emissive feature reflects only
             // part of this frame's inputs.
-            VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(__p_C0csiq1JQ85MPU01fyhXt5.Outputs[0], out v6);
-            Stride.Rendering.Materials.IMaterialEmissiveFeature v12 = v6;
+            VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Materials.MaterialEmissiveMapFeature>(__p_C0csiq1JQ85MPU01fyhXt5.Outputs[0], out emissiveFeature);
+            Stride.Rendering.Materials.IMaterialEmissiveFeature emissive = emissiveFeature;
 
-            var v65 = 1;
-
-            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT v8 = __p_IYZ3xzxLse4Oc6D23YyirQ;
-            // SetEmissive runs before v8.Update, so the material v67 already carries this frame's
+            // SetEmissive runs before pbr.Update, so markerMaterial already carries this frame's
             // emissive feature.
-            if (v65 != 0) { v8 = __p_IYZ3xzxLse4Oc6D23YyirQ.SetEmissive(v12); }
+            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT pbr = __p_IYZ3xzxLse4Oc6D23YyirQ.SetEmissive(emissive);
 
-            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT v9;
+            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT pbrOut;
 
-            Stride.Rendering.Material v67 = default;
+            Stride.Rendering.Material markerMaterial = default;
 
-            v9 = v8.Update(ref v67);
+            pbrOut = pbr.Update(ref markerMaterial);
 
-            int v68 = 1;
+            _VL_Stride_Engine_.Stride.Models.Sphere_C hitMarkerWithMaterial = hitMarker.SetMaterial(markerMaterial);
 
-            _VL_Stride_Engine_.Stride.Models.Sphere_C v69 = v7;
-            if (v68 != 0) { v69 = v7.SetMaterial(v67); }
+            // The hit marker is visible only while the right ray's last output rightShowRay is true.
+            _VL_Stride_Engine_.Stride.Models.Sphere_C hitMarkerEnabled = hitMarkerWithMaterial.SetEnabled(rightShowRay);
 
-            int v70 = 1;
+            _VL_Stride_Engine_.Stride.Models.Sphere_C hitMarkerOut;
+            Stride.Engine.Entity hitMarkerEntity = default;
 
-            _VL_Stride_Engine_.Stride.Models.Sphere_C v20 = v69;
-            // The hit marker is visible only while the right ray's last output v72 is true.
-            if (v70 != 0) { v20 = v69.SetEnabled(v72); }
-
-            _VL_Stride_Engine_.Stride.Models.Sphere_C v21;
-            Stride.Engine.Entity v22 = default;
-
-            v21 = v20.Update(ref v22);
+            hitMarkerOut = hitMarkerEnabled.Update(ref hitMarkerEntity);
 
             // A null child is passed on purpose as the fourth entry. The child list always has
             // four slots.
-            Stride.Engine.Entity v23 = null;
-            var v114 = 1;
-            var v106 = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Entity>(__pin_group_Child_In_VHf1UK0OVkxPzOSddgD2qt, 4);
+            Stride.Engine.Entity emptyChild = null;
+            var childrenBuilder = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Entity>(__pin_group_Child_In_VHf1UK0OVkxPzOSddgD2qt, 4);
             // The order is ray entity, plane, hit marker, then empty. Keeping the same order and
             // count lets the builder reuse last frame's spread.
-            v106.Add(v0);
-            v106.Add(v31);
-            v106.Add(v22);
-            v106.Add(v23);
-            var v73 = v106.Commit();
+            childrenBuilder.Add(rightControllerVis);
+            childrenBuilder.Add(planeEntity);
+            childrenBuilder.Add(hitMarkerEntity);
+            childrenBuilder.Add(emptyChild);
+            var children = childrenBuilder.Commit();
 
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm v43 = __p_VHf1UK0OVkxPzOSddgD2qt;
-            if (v114 != 0) { v43 = __p_VHf1UK0OVkxPzOSddgD2qt.SetChildren(v73); }
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm groupWithChildren = __p_VHf1UK0OVkxPzOSddgD2qt.SetChildren(children);
 
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm v44;
-            Stride.Engine.Entity v45 = default;
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm groupOut;
+            Stride.Engine.Entity groupEntity = default;
 
-            v44 = v43.Update(ref v45);
+            groupOut = groupWithChildren.Update(ref groupEntity);
 
-            var v115 = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            Matrix v47 = default;
+            var rightOffset = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            Matrix rightTransform = default;
 
             // Right controller transform with unit scale, the shared rotation and no extra
             // translation.
-            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(v71, __slot_E0ERFv68V7CNR0JCmxQUWr__8, __slot_CmztnbwxCYROkcv4zwvVIx__9, v115, ref v47);
+            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(rightRayTransform, __slot_E0ERFv68V7CNR0JCmxQUWr, __slot_CmztnbwxCYROkcv4zwvVIx, rightOffset, ref rightTransform);
 
-            // The left ray is used only for its transform v50. Its ray, hit and flags are not used
-            // here.
-            global::_Main_.Main.ControllerRay_SE1FLF7Sn9tMS8uDNDOXPs v74; global::Stride.Core.Mathematics.Ray v75; global::Stride.Engine.Entity v76; float v48; bool v49; global::Stride.Core.Mathematics.Matrix v50; bool v51; v74 = __p_NZCPx2Jeo1zLQfFhsSgM4X.Update(LeftTouchController_In, Player_Offset_Transform_In, out v75, out v76, out v48, out v49, out v50, out v51);
+            // The left ray is used only for its transform leftRayTransform. Its ray, hit and flags are
+            // not used here.
+            global::_Main_.Main.ControllerRay_SE1FLF7Sn9tMS8uDNDOXPs leftControllerRay; global::Stride.Core.Mathematics.Ray leftRay; global::Stride.Engine.Entity leftControllerVis; float leftTrigger; bool leftJump; global::Stride.Core.Mathematics.Matrix leftRayTransform; bool leftShowRay; leftControllerRay = __p_NZCPx2Jeo1zLQfFhsSgM4X.Update(LeftTouchController_In, Player_Offset_Transform_In, out leftRay, out leftControllerVis, out leftTrigger, out leftJump, out leftRayTransform, out leftShowRay);
 
-            var v116 = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            Matrix v52 = default;
+            var leftOffset = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            Matrix leftTransform = default;
 
-            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(v50, __slot_E0ERFv68V7CNR0JCmxQUWr__8, __slot_CmztnbwxCYROkcv4zwvVIx__9, v116, ref v52);
+            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(leftRayTransform, __slot_E0ERFv68V7CNR0JCmxQUWr, __slot_CmztnbwxCYROkcv4zwvVIx, leftOffset, ref leftTransform);
 
-            Stride.Core.Mathematics.Vector3 v53 = default;
+            Stride.Core.Mathematics.Vector3 cappedPoint = default;
 
             // Clamp step one: per-axis minimum against the upper corner. Example: held (5, 0, -10)
             // becomes (2.55, 0, -10).
-            _CoreLibBasics_._3D.Vector3._Operations_.Min(v40, __slot_C59MILWL5TpNjdzSLHCSLS__10, ref v53);
+            _CoreLibBasics_._3D.Vector3._Operations_.Min(heldPoint, __slot_C59MILWL5TpNjdzSLHCSLS, ref cappedPoint);
 
-            Stride.Core.Mathematics.Vector3 v34 = default;
+            Stride.Core.Mathematics.Vector3 clampedPoint = default;
 
             // Clamp step two: per-axis maximum against the lower corner. Continuing the example,
             // (2.55, 0, -10) becomes (2.55, 0.17, -4.87), which is the value sent out.
-            _CoreLibBasics_._3D.Vector3._Operations_.Max(v53, __slot_J7SfgUOR6dCNgyQFFnP5My__11, ref v34);
+            _CoreLibBasics_._3D.Vector3._Operations_.Max(cappedPoint, __slot_J7SfgUOR6dCNgyQFFnP5My, ref clampedPoint);
 
-            var v117 = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
-            var v35 = global::_Main_.Main.FloorJump_MtEqjHsuYsKNutvkATJUkJ.__c_EHO7Pgcto6AL3D5WvLOUVV;
-            var v118 = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-            Matrix v54 = default;
+            var clampedMarkerIdentity = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
+            var clampedMarkerRotation = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+            Matrix clampedMarkerTransform = default;
 
-            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(v117, v35, v118, v34, ref v54);
+            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(clampedMarkerIdentity, __c_EHO7Pgcto6AL3D5WvLOUVV, clampedMarkerRotation, clampedPoint, ref clampedMarkerTransform);
 
-            int v119 = 1;
-
-            _VL_Stride_Engine_.Stride.Models.Sphere_C v77 = __p_GFPaytfT9Q7NYzt3lrcezF;
-            if (v119 != 0) { v77 = __p_GFPaytfT9Q7NYzt3lrcezF.SetTransformation(v54); }
+            _VL_Stride_Engine_.Stride.Models.Sphere_C clampedMarker = __p_GFPaytfT9Q7NYzt3lrcezF.SetTransformation(clampedMarkerTransform);
 
             // The clamped-point marker is always disabled. It is still updated and grouped, so
             // only its visibility is off.
-            bool v32 = false;
+            bool clampedMarkerVisible = false;
 
-            int v120 = 1;
+            _VL_Stride_Engine_.Stride.Models.Sphere_C clampedMarkerEnabled = clampedMarker.SetEnabled(clampedMarkerVisible);
 
-            _VL_Stride_Engine_.Stride.Models.Sphere_C v78 = v77;
-            if (v120 != 0) { v78 = v77.SetEnabled(v32); }
+            _VL_Stride_Engine_.Stride.Models.Sphere_C clampedMarkerOut;
+            Stride.Engine.Entity clampedMarkerEntity = default;
 
-            _VL_Stride_Engine_.Stride.Models.Sphere_C v28b;
-            Stride.Engine.Entity v79 = default;
+            clampedMarkerOut = clampedMarkerEnabled.Update(ref clampedMarkerEntity);
 
-            v28b = v78.Update(ref v79);
-
-            var v121 = 1;
-            var v80 = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Entity>(__pin_group_Child_In_FjXW1KqrRb3L47oJh9EPtq, 2);
+            var outerChildrenBuilder = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Entity>(__pin_group_Child_In_FjXW1KqrRb3L47oJh9EPtq, 2);
             // The outer group nests the first group's entity with the clamped marker. Output_Out
             // is this outer entity.
-            v80.Add(v45);
-            v80.Add(v79);
-            var v81 = v80.Commit();
+            outerChildrenBuilder.Add(groupEntity);
+            outerChildrenBuilder.Add(clampedMarkerEntity);
+            var outerChildren = outerChildrenBuilder.Commit();
 
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm v55 = __p_FjXW1KqrRb3L47oJh9EPtq;
-            if (v121 != 0) { v55 = __p_FjXW1KqrRb3L47oJh9EPtq.SetChildren(v81); }
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm outerGroupWithChildren = __p_FjXW1KqrRb3L47oJh9EPtq.SetChildren(outerChildren);
 
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm v56;
-            Stride.Engine.Entity v57 = default;
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm outerGroupOut;
+            Stride.Engine.Entity outerGroupEntity = default;
 
-            v56 = v55.Update(ref v57);
+            outerGroupOut = outerGroupWithChildren.Update(ref outerGroupEntity);
 
-            var v122 = true;
+            var fallbackColorFlag1 = true;
             // Fallback emissive strength. It is applied after this frame's material was built, so
             // the returned map nodes carry it into the next Update.
-            float v123 = 4.49f;
-            bool v58 = false;
+            float fallbackStrength = 4.49f;
+            bool fallbackColorFlag2 = false;
 
-            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu v82 = v11;
-            int v124 = 1;
-            if (v124 != 0) { v82 = v11.SetFallbackValue(v123); }
-
-            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx v83 = v13;
-            var v125 = 1;
+            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu valueMapOut = valueMap.SetFallbackValue(fallbackStrength);
 
             // Fallback emissive colour. Like the strength, it reaches the material only from the
             // next frame.
-            if (v125 != 0) { v83 = v13.SetFallbackColor(__slot_CEVBKiPxOcmMsUQGgsrEZO__12, v122, v58); }
+            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx colorMapOut = colorMap.SetFallbackColor(__slot_CEVBKiPxOcmMsUQGgsrEZO, fallbackColorFlag1, fallbackColorFlag2);
 
 
 
-            Output_Out = v57;
-            Intersection_Pos_Out = v34;
-            Right_Transform_Out = v47;
-            Left_Transform_Out = v52;
+
+            Output_Out = outerGroupEntity;
+            Intersection_Pos_Out = clampedPoint;
+            Right_Transform_Out = rightTransform;
+            Left_Transform_Out = leftTransform;
             var instance = this;
             // In an immutable context this instance is left untouched. A copy is returned as soon
             // as any stored node, spread or slot differs by reference or value.
             if (this.__GetContext__().IsImmutable)
             {
-                if ((object)v17 == (object)this.__p_J78lY6fAZ8nMwiB24D9AWW && (object)v4 == (object)this.__p_KDawTCDIpVhM5OZmRgYteP && Jump_To_Settings_In == this.__slot_Og4tckj1MCUOq3VkAtZ9W6 && (object)v101 == (object)this.__pin_group_Input_In_K3HaukeOomCNV4fccZ20bU && (object)v110 == (object)this.__p_H06xO66U9GkPKNuyfSRyrJ && v59 == this.__slot_Uit19OyPMSOLo91CrLeWXY && (object)v37 == (object)this.__pin_group_Input_In_EXzMV1qABlTLsCKBvzekFp && (object)v5 == (object)this.__p_DPxHdsqQPwTOAUz1phShvY && (object)v21 == (object)this.__p_S5Pq1b5z4KrNT2KaOJLAWu && (object)v83 == (object)this.__p_GvvEc0iMf8CMOgAsBenCsf && (object)__p_C0csiq1JQ85MPU01fyhXt5 == (object)this.__p_C0csiq1JQ85MPU01fyhXt5 && (object)v82 == (object)this.__p_JRA8AcdM6F6NEY7EyIQxWi && (object)v9 == (object)this.__p_IYZ3xzxLse4Oc6D23YyirQ && v36 == this.__slot_V1bIIQ4ute4LlXignkbIgx && (object)v73 == (object)this.__pin_group_Child_In_VHf1UK0OVkxPzOSddgD2qt && (object)v44 == (object)this.__p_VHf1UK0OVkxPzOSddgD2qt && (object)v74 == (object)this.__p_NZCPx2Jeo1zLQfFhsSgM4X && (object)v28b == (object)this.__p_GFPaytfT9Q7NYzt3lrcezF && (object)v81 == (object)this.__pin_group_Child_In_FjXW1KqrRb3L47oJh9EPtq && (object)v56 == (object)this.__p_FjXW1KqrRb3L47oJh9EPtq && v40 == this.__slot_OP8IiVgY6JZMs8bkQuVJvK)
+                if ((object)rightControllerRay == (object)this.__p_J78lY6fAZ8nMwiB24D9AWW && (object)planeModelOut == (object)this.__p_KDawTCDIpVhM5OZmRgYteP && Jump_To_Settings_In == this.__slot_Og4tckj1MCUOq3VkAtZ9W6 && (object)settingsChoices == (object)this.__pin_group_Input_In_K3HaukeOomCNV4fccZ20bU && (object)runningTogEdge == (object)this.__p_H06xO66U9GkPKNuyfSRyrJ && jumpToBooth == this.__slot_Uit19OyPMSOLo91CrLeWXY && (object)boothChoices == (object)this.__pin_group_Input_In_EXzMV1qABlTLsCKBvzekFp && (object)sampleHoldOut == (object)this.__p_DPxHdsqQPwTOAUz1phShvY && (object)hitMarkerOut == (object)this.__p_S5Pq1b5z4KrNT2KaOJLAWu && (object)colorMapOut == (object)this.__p_GvvEc0iMf8CMOgAsBenCsf && (object)__p_C0csiq1JQ85MPU01fyhXt5 == (object)this.__p_C0csiq1JQ85MPU01fyhXt5 && (object)valueMapOut == (object)this.__p_JRA8AcdM6F6NEY7EyIQxWi && (object)pbrOut == (object)this.__p_IYZ3xzxLse4Oc6D23YyirQ && hitPoint == this.__slot_V1bIIQ4ute4LlXignkbIgx && (object)children == (object)this.__pin_group_Child_In_VHf1UK0OVkxPzOSddgD2qt && (object)groupOut == (object)this.__p_VHf1UK0OVkxPzOSddgD2qt && (object)leftControllerRay == (object)this.__p_NZCPx2Jeo1zLQfFhsSgM4X && (object)clampedMarkerOut == (object)this.__p_GFPaytfT9Q7NYzt3lrcezF && (object)outerChildren == (object)this.__pin_group_Child_In_FjXW1KqrRb3L47oJh9EPtq && (object)outerGroupOut == (object)this.__p_FjXW1KqrRb3L47oJh9EPtq && heldPoint == this.__slot_OP8IiVgY6JZMs8bkQuVJvK)
                 {
                     instance = this;
                 }
                 else
                 {
                     instance = new FloorJump_MtEqjHsuYsKNutvkATJUkJ(this);
-                    instance.__p_J78lY6fAZ8nMwiB24D9AWW = v17; instance.__p_KDawTCDIpVhM5OZmRgYteP = v4; instance.__slot_Og4tckj1MCUOq3VkAtZ9W6 = Jump_To_Settings_In; instance.__pin_group_Input_In_K3HaukeOomCNV4fccZ20bU = v101; instance.__p_H06xO66U9GkPKNuyfSRyrJ = v110; instance.__slot_Uit19OyPMSOLo91CrLeWXY = v59; instance.__pin_group_Input_In_EXzMV1qABlTLsCKBvzekFp = v37; instance.__p_DPxHdsqQPwTOAUz1phShvY = v5; instance.__p_S5Pq1b5z4KrNT2KaOJLAWu = v21; instance.__p_GvvEc0iMf8CMOgAsBenCsf = v83; instance.__p_C0csiq1JQ85MPU01fyhXt5 = __p_C0csiq1JQ85MPU01fyhXt5; instance.__p_JRA8AcdM6F6NEY7EyIQxWi = v82; instance.__p_IYZ3xzxLse4Oc6D23YyirQ = v9; instance.__slot_V1bIIQ4ute4LlXignkbIgx = v36; instance.__pin_group_Child_In_VHf1UK0OVkxPzOSddgD2qt = v73; instance.__p_VHf1UK0OVkxPzOSddgD2qt = v44; instance.__p_NZCPx2Jeo1zLQfFhsSgM4X = v74; instance.__p_GFPaytfT9Q7NYzt3lrcezF = v28b; instance.__pin_group_Child_In_FjXW1KqrRb3L47oJh9EPtq = v81; instance.__p_FjXW1KqrRb3L47oJh9EPtq = v56; instance.__slot_OP8IiVgY6JZMs8bkQuVJvK = v40;
+                    instance.__p_J78lY6fAZ8nMwiB24D9AWW = rightControllerRay; instance.__p_KDawTCDIpVhM5OZmRgYteP = planeModelOut; instance.__slot_Og4tckj1MCUOq3VkAtZ9W6 = Jump_To_Settings_In; instance.__pin_group_Input_In_K3HaukeOomCNV4fccZ20bU = settingsChoices; instance.__p_H06xO66U9GkPKNuyfSRyrJ = runningTogEdge; instance.__slot_Uit19OyPMSOLo91CrLeWXY = jumpToBooth; instance.__pin_group_Input_In_EXzMV1qABlTLsCKBvzekFp = boothChoices; instance.__p_DPxHdsqQPwTOAUz1phShvY = sampleHoldOut; instance.__p_S5Pq1b5z4KrNT2KaOJLAWu = hitMarkerOut; instance.__p_GvvEc0iMf8CMOgAsBenCsf = colorMapOut; instance.__p_C0csiq1JQ85MPU01fyhXt5 = __p_C0csiq1JQ85MPU01fyhXt5; instance.__p_JRA8AcdM6F6NEY7EyIQxWi = valueMapOut; instance.__p_IYZ3xzxLse4Oc6D23YyirQ = pbrOut; instance.__slot_V1bIIQ4ute4LlXignkbIgx = hitPoint; instance.__pin_group_Child_In_VHf1UK0OVkxPzOSddgD2qt = children; instance.__p_VHf1UK0OVkxPzOSddgD2qt = groupOut; instance.__p_NZCPx2Jeo1zLQfFhsSgM4X = leftControllerRay; instance.__p_GFPaytfT9Q7NYzt3lrcezF = clampedMarkerOut; instance.__pin_group_Child_In_FjXW1KqrRb3L47oJh9EPtq = outerChildren; instance.__p_FjXW1KqrRb3L47oJh9EPtq = outerGroupOut; instance.__slot_OP8IiVgY6JZMs8bkQuVJvK = heldPoint;
                 }
             }
             else
             {
                 // In a mutable context every field is overwritten in place and this same instance
                 // is returned.
-                this.__p_J78lY6fAZ8nMwiB24D9AWW = v17;
-                this.__p_KDawTCDIpVhM5OZmRgYteP = v4;
+                this.__p_J78lY6fAZ8nMwiB24D9AWW = rightControllerRay;
+                this.__p_KDawTCDIpVhM5OZmRgYteP = planeModelOut;
                 this.__slot_Og4tckj1MCUOq3VkAtZ9W6 = Jump_To_Settings_In;
-                this.__pin_group_Input_In_K3HaukeOomCNV4fccZ20bU = v101;
-                this.__p_H06xO66U9GkPKNuyfSRyrJ = v110;
-                this.__slot_Uit19OyPMSOLo91CrLeWXY = v59;
-                this.__pin_group_Input_In_EXzMV1qABlTLsCKBvzekFp = v37;
-                this.__p_DPxHdsqQPwTOAUz1phShvY = v5;
-                this.__p_S5Pq1b5z4KrNT2KaOJLAWu = v21;
-                this.__p_GvvEc0iMf8CMOgAsBenCsf = v83;
+                this.__pin_group_Input_In_K3HaukeOomCNV4fccZ20bU = settingsChoices;
+                this.__p_H06xO66U9GkPKNuyfSRyrJ = runningTogEdge;
+                this.__slot_Uit19OyPMSOLo91CrLeWXY = jumpToBooth;
+                this.__pin_group_Input_In_EXzMV1qABlTLsCKBvzekFp = boothChoices;
+                this.__p_DPxHdsqQPwTOAUz1phShvY = sampleHoldOut;
+                this.__p_S5Pq1b5z4KrNT2KaOJLAWu = hitMarkerOut;
+                this.__p_GvvEc0iMf8CMOgAsBenCsf = colorMapOut;
                 this.__p_C0csiq1JQ85MPU01fyhXt5 = __p_C0csiq1JQ85MPU01fyhXt5;
-                this.__p_JRA8AcdM6F6NEY7EyIQxWi = v82;
-                this.__p_IYZ3xzxLse4Oc6D23YyirQ = v9;
-                this.__slot_V1bIIQ4ute4LlXignkbIgx = v36;
-                this.__pin_group_Child_In_VHf1UK0OVkxPzOSddgD2qt = v73;
-                this.__p_VHf1UK0OVkxPzOSddgD2qt = v44;
-                this.__p_NZCPx2Jeo1zLQfFhsSgM4X = v74;
-                this.__p_GFPaytfT9Q7NYzt3lrcezF = v28b;
-                this.__pin_group_Child_In_FjXW1KqrRb3L47oJh9EPtq = v81;
-                this.__p_FjXW1KqrRb3L47oJh9EPtq = v56;
-                this.__slot_OP8IiVgY6JZMs8bkQuVJvK = v40;
+                this.__p_JRA8AcdM6F6NEY7EyIQxWi = valueMapOut;
+                this.__p_IYZ3xzxLse4Oc6D23YyirQ = pbrOut;
+                this.__slot_V1bIIQ4ute4LlXignkbIgx = hitPoint;
+                this.__pin_group_Child_In_VHf1UK0OVkxPzOSddgD2qt = children;
+                this.__p_VHf1UK0OVkxPzOSddgD2qt = groupOut;
+                this.__p_NZCPx2Jeo1zLQfFhsSgM4X = leftControllerRay;
+                this.__p_GFPaytfT9Q7NYzt3lrcezF = clampedMarkerOut;
+                this.__pin_group_Child_In_FjXW1KqrRb3L47oJh9EPtq = outerChildren;
+                this.__p_FjXW1KqrRb3L47oJh9EPtq = outerGroupOut;
+                this.__slot_OP8IiVgY6JZMs8bkQuVJvK = heldPoint;
             }
             return instance;
         }
@@ -532,7 +483,6 @@ namespace _Main_.Main
         public FloorJump_MtEqjHsuYsKNutvkATJUkJ __Create__(NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __slot_Uq1hVGnfPKhLSNk7uMuhbr__1 = __slot_Uq1hVGnfPKhLSNk7uMuhbr;
             __slot_V1bIIQ4ute4LlXignkbIgx = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
             __slot_Og4tckj1MCUOq3VkAtZ9W6 = false;
             __slot_Uit19OyPMSOLo91CrLeWXY = false;
@@ -549,7 +499,7 @@ namespace _Main_.Main
             __p_J78lY6fAZ8nMwiB24D9AWW = v3;
             // The sample-and-hold is created with its start value, which is what the node outputs
             // until the first jump.
-            var v4 = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Vector3>.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DPfDmmgYWvTDTJz6ehFujQ", 2711u), __slot_Uq1hVGnfPKhLSNk7uMuhbr__1);
+            var v4 = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<Vector3>.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DPfDmmgYWvTDTJz6ehFujQ", 2711u), __slot_Uq1hVGnfPKhLSNk7uMuhbr);
             __p_DPxHdsqQPwTOAUz1phShvY = v4;
             var v5 = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "VHh3HX4LLbzMcOVgulH7kr", 2716u));
             __p_VHf1UK0OVkxPzOSddgD2qt = v5;
