@@ -256,7 +256,7 @@ namespace _Main_.Main
         /// </summary>
         public DeckenLampen_JfJ5HVnrWNTLhmoZD4m2nc Update(float Licht_An_In, out Stride.Engine.Entity Entity_Out)
         {
-        var Licht_Aus_In = __slot_V79uqRn13V1Llh1bTjRpX9;
+        var Path_In = __slot_V79uqRn13V1Llh1bTjRpX9;
         var Position_In = __slot_TEGYJuVBGitMsXhVStEWGo;
         var Licht_Soft_In = __slot_NW72s3kZHbMPkq7WPT0TMW;
         var From_In = __slot_S0RzWZsNEQcLjw0ObjzSY5;
@@ -270,7 +270,7 @@ namespace _Main_.Main
         var On_In = true;
         // The model file is loaded from the assets path with scale 1, the position slot (0, 0, 0),
         // On set to true and the soft flag false.
-        var _FileModel = __p_TdgWmRChnh5PVUTBIR2XUA.Update(Licht_Aus_In, Skalierung_In, Position_In, On_In, Licht_Soft_In, out var Model_Out, out var Status_Out, out var Status_Out1);
+        var _FileModel = __p_TdgWmRChnh5PVUTBIR2XUA.Update(Path_In, Skalierung_In, Position_In, On_In, Licht_Soft_In, out var Model_Out, out var Status_Out, out var Status_Out1);
         // IsAssigned_Out is false while the model output is unset, which routes the model around
         // the material step below.
         VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned(Model_Out, out var IsAssigned_Out, out var IsAssigned_Out1);
@@ -550,7 +550,7 @@ namespace _Main_.Main
         var _InstancingComponent2 = _SetModelTransformUsage1.GetComponent(ref _InstancingComponent3);
         var _SetEntities = __p_McAEZwpsU37PetbG4CC9EB.SetEntities(_spread2);
         Stride.Engine.Entity Entity_Out3 = default(Stride.Engine.Entity);
-        var _Group_Spectral_OrFKGqkce2jOmqneI85BeX = _SetEntities.Update(ref Entity_Out3);
+        var _Group_Spectral = _SetEntities.Update(ref Entity_Out3);
         var _Sphere_C = __p_UffVe1ZlhxhMKjlCmV2yXD.SetIsShadowCaster(false);
         var _SpreadBuilder4 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(__pin_group_Input_In_R7jT83hSuemOggob2QJ0pd, 1);
         _SpreadBuilder4.Add(_InstancingComponent3);
@@ -574,7 +574,6 @@ namespace _Main_.Main
         Stride.Engine.Entity Entity = default;
         var _Group = _SetChildren.Update(ref Entity);
         Entity_Out = Entity;
-        var __currentDeckenLampen_JfJ5HVnrWNTLhmoZD4m2nc = this;
         // In an immutable context the same instance is returned when every part kept its identity.
         // Otherwise a copy carries the new parts and the current instance is left untouched. In a
         // mutable context the fields are overwritten in place.
@@ -591,12 +590,12 @@ namespace _Main_.Main
             && _InstancingComponent == __p_Hl8721jcnQXLqtKTDT8p8I
             && _spread3 == __pin_group_Input_In_Fc7HDdM865WMz2bjfsjA5Y
             && _InstancingComponent2 == __p_MLKcS0Q61FIN067dZsHtJ1
-            && _Group_Spectral_OrFKGqkce2jOmqneI85BeX == __p_McAEZwpsU37PetbG4CC9EB
+            && _Group_Spectral == __p_McAEZwpsU37PetbG4CC9EB
             && _Sphere_C1 == __p_UffVe1ZlhxhMKjlCmV2yXD
             && _spread4 == __pin_group_Input_In_R7jT83hSuemOggob2QJ0pd
             && _spread5 == __pin_group_Child_In_SQ5JK9fmYgMMTIhOAsZ1L5
             && _Group == __p_SQ5JK9fmYgMMTIhOAsZ1L5)
-                return __currentDeckenLampen_JfJ5HVnrWNTLhmoZD4m2nc;
+                return this;
             return new DeckenLampen_JfJ5HVnrWNTLhmoZD4m2nc(this) { 
                 __p_HmKPVPfOgWZNov0P4ECWVZ = _Damper, 
                 __p_TdgWmRChnh5PVUTBIR2XUA = _FileModel, 
@@ -609,7 +608,7 @@ namespace _Main_.Main
                 __p_Hl8721jcnQXLqtKTDT8p8I = _InstancingComponent, 
                 __pin_group_Input_In_Fc7HDdM865WMz2bjfsjA5Y = _spread3, 
                 __p_MLKcS0Q61FIN067dZsHtJ1 = _InstancingComponent2, 
-                __p_McAEZwpsU37PetbG4CC9EB = _Group_Spectral_OrFKGqkce2jOmqneI85BeX, 
+                __p_McAEZwpsU37PetbG4CC9EB = _Group_Spectral, 
                 __p_UffVe1ZlhxhMKjlCmV2yXD = _Sphere_C1, 
                 __pin_group_Input_In_R7jT83hSuemOggob2QJ0pd = _spread4, 
                 __pin_group_Child_In_SQ5JK9fmYgMMTIhOAsZ1L5 = _spread5, 
@@ -629,12 +628,12 @@ namespace _Main_.Main
             this.__p_Hl8721jcnQXLqtKTDT8p8I = _InstancingComponent;
             this.__pin_group_Input_In_Fc7HDdM865WMz2bjfsjA5Y = _spread3;
             this.__p_MLKcS0Q61FIN067dZsHtJ1 = _InstancingComponent2;
-            this.__p_McAEZwpsU37PetbG4CC9EB = _Group_Spectral_OrFKGqkce2jOmqneI85BeX;
+            this.__p_McAEZwpsU37PetbG4CC9EB = _Group_Spectral;
             this.__p_UffVe1ZlhxhMKjlCmV2yXD = _Sphere_C1;
             this.__pin_group_Input_In_R7jT83hSuemOggob2QJ0pd = _spread4;
             this.__pin_group_Child_In_SQ5JK9fmYgMMTIhOAsZ1L5 = _spread5;
             this.__p_SQ5JK9fmYgMMTIhOAsZ1L5 = _Group;
-            return __currentDeckenLampen_JfJ5HVnrWNTLhmoZD4m2nc;
+            return this;
         }
         }
         #endregion
@@ -708,7 +707,6 @@ namespace _Main_.Main
         /// </summary>
         internal DeckenLampen_JfJ5HVnrWNTLhmoZD4m2nc __WITH__(_VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z __p_HmKPVPfOgWZNov0P4ECWVZ, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ __p_TdgWmRChnh5PVUTBIR2XUA, object __if_QCaYJgtz9HkOpieW3qXvkp, _VL_Stride_Engine_.Stride.Models.ModelEntity_C __p_HPzTwu4X65DNWc7MllfZzM, VL.Lib.Runtime.ImmutableLifetimeManager __loop_VrXF1bJMvMaMoFQ1T4TX6w, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> __cp_NzthmmCPMuGQYzNuLirlvU, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> __cp_O4Ggv6L0ICYMzTxoQAKb8u, VL.Lib.Collections.Spread<Stride.Engine.Entity> __cp_ARcIpQQsxjtNCP9OpvYhAy, _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r __p_Hl8721jcnQXLqtKTDT8p8I, VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> __pin_group_Input_In_Fc7HDdM865WMz2bjfsjA5Y, _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r __p_MLKcS0Q61FIN067dZsHtJ1, _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX __p_McAEZwpsU37PetbG4CC9EB, _VL_Stride_Engine_.Stride.Models.Sphere_C __p_UffVe1ZlhxhMKjlCmV2yXD, VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> __pin_group_Input_In_R7jT83hSuemOggob2QJ0pd, _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __p_SQ5JK9fmYgMMTIhOAsZ1L5, VL.Lib.Collections.Spread<Stride.Engine.Entity> __pin_group_Child_In_SQ5JK9fmYgMMTIhOAsZ1L5)
         {
-            var __currentDeckenLampen_JfJ5HVnrWNTLhmoZD4m2nc = this;
             if (this.__GetContext__().IsImmutable)
             {
                 if (__p_HmKPVPfOgWZNov0P4ECWVZ == this.__p_HmKPVPfOgWZNov0P4ECWVZ
@@ -727,7 +725,7 @@ namespace _Main_.Main
                 && __pin_group_Input_In_R7jT83hSuemOggob2QJ0pd == this.__pin_group_Input_In_R7jT83hSuemOggob2QJ0pd
                 && __p_SQ5JK9fmYgMMTIhOAsZ1L5 == this.__p_SQ5JK9fmYgMMTIhOAsZ1L5
                 && __pin_group_Child_In_SQ5JK9fmYgMMTIhOAsZ1L5 == this.__pin_group_Child_In_SQ5JK9fmYgMMTIhOAsZ1L5)
-                    return __currentDeckenLampen_JfJ5HVnrWNTLhmoZD4m2nc;
+                    return this;
                 return new DeckenLampen_JfJ5HVnrWNTLhmoZD4m2nc(this) { 
                     __p_HmKPVPfOgWZNov0P4ECWVZ = __p_HmKPVPfOgWZNov0P4ECWVZ, 
                     __p_TdgWmRChnh5PVUTBIR2XUA = __p_TdgWmRChnh5PVUTBIR2XUA, 
@@ -765,7 +763,7 @@ namespace _Main_.Main
                 this.__pin_group_Input_In_R7jT83hSuemOggob2QJ0pd = __pin_group_Input_In_R7jT83hSuemOggob2QJ0pd;
                 this.__p_SQ5JK9fmYgMMTIhOAsZ1L5 = __p_SQ5JK9fmYgMMTIhOAsZ1L5;
                 this.__pin_group_Child_In_SQ5JK9fmYgMMTIhOAsZ1L5 = __pin_group_Child_In_SQ5JK9fmYgMMTIhOAsZ1L5;
-                return __currentDeckenLampen_JfJ5HVnrWNTLhmoZD4m2nc;
+                return this;
             }
         }
         #endregion
