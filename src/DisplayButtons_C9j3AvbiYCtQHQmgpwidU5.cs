@@ -246,7 +246,7 @@ namespace _Main_.Main
                         // The first time an index is seen, a new region is made for it. Once the
                         // iterator is committed, regions beyond the current button count are
                         // dropped.
-                        lifetimeIterator.Add((object)(region = new __KmCAXMcCWIJNM78l6t5sZk()));
+                        lifetimeIterator.Add(region = new __KmCAXMcCWIJNM78l6t5sZk());
                     }
 
                     bool isReplacing = false;
@@ -268,7 +268,7 @@ namespace _Main_.Main
                     {
                         // State is kept per cache region. It is null the first time, and then the
                         // two dampers are created with their own clocks and sub-contexts.
-                        __DBnPLF9V7OyOi6trme72bc state = VL.Core.CompilationHelper.Restore<__DBnPLF9V7OyOi6trme72bc>((object)cacheManager.State, base.__GetContext__());
+                        __DBnPLF9V7OyOi6trme72bc state = VL.Core.CompilationHelper.Restore<__DBnPLF9V7OyOi6trme72bc>(cacheManager.State, base.__GetContext__());
                         if (state == null)
                         {
                             state = new __DBnPLF9V7OyOi6trme72bc()
@@ -297,7 +297,7 @@ namespace _Main_.Main
                         entity.GetComponents(out components);
 
                         System.Collections.Generic.IEnumerable<HoverComponent_C> hoverComponents;
-                        _VL_Collections_.Collections.Sequence._Operations_.OfType<HoverComponent_C>((System.Collections.IEnumerable)components, out hoverComponents);
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<HoverComponent_C>(components, out hoverComponents);
                         HoverComponent_C hoverComponent;
                         // If the entity has no hover component, a default one is used in its
                         // place. Neither the hover nor the active state is then assumed.
@@ -311,7 +311,7 @@ namespace _Main_.Main
                         int hoverIndex = System.Convert.ToInt32(isHovered);
 
                         System.Collections.Generic.IEnumerable<ColorComponent_C> colorComponents;
-                        _VL_Collections_.Collections.Sequence._Operations_.OfType<ColorComponent_C>((System.Collections.IEnumerable)components, out colorComponents);
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<ColorComponent_C>(components, out colorComponents);
                         ColorComponent_C colorComponent;
                         _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<System.Collections.Generic.IEnumerable<ColorComponent_C>, ColorComponent_C>(colorComponents, ColorComponent_C.CreateDefault(), out System.Collections.Generic.IEnumerable<ColorComponent_C> _, out colorComponent);
                         Stride.Core.Mathematics.Color4 baseColor;
@@ -368,7 +368,7 @@ namespace _Main_.Main
                         _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z glowDamper = state.__p_CGkMrH0Br3zQO4AaSLK957.Update(targetGlow, 1f, false, false, false, out glow, out float _, out float _, out _VL_Animation_.Animation.Functions.OscillatorFunction_C<float> _, out bool _);
 
                         System.Collections.Generic.IEnumerable<BoundsComponent_C> boundsComponents;
-                        _VL_Collections_.Collections.Sequence._Operations_.OfType<BoundsComponent_C>((System.Collections.IEnumerable)components, out boundsComponents);
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<BoundsComponent_C>(components, out boundsComponents);
                         BoundsComponent_C boundsComponent;
                         // If the entity has no bounds component, default bounds are used. The
                         // size, rotation and position then come from that default.
@@ -402,7 +402,7 @@ namespace _Main_.Main
                         _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), ringScale, ringRotation, ringPosition, ref ringTransform);
 
                         System.Collections.Generic.IEnumerable<ButtonComponent_C> buttonComponents;
-                        _VL_Collections_.Collections.Sequence._Operations_.OfType<ButtonComponent_C>((System.Collections.IEnumerable)components, out buttonComponents);
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<ButtonComponent_C>(components, out buttonComponents);
                         ButtonComponent_C buttonComponent;
                         // The press flag is read from the entity's first ButtonComponent_C, not
                         // from the loop variable itself. These are the same only when the entity
@@ -469,7 +469,7 @@ namespace _Main_.Main
                         cacheOutput = new System.ValueTuple<Stride.Core.Mathematics.Color4, float, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>(buttonColor, glow, ringTransform, capTransform, boundsTransform);
 
                         //Update the state store in the cache region. Note that we pass along whether we are currently replacing an existing vlobject.
-                        cacheManager = cacheManager.Update(cacheInput, base.__GetContext__().IsImmutable, isReplacing, (object)state, cacheOutput);
+                        cacheManager = cacheManager.Update(cacheInput, base.__GetContext__().IsImmutable, isReplacing, state, cacheOutput);
                     }
                     else
                     {
@@ -496,7 +496,7 @@ namespace _Main_.Main
 
                     // This must run once for each button, after any replacement of the region.
                     // Otherwise the iterator would keep the old region at this index.
-                    lifetimeIterator.Update((object)region);
+                    lifetimeIterator.Update(region);
 
                     // These five builders are filled in the same order for each button. That keeps
                     // the same index pointing to the same button in every spread.
@@ -530,7 +530,7 @@ namespace _Main_.Main
             // If the cap file did not load, the material stage is skipped and the model is used
             // without the per-instance colour and glow. The material state kept from earlier stays
             // as it was.
-            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned((object)capModel, out hasCapModel, out bool _);
+            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned(capModel, out hasCapModel, out bool _);
 
             __GJCuZ4k6QFdM3qkFilV3QE materialState = VL.Core.CompilationHelper.Restore<__GJCuZ4k6QFdM3qkFilV3QE>(this.__if_DnlJGaSPIb8Oes4bCGAwlF, base.__GetContext__());
 
@@ -654,7 +654,7 @@ namespace _Main_.Main
             var capInstancingOut = capInstancingSpread.GetComponent(ref capInstancing);
 
             var capComponentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(__pin_group_Input_In_SidAmLdL2syNwtqMAkMwW6, 1);
-            capComponentBuilder.Add((Stride.Engine.EntityComponent)capInstancing);
+            capComponentBuilder.Add(capInstancing);
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> capComponentInput = capComponentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> capComponents;
             _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(capComponentInput, out capComponents);
@@ -681,7 +681,7 @@ namespace _Main_.Main
             var boxNoShadow = boxWithMaterial.SetIsShadowCaster(false);
 
             var boxComponentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(__pin_group_Input_In_KeCP2eU2rHWNZhSpVNyjws, 1);
-            boxComponentBuilder.Add((Stride.Engine.EntityComponent)boxInstancing);
+            boxComponentBuilder.Add(boxInstancing);
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> boxComponentInput = boxComponentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> boxComponents;
             _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(boxComponentInput, out boxComponents);
@@ -713,7 +713,7 @@ namespace _Main_.Main
             var ringModelEntityWithMaterial = ringModelEntity.SetMaterial(ringMaterial);
 
             var ringComponentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.EntityComponent>(__pin_group_Input_In_LcelpAy6L1vN5RYori1buG, 1);
-            ringComponentBuilder.Add((Stride.Engine.EntityComponent)ringInstancing);
+            ringComponentBuilder.Add(ringInstancing);
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> ringComponentInput = ringComponentBuilder.Commit();
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> ringComponents;
             _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(ringComponentInput, out ringComponents);
