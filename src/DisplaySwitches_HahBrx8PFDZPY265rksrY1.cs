@@ -268,8 +268,7 @@ namespace _Main_.Main
                         // 1.74 on all three axes, so the bounds height and depth do not affect the
                         // knob size.
                         var knobScale = boundsWidth * knobScaleFactor;
-                        var uniformScale = knobScale;
-                        var knobScaleVector = new Stride.Core.Mathematics.Vector3(uniformScale, uniformScale, uniformScale);
+                        var knobScaleVector = new Stride.Core.Mathematics.Vector3(knobScale, knobScale, knobScale);
                         var identity = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
                         var noRotation = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
                         // The plate matrix carries scale and position but no rotation. The knob
@@ -294,9 +293,8 @@ namespace _Main_.Main
                         var tiltZ = 0F;
                         // Tilt acts only about X; Y and Z stay 0.
                         var tiltVector = new Stride.Core.Mathematics.Vector3(tilt, tiltY, tiltZ);
-                        var rotation = tiltVector;
                         // Rotates the plate matrix by the tilt vector to give the knob matrix.
-                        _CoreLibBasics_._3D.Transform._Operations_.Rotate(plateTransform, rotation, ref knobTransform);
+                        _CoreLibBasics_._3D.Transform._Operations_.Rotate(plateTransform, tiltVector, ref knobTransform);
                         // In an immutable context the state is copied only when a stored value
                         // differs. Otherwise the same instance is kept, so reference checks
                         // further up see no change.
@@ -414,31 +412,22 @@ namespace _Main_.Main
                     var __node7 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(__sctx7);
                     materialsState.__p_PwkxdR1dcHgNdhSbyxbLoT = __node7;
                     var __sctx13 = base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GC5IxZuOc1GYQLlSXl2zNw", 62693);
-                    var __local__p_CcdIEfIkk3kskKqygIopmj = "";
-                    var __local__p_Fw0NRjlnuHGRGFIwkmEiJP = default(float);
-                    var __node13 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx13, __local__p_CcdIEfIkk3kskKqygIopmj, __local__p_Fw0NRjlnuHGRGFIwkmEiJP);
+                    var __node13 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx13, "", 0f);
                     materialsState.__p_GC0CqIwDw2SLZBrXUj1tDz = __node13;
                     var __sctx16 = base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "B9bRQJ8LUjXSqwEQKrkeO0", 62706);
-                    var __local__p_Hc0OeHrhB8KLKzgedETGPf = "";
-                    var __local__p_Tr4XRlNLbdb7AE3m2oBVK7 = default(float);
-                    var __node16 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx16, __local__p_Hc0OeHrhB8KLKzgedETGPf, __local__p_Tr4XRlNLbdb7AE3m2oBVK7);
+                    var __node16 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx16, "", 0f);
                     materialsState.__p_B9oBRN4IMsRNmjIUVcnkF7 = __node16;
                     var __sctx19 = base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KkdtnCJqQn0Gfx6OgNrITc", 62722);
-                    var __local__p_HqdNMePOviFPjqH9Z38wAy = "";
-                    var __node19 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorIn_FJoAunb6ndhPhaVQtnyUOJ.Create(__sctx19, __local__p_HqdNMePOviFPjqH9Z38wAy);
+                    var __node19 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorIn_FJoAunb6ndhPhaVQtnyUOJ.Create(__sctx19, "");
                     materialsState.__p_KkmleNQzUl5Lew9UvHtENx = __node19;
                     var __sctx22 = base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FOuWk8miTGtXmXebmmCy1q", 62761);
                     var __node22 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(__sctx22);
                     materialsState.__p_FOyAa8bfQRqLeZbwidFl0h = __node22;
                     var __sctx25 = base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TTQ4CA7OYLFKDipWM9wrOP", 62835);
-                    var __local__p_IIU9EvgZQwpIkXTQCG0EDc = "";
-                    var __local__p_MeB9l7np1VALLk5HdGmfXR = default(float);
-                    var __node25 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx25, __local__p_IIU9EvgZQwpIkXTQCG0EDc, __local__p_MeB9l7np1VALLk5HdGmfXR);
+                    var __node25 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx25, "", 0f);
                     materialsState.__p_TTN8XS0KEDINXluIN9cnWX = __node25;
                     var __sctx28 = base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "EQsfBNu2iqtS4BXNJ3LDqN", 62848);
-                    var __local__p_R4CuEsPHBUSiNoEHQkMj0G = "";
-                    var __local__p_GZ82uftZsKVqgRbfGKO5Mh = default(float);
-                    var __node28 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx28, __local__p_R4CuEsPHBUSiNoEHQkMj0G, __local__p_GZ82uftZsKVqgRbfGKO5Mh);
+                    var __node28 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx28, "", 0f);
                     materialsState.__p_EQghMPq4ldzO4JSRZ4LXcJ = __node28;
                     var __sctx31 = base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "PpjMgGWGqPjIkc4iGoDqno", 62886);
                     var __node31 = _VL_Stride_Assets_Windows_.Stride.Assets.FileTextureNormalMap_Dtkq2d2dsNZLhMxWhzzUjh.Create(__sctx31);
@@ -786,9 +775,7 @@ namespace _Main_.Main
             var __sctx2 = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "VHv4aqfV9cTXPsKBZ5frS0", 62360);
             var __node2 = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(__sctx2);
             var __sctx3 = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "G9vmBYfQf3HHbUiS5ZkazC", 62399);
-            var __local__p_BlKPtNssiaQOceSsbJKZAb = "";
-            var __local__p_H4QuRUhXbSPKko3PgMJBZt = default(float);
-            var __node3 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx3, __local__p_BlKPtNssiaQOceSsbJKZAb, __local__p_H4QuRUhXbSPKko3PgMJBZt);
+            var __node3 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx3, "", 0f);
             var __sctx4 = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "U5TvAyvXM1SYskh6fG3Zj7", 62416);
             var __node4 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_C.Create(__sctx4);
             VL.Core.IVLNode __node5 = VL.Core.CompilationHelper.CreateNodeById(Node_Context, "Blend", "Stride.Materials.MiscAttributes.Transparency");
@@ -799,13 +786,9 @@ namespace _Main_.Main
             var __sctx8 = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "IjFXBfrGCa4Kf9H0ULCwvz", 63187);
             var __node8 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(__sctx8);
             var __sctx9 = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "UT86K9HDx0bETcsfl6imZl", 63262);
-            var __local__p_VOKaZMudj8FOP3K69cC4iU = "";
-            var __local__p_IuyzefVLh5NRxGTBvAQFZJ = default(float);
-            var __node9 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx9, __local__p_VOKaZMudj8FOP3K69cC4iU, __local__p_IuyzefVLh5NRxGTBvAQFZJ);
+            var __node9 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx9, "", 0f);
             var __sctx10 = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Vb6kSYVqM10UcRQjsqicoU", 63299);
-            var __local__p_JiD8saftCkTJCmckwLiTBI = "";
-            var __local__p_PpKIzCwOLvoKvuuzGZYFoR = default(float);
-            var __node10 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx10, __local__p_JiD8saftCkTJCmckwLiTBI, __local__p_PpKIzCwOLvoKvuuzGZYFoR);
+            var __node10 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(__sctx10, "", 0f);
             var __sctx11 = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GKdI3Asym2gSklWbKlMcgk", 63320);
             var __node11 = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.Create(__sctx11);
             var __sctx12 = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "So4tQlFDE20IFcQfAxClcb", 63386);
