@@ -224,17 +224,17 @@ namespace _Main_.Main
             var __local_Ec2HMeoGZLnMRpjIgEpjPN_23 = __slot_OkPLokFyzHIPd26JOXrT6o;
             var __local_Ec2HMeoGZLnMRpjIgEpjPN_24 = __slot_OwCP4XvRHItMfjtxkUkpwY;
 
-            var __local_KY3yCoc1MqtL9HlL7PSdCS_0 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Color4>(this.__pin_group_Input_In_Sw2NUV0vLi3Pwx9xcr8Khh, 2);
-            __local_KY3yCoc1MqtL9HlL7PSdCS_0.Add(__local_Ec2HMeoGZLnMRpjIgEpjPN_0);
-            __local_KY3yCoc1MqtL9HlL7PSdCS_0.Add(__local_Ec2HMeoGZLnMRpjIgEpjPN_1);
-            var __local_KY3yCoc1MqtL9HlL7PSdCS_1 = __local_KY3yCoc1MqtL9HlL7PSdCS_0.Commit();
+            var tintColorsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Color4>(this.__pin_group_Input_In_Sw2NUV0vLi3Pwx9xcr8Khh, 2);
+            tintColorsBuilder.Add(__local_Ec2HMeoGZLnMRpjIgEpjPN_0);
+            tintColorsBuilder.Add(__local_Ec2HMeoGZLnMRpjIgEpjPN_1);
+            var tintColors = tintColorsBuilder.Commit();
 
-            Stride.Core.Mathematics.Color4 __local_HQC1uFj9KO9MXViUpgDFyG_0;
+            Stride.Core.Mathematics.Color4 tintColor;
             // Interpolates between white (at 0) and dark grey (at 1) by ToDarkColor_In. The result
             // tints the point colours in the shader.
             _CoreLibBasics_.Math.Generic._Operations_.Morph<Stride.Core.Mathematics.Color4, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(ToDarkColor_In
-            , __local_KY3yCoc1MqtL9HlL7PSdCS_1
-            , out __local_HQC1uFj9KO9MXViUpgDFyG_0
+            , tintColors
+            , out tintColor
             );
             VL.Lib.IO.Path __local_EsuEHIExomQOZ57eRRRPRG_0 = depthtex_In;
             // The window for the random start frame is 29 ± 0. With a spread of zero, both bounds
@@ -250,14 +250,14 @@ namespace _Main_.Main
             Boolean __local_E1AZjhvIHb6PV2GyGjC51A_0 = false;
             Boolean __local_PApYFWrSqgfPYuyjPgB3R6_0 = false;
             _VL_Animation_.Animation.Functions.OscillatorFunction_C<Single> __local_Cff1MzPbdXYPIObMQvVvj4_4;
-            global::System.Single __local_Cff1MzPbdXYPIObMQvVvj4_0;
+            global::System.Single dampedFinger;
             global::System.Single __local_Cff1MzPbdXYPIObMQvVvj4_1;
             global::System.Single __local_Cff1MzPbdXYPIObMQvVvj4_2;
             global::System.Boolean __local_Cff1MzPbdXYPIObMQvVvj4_3;
             // Smooths Zeigefinger_In over 1 second so the start frame glides instead of jumping.
             // Only the first output is used.
-            _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z __local_Cff1MzPbdXYPIObMQvVvj4_091186c5ed3a41d48892817e850977d1 = this.__p_JHuB8X8JnGiNiQ15KhVp87.Update(__local_GHFKzu1xj1YLP3zPedIAgR_0, __local_KG62S5hdgzJPmmGax8Iz1Z_0, __local_GtReMOellNwLiFvg5YQROg_0, __local_E1AZjhvIHb6PV2GyGjC51A_0, __local_PApYFWrSqgfPYuyjPgB3R6_0
-            , out __local_Cff1MzPbdXYPIObMQvVvj4_0
+            _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z fingerDamper = this.__p_JHuB8X8JnGiNiQ15KhVp87.Update(__local_GHFKzu1xj1YLP3zPedIAgR_0, __local_KG62S5hdgzJPmmGax8Iz1Z_0, __local_GtReMOellNwLiFvg5YQROg_0, __local_E1AZjhvIHb6PV2GyGjC51A_0, __local_PApYFWrSqgfPYuyjPgB3R6_0
+            , out dampedFinger
             , out __local_Cff1MzPbdXYPIObMQvVvj4_1
             , out __local_Cff1MzPbdXYPIObMQvVvj4_2
             , out __local_Cff1MzPbdXYPIObMQvVvj4_4
@@ -269,7 +269,7 @@ namespace _Main_.Main
             Int32 __local_IT52K3GIAgcLLWIKgK9NLB_0 = VL.Lib.Primitive.Integer32Extensions.Lerp(
             	__local_ITXT7AcX5ts8GtyChLFPpL_0,
             	__local_Ec2HMeoGZLnMRpjIgEpjPN_19,
-            	__local_Cff1MzPbdXYPIObMQvVvj4_0
+            	dampedFinger
             );
             Int32 __local_MdlFIL9VPfbPvpO60CDgn8_0 = __local_Ec2HMeoGZLnMRpjIgEpjPN_15;
             Boolean __local_QFzR0FRSSc3A8nYNIpUiqS_0 = Seek_In;
@@ -289,7 +289,7 @@ namespace _Main_.Main
             global::System.Boolean __local_EzIdaHi7hbVOh6fbEQTq3v_7;
             // The frame player drives timing for both image players from shared outputs: 1, 2 and
             // 4. Seek_In and Seekframe_In jump it to a specific frame.
-            _VL_Sync_.IO.FramePlayer_OmKl4fDMiuqMGR5Nlq7wjB __local_EzIdaHi7hbVOh6fbEQTq3v_098402b4fb0f40cb9b54ba00b05fac27 = this.__p_O0eYRm5qLJpPTF0julq0Ot.Update(__local_MdlFIL9VPfbPvpO60CDgn8_0, __local_Ec2HMeoGZLnMRpjIgEpjPN_16, __local_Ec2HMeoGZLnMRpjIgEpjPN_14, __local_Ec2HMeoGZLnMRpjIgEpjPN_12, __local_Ec2HMeoGZLnMRpjIgEpjPN_13, __local_QFzR0FRSSc3A8nYNIpUiqS_0, __local_ObZt2lF6RE1LT6Wxg9pDbM_0, __local_PSHvAA1CBgOO0k1AzMBlcl_0, __local_VnAZ9CQ1zSCP0rqHocPSfr_0, __local_LZGnfz3fdGPN9erbxDVb9M_0, __local_QkNopkDFc8pLJ1pr51ivzd_0, __local_VGwugm4LHpKQiAocIp9Svs_0
+            _VL_Sync_.IO.FramePlayer_OmKl4fDMiuqMGR5Nlq7wjB framePlayer = this.__p_O0eYRm5qLJpPTF0julq0Ot.Update(__local_MdlFIL9VPfbPvpO60CDgn8_0, __local_Ec2HMeoGZLnMRpjIgEpjPN_16, __local_Ec2HMeoGZLnMRpjIgEpjPN_14, __local_Ec2HMeoGZLnMRpjIgEpjPN_12, __local_Ec2HMeoGZLnMRpjIgEpjPN_13, __local_QFzR0FRSSc3A8nYNIpUiqS_0, __local_ObZt2lF6RE1LT6Wxg9pDbM_0, __local_PSHvAA1CBgOO0k1AzMBlcl_0, __local_VnAZ9CQ1zSCP0rqHocPSfr_0, __local_LZGnfz3fdGPN9erbxDVb9M_0, __local_QkNopkDFc8pLJ1pr51ivzd_0, __local_VGwugm4LHpKQiAocIp9Svs_0
             , out __local_EzIdaHi7hbVOh6fbEQTq3v_0
             , out __local_EzIdaHi7hbVOh6fbEQTq3v_1
             , out __local_EzIdaHi7hbVOh6fbEQTq3v_2
@@ -299,27 +299,27 @@ namespace _Main_.Main
             , out __local_EzIdaHi7hbVOh6fbEQTq3v_6
             , out __local_EzIdaHi7hbVOh6fbEQTq3v_7
             );
-            _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt __local_I31MFnRsZVIPaWNPIvgM85_0;
-            VL.Lib.Collections.Spread<Int32> __local_I31MFnRsZVIPaWNPIvgM85_1;
+            _VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt frameRangeNode;
+            VL.Lib.Collections.Spread<Int32> frameRange;
             // Builds the frame index range from 29 to 56. Both players get the same range, so
             // depth and colour stay on the same frames.
-            __local_I31MFnRsZVIPaWNPIvgM85_0 = this.__p_Rmc4k1kKgrJNeVGrnYOKUJ.Update(__local_H39NIqShqLpQTPsneAQPFk_0, __local_Ec2HMeoGZLnMRpjIgEpjPN_19
-            , out __local_I31MFnRsZVIPaWNPIvgM85_1
+            frameRangeNode = this.__p_Rmc4k1kKgrJNeVGrnYOKUJ.Update(__local_H39NIqShqLpQTPsneAQPFk_0, __local_Ec2HMeoGZLnMRpjIgEpjPN_19
+            , out frameRange
             );
-            System.Collections.Generic.IEnumerable<System.Int32> __local_MAFlB10LrA8MYHEFUFScJ6_0 = __local_I31MFnRsZVIPaWNPIvgM85_1;
+            System.Collections.Generic.IEnumerable<System.Int32> __local_MAFlB10LrA8MYHEFUFScJ6_0 = frameRange;
             String __local_X4bEe5FbfWIPbBu3fkDyLX_0 = "*.*";
             Boolean __local_EQVezkOEytLPeXxUIIn3JA_0 = false;
             Boolean __local_WJJhiYubo1QMj7FjgV0p3I_0 = true;
             Stride.Graphics.Texture __local_LxMt572lltBLHLE3SYRQJi_0 = null;
             Int32 __local_P1k1JoMy3V1NF3TavHC7g8_0 = 0;
-            global::Stride.Graphics.Texture __local_IJ2WjkqHE26QeEJNesw2wK_0;
+            global::Stride.Graphics.Texture depthTexture;
             global::System.Boolean __local_IJ2WjkqHE26QeEJNesw2wK_1;
             global::System.Int32 __local_IJ2WjkqHE26QeEJNesw2wK_2;
             VL.Lib.Collections.Spread<Int32> __local_IJ2WjkqHE26QeEJNesw2wK_3;
             // Depth player. It gets the same timing and frame range as the colour player below,
             // because depth and colour samples must line up per pixel.
-            global::_VL_Stride_Graphics_.Video.ImagePlayer_FrameBased_Stride_FqmXvulEPFmO2GIAyZs14F __local_IJ2WjkqHE26QeEJNesw2wK_d764b3949ee6425b85e07d9649feff5c = this.__p_SRdl4NrH5tmQa3XVDJrVUo.Update(__local_EsuEHIExomQOZ57eRRRPRG_0, __local_X4bEe5FbfWIPbBu3fkDyLX_0, __local_EQVezkOEytLPeXxUIIn3JA_0, __local_WJJhiYubo1QMj7FjgV0p3I_0, __local_LxMt572lltBLHLE3SYRQJi_0, __local_IT52K3GIAgcLLWIKgK9NLB_0, __local_EzIdaHi7hbVOh6fbEQTq3v_1, __local_EzIdaHi7hbVOh6fbEQTq3v_2, __local_MAFlB10LrA8MYHEFUFScJ6_0, __local_P1k1JoMy3V1NF3TavHC7g8_0, __local_EzIdaHi7hbVOh6fbEQTq3v_4, __local_Ec2HMeoGZLnMRpjIgEpjPN_20
-            , out __local_IJ2WjkqHE26QeEJNesw2wK_0
+            global::_VL_Stride_Graphics_.Video.ImagePlayer_FrameBased_Stride_FqmXvulEPFmO2GIAyZs14F depthPlayer = this.__p_SRdl4NrH5tmQa3XVDJrVUo.Update(__local_EsuEHIExomQOZ57eRRRPRG_0, __local_X4bEe5FbfWIPbBu3fkDyLX_0, __local_EQVezkOEytLPeXxUIIn3JA_0, __local_WJJhiYubo1QMj7FjgV0p3I_0, __local_LxMt572lltBLHLE3SYRQJi_0, __local_IT52K3GIAgcLLWIKgK9NLB_0, __local_EzIdaHi7hbVOh6fbEQTq3v_1, __local_EzIdaHi7hbVOh6fbEQTq3v_2, __local_MAFlB10LrA8MYHEFUFScJ6_0, __local_P1k1JoMy3V1NF3TavHC7g8_0, __local_EzIdaHi7hbVOh6fbEQTq3v_4, __local_Ec2HMeoGZLnMRpjIgEpjPN_20
+            , out depthTexture
             , out __local_IJ2WjkqHE26QeEJNesw2wK_1
             , out __local_IJ2WjkqHE26QeEJNesw2wK_2
             , out __local_IJ2WjkqHE26QeEJNesw2wK_3
@@ -330,32 +330,28 @@ namespace _Main_.Main
             Boolean __local_EjH5zijJasFNqeQTVyqSS2_0 = true;
             Boolean __local_TjIv8Bh1ZpMLmhyl3aMPAR_0 = false;
             Stride.Assets.Textures.AlphaFormat __local_GSaOT70MWtxQOEbtrKzfsB_0 = __c_Us4y0iUW6txQMBkswFrcdF;
-            global::Stride.Graphics.Texture __local_SwKJXtzttRtQLJ70xLa2Pr_0 = default;
+            global::Stride.Graphics.Texture maskTexture = default;
             global::System.Boolean __local_SwKJXtzttRtQLJ70xLa2Pr_1 = default;
             global::System.Boolean __local_SwKJXtzttRtQLJ70xLa2Pr_2 = default;
             // Loads a fixed mask image that is averaged into the depth frames.
-            global::_VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z __local_SwKJXtzttRtQLJ70xLa2Pr_d4aae3e7deca43248fac31b300ec3dee = this.__p_KMjMmIXGdMwP1SIut8Wf42.Update(__local_F0ISZabB5EHOe3TO8vSdXY_0, __local_DWxv8yIh6afK8x47TzONY0_0, __local_KluNL4SqVZyLPQinjtTg7d_0, __local_EjH5zijJasFNqeQTVyqSS2_0, __local_TjIv8Bh1ZpMLmhyl3aMPAR_0, __local_GSaOT70MWtxQOEbtrKzfsB_0, __local_Ec2HMeoGZLnMRpjIgEpjPN_21
-            , ref __local_SwKJXtzttRtQLJ70xLa2Pr_0
+            global::_VL_Stride_Assets_Windows_.Stride.Assets.FileTexture_VHk2U8mzzVePYWKVz5dr4z maskFileTexture = this.__p_KMjMmIXGdMwP1SIut8Wf42.Update(__local_F0ISZabB5EHOe3TO8vSdXY_0, __local_DWxv8yIh6afK8x47TzONY0_0, __local_KluNL4SqVZyLPQinjtTg7d_0, __local_EjH5zijJasFNqeQTVyqSS2_0, __local_TjIv8Bh1ZpMLmhyl3aMPAR_0, __local_GSaOT70MWtxQOEbtrKzfsB_0, __local_Ec2HMeoGZLnMRpjIgEpjPN_21
+            , ref maskTexture
             , ref __local_SwKJXtzttRtQLJ70xLa2Pr_1
             , ref __local_SwKJXtzttRtQLJ70xLa2Pr_2
             );
             Stride.Graphics.SamplerState __local_NNEuF6PMB8ALIvhPqNGWQE_0 = null;
             Stride.Graphics.SamplerState __local_OwOsqrM0Z0nL0fK7F7EFoX_0 = null;
             VL.Stride.Shaders.ShaderFX.BlendOperator __local_JARwQb2E450OYRXD2OZRh8_0 = __c_QsD0R270AsNLuELspQTmGA;
-            Int32 __local_D0FoMdavglTQ3NfLFAgxip = 1;
-            global::_VL_Stride_Rendering_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q __local_I6B0xUite8mL5Szkpcdtj0_0 = this.__p_L9mFoQOOpHFLCoDroxpJYK;
-            if ((__local_D0FoMdavglTQ3NfLFAgxip) != 0)
-            {
             // Averages the depth frame with the mask. The mask values change which depth samples
             // fall inside the shader's thresholds.
-            __local_I6B0xUite8mL5Szkpcdtj0_0 = this.__p_L9mFoQOOpHFLCoDroxpJYK.SetInput(__local_IJ2WjkqHE26QeEJNesw2wK_0
+            global::_VL_Stride_Rendering_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q maskBlend = this.__p_L9mFoQOOpHFLCoDroxpJYK.SetInput(depthTexture
             , __local_NNEuF6PMB8ALIvhPqNGWQE_0
-            , __local_SwKJXtzttRtQLJ70xLa2Pr_0
+            , maskTexture
             , __local_OwOsqrM0Z0nL0fK7F7EFoX_0
             , __local_JARwQb2E450OYRXD2OZRh8_0
-            );}
-            Stride.Graphics.Texture __local_I6B0xUite8mL5Szkpcdtj0_1 = default;
-            _VL_Stride_Rendering_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q __local_I6B0xUite8mL5Szkpcdtj0_04815b9095d9b4ad7b93cda9e95b35b74 = __local_I6B0xUite8mL5Szkpcdtj0_0.GetOutput(ref __local_I6B0xUite8mL5Szkpcdtj0_1);
+            );
+            Stride.Graphics.Texture maskedDepth = default;
+            _VL_Stride_Rendering_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q maskBlendOut = maskBlend.GetOutput(ref maskedDepth);
             VL.Core.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector2>(__p_Cn2pvJeBsbQLYFZc7Y0FUH.Inputs[0], ref __local_Ec2HMeoGZLnMRpjIgEpjPN_23);
             Single __local_DL2mP41LjkyKE9H7j0JeQ2_0 = 0f;
             Single __local_LMyxpSNIucmMVhcSmfPBGu_0 = 9.23f;
@@ -369,75 +365,63 @@ namespace _Main_.Main
             VL.Core.CompilationHelper.WritePin<Stride.Core.Mathematics.Vector2>(__p_Cn2pvJeBsbQLYFZc7Y0FUH.Inputs[1], ref __local_Byn59PAAAOkMGdip7P9WSm_0);
             Single __local_Pfd6eajkQhTQ1IIabSKyPS_0 = 1f;
             Boolean __local_Flx3rYwLpNCPPMYWe7SnZp_0 = false;
-            Int32 __local_OseB1qrsvIzPnIKmf2V8Ka_0 = 1;
-            _CoreLibBasics_.Animation.LFO_F48sA9CC7kzM1Y1LIpWRrD __local_Ln55QQJOkXYLQyupMNeCYm_0 = this.__p_Q7Ljf5RfZwELTjjQhLR63s;
-            if ((__local_OseB1qrsvIzPnIKmf2V8Ka_0) != 0)
-            {
             // A one-second LFO drives the third noise input, so the noise changes continuously as
             // well.
-            __local_Ln55QQJOkXYLQyupMNeCYm_0 = this.__p_Q7Ljf5RfZwELTjjQhLR63s.Update(__local_Pfd6eajkQhTQ1IIabSKyPS_0, __local_Flx3rYwLpNCPPMYWe7SnZp_0);}
-            Single __local_EvH08bItdBsMYGGcdDrKnU_4;
+            _CoreLibBasics_.Animation.LFO_F48sA9CC7kzM1Y1LIpWRrD noiseLfo = this.__p_Q7Ljf5RfZwELTjjQhLR63s.Update(__local_Pfd6eajkQhTQ1IIabSKyPS_0, __local_Flx3rYwLpNCPPMYWe7SnZp_0);
+            Single lfoPhase;
             Boolean __local_EvH08bItdBsMYGGcdDrKnU_0;
             Int32 __local_EvH08bItdBsMYGGcdDrKnU_2;
-            _CoreLibBasics_.Animation.LFO_F48sA9CC7kzM1Y1LIpWRrD __local_EvH08bItdBsMYGGcdDrKnU_5d3cfa42fef34edfad3586eb4f027f0b = __local_Ln55QQJOkXYLQyupMNeCYm_0.GetValues(
-            	out __local_EvH08bItdBsMYGGcdDrKnU_4
+            _CoreLibBasics_.Animation.LFO_F48sA9CC7kzM1Y1LIpWRrD noiseLfoOut = noiseLfo.GetValues(
+            	out lfoPhase
             	, out __local_EvH08bItdBsMYGGcdDrKnU_0
             	, out __local_EvH08bItdBsMYGGcdDrKnU_2
             	);
-            VL.Core.CompilationHelper.WritePin<System.Single>(__p_Cn2pvJeBsbQLYFZc7Y0FUH.Inputs[2], ref __local_EvH08bItdBsMYGGcdDrKnU_4);
+            VL.Core.CompilationHelper.WritePin<System.Single>(__p_Cn2pvJeBsbQLYFZc7Y0FUH.Inputs[2], ref lfoPhase);
             VL.Stride.Effects.TextureFX.NoiseType __local_ESyYiTlL3wqQEa0ZhYI23C_0 = __c_QR6QkVRUHFkOUi8J7wRGKO;
             VL.Core.CompilationHelper.WritePin<VL.Stride.Effects.TextureFX.NoiseType>(__p_Cn2pvJeBsbQLYFZc7Y0FUH.Inputs[3], ref __local_ESyYiTlL3wqQEa0ZhYI23C_0);
             __p_Cn2pvJeBsbQLYFZc7Y0FUH.Update();
-            Stride.Graphics.Texture __local_MbbbzxF8SObNIp5K49agFQ_0;
-            VL.Core.CompilationHelper.ReadPin<Stride.Graphics.Texture>(__p_Cn2pvJeBsbQLYFZc7Y0FUH.Outputs[0], out __local_MbbbzxF8SObNIp5K49agFQ_0);
+            Stride.Graphics.Texture noiseTexture;
+            VL.Core.CompilationHelper.ReadPin<Stride.Graphics.Texture>(__p_Cn2pvJeBsbQLYFZc7Y0FUH.Outputs[0], out noiseTexture);
             Stride.Graphics.SamplerState __local_RDelOPSD9ZJRMADlSHbz6t_0 = null;
             Stride.Graphics.SamplerState __local_Uva02qejJDPKvN35HofAQl_0 = null;
             VL.Stride.Shaders.ShaderFX.BlendOperator __local_MG0ssnX7bU7KeimKaG1lYK_0 = __c_GMmGghkFR12PqYeLiS7k5j;
-            Int32 __local_J1THYn9anqeN9ZHxGuh849 = 1;
-            global::_VL_Stride_Rendering_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q __local_Iww1QSALIpIKY6bnWUDZ3n_0 = this.__p_IMJPkDa3s4DMSC7zPOmE7s;
-            if ((__local_J1THYn9anqeN9ZHxGuh849) != 0)
-            {
             // Darkens the masked depth with value noise at fader 0.5001. The darken operator keeps
             // the lower value per pixel, so the noise can only reduce depth values.
-            __local_Iww1QSALIpIKY6bnWUDZ3n_0 = this.__p_IMJPkDa3s4DMSC7zPOmE7s.SetInput(__local_I6B0xUite8mL5Szkpcdtj0_1
+            global::_VL_Stride_Rendering_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q darkenBlend = this.__p_IMJPkDa3s4DMSC7zPOmE7s.SetInput(maskedDepth
             , __local_RDelOPSD9ZJRMADlSHbz6t_0
-            , __local_MbbbzxF8SObNIp5K49agFQ_0
+            , noiseTexture
             , __local_Uva02qejJDPKvN35HofAQl_0
             , __local_MG0ssnX7bU7KeimKaG1lYK_0
-            );}
+            );
             VL_Stride_Shaders_ShaderFX.SetVar<Single> __local_RgrIboZ1QFOMRVxC2hqONM_0 = this.__monadBuilder_FqrANTonQ1HLSiqMqYfL8p.Return(__local_Ec2HMeoGZLnMRpjIgEpjPN_24);
-            Int32 __local_STibK07G95kQDD4LHdhwzq = 1;
-            global::_VL_Stride_Rendering_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q __local_PAXv9yysWsxLclRVN11yLX_0 = __local_Iww1QSALIpIKY6bnWUDZ3n_0;
-            if ((__local_STibK07G95kQDD4LHdhwzq) != 0)
-            {
-            __local_PAXv9yysWsxLclRVN11yLX_0 = __local_Iww1QSALIpIKY6bnWUDZ3n_0.SetFader(__local_RgrIboZ1QFOMRVxC2hqONM_0);    }
-            _VL_Stride_Rendering_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q __local_X1VNvI9VT5FOAIiWdtEZ4Y_3;
-            Stride.Graphics.Texture __local_X1VNvI9VT5FOAIiWdtEZ4Y_4 = default;
-            __local_X1VNvI9VT5FOAIiWdtEZ4Y_3 = __local_PAXv9yysWsxLclRVN11yLX_0.GetOutput(ref __local_X1VNvI9VT5FOAIiWdtEZ4Y_4);
+            global::_VL_Stride_Rendering_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q darkenBlendFaded = darkenBlend.SetFader(__local_RgrIboZ1QFOMRVxC2hqONM_0);
+            _VL_Stride_Rendering_TextureFX_.Stride.Textures.Mixer.Blend_AFu86hoz4AgPNxFpUGXY6q darkenBlendOut;
+            Stride.Graphics.Texture noisyDepth = default;
+            darkenBlendOut = darkenBlendFaded.GetOutput(ref noisyDepth);
             // Shader inputs 1 to 13 are written by index. Their order must match the pin order of
             // the point cloud shader.
-            VL.Core.CompilationHelper.WritePin<Stride.Graphics.Texture>(__p_AaIIwkR6rs7MZmd7GFLdVn.Inputs[1], ref __local_X1VNvI9VT5FOAIiWdtEZ4Y_4);
+            VL.Core.CompilationHelper.WritePin<Stride.Graphics.Texture>(__p_AaIIwkR6rs7MZmd7GFLdVn.Inputs[1], ref noisyDepth);
             VL.Lib.IO.Path __local_MFmScpmaJthNIYfJ6Mt8Vq_0 = Colortex_In;
-            System.Collections.Generic.IEnumerable<System.Int32> __local_PVCMgrVT7doPDtZqQNAqkl_0 = __local_I31MFnRsZVIPaWNPIvgM85_1;
+            System.Collections.Generic.IEnumerable<System.Int32> __local_PVCMgrVT7doPDtZqQNAqkl_0 = frameRange;
             String __local_EHBQYPighbgOclQnzQakeC_0 = "*.*";
             Boolean __local_TJzqBMMqQcCPLd9SqFYI7A_0 = false;
             Boolean __local_G3Elqt99CSNL8WgshZBIUb_0 = true;
             Stride.Graphics.Texture __local_PxhGQhU4YE4K22ZI1gCele_0 = null;
             Int32 __local_Qcr1l87wrWxMqn2xyd13Xt_0 = 0;
-            global::Stride.Graphics.Texture __local_R3ED26B5BAdLPrR9H5qAcU_0;
+            global::Stride.Graphics.Texture colorTexture;
             global::System.Boolean __local_R3ED26B5BAdLPrR9H5qAcU_1;
             global::System.Int32 __local_R3ED26B5BAdLPrR9H5qAcU_2;
             VL.Lib.Collections.Spread<Int32> __local_R3ED26B5BAdLPrR9H5qAcU_3;
             // Colour player. Its frame start, timing and range inputs must stay identical to the
             // depth player's, or the colours will no longer fit the geometry.
-            global::_VL_Stride_Graphics_.Video.ImagePlayer_FrameBased_Stride_FqmXvulEPFmO2GIAyZs14F __local_R3ED26B5BAdLPrR9H5qAcU_c0b2d7c3c10a49bebd8e7c42120f450f = this.__p_GN9GqF1j0BcMzJvq6BPQL7.Update(__local_MFmScpmaJthNIYfJ6Mt8Vq_0, __local_EHBQYPighbgOclQnzQakeC_0, __local_TJzqBMMqQcCPLd9SqFYI7A_0, __local_G3Elqt99CSNL8WgshZBIUb_0, __local_PxhGQhU4YE4K22ZI1gCele_0, __local_IT52K3GIAgcLLWIKgK9NLB_0, __local_EzIdaHi7hbVOh6fbEQTq3v_1, __local_EzIdaHi7hbVOh6fbEQTq3v_2, __local_PVCMgrVT7doPDtZqQNAqkl_0, __local_Qcr1l87wrWxMqn2xyd13Xt_0, __local_EzIdaHi7hbVOh6fbEQTq3v_4, __local_Ec2HMeoGZLnMRpjIgEpjPN_20
-            , out __local_R3ED26B5BAdLPrR9H5qAcU_0
+            global::_VL_Stride_Graphics_.Video.ImagePlayer_FrameBased_Stride_FqmXvulEPFmO2GIAyZs14F colorPlayer = this.__p_GN9GqF1j0BcMzJvq6BPQL7.Update(__local_MFmScpmaJthNIYfJ6Mt8Vq_0, __local_EHBQYPighbgOclQnzQakeC_0, __local_TJzqBMMqQcCPLd9SqFYI7A_0, __local_G3Elqt99CSNL8WgshZBIUb_0, __local_PxhGQhU4YE4K22ZI1gCele_0, __local_IT52K3GIAgcLLWIKgK9NLB_0, __local_EzIdaHi7hbVOh6fbEQTq3v_1, __local_EzIdaHi7hbVOh6fbEQTq3v_2, __local_PVCMgrVT7doPDtZqQNAqkl_0, __local_Qcr1l87wrWxMqn2xyd13Xt_0, __local_EzIdaHi7hbVOh6fbEQTq3v_4, __local_Ec2HMeoGZLnMRpjIgEpjPN_20
+            , out colorTexture
             , out __local_R3ED26B5BAdLPrR9H5qAcU_1
             , out __local_R3ED26B5BAdLPrR9H5qAcU_2
             , out __local_R3ED26B5BAdLPrR9H5qAcU_3
             );
-            VL.Core.CompilationHelper.WritePin<Stride.Graphics.Texture>(__p_AaIIwkR6rs7MZmd7GFLdVn.Inputs[2], ref __local_R3ED26B5BAdLPrR9H5qAcU_0);
-            VL.Core.CompilationHelper.WritePin<Stride.Core.Mathematics.Color4>(__p_AaIIwkR6rs7MZmd7GFLdVn.Inputs[3], ref __local_HQC1uFj9KO9MXViUpgDFyG_0);
+            VL.Core.CompilationHelper.WritePin<Stride.Graphics.Texture>(__p_AaIIwkR6rs7MZmd7GFLdVn.Inputs[2], ref colorTexture);
+            VL.Core.CompilationHelper.WritePin<Stride.Core.Mathematics.Color4>(__p_AaIIwkR6rs7MZmd7GFLdVn.Inputs[3], ref tintColor);
             Single __local_S5Y4xYc5ziNQqgIRNS3pem_0 = Amount_In;
             VL.Core.CompilationHelper.WritePin<System.Single>(__p_AaIIwkR6rs7MZmd7GFLdVn.Inputs[4], ref __local_S5Y4xYc5ziNQqgIRNS3pem_0);
             // The vertical field of view of 27.32 degrees is converted to cycles (27.32 / 360 ≈
@@ -503,29 +487,21 @@ namespace _Main_.Main
             VL.Stride.Rendering.IEffect __local_MZHq2owkejmMBS5VItDI1l_0;
             VL.Core.CompilationHelper.ReadPin<VL.Stride.Rendering.IEffect>(__p_AaIIwkR6rs7MZmd7GFLdVn.Outputs[0], out __local_MZHq2owkejmMBS5VItDI1l_0);
             Stride.Core.Mathematics.Color4 __local_GvTAqjiEw58PVUV6Z800um_0 = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
-            global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C __local_AiT0LjUMheUMjLO4FCrnc6_0 = default;
-            _VL_Stride_Rendering_.Stride.Models.Meshes.Advanced.CameraFrustumRenderer_RMy8liSCtzxO74oqZmIQDt __local_AiT0LjUMheUMjLO4FCrnc6_d1e1e9abbbbd47daae96f9d926cf05c3 = this.__p_Cjwyd6MoRSjPrIkTyCDns4.Update(__local_PBIkCjFpAFNPLDNKiXwavA_0, __local_GvTAqjiEw58PVUV6Z800um_0
-            , ref __local_AiT0LjUMheUMjLO4FCrnc6_0
+            global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C frustumMesh = default;
+            _VL_Stride_Rendering_.Stride.Models.Meshes.Advanced.CameraFrustumRenderer_RMy8liSCtzxO74oqZmIQDt frustumRenderer = this.__p_Cjwyd6MoRSjPrIkTyCDns4.Update(__local_PBIkCjFpAFNPLDNKiXwavA_0, __local_GvTAqjiEw58PVUV6Z800um_0
+            , ref frustumMesh
             );
-            Stride.Rendering.IGraphicsRendererBase __local_JKnRjOQ5af3LYL3JTZ7r2n_0 = __local_AiT0LjUMheUMjLO4FCrnc6_0;
+            Stride.Rendering.IGraphicsRendererBase __local_JKnRjOQ5af3LYL3JTZ7r2n_0 = frustumMesh;
             VL.Stride.Rendering.DrawerRenderStage __local_FdYkoIvlslvQeasgxwNZyE_0 = __c_VsUOcWSJRxNMl0sF4lqORe;
             Boolean __local_KTxRN7Yjof0PfYEDbC1l07_0 = false;
-            Int32 __local_JX1ja5m8WHdNkL0KeoWuz0 = 1;
-            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r __local_B6snVBgSpYwQ0rt3iWqmaM_0 = this.__p_Pdb54IBn4IfOXJwNt4tzSJ;
-            if ((__local_JX1ja5m8WHdNkL0KeoWuz0) != 0)
-            {
-            __local_B6snVBgSpYwQ0rt3iWqmaM_0 = this.__p_Pdb54IBn4IfOXJwNt4tzSJ.SetupRendering(__local_JKnRjOQ5af3LYL3JTZ7r2n_0, __local_FdYkoIvlslvQeasgxwNZyE_0, __local_KTxRN7Yjof0PfYEDbC1l07_0);}
+            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r frustumEntityNode = this.__p_Pdb54IBn4IfOXJwNt4tzSJ.SetupRendering(__local_JKnRjOQ5af3LYL3JTZ7r2n_0, __local_FdYkoIvlslvQeasgxwNZyE_0, __local_KTxRN7Yjof0PfYEDbC1l07_0);
             Boolean __local_SK0EU1FuoD4OMh0xibgT9s_0 = false;
-            Int32 __local_Cf5HEEwG9Jho1zbJnPnrKP = 1;
-            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r __local_C83zzmzykhAJmbfgtGzmam_0 = __local_B6snVBgSpYwQ0rt3iWqmaM_0;
-            if ((__local_Cf5HEEwG9Jho1zbJnPnrKP) != 0)
-            {
             // The frustum entity is created but disabled, so it is not drawn.
-            __local_C83zzmzykhAJmbfgtGzmam_0 = __local_B6snVBgSpYwQ0rt3iWqmaM_0.SetEnabled(__local_SK0EU1FuoD4OMh0xibgT9s_0);    }
-            Stride.Engine.Entity __local_DtMRKtAZUW3M5RSasXBMlC_0 = default;
-            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r __local_DtMRKtAZUW3M5RSasXBMlC_1;
-            __local_DtMRKtAZUW3M5RSasXBMlC_1 = __local_C83zzmzykhAJmbfgtGzmam_0
-            .Update(ref __local_DtMRKtAZUW3M5RSasXBMlC_0);
+            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r frustumEntityDisabled = frustumEntityNode.SetEnabled(__local_SK0EU1FuoD4OMh0xibgT9s_0);
+            Stride.Engine.Entity frustumEntity = default;
+            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r frustumEntityOut;
+            frustumEntityOut = frustumEntityDisabled
+            .Update(ref frustumEntity);
             Stride.Core.Mathematics.Matrix __local_PPRfAJxKUE1MLTDmpV4rs0_0 = default;
             // The box frame reuses the inverse matrix, so the box stays attached to the camera
             // volume. The constants give it a scale of (1.28, 0.94, 0.7) and a translation of
@@ -536,34 +512,22 @@ namespace _Main_.Main
             );
             Stride.Core.Mathematics.Color4 __local_SdnssYN7EsiL7EJiAbX2Ki_0;
             __local_SdnssYN7EsiL7EJiAbX2Ki_0 = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
-            global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C __local_Kp1HUFYimuEOKDTpaSmes1_0 = default;
-            _VL_Stride_Rendering_.Stride.Models.Meshes.Advanced.BoxFrameRenderer_KnIeAhvGyP7OturynhaRbP __local_Kp1HUFYimuEOKDTpaSmes1_457a3ba6df394b369b9340f28bfc02c0 = this.__p_R1XPSl6BkXvL5BbGG4e1te.Update(__local_PPRfAJxKUE1MLTDmpV4rs0_0, __local_SdnssYN7EsiL7EJiAbX2Ki_0
-            , ref __local_Kp1HUFYimuEOKDTpaSmes1_0
+            global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C boxFrameMesh = default;
+            _VL_Stride_Rendering_.Stride.Models.Meshes.Advanced.BoxFrameRenderer_KnIeAhvGyP7OturynhaRbP boxFrameRenderer = this.__p_R1XPSl6BkXvL5BbGG4e1te.Update(__local_PPRfAJxKUE1MLTDmpV4rs0_0, __local_SdnssYN7EsiL7EJiAbX2Ki_0
+            , ref boxFrameMesh
             );
-            Stride.Rendering.IGraphicsRendererBase __local_Ko4UrHgMu8aJ7FnOnoIFNg_0 = __local_Kp1HUFYimuEOKDTpaSmes1_0;
+            Stride.Rendering.IGraphicsRendererBase __local_Ko4UrHgMu8aJ7FnOnoIFNg_0 = boxFrameMesh;
             VL.Stride.Rendering.DrawerRenderStage __local_H2KBCXodqWYPoyEI1GYe08_0 = __c_Le2qt8f3QlWM2R98WNqyaL;
             Boolean __local_OOmsAYv3IPsSqxBxVXyJ2F_0 = false;
-            Int32 __local_DeVM8ETEJdTSrB8dskRG2w = 1;
-            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r __local_R4J644n8cNePAbBEUoOQP2_0 = this.__p_GSDlH2eszGDL9AQUJwmKIG;
-            if ((__local_DeVM8ETEJdTSrB8dskRG2w) != 0)
-            {
-            __local_R4J644n8cNePAbBEUoOQP2_0 = this.__p_GSDlH2eszGDL9AQUJwmKIG.SetupRendering(__local_Ko4UrHgMu8aJ7FnOnoIFNg_0, __local_H2KBCXodqWYPoyEI1GYe08_0, __local_OOmsAYv3IPsSqxBxVXyJ2F_0);}
+            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r boxFrameEntityNode = this.__p_GSDlH2eszGDL9AQUJwmKIG.SetupRendering(__local_Ko4UrHgMu8aJ7FnOnoIFNg_0, __local_H2KBCXodqWYPoyEI1GYe08_0, __local_OOmsAYv3IPsSqxBxVXyJ2F_0);
             Boolean __local_HHM7BXhz1C5Ktw6N3EBqyc_0 = false;
-            Int32 __local_Xs0dTnvLb5iOkMKeT08Irt = 1;
-            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r __local_JApvFVKCdtwMbwO1coWa4A_0 = __local_R4J644n8cNePAbBEUoOQP2_0;
-            if ((__local_Xs0dTnvLb5iOkMKeT08Irt) != 0)
-            {
             // The box frame entity is also disabled.
-            __local_JApvFVKCdtwMbwO1coWa4A_0 = __local_R4J644n8cNePAbBEUoOQP2_0.SetEnabled(__local_HHM7BXhz1C5Ktw6N3EBqyc_0);    }
-            Stride.Engine.Entity __local_JhMICc5Y5PgT8EYQvZRXIV_0 = default;
-            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r __local_JhMICc5Y5PgT8EYQvZRXIV_1;
-            __local_JhMICc5Y5PgT8EYQvZRXIV_1 = __local_JApvFVKCdtwMbwO1coWa4A_0
-            .Update(ref __local_JhMICc5Y5PgT8EYQvZRXIV_0);
-            Int32 __local_ANemY84rSIHRlPbxmbOOpd = 1;
-            global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C __local_GaIX4qPNVwIMdXPO3u30hS_0 = this.__p_B5Wy8XxFTMGNt8vrtSzmjn;
-            if ((__local_ANemY84rSIHRlPbxmbOOpd) != 0)
-            {
-            __local_GaIX4qPNVwIMdXPO3u30hS_0 = this.__p_B5Wy8XxFTMGNt8vrtSzmjn.SetEffect(__local_MZHq2owkejmMBS5VItDI1l_0);    }
+            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r boxFrameEntityDisabled = boxFrameEntityNode.SetEnabled(__local_HHM7BXhz1C5Ktw6N3EBqyc_0);
+            Stride.Engine.Entity boxFrameEntity = default;
+            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r boxFrameEntityOut;
+            boxFrameEntityOut = boxFrameEntityDisabled
+            .Update(ref boxFrameEntity);
+            global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C meshRendererWithEffect = this.__p_B5Wy8XxFTMGNt8vrtSzmjn.SetEffect(__local_MZHq2owkejmMBS5VItDI1l_0);
             // The plane is 1.95 units on a side with 281×281 vertices. Drawn as a point list, each
             // vertex becomes one point, about 79,000 in total. The resolution should match the
             // depth textures.
@@ -574,53 +538,33 @@ namespace _Main_.Main
             VL.Core.CompilationHelper.ReadPin<Stride.Rendering.Mesh>(__p_R5Ai6ITxkSvPyx6NrCToMP.Outputs[0], out __local_M3qSSIfB2QeSHc2WDklL_0);
             Int32 __local_MpDNRdSqbdSMOTf1WbjFVx_0 = 1;
             String __local_H0novt5aIygNpA6xOwphNN_0 = "Mesh Renderer";
-            Int32 __local_N8j5uzzLpSDPeDfwUbgn3H = 1;
-            global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C __local_Mx0EYs8RSmjOj2RcmkVckK_0 = __local_GaIX4qPNVwIMdXPO3u30hS_0;
-            if ((__local_N8j5uzzLpSDPeDfwUbgn3H) != 0)
-            {
-            __local_Mx0EYs8RSmjOj2RcmkVckK_0 = __local_GaIX4qPNVwIMdXPO3u30hS_0.Update(__local_M3qSSIfB2QeSHc2WDklL_0, __local_MpDNRdSqbdSMOTf1WbjFVx_0, __local_H0novt5aIygNpA6xOwphNN_0);    }
+            global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C meshRendererUpdated = meshRendererWithEffect.Update(__local_M3qSSIfB2QeSHc2WDklL_0, __local_MpDNRdSqbdSMOTf1WbjFVx_0, __local_H0novt5aIygNpA6xOwphNN_0);
             Stride.Graphics.PrimitiveType __local_QF743KTB8RKOhKlkJjNB4f_0 = __c_UO41Pudvwn8OiCaOui3O5s;
-            Int32 __local_LJUmVDCGOOgM0Msawhh151 = 1;
-            global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C __local_M9oqIC5FWaGNdenftVvIKq_0 = __local_Mx0EYs8RSmjOj2RcmkVckK_0;
-            if ((__local_LJUmVDCGOOgM0Msawhh151) != 0)
-            {
             // With a point list topology, every plane vertex is drawn as a single sprite, sized by
             // SpriteSize_In.
-            __local_M9oqIC5FWaGNdenftVvIKq_0 = __local_Mx0EYs8RSmjOj2RcmkVckK_0.SetTopology(__local_QF743KTB8RKOhKlkJjNB4f_0);    }
-            Stride.Rendering.IGraphicsRendererBase __local_EemRSGhb8RzOYTPzT5y8h1_0 = __local_M9oqIC5FWaGNdenftVvIKq_0;
+            global::_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C meshRendererOut = meshRendererUpdated.SetTopology(__local_QF743KTB8RKOhKlkJjNB4f_0);
+            Stride.Rendering.IGraphicsRendererBase __local_EemRSGhb8RzOYTPzT5y8h1_0 = meshRendererOut;
             VL.Stride.Rendering.DrawerRenderStage __local_Nk2OionvrtBKtAlE5Spk6y_0 = __c_OtpO0SEIcpiMCDxXDdmxYx;
             Boolean __local_ShZuq9JsQwT1cQ9V0gkSjW_0 = false;
-            Int32 __local_BCBj6XPg7b7LQDc2foJQzk = 1;
-            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r __local_O7GIy7cLOFvLdvVignbMLO_0 = this.__p_EP57WE0Qx6yPg1nhajJaWB;
-            if ((__local_BCBj6XPg7b7LQDc2foJQzk) != 0)
-            {
-            __local_O7GIy7cLOFvLdvVignbMLO_0 = this.__p_EP57WE0Qx6yPg1nhajJaWB.SetupRendering(__local_EemRSGhb8RzOYTPzT5y8h1_0, __local_Nk2OionvrtBKtAlE5Spk6y_0, __local_ShZuq9JsQwT1cQ9V0gkSjW_0);}
+            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r cloudEntityNode = this.__p_EP57WE0Qx6yPg1nhajJaWB.SetupRendering(__local_EemRSGhb8RzOYTPzT5y8h1_0, __local_Nk2OionvrtBKtAlE5Spk6y_0, __local_ShZuq9JsQwT1cQ9V0gkSjW_0);
             Boolean __local_UWYebmnJwUU9K2CI6356QR_0 = true;
-            Int32 __local_KpoyFvAeUP3P2iaDPdcAUq = 1;
-            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r __local_VMaDEt5dENdK73fkDUAIWd_0 = __local_O7GIy7cLOFvLdvVignbMLO_0;
-            if ((__local_KpoyFvAeUP3P2iaDPdcAUq) != 0)
-            {
-            __local_VMaDEt5dENdK73fkDUAIWd_0 = __local_O7GIy7cLOFvLdvVignbMLO_0.SetEnabled(__local_UWYebmnJwUU9K2CI6356QR_0);    }
-            Stride.Engine.Entity __local_U5JO4SyB2SVOkJylmVHGPv_0 = default;
-            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r __local_U5JO4SyB2SVOkJylmVHGPv_1;
-            __local_U5JO4SyB2SVOkJylmVHGPv_1 = __local_VMaDEt5dENdK73fkDUAIWd_0
-            .Update(ref __local_U5JO4SyB2SVOkJylmVHGPv_0);
-            Int32 __local_AiZUH8QrlUjK7gAXOk5UD6 = 1;
+            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r cloudEntityEnabled = cloudEntityNode.SetEnabled(__local_UWYebmnJwUU9K2CI6356QR_0);
+            Stride.Engine.Entity cloudEntity = default;
+            global::_VL_Stride_Engine_.Stride.Rendering.RenderEntity_HYRtmvUkSb6PheJUi3kp3r cloudEntityOut;
+            cloudEntityOut = cloudEntityEnabled
+            .Update(ref cloudEntity);
             // Child order: point cloud, then frustum, then box.
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Engine.Entity> __local_FE3fEuCeQWOPudIraSLBlu_0 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(this.__pin_group_Child_In_Vcu3EHYKEq2PlrWR7SrWkX, 3);
-            __local_FE3fEuCeQWOPudIraSLBlu_0.Add(__local_U5JO4SyB2SVOkJylmVHGPv_0);
-            __local_FE3fEuCeQWOPudIraSLBlu_0.Add(__local_DtMRKtAZUW3M5RSasXBMlC_0);
-            __local_FE3fEuCeQWOPudIraSLBlu_0.Add(__local_JhMICc5Y5PgT8EYQvZRXIV_0);
-            var __local_FE3fEuCeQWOPudIraSLBlu_1 = __local_FE3fEuCeQWOPudIraSLBlu_0.Commit();
-            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_GeK966bK5OKOsRhFrU2Rje_0 = this.__p_Vcu3EHYKEq2PlrWR7SrWkX;
-            if ((__local_AiZUH8QrlUjK7gAXOk5UD6) != 0)
-            {
-            __local_GeK966bK5OKOsRhFrU2Rje_0 = this.__p_Vcu3EHYKEq2PlrWR7SrWkX.SetChildren(__local_FE3fEuCeQWOPudIraSLBlu_1);    }
-            Stride.Engine.Entity __local_ANGHYEmA7oLJoE9AULGhf9_0 = default;
-            global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __local_ANGHYEmA7oLJoE9AULGhf9_1;
-            __local_ANGHYEmA7oLJoE9AULGhf9_1 = __local_GeK966bK5OKOsRhFrU2Rje_0
-            .Update(ref __local_ANGHYEmA7oLJoE9AULGhf9_0);
-            Output_Out = __local_ANGHYEmA7oLJoE9AULGhf9_0;
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Engine.Entity> childrenBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(this.__pin_group_Child_In_Vcu3EHYKEq2PlrWR7SrWkX, 3);
+            childrenBuilder.Add(cloudEntity);
+            childrenBuilder.Add(frustumEntity);
+            childrenBuilder.Add(boxFrameEntity);
+            var children = childrenBuilder.Commit();
+            _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm groupWithChildren = this.__p_Vcu3EHYKEq2PlrWR7SrWkX.SetChildren(children);
+            Stride.Engine.Entity groupEntity = default;
+            global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm groupOut;
+            groupOut = groupWithChildren
+            .Update(ref groupEntity);
+            Output_Out = groupEntity;
             #pragma warning restore 219
 
             // In an immutable context, the same instance is returned only when every input and
@@ -629,28 +573,28 @@ namespace _Main_.Main
             if (this.__GetContext__().IsImmutable)
             {
                 HandPointCloud_OHE9QojgKF8LMkXzdCHiLL instance;
-                if((object)__local_KY3yCoc1MqtL9HlL7PSdCS_1==(object)__pin_group_Input_In_Sw2NUV0vLi3Pwx9xcr8Khh && depthtex_In==__slot_J4dVDlJXgJaLQDpGHypG6I && Zeigefinger_In==__slot_FyDWKcmIefnPIli8hkWQtS && (object)__local_Cff1MzPbdXYPIObMQvVvj4_091186c5ed3a41d48892817e850977d1==(object)__p_JHuB8X8JnGiNiQ15KhVp87 && Seek_In==__slot_CNg259JgenvL8KTxx4SkGu && Seekframe_In==__slot_Ux1puftOZrAOHjlkdaTG3H && (object)__local_EzIdaHi7hbVOh6fbEQTq3v_098402b4fb0f40cb9b54ba00b05fac27==(object)__p_O0eYRm5qLJpPTF0julq0Ot && (object)__local_I31MFnRsZVIPaWNPIvgM85_0==(object)__p_Rmc4k1kKgrJNeVGrnYOKUJ && (object)__local_IJ2WjkqHE26QeEJNesw2wK_d764b3949ee6425b85e07d9649feff5c==(object)__p_SRdl4NrH5tmQa3XVDJrVUo && (object)__local_SwKJXtzttRtQLJ70xLa2Pr_d4aae3e7deca43248fac31b300ec3dee==(object)__p_KMjMmIXGdMwP1SIut8Wf42 && (object)__local_I6B0xUite8mL5Szkpcdtj0_04815b9095d9b4ad7b93cda9e95b35b74==(object)__p_L9mFoQOOpHFLCoDroxpJYK && (object)__p_Cn2pvJeBsbQLYFZc7Y0FUH==(object)__p_Cn2pvJeBsbQLYFZc7Y0FUH && (object)__local_EvH08bItdBsMYGGcdDrKnU_5d3cfa42fef34edfad3586eb4f027f0b==(object)__p_Q7Ljf5RfZwELTjjQhLR63s && (object)__local_X1VNvI9VT5FOAIiWdtEZ4Y_3==(object)__p_IMJPkDa3s4DMSC7zPOmE7s && (object)__p_AaIIwkR6rs7MZmd7GFLdVn==(object)__p_AaIIwkR6rs7MZmd7GFLdVn && Colortex_In==__slot_AamYbyUAbEdO8xLxKXEuxf && (object)__local_R3ED26B5BAdLPrR9H5qAcU_c0b2d7c3c10a49bebd8e7c42120f450f==(object)__p_GN9GqF1j0BcMzJvq6BPQL7 && __local_S5Y4xYc5ziNQqgIRNS3pem_0==__slot_Ec2HMeoGZLnMRpjIgEpjPN && __local_SPvMZYIkOozLygtRRQzdLh_0==__slot_V2LMhfKXBxWO0ejtdiw6dK && __local_L5L1wWSecIJQzZ4WrtJPWv_0==__slot_Rjks8WxgHouMnRvoIHuZKT && __local_KIRWelGUQiuMeloGlLkPj7_0==__slot_QLaKQUoCTEZM1mpz6PtEcy && __local_JYU3KUD9IiLMErgAOVHJgy_0==__slot_IsmlATeisGxMexcG8KE8jE && __local_KbQTvXJQmYdOLsjKW0vwch_0==__slot_Ff37f2oAz7zOZcHkyi4d7m && __local_M2hrZrD8TpIJQrwBL1YE0F_0==__slot_ADArjXh5wYPL9mVEacETiP && (object)__local_AiT0LjUMheUMjLO4FCrnc6_d1e1e9abbbbd47daae96f9d926cf05c3==(object)__p_Cjwyd6MoRSjPrIkTyCDns4 && (object)__local_DtMRKtAZUW3M5RSasXBMlC_1==(object)__p_Pdb54IBn4IfOXJwNt4tzSJ && (object)__local_Kp1HUFYimuEOKDTpaSmes1_457a3ba6df394b369b9340f28bfc02c0==(object)__p_R1XPSl6BkXvL5BbGG4e1te && (object)__local_JhMICc5Y5PgT8EYQvZRXIV_1==(object)__p_GSDlH2eszGDL9AQUJwmKIG && (object)__local_M9oqIC5FWaGNdenftVvIKq_0==(object)__p_B5Wy8XxFTMGNt8vrtSzmjn && (object)__p_R5Ai6ITxkSvPyx6NrCToMP==(object)__p_R5Ai6ITxkSvPyx6NrCToMP && (object)__local_U5JO4SyB2SVOkJylmVHGPv_1==(object)__p_EP57WE0Qx6yPg1nhajJaWB && (object)__local_FE3fEuCeQWOPudIraSLBlu_1==(object)__pin_group_Child_In_Vcu3EHYKEq2PlrWR7SrWkX && (object)__local_ANGHYEmA7oLJoE9AULGhf9_1==(object)__p_Vcu3EHYKEq2PlrWR7SrWkX && (object)__local_MbbbzxF8SObNIp5K49agFQ_0==(object)__slot_BGuUc1bN9TZLqvNxyQM6c1)
+                if((object)tintColors==(object)__pin_group_Input_In_Sw2NUV0vLi3Pwx9xcr8Khh && depthtex_In==__slot_J4dVDlJXgJaLQDpGHypG6I && Zeigefinger_In==__slot_FyDWKcmIefnPIli8hkWQtS && (object)fingerDamper==(object)__p_JHuB8X8JnGiNiQ15KhVp87 && Seek_In==__slot_CNg259JgenvL8KTxx4SkGu && Seekframe_In==__slot_Ux1puftOZrAOHjlkdaTG3H && (object)framePlayer==(object)__p_O0eYRm5qLJpPTF0julq0Ot && (object)frameRangeNode==(object)__p_Rmc4k1kKgrJNeVGrnYOKUJ && (object)depthPlayer==(object)__p_SRdl4NrH5tmQa3XVDJrVUo && (object)maskFileTexture==(object)__p_KMjMmIXGdMwP1SIut8Wf42 && (object)maskBlendOut==(object)__p_L9mFoQOOpHFLCoDroxpJYK && (object)__p_Cn2pvJeBsbQLYFZc7Y0FUH==(object)__p_Cn2pvJeBsbQLYFZc7Y0FUH && (object)noiseLfoOut==(object)__p_Q7Ljf5RfZwELTjjQhLR63s && (object)darkenBlendOut==(object)__p_IMJPkDa3s4DMSC7zPOmE7s && (object)__p_AaIIwkR6rs7MZmd7GFLdVn==(object)__p_AaIIwkR6rs7MZmd7GFLdVn && Colortex_In==__slot_AamYbyUAbEdO8xLxKXEuxf && (object)colorPlayer==(object)__p_GN9GqF1j0BcMzJvq6BPQL7 && __local_S5Y4xYc5ziNQqgIRNS3pem_0==__slot_Ec2HMeoGZLnMRpjIgEpjPN && __local_SPvMZYIkOozLygtRRQzdLh_0==__slot_V2LMhfKXBxWO0ejtdiw6dK && __local_L5L1wWSecIJQzZ4WrtJPWv_0==__slot_Rjks8WxgHouMnRvoIHuZKT && __local_KIRWelGUQiuMeloGlLkPj7_0==__slot_QLaKQUoCTEZM1mpz6PtEcy && __local_JYU3KUD9IiLMErgAOVHJgy_0==__slot_IsmlATeisGxMexcG8KE8jE && __local_KbQTvXJQmYdOLsjKW0vwch_0==__slot_Ff37f2oAz7zOZcHkyi4d7m && __local_M2hrZrD8TpIJQrwBL1YE0F_0==__slot_ADArjXh5wYPL9mVEacETiP && (object)frustumRenderer==(object)__p_Cjwyd6MoRSjPrIkTyCDns4 && (object)frustumEntityOut==(object)__p_Pdb54IBn4IfOXJwNt4tzSJ && (object)boxFrameRenderer==(object)__p_R1XPSl6BkXvL5BbGG4e1te && (object)boxFrameEntityOut==(object)__p_GSDlH2eszGDL9AQUJwmKIG && (object)meshRendererOut==(object)__p_B5Wy8XxFTMGNt8vrtSzmjn && (object)__p_R5Ai6ITxkSvPyx6NrCToMP==(object)__p_R5Ai6ITxkSvPyx6NrCToMP && (object)cloudEntityOut==(object)__p_EP57WE0Qx6yPg1nhajJaWB && (object)children==(object)__pin_group_Child_In_Vcu3EHYKEq2PlrWR7SrWkX && (object)groupOut==(object)__p_Vcu3EHYKEq2PlrWR7SrWkX && (object)noiseTexture==(object)__slot_BGuUc1bN9TZLqvNxyQM6c1)
                     instance = this;
                 else
                 {
                     instance = new HandPointCloud_OHE9QojgKF8LMkXzdCHiLL(this);
-                    instance.__pin_group_Input_In_Sw2NUV0vLi3Pwx9xcr8Khh = __local_KY3yCoc1MqtL9HlL7PSdCS_1;
+                    instance.__pin_group_Input_In_Sw2NUV0vLi3Pwx9xcr8Khh = tintColors;
                     instance.__slot_J4dVDlJXgJaLQDpGHypG6I = depthtex_In;
                     instance.__slot_FyDWKcmIefnPIli8hkWQtS = Zeigefinger_In;
-                    instance.__p_JHuB8X8JnGiNiQ15KhVp87 = __local_Cff1MzPbdXYPIObMQvVvj4_091186c5ed3a41d48892817e850977d1;
+                    instance.__p_JHuB8X8JnGiNiQ15KhVp87 = fingerDamper;
                     instance.__slot_CNg259JgenvL8KTxx4SkGu = Seek_In;
                     instance.__slot_Ux1puftOZrAOHjlkdaTG3H = Seekframe_In;
-                    instance.__p_O0eYRm5qLJpPTF0julq0Ot = __local_EzIdaHi7hbVOh6fbEQTq3v_098402b4fb0f40cb9b54ba00b05fac27;
-                    instance.__p_Rmc4k1kKgrJNeVGrnYOKUJ = __local_I31MFnRsZVIPaWNPIvgM85_0;
-                    instance.__p_SRdl4NrH5tmQa3XVDJrVUo = __local_IJ2WjkqHE26QeEJNesw2wK_d764b3949ee6425b85e07d9649feff5c;
-                    instance.__p_KMjMmIXGdMwP1SIut8Wf42 = __local_SwKJXtzttRtQLJ70xLa2Pr_d4aae3e7deca43248fac31b300ec3dee;
-                    instance.__p_L9mFoQOOpHFLCoDroxpJYK = __local_I6B0xUite8mL5Szkpcdtj0_04815b9095d9b4ad7b93cda9e95b35b74;
+                    instance.__p_O0eYRm5qLJpPTF0julq0Ot = framePlayer;
+                    instance.__p_Rmc4k1kKgrJNeVGrnYOKUJ = frameRangeNode;
+                    instance.__p_SRdl4NrH5tmQa3XVDJrVUo = depthPlayer;
+                    instance.__p_KMjMmIXGdMwP1SIut8Wf42 = maskFileTexture;
+                    instance.__p_L9mFoQOOpHFLCoDroxpJYK = maskBlendOut;
                     instance.__p_Cn2pvJeBsbQLYFZc7Y0FUH = __p_Cn2pvJeBsbQLYFZc7Y0FUH;
-                    instance.__p_Q7Ljf5RfZwELTjjQhLR63s = __local_EvH08bItdBsMYGGcdDrKnU_5d3cfa42fef34edfad3586eb4f027f0b;
-                    instance.__p_IMJPkDa3s4DMSC7zPOmE7s = __local_X1VNvI9VT5FOAIiWdtEZ4Y_3;
+                    instance.__p_Q7Ljf5RfZwELTjjQhLR63s = noiseLfoOut;
+                    instance.__p_IMJPkDa3s4DMSC7zPOmE7s = darkenBlendOut;
                     instance.__p_AaIIwkR6rs7MZmd7GFLdVn = __p_AaIIwkR6rs7MZmd7GFLdVn;
                     instance.__slot_AamYbyUAbEdO8xLxKXEuxf = Colortex_In;
-                    instance.__p_GN9GqF1j0BcMzJvq6BPQL7 = __local_R3ED26B5BAdLPrR9H5qAcU_c0b2d7c3c10a49bebd8e7c42120f450f;
+                    instance.__p_GN9GqF1j0BcMzJvq6BPQL7 = colorPlayer;
                     instance.__slot_Ec2HMeoGZLnMRpjIgEpjPN = __local_S5Y4xYc5ziNQqgIRNS3pem_0;
                     instance.__slot_V2LMhfKXBxWO0ejtdiw6dK = __local_SPvMZYIkOozLygtRRQzdLh_0;
                     instance.__slot_Rjks8WxgHouMnRvoIHuZKT = __local_L5L1wWSecIJQzZ4WrtJPWv_0;
@@ -658,38 +602,38 @@ namespace _Main_.Main
                     instance.__slot_IsmlATeisGxMexcG8KE8jE = __local_JYU3KUD9IiLMErgAOVHJgy_0;
                     instance.__slot_Ff37f2oAz7zOZcHkyi4d7m = __local_KbQTvXJQmYdOLsjKW0vwch_0;
                     instance.__slot_ADArjXh5wYPL9mVEacETiP = __local_M2hrZrD8TpIJQrwBL1YE0F_0;
-                    instance.__p_Cjwyd6MoRSjPrIkTyCDns4 = __local_AiT0LjUMheUMjLO4FCrnc6_d1e1e9abbbbd47daae96f9d926cf05c3;
-                    instance.__p_Pdb54IBn4IfOXJwNt4tzSJ = __local_DtMRKtAZUW3M5RSasXBMlC_1;
-                    instance.__p_R1XPSl6BkXvL5BbGG4e1te = __local_Kp1HUFYimuEOKDTpaSmes1_457a3ba6df394b369b9340f28bfc02c0;
-                    instance.__p_GSDlH2eszGDL9AQUJwmKIG = __local_JhMICc5Y5PgT8EYQvZRXIV_1;
-                    instance.__p_B5Wy8XxFTMGNt8vrtSzmjn = __local_M9oqIC5FWaGNdenftVvIKq_0;
+                    instance.__p_Cjwyd6MoRSjPrIkTyCDns4 = frustumRenderer;
+                    instance.__p_Pdb54IBn4IfOXJwNt4tzSJ = frustumEntityOut;
+                    instance.__p_R1XPSl6BkXvL5BbGG4e1te = boxFrameRenderer;
+                    instance.__p_GSDlH2eszGDL9AQUJwmKIG = boxFrameEntityOut;
+                    instance.__p_B5Wy8XxFTMGNt8vrtSzmjn = meshRendererOut;
                     instance.__p_R5Ai6ITxkSvPyx6NrCToMP = __p_R5Ai6ITxkSvPyx6NrCToMP;
-                    instance.__p_EP57WE0Qx6yPg1nhajJaWB = __local_U5JO4SyB2SVOkJylmVHGPv_1;
-                    instance.__pin_group_Child_In_Vcu3EHYKEq2PlrWR7SrWkX = __local_FE3fEuCeQWOPudIraSLBlu_1;
-                    instance.__p_Vcu3EHYKEq2PlrWR7SrWkX = __local_ANGHYEmA7oLJoE9AULGhf9_1;
-                    instance.__slot_BGuUc1bN9TZLqvNxyQM6c1 = __local_MbbbzxF8SObNIp5K49agFQ_0;
+                    instance.__p_EP57WE0Qx6yPg1nhajJaWB = cloudEntityOut;
+                    instance.__pin_group_Child_In_Vcu3EHYKEq2PlrWR7SrWkX = children;
+                    instance.__p_Vcu3EHYKEq2PlrWR7SrWkX = groupOut;
+                    instance.__slot_BGuUc1bN9TZLqvNxyQM6c1 = noiseTexture;
                 }
                 return instance;
             }
             else
             {
-                    this.__pin_group_Input_In_Sw2NUV0vLi3Pwx9xcr8Khh = __local_KY3yCoc1MqtL9HlL7PSdCS_1;
+                    this.__pin_group_Input_In_Sw2NUV0vLi3Pwx9xcr8Khh = tintColors;
                     this.__slot_J4dVDlJXgJaLQDpGHypG6I = depthtex_In;
                     this.__slot_FyDWKcmIefnPIli8hkWQtS = Zeigefinger_In;
-                    this.__p_JHuB8X8JnGiNiQ15KhVp87 = __local_Cff1MzPbdXYPIObMQvVvj4_091186c5ed3a41d48892817e850977d1;
+                    this.__p_JHuB8X8JnGiNiQ15KhVp87 = fingerDamper;
                     this.__slot_CNg259JgenvL8KTxx4SkGu = Seek_In;
                     this.__slot_Ux1puftOZrAOHjlkdaTG3H = Seekframe_In;
-                    this.__p_O0eYRm5qLJpPTF0julq0Ot = __local_EzIdaHi7hbVOh6fbEQTq3v_098402b4fb0f40cb9b54ba00b05fac27;
-                    this.__p_Rmc4k1kKgrJNeVGrnYOKUJ = __local_I31MFnRsZVIPaWNPIvgM85_0;
-                    this.__p_SRdl4NrH5tmQa3XVDJrVUo = __local_IJ2WjkqHE26QeEJNesw2wK_d764b3949ee6425b85e07d9649feff5c;
-                    this.__p_KMjMmIXGdMwP1SIut8Wf42 = __local_SwKJXtzttRtQLJ70xLa2Pr_d4aae3e7deca43248fac31b300ec3dee;
-                    this.__p_L9mFoQOOpHFLCoDroxpJYK = __local_I6B0xUite8mL5Szkpcdtj0_04815b9095d9b4ad7b93cda9e95b35b74;
+                    this.__p_O0eYRm5qLJpPTF0julq0Ot = framePlayer;
+                    this.__p_Rmc4k1kKgrJNeVGrnYOKUJ = frameRangeNode;
+                    this.__p_SRdl4NrH5tmQa3XVDJrVUo = depthPlayer;
+                    this.__p_KMjMmIXGdMwP1SIut8Wf42 = maskFileTexture;
+                    this.__p_L9mFoQOOpHFLCoDroxpJYK = maskBlendOut;
                     this.__p_Cn2pvJeBsbQLYFZc7Y0FUH = __p_Cn2pvJeBsbQLYFZc7Y0FUH;
-                    this.__p_Q7Ljf5RfZwELTjjQhLR63s = __local_EvH08bItdBsMYGGcdDrKnU_5d3cfa42fef34edfad3586eb4f027f0b;
-                    this.__p_IMJPkDa3s4DMSC7zPOmE7s = __local_X1VNvI9VT5FOAIiWdtEZ4Y_3;
+                    this.__p_Q7Ljf5RfZwELTjjQhLR63s = noiseLfoOut;
+                    this.__p_IMJPkDa3s4DMSC7zPOmE7s = darkenBlendOut;
                     this.__p_AaIIwkR6rs7MZmd7GFLdVn = __p_AaIIwkR6rs7MZmd7GFLdVn;
                     this.__slot_AamYbyUAbEdO8xLxKXEuxf = Colortex_In;
-                    this.__p_GN9GqF1j0BcMzJvq6BPQL7 = __local_R3ED26B5BAdLPrR9H5qAcU_c0b2d7c3c10a49bebd8e7c42120f450f;
+                    this.__p_GN9GqF1j0BcMzJvq6BPQL7 = colorPlayer;
                     this.__slot_Ec2HMeoGZLnMRpjIgEpjPN = __local_S5Y4xYc5ziNQqgIRNS3pem_0;
                     this.__slot_V2LMhfKXBxWO0ejtdiw6dK = __local_SPvMZYIkOozLygtRRQzdLh_0;
                     this.__slot_Rjks8WxgHouMnRvoIHuZKT = __local_L5L1wWSecIJQzZ4WrtJPWv_0;
@@ -697,16 +641,16 @@ namespace _Main_.Main
                     this.__slot_IsmlATeisGxMexcG8KE8jE = __local_JYU3KUD9IiLMErgAOVHJgy_0;
                     this.__slot_Ff37f2oAz7zOZcHkyi4d7m = __local_KbQTvXJQmYdOLsjKW0vwch_0;
                     this.__slot_ADArjXh5wYPL9mVEacETiP = __local_M2hrZrD8TpIJQrwBL1YE0F_0;
-                    this.__p_Cjwyd6MoRSjPrIkTyCDns4 = __local_AiT0LjUMheUMjLO4FCrnc6_d1e1e9abbbbd47daae96f9d926cf05c3;
-                    this.__p_Pdb54IBn4IfOXJwNt4tzSJ = __local_DtMRKtAZUW3M5RSasXBMlC_1;
-                    this.__p_R1XPSl6BkXvL5BbGG4e1te = __local_Kp1HUFYimuEOKDTpaSmes1_457a3ba6df394b369b9340f28bfc02c0;
-                    this.__p_GSDlH2eszGDL9AQUJwmKIG = __local_JhMICc5Y5PgT8EYQvZRXIV_1;
-                    this.__p_B5Wy8XxFTMGNt8vrtSzmjn = __local_M9oqIC5FWaGNdenftVvIKq_0;
+                    this.__p_Cjwyd6MoRSjPrIkTyCDns4 = frustumRenderer;
+                    this.__p_Pdb54IBn4IfOXJwNt4tzSJ = frustumEntityOut;
+                    this.__p_R1XPSl6BkXvL5BbGG4e1te = boxFrameRenderer;
+                    this.__p_GSDlH2eszGDL9AQUJwmKIG = boxFrameEntityOut;
+                    this.__p_B5Wy8XxFTMGNt8vrtSzmjn = meshRendererOut;
                     this.__p_R5Ai6ITxkSvPyx6NrCToMP = __p_R5Ai6ITxkSvPyx6NrCToMP;
-                    this.__p_EP57WE0Qx6yPg1nhajJaWB = __local_U5JO4SyB2SVOkJylmVHGPv_1;
-                    this.__pin_group_Child_In_Vcu3EHYKEq2PlrWR7SrWkX = __local_FE3fEuCeQWOPudIraSLBlu_1;
-                    this.__p_Vcu3EHYKEq2PlrWR7SrWkX = __local_ANGHYEmA7oLJoE9AULGhf9_1;
-                    this.__slot_BGuUc1bN9TZLqvNxyQM6c1 = __local_MbbbzxF8SObNIp5K49agFQ_0;
+                    this.__p_EP57WE0Qx6yPg1nhajJaWB = cloudEntityOut;
+                    this.__pin_group_Child_In_Vcu3EHYKEq2PlrWR7SrWkX = children;
+                    this.__p_Vcu3EHYKEq2PlrWR7SrWkX = groupOut;
+                    this.__slot_BGuUc1bN9TZLqvNxyQM6c1 = noiseTexture;
                 return this;
             }
         }
