@@ -486,8 +486,8 @@ namespace _Main_.Main
         [global::VL.Core.CompilerServices.CreateNewAttribute]
         public static KabelKanal_SzZv7DWeWbVOf9iloXB1v1 Create(global::VL.Core.NodeContext Node_Context)
         {
-            var __Node = new KabelKanal_SzZv7DWeWbVOf9iloXB1v1(Node_Context, VL.Core.VLObject.NewIdentity());
-            return __Node.__Create__(Node_Context);
+            var instance = new KabelKanal_SzZv7DWeWbVOf9iloXB1v1(Node_Context, VL.Core.VLObject.NewIdentity());
+            return instance.__Create__(Node_Context);
         }
 
         /// <summary>
@@ -497,8 +497,8 @@ namespace _Main_.Main
         [global::VL.Core.CompilerServices.CreateDefaultAttribute]
         public static KabelKanal_SzZv7DWeWbVOf9iloXB1v1 CreateDefault()
         {
-            var __Node = new KabelKanal_SzZv7DWeWbVOf9iloXB1v1(VL.Core.NodeContext.Default, VL.Core.VLObject.NewIdentity());
-            return __Node.__CreateDefault__();
+            var instance = new KabelKanal_SzZv7DWeWbVOf9iloXB1v1(VL.Core.NodeContext.Default, VL.Core.VLObject.NewIdentity());
+            return instance.__CreateDefault__();
         }
 
         /// <summary>
@@ -544,7 +544,7 @@ namespace _Main_.Main
             // null while loading or after an error, and the IsAssigned check below handles that
             // case.
             var ductFileModel = __p_F6Fvxp7pj8yL8qXRvBwC7C.Update(ductPath, ductImportScale, ductPivot, true, ductReload, out ductModel, out ductIsLoading, out ductHasError);
-            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned((object)ductModel, out var ductModelAssigned, out _);
+            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned(ductModel, out var ductModelAssigned, out _);
 
             global::Stride.Rendering.Model ductFinalModel;
             // Restore returns the state held for this context, or null before the first build.
@@ -717,7 +717,7 @@ namespace _Main_.Main
             global::Stride.Rendering.Model cableModel;
             bool cableIsLoading, cableHasError;
             var cableFileModel = __p_OJIVmjisPbmM9S5CCbAAjc.Update(cablePath, cableImportScale, cablePivot, true, cableReload, out cableModel, out cableIsLoading, out cableHasError);
-            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned((object)cableModel, out var cableModelAssigned, out _);
+            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned(cableModel, out var cableModelAssigned, out _);
 
             global::Stride.Rendering.Model cableFinalModel;
             var cableMaterials = VL.Core.CompilationHelper.Restore<KabelKanal_SzZv7DWeWbVOf9iloXB1v1.__U3eoVhLN2UxMod9HIc5vZD>(__if_BQBQofXPmz7PR6DjoD7BMs, context);
@@ -797,7 +797,7 @@ namespace _Main_.Main
             // The bracket model gets no transform of its own. Each placement comes from the
             // instancing matrices built below.
             var mountFileModel = __p_M3PsJRWicOHPp8kVc50vBV.Update(mountPath, mountImportScale, mountPivot, true, mountReload, out mountModel, out mountIsLoading, out mountHasError);
-            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned((object)mountModel, out var mountModelAssigned, out _);
+            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned(mountModel, out var mountModelAssigned, out _);
 
             global::Stride.Rendering.Model mountFinalModel;
             var mountMaterials = VL.Core.CompilationHelper.Restore<KabelKanal_SzZv7DWeWbVOf9iloXB1v1.__Tx0n2u8iwOxMNdyNaMgbmr>(__if_SJercvPYoYFMcr4HUpJPFS, context);
@@ -930,7 +930,7 @@ namespace _Main_.Main
 
             // The bracket entity gets the instancing component as its only component.
             var componentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Engine.EntityComponent>(__pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL, 1);
-            componentBuilder.Add((global::Stride.Engine.EntityComponent)mountInstancingComponent);
+            componentBuilder.Add(mountInstancingComponent);
             var componentInputs = componentBuilder.Commit();
             _VL_Collections_.Collections.Spread._Operations_.Cons<global::Stride.Engine.EntityComponent>(componentInputs, out var mountComponents);
             var mountEntityWithComponents = mountEntity.SetComponents(mountComponents);
@@ -981,39 +981,39 @@ namespace _Main_.Main
                 || cableIsLoading != __slot_KHUA6USnC3GNeJ06EFneXa
                 || cableHasError != __slot_FHfioRSdpSxNXbw5A41G9h;
 
-            var __Node = this;
+            var result = this;
             // Under an immutable context an unchanged frame returns this, and a changed frame
             // writes into a copy.
             if (context.IsImmutable)
             {
                 if (!changed)
                     return this;
-                __Node = new KabelKanal_SzZv7DWeWbVOf9iloXB1v1(this);
+                result = new KabelKanal_SzZv7DWeWbVOf9iloXB1v1(this);
             }
-            __Node.__p_TivttPGjdnzOTqYrxlUHYL = ductInstancingState;
-            __Node.__p_J7SQ4jK7BcZL3BGdvIj6xD = ductEntityUpdated;
-            __Node.__p_F6Fvxp7pj8yL8qXRvBwC7C = ductFileModel;
-            __Node.__if_CRJZKwbpdF4NjSfLHpjlqz = ductMaterials;
-            __Node.__p_PZ46sYldtZbLY3CByeZCJz = cableEntityUpdated;
-            __Node.__p_OJIVmjisPbmM9S5CCbAAjc = cableFileModel;
-            __Node.__if_BQBQofXPmz7PR6DjoD7BMs = cableMaterials;
-            __Node.__p_M3PsJRWicOHPp8kVc50vBV = mountFileModel;
-            __Node.__if_SJercvPYoYFMcr4HUpJPFS = mountMaterials;
-            __Node.__p_UlAQCq6yR8sN4WHh6gjtDm = mountEntityUpdated;
-            __Node.__p_S2REz05IKfTLETfS1CCeQB = linearSpread;
-            __Node.__cp_GNzBIiPzKKdPbXTieQYCyQ = mountTransforms;
-            __Node.__p_BhDm4fSlljoNLYo0MDUJMw = mountInstancingState;
-            __Node.__pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL = componentInputs;
-            __Node.__pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9 = children;
-            __Node.__p_HmgWec1UBKmN9GMdP9g4U9 = groupUpdated;
-            __Node.__slot_IhztWLIppwqL7aendUzzby = ductIsLoading;
-            __Node.__slot_LmFYxZvWWz3MPjwR1sRGL4 = ductHasError;
-            __Node.__pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ = instancingComponentInputs;
-            __Node.__slot_HbAWhNBNCYiO1cSP4bBA1V = mountIsLoading;
-            __Node.__slot_DQw1by3LuSeLzygdBV0znO = mountHasError;
-            __Node.__slot_KHUA6USnC3GNeJ06EFneXa = cableIsLoading;
-            __Node.__slot_FHfioRSdpSxNXbw5A41G9h = cableHasError;
-            return __Node;
+            result.__p_TivttPGjdnzOTqYrxlUHYL = ductInstancingState;
+            result.__p_J7SQ4jK7BcZL3BGdvIj6xD = ductEntityUpdated;
+            result.__p_F6Fvxp7pj8yL8qXRvBwC7C = ductFileModel;
+            result.__if_CRJZKwbpdF4NjSfLHpjlqz = ductMaterials;
+            result.__p_PZ46sYldtZbLY3CByeZCJz = cableEntityUpdated;
+            result.__p_OJIVmjisPbmM9S5CCbAAjc = cableFileModel;
+            result.__if_BQBQofXPmz7PR6DjoD7BMs = cableMaterials;
+            result.__p_M3PsJRWicOHPp8kVc50vBV = mountFileModel;
+            result.__if_SJercvPYoYFMcr4HUpJPFS = mountMaterials;
+            result.__p_UlAQCq6yR8sN4WHh6gjtDm = mountEntityUpdated;
+            result.__p_S2REz05IKfTLETfS1CCeQB = linearSpread;
+            result.__cp_GNzBIiPzKKdPbXTieQYCyQ = mountTransforms;
+            result.__p_BhDm4fSlljoNLYo0MDUJMw = mountInstancingState;
+            result.__pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL = componentInputs;
+            result.__pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9 = children;
+            result.__p_HmgWec1UBKmN9GMdP9g4U9 = groupUpdated;
+            result.__slot_IhztWLIppwqL7aendUzzby = ductIsLoading;
+            result.__slot_LmFYxZvWWz3MPjwR1sRGL4 = ductHasError;
+            result.__pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ = instancingComponentInputs;
+            result.__slot_HbAWhNBNCYiO1cSP4bBA1V = mountIsLoading;
+            result.__slot_DQw1by3LuSeLzygdBV0znO = mountHasError;
+            result.__slot_KHUA6USnC3GNeJ06EFneXa = cableIsLoading;
+            result.__slot_FHfioRSdpSxNXbw5A41G9h = cableHasError;
+            return result;
         }
 
         /// <summary>
@@ -1034,31 +1034,30 @@ namespace _Main_.Main
             var linearSpread = _VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "S2TQs85DUcAVJViB7UYnVW", 90016u));
             var cableFileModel = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OJSRyewhBwpT7V0YAlHBua", 90222u));
             var cableEntity = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "PZ30zXqhsLnUI5KFndTVWs", 90299u));
-            var __Node = this;
-            __Node.__slot_LmFYxZvWWz3MPjwR1sRGL4 = false;
-            __Node.__slot_IhztWLIppwqL7aendUzzby = false;
-            __Node.__slot_DQw1by3LuSeLzygdBV0znO = false;
-            __Node.__slot_HbAWhNBNCYiO1cSP4bBA1V = false;
-            __Node.__slot_FHfioRSdpSxNXbw5A41G9h = false;
-            __Node.__slot_KHUA6USnC3GNeJ06EFneXa = false;
-            __Node.__cp_GNzBIiPzKKdPbXTieQYCyQ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Matrix>();
-            __Node.__pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.EntityComponent>();
-            __Node.__pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
-            __Node.__pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.InstancingComponent>();
-            __Node.__p_F6Fvxp7pj8yL8qXRvBwC7C = ductFileModel;
-            __Node.__p_J7SQ4jK7BcZL3BGdvIj6xD = ductEntity;
-            __Node.__p_TivttPGjdnzOTqYrxlUHYL = ductInstancing;
-            __Node.__p_M3PsJRWicOHPp8kVc50vBV = mountFileModel;
-            __Node.__p_UlAQCq6yR8sN4WHh6gjtDm = mountEntity;
-            __Node.__p_BhDm4fSlljoNLYo0MDUJMw = mountInstancing;
-            __Node.__p_HmgWec1UBKmN9GMdP9g4U9 = group;
-            __Node.__p_S2REz05IKfTLETfS1CCeQB = linearSpread;
-            __Node.__p_OJIVmjisPbmM9S5CCbAAjc = cableFileModel;
-            __Node.__p_PZ46sYldtZbLY3CByeZCJz = cableEntity;
-            __Node.__if_CRJZKwbpdF4NjSfLHpjlqz = null;
-            __Node.__if_BQBQofXPmz7PR6DjoD7BMs = null;
-            __Node.__if_SJercvPYoYFMcr4HUpJPFS = null;
-            return __Node;
+            __slot_LmFYxZvWWz3MPjwR1sRGL4 = false;
+            __slot_IhztWLIppwqL7aendUzzby = false;
+            __slot_DQw1by3LuSeLzygdBV0znO = false;
+            __slot_HbAWhNBNCYiO1cSP4bBA1V = false;
+            __slot_FHfioRSdpSxNXbw5A41G9h = false;
+            __slot_KHUA6USnC3GNeJ06EFneXa = false;
+            __cp_GNzBIiPzKKdPbXTieQYCyQ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Matrix>();
+            __pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.EntityComponent>();
+            __pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
+            __pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.InstancingComponent>();
+            __p_F6Fvxp7pj8yL8qXRvBwC7C = ductFileModel;
+            __p_J7SQ4jK7BcZL3BGdvIj6xD = ductEntity;
+            __p_TivttPGjdnzOTqYrxlUHYL = ductInstancing;
+            __p_M3PsJRWicOHPp8kVc50vBV = mountFileModel;
+            __p_UlAQCq6yR8sN4WHh6gjtDm = mountEntity;
+            __p_BhDm4fSlljoNLYo0MDUJMw = mountInstancing;
+            __p_HmgWec1UBKmN9GMdP9g4U9 = group;
+            __p_S2REz05IKfTLETfS1CCeQB = linearSpread;
+            __p_OJIVmjisPbmM9S5CCbAAjc = cableFileModel;
+            __p_PZ46sYldtZbLY3CByeZCJz = cableEntity;
+            __if_CRJZKwbpdF4NjSfLHpjlqz = null;
+            __if_BQBQofXPmz7PR6DjoD7BMs = null;
+            __if_SJercvPYoYFMcr4HUpJPFS = null;
+            return this;
         }
 
         /// <summary>
@@ -1067,31 +1066,30 @@ namespace _Main_.Main
         /// </summary>
         public KabelKanal_SzZv7DWeWbVOf9iloXB1v1 __CreateDefault__()
         {
-            var __Node = this;
-            __Node.__slot_LmFYxZvWWz3MPjwR1sRGL4 = false;
-            __Node.__slot_IhztWLIppwqL7aendUzzby = false;
-            __Node.__slot_DQw1by3LuSeLzygdBV0znO = false;
-            __Node.__slot_HbAWhNBNCYiO1cSP4bBA1V = false;
-            __Node.__slot_FHfioRSdpSxNXbw5A41G9h = false;
-            __Node.__slot_KHUA6USnC3GNeJ06EFneXa = false;
-            __Node.__cp_GNzBIiPzKKdPbXTieQYCyQ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Matrix>();
-            __Node.__pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.EntityComponent>();
-            __Node.__pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
-            __Node.__pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.InstancingComponent>();
-            __Node.__p_TivttPGjdnzOTqYrxlUHYL = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
-            __Node.__p_J7SQ4jK7BcZL3BGdvIj6xD = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.CreateDefault();
-            __Node.__p_F6Fvxp7pj8yL8qXRvBwC7C = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.CreateDefault();
-            __Node.__if_CRJZKwbpdF4NjSfLHpjlqz = null;
-            __Node.__p_PZ46sYldtZbLY3CByeZCJz = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.CreateDefault();
-            __Node.__p_OJIVmjisPbmM9S5CCbAAjc = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.CreateDefault();
-            __Node.__if_BQBQofXPmz7PR6DjoD7BMs = null;
-            __Node.__p_M3PsJRWicOHPp8kVc50vBV = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.CreateDefault();
-            __Node.__if_SJercvPYoYFMcr4HUpJPFS = null;
-            __Node.__p_UlAQCq6yR8sN4WHh6gjtDm = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.CreateDefault();
-            __Node.__p_S2REz05IKfTLETfS1CCeQB = _VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.CreateDefault();
-            __Node.__p_BhDm4fSlljoNLYo0MDUJMw = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
-            __Node.__p_HmgWec1UBKmN9GMdP9g4U9 = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.CreateDefault();
-            return __Node;
+            __slot_LmFYxZvWWz3MPjwR1sRGL4 = false;
+            __slot_IhztWLIppwqL7aendUzzby = false;
+            __slot_DQw1by3LuSeLzygdBV0znO = false;
+            __slot_HbAWhNBNCYiO1cSP4bBA1V = false;
+            __slot_FHfioRSdpSxNXbw5A41G9h = false;
+            __slot_KHUA6USnC3GNeJ06EFneXa = false;
+            __cp_GNzBIiPzKKdPbXTieQYCyQ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Matrix>();
+            __pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.EntityComponent>();
+            __pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
+            __pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.InstancingComponent>();
+            __p_TivttPGjdnzOTqYrxlUHYL = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
+            __p_J7SQ4jK7BcZL3BGdvIj6xD = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.CreateDefault();
+            __p_F6Fvxp7pj8yL8qXRvBwC7C = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.CreateDefault();
+            __if_CRJZKwbpdF4NjSfLHpjlqz = null;
+            __p_PZ46sYldtZbLY3CByeZCJz = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.CreateDefault();
+            __p_OJIVmjisPbmM9S5CCbAAjc = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.CreateDefault();
+            __if_BQBQofXPmz7PR6DjoD7BMs = null;
+            __p_M3PsJRWicOHPp8kVc50vBV = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.CreateDefault();
+            __if_SJercvPYoYFMcr4HUpJPFS = null;
+            __p_UlAQCq6yR8sN4WHh6gjtDm = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.CreateDefault();
+            __p_S2REz05IKfTLETfS1CCeQB = _VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V.CreateDefault();
+            __p_BhDm4fSlljoNLYo0MDUJMw = _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r.CreateDefault();
+            __p_HmgWec1UBKmN9GMdP9g4U9 = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.CreateDefault();
+            return this;
         }
 
         /// <summary>
@@ -1207,41 +1205,41 @@ namespace _Main_.Main
         /// </summary>
         internal KabelKanal_SzZv7DWeWbVOf9iloXB1v1 __WITH__(bool __slot_LmFYxZvWWz3MPjwR1sRGL4, bool __slot_IhztWLIppwqL7aendUzzby, bool __slot_DQw1by3LuSeLzygdBV0znO, bool __slot_HbAWhNBNCYiO1cSP4bBA1V, bool __slot_FHfioRSdpSxNXbw5A41G9h, bool __slot_KHUA6USnC3GNeJ06EFneXa, _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r __p_TivttPGjdnzOTqYrxlUHYL, _VL_Stride_Engine_.Stride.Models.ModelEntity_C __p_J7SQ4jK7BcZL3BGdvIj6xD, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ __p_F6Fvxp7pj8yL8qXRvBwC7C, object __if_CRJZKwbpdF4NjSfLHpjlqz, _VL_Stride_Engine_.Stride.Models.ModelEntity_C __p_PZ46sYldtZbLY3CByeZCJz, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ __p_OJIVmjisPbmM9S5CCbAAjc, object __if_BQBQofXPmz7PR6DjoD7BMs, _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ __p_M3PsJRWicOHPp8kVc50vBV, object __if_SJercvPYoYFMcr4HUpJPFS, _VL_Stride_Engine_.Stride.Models.ModelEntity_C __p_UlAQCq6yR8sN4WHh6gjtDm, _VL_Collections_.Collections.Spread.LinearSpread_UXyN8H5ad7xPndIfMqu94V __p_S2REz05IKfTLETfS1CCeQB, global::VL.Lib.Collections.Spread<Stride.Core.Mathematics.Matrix> __cp_GNzBIiPzKKdPbXTieQYCyQ, _VL_Stride_Engine_.Stride.Models.InstancingSpreadComponent_PKYNNLYqLKgMsL6upiq67r __p_BhDm4fSlljoNLYo0MDUJMw, global::VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> __pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL, _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm __p_HmgWec1UBKmN9GMdP9g4U9, global::VL.Lib.Collections.Spread<Stride.Engine.Entity> __pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9, global::VL.Lib.Collections.Spread<Stride.Engine.InstancingComponent> __pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ)
         {
-            var __v_MiqSIV3DzOr4sbIUTxEJv0 = this;
+            var result = this;
             if (base.__GetContext__().IsImmutable)
             {
                 if (__slot_LmFYxZvWWz3MPjwR1sRGL4 == this.__slot_LmFYxZvWWz3MPjwR1sRGL4 && __slot_IhztWLIppwqL7aendUzzby == this.__slot_IhztWLIppwqL7aendUzzby && __slot_DQw1by3LuSeLzygdBV0znO == this.__slot_DQw1by3LuSeLzygdBV0znO && __slot_HbAWhNBNCYiO1cSP4bBA1V == this.__slot_HbAWhNBNCYiO1cSP4bBA1V && __slot_FHfioRSdpSxNXbw5A41G9h == this.__slot_FHfioRSdpSxNXbw5A41G9h && __slot_KHUA6USnC3GNeJ06EFneXa == this.__slot_KHUA6USnC3GNeJ06EFneXa && (object)__p_TivttPGjdnzOTqYrxlUHYL == (object)this.__p_TivttPGjdnzOTqYrxlUHYL && (object)__p_J7SQ4jK7BcZL3BGdvIj6xD == (object)this.__p_J7SQ4jK7BcZL3BGdvIj6xD && (object)__p_F6Fvxp7pj8yL8qXRvBwC7C == (object)this.__p_F6Fvxp7pj8yL8qXRvBwC7C && __if_CRJZKwbpdF4NjSfLHpjlqz == this.__if_CRJZKwbpdF4NjSfLHpjlqz && (object)__p_PZ46sYldtZbLY3CByeZCJz == (object)this.__p_PZ46sYldtZbLY3CByeZCJz && (object)__p_OJIVmjisPbmM9S5CCbAAjc == (object)this.__p_OJIVmjisPbmM9S5CCbAAjc && __if_BQBQofXPmz7PR6DjoD7BMs == this.__if_BQBQofXPmz7PR6DjoD7BMs && (object)__p_M3PsJRWicOHPp8kVc50vBV == (object)this.__p_M3PsJRWicOHPp8kVc50vBV && __if_SJercvPYoYFMcr4HUpJPFS == this.__if_SJercvPYoYFMcr4HUpJPFS && (object)__p_UlAQCq6yR8sN4WHh6gjtDm == (object)this.__p_UlAQCq6yR8sN4WHh6gjtDm && (object)__p_S2REz05IKfTLETfS1CCeQB == (object)this.__p_S2REz05IKfTLETfS1CCeQB && (object)__cp_GNzBIiPzKKdPbXTieQYCyQ == (object)this.__cp_GNzBIiPzKKdPbXTieQYCyQ && (object)__p_BhDm4fSlljoNLYo0MDUJMw == (object)this.__p_BhDm4fSlljoNLYo0MDUJMw && (object)__pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL == (object)this.__pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL && (object)__p_HmgWec1UBKmN9GMdP9g4U9 == (object)this.__p_HmgWec1UBKmN9GMdP9g4U9 && (object)__pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9 == (object)this.__pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9 && (object)__pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ == (object)this.__pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ)
                 {
-                    __v_MiqSIV3DzOr4sbIUTxEJv0 = this;
+                    result = this;
                 }
                 else
                 {
-                    __v_MiqSIV3DzOr4sbIUTxEJv0 = new KabelKanal_SzZv7DWeWbVOf9iloXB1v1(this);
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__slot_LmFYxZvWWz3MPjwR1sRGL4 = __slot_LmFYxZvWWz3MPjwR1sRGL4;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__slot_IhztWLIppwqL7aendUzzby = __slot_IhztWLIppwqL7aendUzzby;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__slot_DQw1by3LuSeLzygdBV0znO = __slot_DQw1by3LuSeLzygdBV0znO;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__slot_HbAWhNBNCYiO1cSP4bBA1V = __slot_HbAWhNBNCYiO1cSP4bBA1V;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__slot_FHfioRSdpSxNXbw5A41G9h = __slot_FHfioRSdpSxNXbw5A41G9h;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__slot_KHUA6USnC3GNeJ06EFneXa = __slot_KHUA6USnC3GNeJ06EFneXa;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__p_TivttPGjdnzOTqYrxlUHYL = __p_TivttPGjdnzOTqYrxlUHYL;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__p_J7SQ4jK7BcZL3BGdvIj6xD = __p_J7SQ4jK7BcZL3BGdvIj6xD;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__p_F6Fvxp7pj8yL8qXRvBwC7C = __p_F6Fvxp7pj8yL8qXRvBwC7C;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__if_CRJZKwbpdF4NjSfLHpjlqz = __if_CRJZKwbpdF4NjSfLHpjlqz;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__p_PZ46sYldtZbLY3CByeZCJz = __p_PZ46sYldtZbLY3CByeZCJz;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__p_OJIVmjisPbmM9S5CCbAAjc = __p_OJIVmjisPbmM9S5CCbAAjc;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__if_BQBQofXPmz7PR6DjoD7BMs = __if_BQBQofXPmz7PR6DjoD7BMs;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__p_M3PsJRWicOHPp8kVc50vBV = __p_M3PsJRWicOHPp8kVc50vBV;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__if_SJercvPYoYFMcr4HUpJPFS = __if_SJercvPYoYFMcr4HUpJPFS;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__p_UlAQCq6yR8sN4WHh6gjtDm = __p_UlAQCq6yR8sN4WHh6gjtDm;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__p_S2REz05IKfTLETfS1CCeQB = __p_S2REz05IKfTLETfS1CCeQB;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__cp_GNzBIiPzKKdPbXTieQYCyQ = __cp_GNzBIiPzKKdPbXTieQYCyQ;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__p_BhDm4fSlljoNLYo0MDUJMw = __p_BhDm4fSlljoNLYo0MDUJMw;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL = __pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__p_HmgWec1UBKmN9GMdP9g4U9 = __p_HmgWec1UBKmN9GMdP9g4U9;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9 = __pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9;
-                    __v_MiqSIV3DzOr4sbIUTxEJv0.__pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ = __pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ;
+                    result = new KabelKanal_SzZv7DWeWbVOf9iloXB1v1(this);
+                    result.__slot_LmFYxZvWWz3MPjwR1sRGL4 = __slot_LmFYxZvWWz3MPjwR1sRGL4;
+                    result.__slot_IhztWLIppwqL7aendUzzby = __slot_IhztWLIppwqL7aendUzzby;
+                    result.__slot_DQw1by3LuSeLzygdBV0znO = __slot_DQw1by3LuSeLzygdBV0znO;
+                    result.__slot_HbAWhNBNCYiO1cSP4bBA1V = __slot_HbAWhNBNCYiO1cSP4bBA1V;
+                    result.__slot_FHfioRSdpSxNXbw5A41G9h = __slot_FHfioRSdpSxNXbw5A41G9h;
+                    result.__slot_KHUA6USnC3GNeJ06EFneXa = __slot_KHUA6USnC3GNeJ06EFneXa;
+                    result.__p_TivttPGjdnzOTqYrxlUHYL = __p_TivttPGjdnzOTqYrxlUHYL;
+                    result.__p_J7SQ4jK7BcZL3BGdvIj6xD = __p_J7SQ4jK7BcZL3BGdvIj6xD;
+                    result.__p_F6Fvxp7pj8yL8qXRvBwC7C = __p_F6Fvxp7pj8yL8qXRvBwC7C;
+                    result.__if_CRJZKwbpdF4NjSfLHpjlqz = __if_CRJZKwbpdF4NjSfLHpjlqz;
+                    result.__p_PZ46sYldtZbLY3CByeZCJz = __p_PZ46sYldtZbLY3CByeZCJz;
+                    result.__p_OJIVmjisPbmM9S5CCbAAjc = __p_OJIVmjisPbmM9S5CCbAAjc;
+                    result.__if_BQBQofXPmz7PR6DjoD7BMs = __if_BQBQofXPmz7PR6DjoD7BMs;
+                    result.__p_M3PsJRWicOHPp8kVc50vBV = __p_M3PsJRWicOHPp8kVc50vBV;
+                    result.__if_SJercvPYoYFMcr4HUpJPFS = __if_SJercvPYoYFMcr4HUpJPFS;
+                    result.__p_UlAQCq6yR8sN4WHh6gjtDm = __p_UlAQCq6yR8sN4WHh6gjtDm;
+                    result.__p_S2REz05IKfTLETfS1CCeQB = __p_S2REz05IKfTLETfS1CCeQB;
+                    result.__cp_GNzBIiPzKKdPbXTieQYCyQ = __cp_GNzBIiPzKKdPbXTieQYCyQ;
+                    result.__p_BhDm4fSlljoNLYo0MDUJMw = __p_BhDm4fSlljoNLYo0MDUJMw;
+                    result.__pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL = __pin_group_Input_In_MqHhzHbf8qQMKA34NrIPbL;
+                    result.__p_HmgWec1UBKmN9GMdP9g4U9 = __p_HmgWec1UBKmN9GMdP9g4U9;
+                    result.__pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9 = __pin_group_Child_In_HmgWec1UBKmN9GMdP9g4U9;
+                    result.__pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ = __pin_group_Input_In_CLov7cnJa9qPsT9nmrYCwQ;
                 }
-                return __v_MiqSIV3DzOr4sbIUTxEJv0;
+                return result;
             }
             else
             {
