@@ -150,8 +150,8 @@ namespace _Main_.Main
         [VL.Core.CompilerServices.CreateNewAttribute]
         public static WandUhr_VoApz2VD5j0LgiJXqbFxgC Create(VL.Core.NodeContext Node_Context)
         {
-            var nc = new WandUhr_VoApz2VD5j0LgiJXqbFxgC(Node_Context, VL.Core.VLObject.NewIdentity());
-            return nc.__Create__(Node_Context);
+            var instance = new WandUhr_VoApz2VD5j0LgiJXqbFxgC(Node_Context, VL.Core.VLObject.NewIdentity());
+            return instance.__Create__(Node_Context);
         }
 
         /// <summary>
@@ -161,8 +161,8 @@ namespace _Main_.Main
         [VL.Core.CompilerServices.CreateDefaultAttribute]
         public static WandUhr_VoApz2VD5j0LgiJXqbFxgC CreateDefault()
         {
-            var nc = new WandUhr_VoApz2VD5j0LgiJXqbFxgC(VL.Core.NodeContext.Default, VL.Core.VLObject.NewIdentity());
-            return nc.__CreateDefault__();
+            var instance = new WandUhr_VoApz2VD5j0LgiJXqbFxgC(VL.Core.NodeContext.Default, VL.Core.VLObject.NewIdentity());
+            return instance.__CreateDefault__();
         }
 
         public WandUhr_VoApz2VD5j0LgiJXqbFxgC()
@@ -177,7 +177,7 @@ namespace _Main_.Main
         /// This is a shallow copy: sub-node references are shared with other, not cloned. Disposing
         /// one instance therefore disposes nodes the other still uses.
         /// </summary>
-        public WandUhr_VoApz2VD5j0LgiJXqbFxgC(WandUhr_VoApz2VD5j0LgiJXqbFxgC other) : base((global::VL.Core.VLObject)other)
+        public WandUhr_VoApz2VD5j0LgiJXqbFxgC(WandUhr_VoApz2VD5j0LgiJXqbFxgC other) : base(other)
         {
             __slot_Pyj5HNE8c08NWQcmxyuKpW = other.__slot_Pyj5HNE8c08NWQcmxyuKpW;
             __slot_HKHTgpPty0DOL7h0RbixcA = other.__slot_HKHTgpPty0DOL7h0RbixcA;
@@ -246,7 +246,7 @@ namespace _Main_.Main
             var bodyFileModel = __p_KnBfLcarMY8OiuL7CpNjbv.Update(clockBodyPath, 1f, clockBodyPivot, true, clockBodyReload, out var bodyModel, out _, out _);
             // IsAssigned decides which branch follows. A missing or failed body model does not
             // throw here; the body entity is then simply given that model as it is.
-            global::VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned((object)bodyModel, out var hasBodyModel, out _);
+            global::VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned(bodyModel, out var hasBodyModel, out _);
 
             global::Stride.Rendering.Model finalBodyModel;
             // This restores the per-body material state stored on the previous frame. It is null
@@ -334,7 +334,7 @@ namespace _Main_.Main
 
                 // The builder is given the previous spread and a capacity of 2. If both materials
                 // are the same as before, Commit can hand back the old spread. The identity check
-                // at line 280 relies on this.
+                // below relies on this.
                 var materialsBuilder = global::VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Rendering.Material>(materialState.__pin_group_Input_In_RHiGqm1HroUPLl6c8uozgc, 2);
                 materialsBuilder.Add(dialStrideMaterial);
                 materialsBuilder.Add(frameStrideMaterial);
@@ -414,7 +414,7 @@ namespace _Main_.Main
             // the oscillator's settings as passed. When the second wraps from 59 back to 0, the
             // target drops from about 0.983 to 0, and the oscillator travels to that target over
             // time rather than jumping.
-            var secondOscillator = __p_GtcUo6VdQDpLyvxMy4kijn.Update((float)global::VL.Lib.Primitive.IntegerConversions.ToFloat32(second) / secondsPerTurn, 1f, 5.8f, true, false, false, ref secondHandAngle, ref oscillatorVelocity, ref oscillatorAcceleration, ref oscillatorFunction, ref oscillatorOnTarget);
+            var secondOscillator = __p_GtcUo6VdQDpLyvxMy4kijn.Update(global::VL.Lib.Primitive.IntegerConversions.ToFloat32(second) / secondsPerTurn, 1f, 5.8f, true, false, false, ref secondHandAngle, ref oscillatorVelocity, ref oscillatorAcceleration, ref oscillatorFunction, ref oscillatorOnTarget);
             var secondHandTransformation = default(global::Stride.Core.Mathematics.Matrix);
             // Each hand rotates about the Y axis only, starting from a default (identity) matrix.
             // The hand entities are children of the body, so they take on the body's
@@ -441,7 +441,7 @@ namespace _Main_.Main
             secondHandEntity = secondHandEntity.Update(ref secondHandSceneEntity);
 
             // Minute hand
-            var minuteHandAngle = (float)global::VL.Lib.Primitive.IntegerConversions.ToFloat32(minute) / minutesPerTurn;
+            var minuteHandAngle = global::VL.Lib.Primitive.IntegerConversions.ToFloat32(minute) / minutesPerTurn;
             var minuteHandTransformation = default(global::Stride.Core.Mathematics.Matrix);
             global::_CoreLibBasics_._3D.Transform._Operations_.Rotate(global::_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), new global::Stride.Core.Mathematics.Vector3(0f, minuteHandAngle, 0f), ref minuteHandTransformation);
             var minuteHandEntity = __p_VQXl1RXtUJgMMqXHSUN9uW.SetTransformation(minuteHandTransformation);
@@ -464,7 +464,7 @@ namespace _Main_.Main
             minuteHandEntity = minuteHandEntity.Update(ref minuteHandSceneEntity);
 
             // Hour hand
-            var hourShare = (float)global::VL.Lib.Primitive.IntegerConversions.ToFloat32(hour) / hoursPerTurn;
+            var hourShare = global::VL.Lib.Primitive.IntegerConversions.ToFloat32(hour) / hoursPerTurn;
             // The minute share is the minute hand's angle divided by minuteShareDivisor (12), not
             // the raw minute. For example, at minute 30 the minute hand is at 30 / 60 = 0.5, so
             // this share is 0.5 / 12 ≈ 0.0417, half an hour step.
@@ -693,28 +693,28 @@ namespace _Main_.Main
         /// </summary>
         public void Dispose()
         {
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IHNXxsMRzIRLX07sjFrgeZ);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KnBfLcarMY8OiuL7CpNjbv);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_IHNXxsMRzIRLX07sjFrgeZ);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_KnBfLcarMY8OiuL7CpNjbv);
             VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__if_HFFtfe6HoDDOCkTRxf7rPz);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GtcUo6VdQDpLyvxMy4kijn);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QUbW81GSZoFMk4eLaO92ia);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GM1f38axdtRL5JD7VNyhFx);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LBwdGnfTndtMTZJJ6zuaWf);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HbSf9OYl0VLOpZk7lquG60);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UCyvTOZMIvYPSvabhcBy2y);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_KBOCAL6ppG1Ns8NOLSyeU0);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_VQXl1RXtUJgMMqXHSUN9uW);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_P3ttNnlRa2gOd9fTP2A3PI);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_JtM7ufnYyC7OZzwUdtKjPr);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ma02difNnlyNh7bt9siKZU);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SMDyU9Qk22aMeS2r0EfZet);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FxeSStsJCo6OQyA37KGg30);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_UrMCmnGENFFLGHdjvwzs49);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_J5YItTTHhIDL3m7GOvcRwW);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_RmB0hba6bqEMYrujwa9Lhd);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SdFKjEfGf9BLRPqyzkyoud);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_IeUFRGey4Q7LcRNMgBQxWl);
-            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BObstKYHwdyPlKfiKTC6tE);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_GtcUo6VdQDpLyvxMy4kijn);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_QUbW81GSZoFMk4eLaO92ia);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_GM1f38axdtRL5JD7VNyhFx);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_LBwdGnfTndtMTZJJ6zuaWf);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_HbSf9OYl0VLOpZk7lquG60);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_UCyvTOZMIvYPSvabhcBy2y);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_KBOCAL6ppG1Ns8NOLSyeU0);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_VQXl1RXtUJgMMqXHSUN9uW);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_P3ttNnlRa2gOd9fTP2A3PI);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_JtM7ufnYyC7OZzwUdtKjPr);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ma02difNnlyNh7bt9siKZU);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_SMDyU9Qk22aMeS2r0EfZet);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_FxeSStsJCo6OQyA37KGg30);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_UrMCmnGENFFLGHdjvwzs49);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_J5YItTTHhIDL3m7GOvcRwW);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_RmB0hba6bqEMYrujwa9Lhd);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_SdFKjEfGf9BLRPqyzkyoud);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_IeUFRGey4Q7LcRNMgBQxWl);
+            VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_BObstKYHwdyPlKfiKTC6tE);
         }
 
         /// <summary>
