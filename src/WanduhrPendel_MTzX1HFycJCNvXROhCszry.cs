@@ -397,7 +397,7 @@ namespace _Main_.Main
                     // In an immutable context the state is reused only if every node came back as
                     // the same instance. Otherwise a shallow copy is made and the new nodes are
                     // written into it. This keeps earlier snapshots unchanged.
-                    if ((object)modelWithMaterials == (object)materialState.ModelWithMaterials && (object)baseColorTextureNode == (object)materialState.BaseColorTexture && (object)baseColorMap == (object)materialState.BaseColorMap && (object)pbrMaterial == (object)materialState.PbrMaterial && (object)metallicTextureNode == (object)materialState.MetallicTexture && (object)metallicValueMap == (object)materialState.MetallicValueMap && (object)roughnessTextureNode == (object)materialState.RoughnessTexture && (object)roughnessValueMap == (object)materialState.RoughnessValueMap && (object)normalTextureNode == (object)materialState.NormalTexture && (object)normalColorMap == (object)materialState.NormalColorMap && (object)materialState.NormalNode == (object)materialState.NormalNode && (object)materials == (object)materialState.MaterialsCache)
+                    if ((object)modelWithMaterials == (object)materialState.ModelWithMaterials && (object)baseColorTextureNode == (object)materialState.BaseColorTexture && (object)baseColorMap == (object)materialState.BaseColorMap && (object)pbrMaterial == (object)materialState.PbrMaterial && (object)metallicTextureNode == (object)materialState.MetallicTexture && (object)metallicValueMap == (object)materialState.MetallicValueMap && (object)roughnessTextureNode == (object)materialState.RoughnessTexture && (object)roughnessValueMap == (object)materialState.RoughnessValueMap && (object)normalTextureNode == (object)materialState.NormalTexture && (object)normalColorMap == (object)materialState.NormalColorMap && (object)materials == (object)materialState.MaterialsCache)
                     {
                         newState = materialState;
                     }
@@ -431,7 +431,6 @@ namespace _Main_.Main
                     materialState.RoughnessValueMap = roughnessValueMap;
                     materialState.NormalTexture = normalTextureNode;
                     materialState.NormalColorMap = normalColorMap;
-                    materialState.NormalNode = materialState.NormalNode;
                     materialState.MaterialsCache = materials;
                 }
             }
@@ -752,45 +751,30 @@ namespace _Main_.Main
             var hourHandModelNode = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GjFT1gm1VGADDeEN3rUGMz", 12771));
             var hourHandMaterial = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "CNKgyHUFB6DJjG0G9Rv43Q", 12831));
             var metalnessContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "LVBQUYktwbpPMGfhagoNk6", 12868);
-            var metalnessTopLeft = "";
-            var metalnessValue = 0f;
-            var metalnessInput = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(metalnessContext, metalnessTopLeft, metalnessValue);
+            var metalnessInput = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(metalnessContext, "", 0f);
             var roughnessContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "IfYqQam66ZyD35IfMhD8XZ", 12887);
-            var roughnessTopLeft = "";
-            var roughnessValue = 0f;
-            var roughnessInput = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(roughnessContext, roughnessTopLeft, roughnessValue);
+            var roughnessInput = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(roughnessContext, "", 0f);
             var hourHandEntity = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KFath5cXO2qFveEQ65KtOB", 12904));
             var hourHandColorContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GGJZW2FkA3wDDhBEimSMBg", 12953);
-            var hourHandColorTopLeft = "";
-            var hourHandColorInput = _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Experimental.ColorIn_PIa08bUbMAUNxfg1drwPs6.Create(hourHandColorContext, hourHandColorTopLeft);
+            var hourHandColorInput = _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Experimental.ColorIn_PIa08bUbMAUNxfg1drwPs6.Create(hourHandColorContext, "");
             var minuteHandModelNode = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "JBDmvXCTn4fIwko3wrKdqY", 13032));
             var minuteHandMaterial = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KuSXbulP7lIPAdZinqYumq", 13089));
             var minuteMetalnessContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DbNE5to8ycySODI4WL4nAx", 13520);
-            var minuteMetalnessTopLeft = "";
-            var minuteMetalnessValue = 0f;
-            var minuteMetalnessInput = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(minuteMetalnessContext, minuteMetalnessTopLeft, minuteMetalnessValue);
+            var minuteMetalnessInput = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(minuteMetalnessContext, "", 0f);
             var minuteRoughnessContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FOLgIVZs15cBHLEx4JstnA", 13548);
-            var minuteRoughnessTopLeft = "";
-            var minuteRoughnessValue = 0f;
-            var minuteRoughnessInput = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(minuteRoughnessContext, minuteRoughnessTopLeft, minuteRoughnessValue);
+            var minuteRoughnessInput = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(minuteRoughnessContext, "", 0f);
             var minuteHandEntity = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "LrYgwXd41dXCWEsoG3xSY5", 13573));
             var minuteHandColorContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "PBXQfyd0SgsKvG627VWcRF", 13620);
-            var minuteHandColorTopLeft = "";
-            var minuteHandColorInput = _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Experimental.ColorIn_PIa08bUbMAUNxfg1drwPs6.Create(minuteHandColorContext, minuteHandColorTopLeft);
+            var minuteHandColorInput = _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Experimental.ColorIn_PIa08bUbMAUNxfg1drwPs6.Create(minuteHandColorContext, "");
             var pendulumModelNode = _VL_Stride_Assets_Windows_.Stride.Assets.FileModel_Q662A7DGcNSMVAXgG6NNYJ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "JTmUT6XIL3RI7UvmATMYTa", 13779));
             var pendulumMaterial = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Cz2fYhKhYVUY9oBwvrmWwK", 13834));
             var pendulumMetalnessContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OivjQUujQ6xDeOuUBSfjfE", 13890);
-            var pendulumMetalnessTopLeft = "";
-            var pendulumMetalnessValue = 0f;
-            var pendulumMetalnessInput = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(pendulumMetalnessContext, pendulumMetalnessTopLeft, pendulumMetalnessValue);
+            var pendulumMetalnessInput = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(pendulumMetalnessContext, "", 0f);
             var pendulumRoughnessContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "QpJakRWuWd9RsIjpCMTZ3e", 13919);
-            var pendulumRoughnessTopLeft = "";
-            var pendulumRoughnessValue = 0f;
-            var pendulumRoughnessInput = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(pendulumRoughnessContext, pendulumRoughnessTopLeft, pendulumRoughnessValue);
+            var pendulumRoughnessInput = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueIn_US2bH9obYbZLFLgSaZJrIl.Create(pendulumRoughnessContext, "", 0f);
             var pendulumEntity = _VL_Stride_Engine_.Stride.Models.ModelEntity_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "H5yuozhpQQRFw2k9XmFY1F", 13940));
             var pendulumColorContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "COk35Km3kWcLWtLVAqIo3Q", 13995);
-            var pendulumColorTopLeft = "";
-            var pendulumColorInput = _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Experimental.ColorIn_PIa08bUbMAUNxfg1drwPs6.Create(pendulumColorContext, pendulumColorTopLeft);
+            var pendulumColorInput = _VL_Stride_Rendering_ShaderFX_.Stride.Rendering.ShaderFX.Experimental.ColorIn_PIa08bUbMAUNxfg1drwPs6.Create(pendulumColorContext, "");
             var lfoContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "HrXl7A1ECqdIn0jVLYn5f0", 14066);
             // The LFO gets a frame clock, while the two oscillators each get their own default
             // clock.
