@@ -50,7 +50,7 @@ namespace _Main_.Main
 		/// </summary>
 		public Lamp_MyNIKnk7ye1OlA45j426rI Update([VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Force_Update_In, Spread<IEntity_I> Children_In, Stride.Core.Mathematics.Vector3 Scaling_In, Stride.Core.Mathematics.Vector3 Position_In, Stride.Core.Mathematics.Matrix GroupTransform_In, Stride.Core.Mathematics.Color4 Color_In, out Entity_C Output_Out)
 		{
-			var BoundsComponent_C = this.Output;
+			var bounds = this.Output;
 			var invalidateCache = default(bool);
 			var cache = this.__cache_FY3WvIY18HQP7cEDAGFWYT;
 			if (cache is null)
@@ -62,7 +62,7 @@ namespace _Main_.Main
 			// The tuple holds this.Output as well as the pins, so a replaced BoundsComponent_C
 			// also counts as a changed input. Its order must match the Manager's generic type
 			// arguments.
-			var inputs = System.ValueTuple.Create(Children_In, Scaling_In, Position_In, GroupTransform_In, Color_In, BoundsComponent_C);
+			var inputs = System.ValueTuple.Create(Children_In, Scaling_In, Position_In, GroupTransform_In, Color_In, bounds);
 			var outputs = cache.Outputs;
 			
 			Lamp_MyNIKnk7ye1OlA45j426rI subject;
@@ -89,23 +89,17 @@ namespace _Main_.Main
 					{
 						__pin_group_Components_In_PyUud5zisFcLzz2QJLykTR = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<IComponent_I>(),
 					};
-					var _Entity = Entity_C.Create(this.__GetContext__().CreateSubContext(@"Vem8dK2q4R9L8CyIzKfuEI", @"PyUud5zisFcLzz2QJLykTR", 76498U));
-					state.__p_PyUud5zisFcLzz2QJLykTR = _Entity;
-					var _NewDisplayComponent = DisplayComponent_C.Create(this.__GetContext__().CreateSubContext(@"Vem8dK2q4R9L8CyIzKfuEI", @"DdEA516PrUBPj41YcAdtPc", 76545U));
-					state.__p_DdEA516PrUBPj41YcAdtPc = _NewDisplayComponent;
-					var _ColorComponent = ColorComponent_C.Create(this.__GetContext__().CreateSubContext(@"Vem8dK2q4R9L8CyIzKfuEI", @"KLDg0dsvCGoPNfTII67DLZ", 76562U));
-					state.__p_KLDg0dsvCGoPNfTII67DLZ = _ColorComponent;
-					var LampComponentCreateCtx = this.__GetContext__().CreateSubContext(@"Vem8dK2q4R9L8CyIzKfuEI", @"KmavfNVq2HlOYdHpI0MAkF", 76593U);
-					var LampComponentDeferUpdate = false;
-					// The lamp component is created with deferred update off and is never updated
+					state.__p_PyUud5zisFcLzz2QJLykTR = Entity_C.Create(this.__GetContext__().CreateSubContext(@"Vem8dK2q4R9L8CyIzKfuEI", @"PyUud5zisFcLzz2QJLykTR", 76498U));
+					state.__p_DdEA516PrUBPj41YcAdtPc = DisplayComponent_C.Create(this.__GetContext__().CreateSubContext(@"Vem8dK2q4R9L8CyIzKfuEI", @"DdEA516PrUBPj41YcAdtPc", 76545U));
+					state.__p_KLDg0dsvCGoPNfTII67DLZ = ColorComponent_C.Create(this.__GetContext__().CreateSubContext(@"Vem8dK2q4R9L8CyIzKfuEI", @"KLDg0dsvCGoPNfTII67DLZ", 76562U));
+					// The lamp component is created with its lamp value false and is never updated
 					// after creation. The same instance goes into every component list.
-					var _LampComponent = LampComponent_C.Create(LampComponentCreateCtx, LampComponentDeferUpdate);
-					state.__p_KmavfNVq2HlOYdHpI0MAkF = _LampComponent;
+					state.__p_KmavfNVq2HlOYdHpI0MAkF = LampComponent_C.Create(this.__GetContext__().CreateSubContext(@"Vem8dK2q4R9L8CyIzKfuEI", @"KmavfNVq2HlOYdHpI0MAkF", 76593U), false);
 				}
 				// Scale, then translation, then the full transform are written onto the bounds
 				// component, in a chain. Each call returns the component that the next call works
 				// on.
-				var SetScale = BoundsComponent_C.SetScale(Scaling_In);
+				var SetScale = bounds.SetScale(Scaling_In);
 				Stride.Core.Mathematics.Vector3 Coordinate;
 				
 				// The position is taken through the group transform as a point, so the translation
@@ -113,76 +107,59 @@ namespace _Main_.Main
 				// the coordinate (1,2,0).
 				Stride.Core.Mathematics.Vector3.TransformCoordinate(ref Position_In, ref GroupTransform_In, out Coordinate);
 				var SetTranslation = SetScale.SetTranslation(Coordinate);
-				var Matrix = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
-				var Vector3 = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+				var transform = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
+				var rotation = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
 				Stride.Core.Mathematics.Matrix TransformSRT = default;
 				
-				// The transform is built from the default matrix and vector, the input scaling and
-				// the transformed coordinate. Scaling is applied once here and once through
+				// The transform is built from the default transform and rotation, the input scaling
+				// and the transformed coordinate. Scaling is applied once here and once through
 				// SetScale above.
-				_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(Matrix, Scaling_In, Vector3, Coordinate, ref TransformSRT);
+				_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(transform, Scaling_In, rotation, Coordinate, ref TransformSRT);
 				var SetTransform = SetTranslation.SetTransform(TransformSRT);
-				// These enable flags are fixed at 1, so the display, colour and entity updates
-				// always run.
-				var SRDIsEnabled = 1;
-				var _DisplayComponent = state.__p_DdEA516PrUBPj41YcAdtPc;
-				if (SRDIsEnabled != 0)
-				{
-					_DisplayComponent = state.__p_DdEA516PrUBPj41YcAdtPc.Update();
-				}
-				var SRFIsEnabled = 1;
-				var _ColorComponent2 = state.__p_KLDg0dsvCGoPNfTII67DLZ;
-				if (SRFIsEnabled != 0)
-				{
-					_ColorComponent2 = state.__p_KLDg0dsvCGoPNfTII67DLZ.Update(Color_In);
-				}
-				var CreativeRuntimeNodeComponent_1_ = _ColorComponent2;
+				// The display, colour and entity updates always run.
+				var displayComponent = state.__p_DdEA516PrUBPj41YcAdtPc.Update();
+				var colorComponent = state.__p_KLDg0dsvCGoPNfTII67DLZ.Update(Color_In);
 				var LampComponent = state.__p_KmavfNVq2HlOYdHpI0MAkF;
 				IComponent_I TextureResourcesComponent = null;
 				IComponent_I BillboardComponent = null;
-				var SRNIsEnabled = 1;
 				// The builder reuses the previous component spread when the same six items arrive
 				// in the same order. It is sized for exactly six slots.
-				var group = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(state.__pin_group_Components_In_PyUud5zisFcLzz2QJLykTR, 6);
-				group.Add(SetTransform);
+				var componentsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(state.__pin_group_Components_In_PyUud5zisFcLzz2QJLykTR, 6);
+				componentsBuilder.Add(SetTransform);
 				// The texture and billboard slots are always null. They are added anyway so the
 				// slots keep fixed positions in the list.
-				group.Add(TextureResourcesComponent);
-				group.Add(_DisplayComponent);
-				group.Add(CreativeRuntimeNodeComponent_1_);
-				group.Add(LampComponent);
-				group.Add(BillboardComponent);
-				var SRNOriginal = group.Commit();
-				var _Entity6 = state.__p_PyUud5zisFcLzz2QJLykTR;
-				if (SRNIsEnabled != 0)
-				{
-					// The entity receives the children spread and the six-slot component list each
-					// rebuild.
-					_Entity6 = state.__p_PyUud5zisFcLzz2QJLykTR.Update(Children_In, SRNOriginal);
-				}
+				componentsBuilder.Add(TextureResourcesComponent);
+				componentsBuilder.Add(displayComponent);
+				componentsBuilder.Add(colorComponent);
+				componentsBuilder.Add(LampComponent);
+				componentsBuilder.Add(BillboardComponent);
+				var components = componentsBuilder.Commit();
+				// The entity receives the children spread and the six-slot component list each
+				// rebuild.
+				var entity = state.__p_PyUud5zisFcLzz2QJLykTR.Update(Children_In, components);
 				// In an immutable context, state is copied only when some part actually changed.
 				// An unchanged state object is reused, so unchanged frames do not allocate.
 				if (this.__GetContext__().IsImmutable)
 				{
 					var pooled = state;
-					if (_DisplayComponent != state.__p_DdEA516PrUBPj41YcAdtPc || _ColorComponent2 != state.__p_KLDg0dsvCGoPNfTII67DLZ || SRNOriginal != state.__pin_group_Components_In_PyUud5zisFcLzz2QJLykTR || _Entity6 != state.__p_PyUud5zisFcLzz2QJLykTR)
+					if (displayComponent != state.__p_DdEA516PrUBPj41YcAdtPc || colorComponent != state.__p_KLDg0dsvCGoPNfTII67DLZ || components != state.__pin_group_Components_In_PyUud5zisFcLzz2QJLykTR || entity != state.__p_PyUud5zisFcLzz2QJLykTR)
 					{
 						pooled = new Lamp_MyNIKnk7ye1OlA45j426rI.__PFEzTVriT0fLnE35r6FDB2(state);
-						pooled.__p_DdEA516PrUBPj41YcAdtPc = _DisplayComponent;
-						pooled.__p_KLDg0dsvCGoPNfTII67DLZ = _ColorComponent2;
-						pooled.__pin_group_Components_In_PyUud5zisFcLzz2QJLykTR = SRNOriginal;
-						pooled.__p_PyUud5zisFcLzz2QJLykTR = _Entity6;
+						pooled.__p_DdEA516PrUBPj41YcAdtPc = displayComponent;
+						pooled.__p_KLDg0dsvCGoPNfTII67DLZ = colorComponent;
+						pooled.__pin_group_Components_In_PyUud5zisFcLzz2QJLykTR = components;
+						pooled.__p_PyUud5zisFcLzz2QJLykTR = entity;
 					}
 					state = pooled;
 				}
 				else
 				{
-					state.__p_DdEA516PrUBPj41YcAdtPc = _DisplayComponent;
-					state.__p_KLDg0dsvCGoPNfTII67DLZ = _ColorComponent2;
-					state.__pin_group_Components_In_PyUud5zisFcLzz2QJLykTR = SRNOriginal;
-					state.__p_PyUud5zisFcLzz2QJLykTR = _Entity6;
+					state.__p_DdEA516PrUBPj41YcAdtPc = displayComponent;
+					state.__p_KLDg0dsvCGoPNfTII67DLZ = colorComponent;
+					state.__pin_group_Components_In_PyUud5zisFcLzz2QJLykTR = components;
+					state.__p_PyUud5zisFcLzz2QJLykTR = entity;
 				}
-				outputs = System.ValueTuple.Create(_Entity6);
+				outputs = System.ValueTuple.Create(entity);
 				// Storing the state and outputs may return a new Manager. The code below compares
 				// it with the field to decide whether this node must be copied.
 				cache = cache.Update(inputs, this.__GetContext__().IsImmutable, invalidateCache, state, outputs);
@@ -193,8 +170,7 @@ namespace _Main_.Main
 				// compare against the latest values.
 				cache.Update(inputs, this.__GetContext__().IsImmutable, invalidateCache);
 			}
-			var output = outputs.Item1;
-			Output_Out = output;
+			Output_Out = outputs.Item1;
 			subject = this;
 			// An immutable context returns a new Lamp only when the cache instance changed;
 			// otherwise the current instance is returned. A mutable context updates this instance
@@ -220,28 +196,26 @@ namespace _Main_.Main
 		{
 		    // This guards against deep recursion while nested nodes create each other.
 		    System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-			var HPgZhn2ftmTPFCpQikj9F4_F0CtxCreateSubContext = Node_Context.CreateSubContext(@"Vem8dK2q4R9L8CyIzKfuEI", @"HPgZhn2ftmTPFCpQikj9F4", 76819u);
-			// Scaling starts from the static default of 1,1,1, and face direction starts at 1.
-			// Position, rotation order and group transform start at their defaults.
-			var HPgZhn2ftmTPFCpQikj9F4_IOProxyAssign_Scaling =  __c_TRiQ8NzUobuN6qaLVIkD6W ;
-			var HPgZhn2ftmTPFCpQikj9F4_IOProxyAssign_FaceDirection = 1F;
-			var HPgZhn2ftmTPFCpQikj9F4_IOProxyAssign_Position = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-			var HPgZhn2ftmTPFCpQikj9F4_IOProxyAssign_RotationOrder = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-			var HPgZhn2ftmTPFCpQikj9F4_IOProxyAssign_GroupTransform = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
-			var HPgZhn2ftmTPFCpQikj9F4_NodeOutput = BoundsComponent_C.Create(HPgZhn2ftmTPFCpQikj9F4_F0CtxCreateSubContext, HPgZhn2ftmTPFCpQikj9F4_IOProxyAssign_Scaling, HPgZhn2ftmTPFCpQikj9F4_IOProxyAssign_FaceDirection, HPgZhn2ftmTPFCpQikj9F4_IOProxyAssign_Position, HPgZhn2ftmTPFCpQikj9F4_IOProxyAssign_RotationOrder, HPgZhn2ftmTPFCpQikj9F4_IOProxyAssign_GroupTransform);
-			var _Lamp = this;
-			_Lamp.Output = HPgZhn2ftmTPFCpQikj9F4_NodeOutput;
+			var boundsContext = Node_Context.CreateSubContext(@"Vem8dK2q4R9L8CyIzKfuEI", @"HPgZhn2ftmTPFCpQikj9F4", 76819u);
+			// Scaling starts from the static default of 1,1,1, and the scaling factor starts at 1.
+			// Rotation, translation and transform start at their defaults.
+			var scaling = __c_TRiQ8NzUobuN6qaLVIkD6W;
+			var scalingFactor = 1F;
+			var rotation = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+			var translation = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+			var transform = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
+			var bounds = BoundsComponent_C.Create(boundsContext, scaling, scalingFactor, rotation, translation, transform);
+			Output = bounds;
 			// The cache starts empty. Update builds it lazily on the first frame.
 			__cache_FY3WvIY18HQP7cEDAGFWYT = default;
-			return _Lamp;
+			return this;
 		}
 		
 		public Lamp_MyNIKnk7ye1OlA45j426rI __CreateDefault__()
 		{
-			var _Lamp = this;
-			_Lamp.Output = BoundsComponent_C.CreateDefault();
+			Output = BoundsComponent_C.CreateDefault();
 			__cache_FY3WvIY18HQP7cEDAGFWYT = default;
-			return _Lamp;
+			return this;
 		}
 		
 		public void Dispose()
