@@ -61,40 +61,30 @@ namespace _Main_.Main
 			out bool QuitGameButton_Out
 		)
 		{
-			// Buttonliste and Idle_Duration_InS read static slots, so all instances share them and
+			// Buttonliste and Center read static slots, so all instances share them and
 			// any change made at run time reaches every instance.
 			var Buttonliste = __slot_HqeXULfc6h2LjkoERiUoxD;
-			var Idle_Duration_InS = __slot_U2OytwNhgwbPNxkY5IVOMY;
-			// Zentralencount_In defaults to 4 when the pin is left unconnected.
-			var Anzahl_Zentrale = Zentralencount_In;
+			var Center = __slot_U2OytwNhgwbPNxkY5IVOMY;
 			var Length = 13.58f;
 			var Alignment = global::VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment.Centered;
 			var Offset = 0f;
 
-			// The first argument is the static value 5.21 held in a slot named for idle duration,
-			// and it goes to the LinearSpread where its other arguments are Length 13.58, centered
-			// alignment, zero offset and the station count. Changing that static changes the
-			// spread output for every instance, not only the idle timing.
-			var __p_T7BdNWq4YQjQIrTrjvwmDs_temp = __p_T7BdNWq4YQjQIrTrjvwmDs.Update(Idle_Duration_InS, Length, Alignment, Offset, Anzahl_Zentrale, out var __p_T7BdNWq4YQjQIrTrjvwmDs_Output);
-			IReadOnlyList<float> __p_T7BdNWq4YQjQIrTrjvwmDs_temp2 = __p_T7BdNWq4YQjQIrTrjvwmDs_Output;
+			// The centre is the static value 5.21 held in a slot. The LinearSpread's other
+			// arguments are Length 13.58 as its width, centered alignment, zero offset as its
+			// phase and the station count, which defaults to 4 when its pin is left unconnected.
+			// Changing that static changes the spread output for every instance.
+			var linearSpread = __p_T7BdNWq4YQjQIrTrjvwmDs.Update(Center, Length, Alignment, Offset, Zentralencount_In, out var stationPositions);
 			
 			// The station-building node receives the spread output as a read-only list of floats
 			// and returns one nested entity sequence, which goes on to the processor.
-			var __p_URnXnKWgwVQOrFzOxNU8y5_temp = __p_URnXnKWgwVQOrFzOxNU8y5.Update(__p_T7BdNWq4YQjQIrTrjvwmDs_temp2, out var _temp);
-			IEnumerable<IEnumerable<IEntity_I>> Onoff1 = _temp;
+			var createZentralen = __p_URnXnKWgwVQOrFzOxNU8y5.Update(stationPositions, out var stationEntities);
 			
 			// The processor is the only source of every output pin, so it must run after the
 			// spread and the station entities are ready. The button list is the shared static
 			// two-element bool spread "True, False".
-			var __p_H7TOCCzkdWyLqukSuz1Zqs_temp = __p_H7TOCCzkdWyLqukSuz1Zqs.Update(NightFactor_In, Onoff1, Buttonliste, GameSettingsData_In, TouchControllerAdvanced_In, out var Entities, out var toSettings, out var startGameButton, out var toIdleButton, out var quitButton);
-			var __p_H7TOCCzkdWyLqukSuz1Zqs_Output = __p_H7TOCCzkdWyLqukSuz1Zqs_temp;
-			var __p_H7TOCCzkdWyLqukSuz1Zqs_Strideentities = Entities;
-			var __p_H7TOCCzkdWyLqukSuz1Zqs_Tosettings = toSettings;
-			var __p_H7TOCCzkdWyLqukSuz1Zqs_Startgamebutton = startGameButton;
-			var __p_H7TOCCzkdWyLqukSuz1Zqs_Toidlebutton = toIdleButton;
-			var __p_H7TOCCzkdWyLqukSuz1Zqs_Quitgamebutton = quitButton;
+			var processors = __p_H7TOCCzkdWyLqukSuz1Zqs.Update(NightFactor_In, stationEntities, Buttonliste, GameSettingsData_In, TouchControllerAdvanced_In, out var entities, out var toSettings, out var startGameButton, out var toIdleButton, out var quitButton);
 			
-Output_Out = __p_H7TOCCzkdWyLqukSuz1Zqs_Output; StrideEntities_Out = __p_H7TOCCzkdWyLqukSuz1Zqs_Strideentities; ToSettings_Out = __p_H7TOCCzkdWyLqukSuz1Zqs_Tosettings; StartGameButton_Out = __p_H7TOCCzkdWyLqukSuz1Zqs_Startgamebutton; ToIdleButton_Out = __p_H7TOCCzkdWyLqukSuz1Zqs_Toidlebutton; QuitGameButton_Out = __p_H7TOCCzkdWyLqukSuz1Zqs_Quitgamebutton;
+Output_Out = processors; StrideEntities_Out = entities; ToSettings_Out = toSettings; StartGameButton_Out = startGameButton; ToIdleButton_Out = toIdleButton; QuitGameButton_Out = quitButton;
 			var result = this;
 			if (__GetContext__().IsImmutable)
 			{
@@ -102,16 +92,16 @@ Output_Out = __p_H7TOCCzkdWyLqukSuz1Zqs_Output; StrideEntities_Out = __p_H7TOCCz
 				// each child Update returned the very same object (reference equality, not value);
 				// otherwise a copy with the new state is returned, so callers must use the
 				// returned instance rather than this.
-				result = Zentralencount_In == this.__slot_ILj2o3wJxPOOoDCSDJ7n8g && (object)__p_T7BdNWq4YQjQIrTrjvwmDs_temp == (object)this.__p_T7BdNWq4YQjQIrTrjvwmDs && (object)__p_URnXnKWgwVQOrFzOxNU8y5_temp == (object)this.__p_URnXnKWgwVQOrFzOxNU8y5 && (object)__p_H7TOCCzkdWyLqukSuz1Zqs_temp == (object)this.__p_H7TOCCzkdWyLqukSuz1Zqs ? this : new Zentrale2_QQcMpIqDsLiL6X4vUCAYr0(this){__slot_ILj2o3wJxPOOoDCSDJ7n8g = Zentralencount_In, __p_T7BdNWq4YQjQIrTrjvwmDs = __p_T7BdNWq4YQjQIrTrjvwmDs_temp, __p_URnXnKWgwVQOrFzOxNU8y5 = __p_URnXnKWgwVQOrFzOxNU8y5_temp, __p_H7TOCCzkdWyLqukSuz1Zqs = __p_H7TOCCzkdWyLqukSuz1Zqs_temp};
+				result = Zentralencount_In == this.__slot_ILj2o3wJxPOOoDCSDJ7n8g && (object)linearSpread == (object)this.__p_T7BdNWq4YQjQIrTrjvwmDs && (object)createZentralen == (object)this.__p_URnXnKWgwVQOrFzOxNU8y5 && (object)processors == (object)this.__p_H7TOCCzkdWyLqukSuz1Zqs ? this : new Zentrale2_QQcMpIqDsLiL6X4vUCAYr0(this){__slot_ILj2o3wJxPOOoDCSDJ7n8g = Zentralencount_In, __p_T7BdNWq4YQjQIrTrjvwmDs = linearSpread, __p_URnXnKWgwVQOrFzOxNU8y5 = createZentralen, __p_H7TOCCzkdWyLqukSuz1Zqs = processors};
 			}
 			else
 			{
 				// In a mutable context the child nodes are stored back onto this, because each
 				// child Update may hand back a different instance than the one it was called on.
 				this.__slot_ILj2o3wJxPOOoDCSDJ7n8g = Zentralencount_In;
-				this.__p_T7BdNWq4YQjQIrTrjvwmDs = __p_T7BdNWq4YQjQIrTrjvwmDs_temp;
-				this.__p_URnXnKWgwVQOrFzOxNU8y5 = __p_URnXnKWgwVQOrFzOxNU8y5_temp;
-				this.__p_H7TOCCzkdWyLqukSuz1Zqs = __p_H7TOCCzkdWyLqukSuz1Zqs_temp;
+				this.__p_T7BdNWq4YQjQIrTrjvwmDs = linearSpread;
+				this.__p_URnXnKWgwVQOrFzOxNU8y5 = createZentralen;
+				this.__p_H7TOCCzkdWyLqukSuz1Zqs = processors;
 			}
 			return result;
 		}
