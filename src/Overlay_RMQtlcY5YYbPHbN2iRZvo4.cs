@@ -58,49 +58,39 @@ namespace _Main_.Main
         
         public Overlay_RMQtlcY5YYbPHbN2iRZvo4 Update(out VL.Lib.Collections.Spread<Stride.Rendering.Compositing.VROverlayRenderer> Result_Out)
         {
-            var __local_IczSMDorBi8LYh1Ag23JGu_VGwqUnvDA23PqGdAnhsX2B = __slot_IczSMDorBi8LYh1Ag23JGu;
-            var __local_Joz42DIKHstLZLdGrzhkTV_AaiqQNUi745PTshlxAk4HF = __slot_Joz42DIKHstLZLdGrzhkTV;
-            var __local_Tm0o0fQSwxdPxPsASOpUPx_NCq2wppdIGyN9Y5y7X7pLV = __slot_Tm0o0fQSwxdPxPsASOpUPx;
-            var __local_NCq2wppdIGyN9Y5y7X7pLV_TV8pQx9DqW5MIf17pI7OUg = __slot_NCq2wppdIGyN9Y5y7X7pLV;
-            var __local_TV8pQx9DqW5MIf17pI7OUg_VGwqUnvDA23PqGdAnhsX2B = __slot_TV8pQx9DqW5MIf17pI7OUg;
-            var __local_VGwqUnvDA23PqGdAnhsX2B_AaiqQNUi745PTshlxAk4HF = __slot_VGwqUnvDA23PqGdAnhsX2B;
-            var __local_AaiqQNUi745PTshlxAk4HF_RWcy7fVAg0AOUWAEuH55o9 = __slot_AaiqQNUi745PTshlxAk4HF;
-            var __local_RWcy7fVAg0AOUWAEuH55o9_VEcfgKAqV55N0FoXoyhwIJ = __slot_RWcy7fVAg0AOUWAEuH55o9;
-            var __local_VEcfgKAqV55N0FoXoyhwIJ_NqWhxNrB5TDOrbNTeWCc82 = __slot_VEcfgKAqV55N0FoXoyhwIJ;
-            var __local_NqWhxNrB5TDOrbNTeWCc82__ = __slot_NqWhxNrB5TDOrbNTeWCc82;
-            var __local__ = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
+            var paint = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
             // The 1.5f argument and the false flag are passed as literals to the font and
             // paragraph node, so they cannot be changed through the static slots like the other
             // settings.
-            var __v0 = __p_VPRCkf3AQnGLCT7bXwQ402.Update(__local__, __local_NCq2wppdIGyN9Y5y7X7pLV_TV8pQx9DqW5MIf17pI7OUg, __local_Joz42DIKHstLZLdGrzhkTV_AaiqQNUi745PTshlxAk4HF, __local_Tm0o0fQSwxdPxPsASOpUPx_NCq2wppdIGyN9Y5y7X7pLV, __local_TV8pQx9DqW5MIf17pI7OUg_VGwqUnvDA23PqGdAnhsX2B, 1.5f, __local_VGwqUnvDA23PqGdAnhsX2B_AaiqQNUi745PTshlxAk4HF, __local_AaiqQNUi745PTshlxAk4HF_RWcy7fVAg0AOUWAEuH55o9, false, out var __v1);
+            var fontAndParagraph = __p_VPRCkf3AQnGLCT7bXwQ402.Update(paint, __slot_NCq2wppdIGyN9Y5y7X7pLV, __slot_Joz42DIKHstLZLdGrzhkTV, __slot_Tm0o0fQSwxdPxPsASOpUPx, __slot_TV8pQx9DqW5MIf17pI7OUg, 1.5f, __slot_VGwqUnvDA23PqGdAnhsX2B, __slot_AaiqQNUi745PTshlxAk4HF, false, out var textPaint);
             // The text layer is sized 0.47 by 0.47 around the Center anchor, with the origin from
             // the zero vector slot, and always draws the literal "MicLevel" with the paint from
             // the font node.
-            var __v2 = __p_Soi05n2UrzoPYjmNUEVwVJ.Update(__local_IczSMDorBi8LYh1Ag23JGu_VGwqUnvDA23PqGdAnhsX2B, __c_HTX2cN2ZYk2OqR29Nn2ZvD, __c_RnSejcTS7awPeZnLQ33mNM, "MicLevel", __v1, true, out var __v3, out var __v4);
+            var text = __p_Soi05n2UrzoPYjmNUEVwVJ.Update(__slot_IczSMDorBi8LYh1Ag23JGu, __c_HTX2cN2ZYk2OqR29Nn2ZvD, __c_RnSejcTS7awPeZnLQ33mNM, "MicLevel", textPaint, true, out var textLayer, out _);
             // The text layer is rendered into a 1280 by 720 texture in Normalized space; the clear
             // colour is fully transparent, so only the glyphs show in the overlay, and the
             // half-float RGBA format keeps the alpha channel.
-            var __v5 = __p_NXtSFVRByolMhbQN0qoeir.Update(__v3, __c_KVBioWTUc98LwhdGYGSLPk, __c_G0OVQLjYlpzMgFAffCjWru, true, __c_PyeaVIbUZbRLCAbBuuDBdv, __c_HvxmpKVarQ3O17MqyVZlWZ, out var __v6);
+            var skiaTexture = __p_NXtSFVRByolMhbQN0qoeir.Update(textLayer, __c_KVBioWTUc98LwhdGYGSLPk, __c_G0OVQLjYlpzMgFAffCjWru, true, __c_PyeaVIbUZbRLCAbBuuDBdv, __c_HvxmpKVarQ3O17MqyVZlWZ, out var texture);
             // Pins are written by index, so the order 0, 2, 3, 4 must match the input layout of
             // the VROverlayRenderer node created by name in __Create__; pin 1 is left at its
             // default.
-            VL.Core.CompilationHelper.WritePin(__p_NcknnwcOKfTOakE8e5MnMd.Inputs[0], ref __v6);
+            VL.Core.CompilationHelper.WritePin(__p_NcknnwcOKfTOakE8e5MnMd.Inputs[0], ref texture);
             // The rotation quaternion is 0, 0, 0, 0.9, which is not unit length; the overlay tilt
             // comes from this value as written.
-            VL.Core.CompilationHelper.WritePin(__p_NcknnwcOKfTOakE8e5MnMd.Inputs[2], ref __local_RWcy7fVAg0AOUWAEuH55o9_VEcfgKAqV55N0FoXoyhwIJ);
-            VL.Core.CompilationHelper.WritePin(__p_NcknnwcOKfTOakE8e5MnMd.Inputs[3], ref __local_VEcfgKAqV55N0FoXoyhwIJ_NqWhxNrB5TDOrbNTeWCc82);
-            VL.Core.CompilationHelper.WritePin(__p_NcknnwcOKfTOakE8e5MnMd.Inputs[4], ref __local_NqWhxNrB5TDOrbNTeWCc82__);
+            VL.Core.CompilationHelper.WritePin(__p_NcknnwcOKfTOakE8e5MnMd.Inputs[2], ref __slot_RWcy7fVAg0AOUWAEuH55o9);
+            VL.Core.CompilationHelper.WritePin(__p_NcknnwcOKfTOakE8e5MnMd.Inputs[3], ref __slot_VEcfgKAqV55N0FoXoyhwIJ);
+            VL.Core.CompilationHelper.WritePin(__p_NcknnwcOKfTOakE8e5MnMd.Inputs[4], ref __slot_NqWhxNrB5TDOrbNTeWCc82);
             // The renderer is read only after all inputs are written, so it reflects this frame's
             // texture and placement.
-            VL.Core.CompilationHelper.ReadPin(__p_NcknnwcOKfTOakE8e5MnMd.Outputs[0], out Stride.Rendering.Compositing.VROverlayRenderer __local_renderer);
+            VL.Core.CompilationHelper.ReadPin(__p_NcknnwcOKfTOakE8e5MnMd.Outputs[0], out Stride.Rendering.Compositing.VROverlayRenderer renderer);
             // The builder reuses the previous spread when the single added item matches, which
             // keeps the identity check in the immutable branch stable across frames.
-            var __resultBuilder_local_FM8nAG1fMlENrA4fuKMtLb = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb, 1);
-            __resultBuilder_local_FM8nAG1fMlENrA4fuKMtLb.Add(__local_renderer);
-            var __v7 = __resultBuilder_local_FM8nAG1fMlENrA4fuKMtLb.Commit();
+            var renderersBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb, 1);
+            renderersBuilder.Add(renderer);
+            var renderers = renderersBuilder.Commit();
             // Returns the one-element spread so callers receive exactly one renderer per update.
-            Result_Out = __v7;
-            var __v8 = this;
+            Result_Out = renderers;
+            var result = this;
             // Result_Out is produced before the mutable/immutable branch, so both paths emit the
             // same renderer spread; only the stored state differs.
             if (__GetContext__().IsImmutable)
@@ -108,24 +98,20 @@ namespace _Main_.Main
                 // In an immutable context the node returns itself only when every child update
                 // handed back the same instance; any changed child forces a copy via the copy
                 // constructor, so the caller must keep the returned instance rather than this.
-                __v8 = (((object) __v0 == __p_VPRCkf3AQnGLCT7bXwQ402 && (object) __v2 == __p_Soi05n2UrzoPYjmNUEVwVJ) && (object) __v5 == __p_NXtSFVRByolMhbQN0qoeir && (object) __p_NcknnwcOKfTOakE8e5MnMd == __p_NcknnwcOKfTOakE8e5MnMd && (object) __v7 == __pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb) ? __v8 : new Overlay_RMQtlcY5YYbPHbN2iRZvo4(this){
-                    __p_VPRCkf3AQnGLCT7bXwQ402 = __v0, 
-                    __p_Soi05n2UrzoPYjmNUEVwVJ = __v2, 
-                    __p_NXtSFVRByolMhbQN0qoeir = __v5, 
-                    __p_NcknnwcOKfTOakE8e5MnMd = __p_NcknnwcOKfTOakE8e5MnMd, 
-                    __pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb = __v7};
+                result = (((object) fontAndParagraph == __p_VPRCkf3AQnGLCT7bXwQ402 && (object) text == __p_Soi05n2UrzoPYjmNUEVwVJ) && (object) skiaTexture == __p_NXtSFVRByolMhbQN0qoeir && (object) renderers == __pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb) ? result : new Overlay_RMQtlcY5YYbPHbN2iRZvo4(this){
+                    __p_VPRCkf3AQnGLCT7bXwQ402 = fontAndParagraph, 
+                    __p_Soi05n2UrzoPYjmNUEVwVJ = text, 
+                    __p_NXtSFVRByolMhbQN0qoeir = skiaTexture, 
+                    __pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb = renderers};
             }
             else
             {
-                __p_VPRCkf3AQnGLCT7bXwQ402 = __v0;
-                __p_Soi05n2UrzoPYjmNUEVwVJ = __v2;
-                __p_NXtSFVRByolMhbQN0qoeir = __v5;
-                // Self-assignment keeps the node field in step with the other children; the node
-                // is mutated through its pins, never replaced here.
-                __p_NcknnwcOKfTOakE8e5MnMd = __p_NcknnwcOKfTOakE8e5MnMd;
-                __pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb = __v7;
+                __p_VPRCkf3AQnGLCT7bXwQ402 = fontAndParagraph;
+                __p_Soi05n2UrzoPYjmNUEVwVJ = text;
+                __p_NXtSFVRByolMhbQN0qoeir = skiaTexture;
+                __pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb = renderers;
             }
-            return __v8;
+            return result;
         }
         
         public Overlay_RMQtlcY5YYbPHbN2iRZvo4 __Create__(VL.Core.NodeContext Node_Context)
@@ -134,24 +120,22 @@ namespace _Main_.Main
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // The renderer node is looked up by name and category at runtime, so renaming either
             // breaks creation without a compile error.
-            var __v0 = VL.Core.CompilationHelper.CreateNodeById(Node_Context, "VROverlayRenderer", "Stride.Experimental.VirtualReality");
+            var rendererNode = VL.Core.CompilationHelper.CreateNodeById(Node_Context, "VROverlayRenderer", "Stride.Experimental.VirtualReality");
             // Each sub-context carries the persistent id of its child, tying tracing and state to
             // the matching field.
-            var __v1 = _VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "NXtSFVRByolMhbQN0qoeir", 10530u));
-            var __v2 = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Soe69z1JbyuIWsjZSBUqJO", 10562u));
-            var __v3 = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "VPODmj3CJbLMXZ9bYuK437", 10605u));
-            var __v4 = this;
+            var skiaTexture = _VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "NXtSFVRByolMhbQN0qoeir", 10530u));
+            var text = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Soe69z1JbyuIWsjZSBUqJO", 10562u));
+            var fontAndParagraph = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "VPODmj3CJbLMXZ9bYuK437", 10605u));
             __pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Rendering.Compositing.VROverlayRenderer>();
-            __p_NcknnwcOKfTOakE8e5MnMd = __v0;
-            __p_NXtSFVRByolMhbQN0qoeir = __v1;
-            __p_Soi05n2UrzoPYjmNUEVwVJ = __v2;
-            __p_VPRCkf3AQnGLCT7bXwQ402 = __v3;
-            return __v4;
+            __p_NcknnwcOKfTOakE8e5MnMd = rendererNode;
+            __p_NXtSFVRByolMhbQN0qoeir = skiaTexture;
+            __p_Soi05n2UrzoPYjmNUEVwVJ = text;
+            __p_VPRCkf3AQnGLCT7bXwQ402 = fontAndParagraph;
+            return this;
         }
         
         public Overlay_RMQtlcY5YYbPHbN2iRZvo4 __CreateDefault__()
         {
-            var __v0 = this;
             __pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Rendering.Compositing.VROverlayRenderer>();
             __p_VPRCkf3AQnGLCT7bXwQ402 = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.CreateDefault();
             __p_Soi05n2UrzoPYjmNUEVwVJ = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.CreateDefault();
@@ -159,7 +143,7 @@ namespace _Main_.Main
             // The default instance has no renderer node; Update on it would fail when pins are
             // accessed, so use Create for a working overlay.
             __p_NcknnwcOKfTOakE8e5MnMd = default(VL.Core.IVLNode);
-            return __v0;
+            return this;
         }
         
         
@@ -219,12 +203,12 @@ namespace _Main_.Main
         }
         internal Overlay_RMQtlcY5YYbPHbN2iRZvo4 __WITH__(_VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN __p_VPRCkf3AQnGLCT7bXwQ402, _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb __p_Soi05n2UrzoPYjmNUEVwVJ, _VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa __p_NXtSFVRByolMhbQN0qoeir, VL.Core.IVLNode __p_NcknnwcOKfTOakE8e5MnMd, VL.Lib.Collections.Spread<Stride.Rendering.Compositing.VROverlayRenderer> __pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb)
         {
-            var __v0 = this;
+            var result = this;
             if (__GetContext__().IsImmutable)
             {
                 // Like Update, returns this when every supplied value is reference-equal to the
                 // stored one, otherwise a copy carrying the new values.
-                __v0 = (((object) __p_VPRCkf3AQnGLCT7bXwQ402 == (object) this.__p_VPRCkf3AQnGLCT7bXwQ402 && (object) __p_Soi05n2UrzoPYjmNUEVwVJ == (object) this.__p_Soi05n2UrzoPYjmNUEVwVJ) && (object) __p_NXtSFVRByolMhbQN0qoeir == (object) this.__p_NXtSFVRByolMhbQN0qoeir && (object) __p_NcknnwcOKfTOakE8e5MnMd == (object) this.__p_NcknnwcOKfTOakE8e5MnMd && (object) __pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb == (object) this.__pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb) ? __v0 : new Overlay_RMQtlcY5YYbPHbN2iRZvo4(this){
+                result = (((object) __p_VPRCkf3AQnGLCT7bXwQ402 == (object) this.__p_VPRCkf3AQnGLCT7bXwQ402 && (object) __p_Soi05n2UrzoPYjmNUEVwVJ == (object) this.__p_Soi05n2UrzoPYjmNUEVwVJ) && (object) __p_NXtSFVRByolMhbQN0qoeir == (object) this.__p_NXtSFVRByolMhbQN0qoeir && (object) __p_NcknnwcOKfTOakE8e5MnMd == (object) this.__p_NcknnwcOKfTOakE8e5MnMd && (object) __pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb == (object) this.__pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb) ? result : new Overlay_RMQtlcY5YYbPHbN2iRZvo4(this){
                     __p_VPRCkf3AQnGLCT7bXwQ402 = __p_VPRCkf3AQnGLCT7bXwQ402, 
                     __p_Soi05n2UrzoPYjmNUEVwVJ = __p_Soi05n2UrzoPYjmNUEVwVJ, 
                     __p_NXtSFVRByolMhbQN0qoeir = __p_NXtSFVRByolMhbQN0qoeir, 
@@ -239,7 +223,7 @@ namespace _Main_.Main
                 this.__p_NcknnwcOKfTOakE8e5MnMd = __p_NcknnwcOKfTOakE8e5MnMd;
                 this.__pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb = __pin_group_Input_In_FM8nAG1fMlENrA4fuKMtLb;
             }
-            return __v0;
+            return result;
         }
         
         [VL.Core.ElementAttribute(Name = "Size", IsAutoGenerated = true, TracingId = 10566u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "HTX2cN2ZYk2OqR29Nn2ZvD")]
