@@ -118,19 +118,14 @@ namespace _Main_.Main
             var __PreviousAlwaysUpdateFlags__ = __slot_OqIHkJ8USauN7ZbDPjWRvK;
             VL.Lib.Collections.Spread<IEntity_I> _SpreadFlatten;
             _VL_Collections_.Collections.Spread._Operations_.Flatten<System.Collections.Generic.IEnumerable<System.Collections.Generic.IEnumerable<IEntity_I>>, IEntity_I>(PVUI_Entities_In, out _SpreadFlatten);
-            var __local9 = 1;
             // A builder with no added items, committed at once. The entity therefore receives an
             // empty component list and takes only the flattened children.
             var __builder5 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<IComponent_I>(__pin_group_Components_In_TKDPki8BnboQFxma52McWI, 0);
             var _SpreadAggregate6 = __builder5.Commit();
             __pin_group_Components_In_TKDPki8BnboQFxma52McWI = _SpreadAggregate6;
-            var __Entity__14 = __p_TKDPki8BnboQFxma52McWI;
-            if (__local9 != 0)
-            {
-                // Wraps every group's entities, active or not, under one parent entity. The
-                // children read below come from that parent.
-                __Entity__14 = __p_TKDPki8BnboQFxma52McWI.Update(_SpreadFlatten, _SpreadAggregate6);
-            }
+            // Wraps every group's entities, active or not, under one parent entity. The
+            // children read below come from that parent.
+            var __Entity__14 = __p_TKDPki8BnboQFxma52McWI.Update(_SpreadFlatten, _SpreadAggregate6);
             __p_TKDPki8BnboQFxma52McWI = __Entity__14;
             VL.Lib.Collections.Spread<IEntity_I> _SpreadChildren;
             ((IEntity_I)__Entity__14).GetChildren(out _SpreadChildren);
@@ -200,7 +195,7 @@ namespace _Main_.Main
             __cache_PB51aFOcZSkLS4A26d8xxd = __CacheManager7;
             // This list covers every group, active or not. Only the display processor receives it,
             // as its first input.
-            System.Collections.IEnumerable __local3 = _LocalCacheOutput37;
+            System.Collections.IEnumerable allComponents = _LocalCacheOutput37;
             VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<IEntity_I>> _SpreadSelect;
             // Pairs each group with its active flag and keeps the groups whose flag is true. For
             // example, groups [A, B, C] with flags [true, false, true] give [A, C]. An empty flag
@@ -208,20 +203,13 @@ namespace _Main_.Main
             _VL_Collections_.Collections.Spread._Operations_.Select<System.Collections.Generic.IEnumerable<System.Collections.Generic.IEnumerable<IEntity_I>>, System.Collections.Generic.IEnumerable<IEntity_I>, System.Collections.Generic.IEnumerable<bool>>(PVUI_Entities_In, Active_PVUI_Group_In, out _SpreadSelect);
             int _Count_Output9;
             _VL_Collections_.Collections.Spread._Operations_.Count<System.Collections.Generic.IEnumerable<IEntity_I>>(_SpreadSelect, out _Count_Output9);
-            int __In27 = _Count_Output9;
-            int __local28 = 0;
             // The held selection is only overwritten when at least one group is picked.
-            bool __Count_Output_greaterThan_Operation_Output29 = __In27 > __local28;
-            var __local12 = 1;
-            var __S_H30 = __p_GyGo3pLub9vMvLrpSa0hU5;
-            if (__local12 != 0)
-            {
-                // When no group is active this frame, the previous non-empty selection is kept.
-                // The interface then keeps showing the last active groups instead of going blank.
-                // Before any group has been picked, the held value is the empty default set at
-                // creation.
-                __S_H30 = __p_GyGo3pLub9vMvLrpSa0hU5.SetValue(_SpreadSelect, __Count_Output_greaterThan_Operation_Output29);
-            }
+            bool anyGroupPicked = _Count_Output9 > 0;
+            // When no group is active this frame, the previous non-empty selection is kept.
+            // The interface then keeps showing the last active groups instead of going blank.
+            // Before any group has been picked, the held value is the empty default set at
+            // creation.
+            var __S_H30 = __p_GyGo3pLub9vMvLrpSa0hU5.SetValue(_SpreadSelect, anyGroupPicked);
             __p_GyGo3pLub9vMvLrpSa0hU5 = __S_H30;
             VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<IEntity_I>> _SpreadReadValues;
             // Reads back the held selection, which may come from an earlier frame, and stores the
@@ -230,17 +218,12 @@ namespace _Main_.Main
             __p_GyGo3pLub9vMvLrpSa0hU5 = __return_value__12;
             VL.Lib.Collections.Spread<IEntity_I> _SpreadFlatten31;
             _VL_Collections_.Collections.Spread._Operations_.Flatten<VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<IEntity_I>>, IEntity_I>(_SpreadReadValues, out _SpreadFlatten31);
-            var __local19 = 1;
             // Empty component list, as for the first entity. This entity wraps only the held
             // active groups.
             var __builder14 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<IComponent_I>(__pin_group_Components_In_EeUuPuzvn9wO0zvuZhHuHW, 0);
             var _SpreadAggregate15 = __builder14.Commit();
             __pin_group_Components_In_EeUuPuzvn9wO0zvuZhHuHW = _SpreadAggregate15;
-            var __Entity__33 = __p_EeUuPuzvn9wO0zvuZhHuHW;
-            if (__local19 != 0)
-            {
-                __Entity__33 = __p_EeUuPuzvn9wO0zvuZhHuHW.Update(_SpreadFlatten31, _SpreadAggregate15);
-            }
+            var __Entity__33 = __p_EeUuPuzvn9wO0zvuZhHuHW.Update(_SpreadFlatten31, _SpreadAggregate15);
             __p_EeUuPuzvn9wO0zvuZhHuHW = __Entity__33;
             VL.Lib.Collections.Spread<IEntity_I> _SpreadChildren35;
             ((IEntity_I)__Entity__33).GetChildren(out _SpreadChildren35);
@@ -299,91 +282,60 @@ namespace _Main_.Main
             __cache_Eo6pFlafnotPFZKRKEMhVq = __CacheManager35;
             // From here on, this list holds the components of the held active groups only. Every
             // processor below receives it.
-            System.Collections.IEnumerable __local7 = _LocalCacheOutput36;
+            System.Collections.IEnumerable activeComponents = _LocalCacheOutput36;
             // This must run before the display processor and logging, because both take the
             // callers it outputs.
-            var __CallProcessor__37 = __p_IIrjnZkOFmKON0wAblgcO8.Update(GameSettingsData_In, __local7, out VL.Lib.Collections.Spread<_SpreadStateMachine_.Main.Caller_C> _Callers_Out);
+            var __CallProcessor__37 = __p_IIrjnZkOFmKON0wAblgcO8.Update(GameSettingsData_In, activeComponents, out VL.Lib.Collections.Spread<_SpreadStateMachine_.Main.Caller_C> _Callers_Out);
             __p_IIrjnZkOFmKON0wAblgcO8 = __CallProcessor__37;
-            var __Touchscreen_Controller__38 = TouchControllerAdvanced_In;
-            var __Child__38 = __local7;
             // This call provides the scene output that becomes the first group child. It also
             // provides all four navigation button flags returned by this method.
-            var __DisplayComponentProcessor__39 = __p_NvYxX2000mhNeiiVHL5F2J.Update(__local3, _Callers_Out, GameSettingsData_In, NightFactor_In, __Touchscreen_Controller__38, __Child__38, out Stride.Engine.Entity Output_Out50, out bool ToSettings_Out54, out bool StartGameButton_Out58, out bool ToIdleButton_Out61, out bool QuitGameButton_Out64);
+            var __DisplayComponentProcessor__39 = __p_NvYxX2000mhNeiiVHL5F2J.Update(allComponents, _Callers_Out, GameSettingsData_In, NightFactor_In, TouchControllerAdvanced_In, activeComponents, out Stride.Engine.Entity Output_Out50, out bool ToSettings_Out54, out bool StartGameButton_Out58, out bool ToIdleButton_Out61, out bool QuitGameButton_Out64);
             __p_NvYxX2000mhNeiiVHL5F2J = __DisplayComponentProcessor__39;
-            var __Touchscreen_Controller__45 = TouchControllerAdvanced_In;
-            var __Child__45 = __local7;
-            var __HoverComponentProcessor__46 = __p_Tt69yFBcMjQLtwuC98KFnU.Update(__Child__45, __Touchscreen_Controller__45, out VL.Lib.Collections.Spread<HoverComponent_C> _Hover_Components_Out);
+            var __HoverComponentProcessor__46 = __p_Tt69yFBcMjQLtwuC98KFnU.Update(activeComponents, TouchControllerAdvanced_In, out VL.Lib.Collections.Spread<HoverComponent_C> _Hover_Components_Out);
             __p_Tt69yFBcMjQLtwuC98KFnU = __HoverComponentProcessor__46;
             int _Count_Output48;
             _VL_Collections_.Collections.Spread._Operations_.Count<HoverComponent_C>(_Hover_Components_Out, out _Count_Output48);
             // Stores how many hover components are active this frame. The value is kept in a field
             // and is not used further in this method.
             __slot_Qb2GRNkHV2wOKm6V1v97wm = _Count_Output48;
-            var __Active_PVUI_Group_In64 = Active_PVUI_Group_In;
             // Change detection on the active group flags. Its changed-value output is passed to
             // the plug processor and stored in a field.
-            var __Changed67 = __p_CvLK4MmkN3DOZdHXWNtlSg.Update(__Active_PVUI_Group_In64, out bool ChangedValue_Out68, out bool ChangedBang_Out69);
+            var __Changed67 = __p_CvLK4MmkN3DOZdHXWNtlSg.Update(Active_PVUI_Group_In, out bool ChangedValue_Out68, out bool ChangedBang_Out69);
             __p_CvLK4MmkN3DOZdHXWNtlSg = __Changed67;
-            var __Child__54 = __local7;
             // The Entity_Out of this call is not added to the scene group. Only the display output
             // and logging's plugs entity are added.
-            var __PlugComponentProcessor__54 = __p_V3yjXbtnXrNLGMFTYkLdWw.Update(__Child__54, ChangedValue_Out68, TouchControllerAdvanced_In, out Stride.Engine.Entity Entity_Out);
+            var __PlugComponentProcessor__54 = __p_V3yjXbtnXrNLGMFTYkLdWw.Update(activeComponents, ChangedValue_Out68, TouchControllerAdvanced_In, out Stride.Engine.Entity Entity_Out);
             __p_V3yjXbtnXrNLGMFTYkLdWw = __PlugComponentProcessor__54;
             __slot_V3eqd0CXPDkLEvdFqdO16R = ChangedValue_Out68;
-            var __Child__55 = __local7;
-            var __local53 = 1;
-            var __SwitchComponentProcessor__57 = __p_I7EPOOjrUHuM87rOSLZw3f;
-            if (__local53 != 0)
-            {
-                __SwitchComponentProcessor__57 = __p_I7EPOOjrUHuM87rOSLZw3f.Update(__Child__55, TouchControllerAdvanced_In);
-            }
+            var __SwitchComponentProcessor__57 = __p_I7EPOOjrUHuM87rOSLZw3f.Update(activeComponents, TouchControllerAdvanced_In);
             __p_I7EPOOjrUHuM87rOSLZw3f = __SwitchComponentProcessor__57;
-            var __Callers__58 = _Callers_Out;
             // Logging also provides the plugs entity, which becomes the third child of the scene
             // group.
-            var __Logging__59 = __p_BnY6SYNeoufM0DjYWv568F.Update(__Callers__58, GameSettingsData_In, out Stride.Engine.Entity _Plugs_Out);
+            var __Logging__59 = __p_BnY6SYNeoufM0DjYWv568F.Update(_Callers_Out, GameSettingsData_In, out Stride.Engine.Entity _Plugs_Out);
             __p_BnY6SYNeoufM0DjYWv568F = __Logging__59;
-            Stride.Engine.Entity _Plugs_Out31 = _Plugs_Out;
             Stride.Engine.Entity __EmptyChild32 = null;
-            var __local73 = 1;
             // Children are added in a fixed order: display output, an empty (null) slot, then
             // plugs. The null keeps the plugs entity in the third position.
             var __builder48 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Engine.Entity>(__pin_group_Child_In_SgFZBbICchHPPv3ejTwZrj, 3);
             __builder48.Add(Output_Out50);
             __builder48.Add(__EmptyChild32);
-            __builder48.Add(_Plugs_Out31);
+            __builder48.Add(_Plugs_Out);
             var _SpreadAggregate49 = __builder48.Commit();
             __pin_group_Child_In_SgFZBbICchHPPv3ejTwZrj = _SpreadAggregate49;
-            var __Group_TqwCZl6Gra4OmgvUg1POgm__79 = __p_SgFZBbICchHPPv3ejTwZrj;
-            if (__local73 != 0)
-            {
-                __Group_TqwCZl6Gra4OmgvUg1POgm__79 = __p_SgFZBbICchHPPv3ejTwZrj.SetChildren(_SpreadAggregate49);
-            }
+            var __Group_TqwCZl6Gra4OmgvUg1POgm__79 = __p_SgFZBbICchHPPv3ejTwZrj.SetChildren(_SpreadAggregate49);
             __p_SgFZBbICchHPPv3ejTwZrj = __Group_TqwCZl6Gra4OmgvUg1POgm__79;
-            bool __local75 = true;
-            var __local77 = 1;
-            var __Group_TqwCZl6Gra4OmgvUg1POgm__82 = __Group_TqwCZl6Gra4OmgvUg1POgm__79;
-            if (__local77 != 0)
-            {
-                // The group is enabled again every frame, so it cannot stay disabled between
-                // frames.
-                __Group_TqwCZl6Gra4OmgvUg1POgm__82 = __Group_TqwCZl6Gra4OmgvUg1POgm__79.SetEnabled(__local75);
-            }
+            // The group is enabled again every frame, so it cannot stay disabled between
+            // frames.
+            var __Group_TqwCZl6Gra4OmgvUg1POgm__82 = __Group_TqwCZl6Gra4OmgvUg1POgm__79.SetEnabled(true);
             __p_SgFZBbICchHPPv3ejTwZrj = __Group_TqwCZl6Gra4OmgvUg1POgm__82;
             // The scene entity returned as Output_Out is taken from this group, after its children
             // and enabled state have been set.
             Stride.Engine.Entity Entity_Out86 = default;
             var __Group_TqwCZl6Gra4OmgvUg1POgm__85 = __Group_TqwCZl6Gra4OmgvUg1POgm__82.Update(ref Entity_Out86);
             __p_SgFZBbICchHPPv3ejTwZrj = __Group_TqwCZl6Gra4OmgvUg1POgm__85;
-            var __Child__92 = __local7;
-            var __local90 = 1;
-            var __ButtonComponentProcessor__94 = __p_Bbf1LW5EfT7NrpZaXKmiF3;
-            if (__local90 != 0)
-            {
-                // Runs after the scene group is built. It returns no outputs, so the results for
-                // this frame do not depend on it.
-                __ButtonComponentProcessor__94 = __p_Bbf1LW5EfT7NrpZaXKmiF3.Update(__Child__92);
-            }
+            // Runs after the scene group is built. It returns no outputs, so the results for
+            // this frame do not depend on it.
+            var __ButtonComponentProcessor__94 = __p_Bbf1LW5EfT7NrpZaXKmiF3.Update(activeComponents);
             __p_Bbf1LW5EfT7NrpZaXKmiF3 = __ButtonComponentProcessor__94;
             int _Count_Output93;
             _VL_Collections_.Collections.Spread._Operations_.Count<System.Collections.Generic.IEnumerable<IEntity_I>>(_SpreadReadValues, out _Count_Output93);
@@ -429,16 +381,16 @@ namespace _Main_.Main
             __p_EeUuPuzvn9wO0zvuZhHuHW = __stateOutput__2;
             var __stateOutput__4 = Entity_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TKBGfe4JyvhUOlev66PbYS", 23547u));
             __p_TKDPki8BnboQFxma52McWI = __stateOutput__4;
-            var __local5 = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "CvKK0DleV4IRMfDTLQenGu", 23570u);
-            bool __local6 = true;
+            var changedContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "CvKK0DleV4IRMfDTLQenGu", 23570u);
+            bool initialValue = true;
             // The true argument is the initial value given to the change detector.
-            var __stateOutput__5 = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.Collections.Generic.IEnumerable<bool>>.Create<__AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(__local5, __local6);
+            var __stateOutput__5 = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<System.Collections.Generic.IEnumerable<bool>>.Create<__AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(changedContext, initialValue);
             __p_CvLK4MmkN3DOZdHXWNtlSg = __stateOutput__5;
-            var __local7 = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GyNx5wZud3pFiDyoSd5hR8", 23579u);
-            VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<IEntity_I>> __local8 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Collections.Generic.IEnumerable<IEntity_I>>();
+            var sampleAndHoldContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GyNx5wZud3pFiDyoSd5hR8", 23579u);
+            VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<IEntity_I>> emptySelection = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Collections.Generic.IEnumerable<IEntity_I>>();
             // The sample-and-hold starts with an empty selection. Until the first non-empty pick,
             // the active components list is empty.
-            var __stateOutput__8 = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<IEntity_I>>>.Create(__local7, __local8);
+            var __stateOutput__8 = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<VL.Lib.Collections.Spread<System.Collections.Generic.IEnumerable<IEntity_I>>>.Create(sampleAndHoldContext, emptySelection);
             __p_GyGo3pLub9vMvLrpSa0hU5 = __stateOutput__8;
             var __stateOutput__13 = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "SgAGSyMFvuYBVm5xoKnJge", 23622u));
             __p_SgFZBbICchHPPv3ejTwZrj = __stateOutput__13;
