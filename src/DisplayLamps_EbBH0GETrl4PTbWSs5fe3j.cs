@@ -121,7 +121,7 @@ namespace _Main_.Main
             bool alwaysRecompute = DisplayLamps_EbBH0GETrl4PTbWSs5fe3j.__slot_V4Fx5Jx5kYCPBkOlqK11d4;
             Stride.Core.Mathematics.Vector3 boxSize = DisplayLamps_EbBH0GETrl4PTbWSs5fe3j.__slot_JsZXt1U5iRGL27WwiMgd4z;
             System.Collections.Generic.IEnumerable<LampComponent_C> lamps;
-            _VL_Collections_.Collections.Sequence._Operations_.OfType<LampComponent_C>((System.Collections.IEnumerable)Input_In, out lamps);
+            _VL_Collections_.Collections.Sequence._Operations_.OfType<LampComponent_C>(Input_In, out lamps);
             var lampLoop = __loop_G7tSQsJY9tcMTe9ze58KPu ?? new VL.Lib.Runtime.ImmutableLifetimeManager();
             var lampIterator = lampLoop.GetIterator(__GetContext__());
             var colorBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_UD5j6DFCHNpPtlOhZLHj3Y, 16);
@@ -138,7 +138,7 @@ namespace _Main_.Main
                     DisplayLamps_EbBH0GETrl4PTbWSs5fe3j.__SQA5D5BmG6lMcPr2K8S5yo lampState;
                     if (!lampIterator.MoveNext<DisplayLamps_EbBH0GETrl4PTbWSs5fe3j.__SQA5D5BmG6lMcPr2K8S5yo>(out lampState))
                     {
-                        lampIterator.Add((object)(lampState = new DisplayLamps_EbBH0GETrl4PTbWSs5fe3j.__SQA5D5BmG6lMcPr2K8S5yo()));
+                        lampIterator.Add(lampState = new DisplayLamps_EbBH0GETrl4PTbWSs5fe3j.__SQA5D5BmG6lMcPr2K8S5yo());
                     }
                     bool disposeCachedOutputs = false;
                     var cache = lampState.__cache_L6nUhrlj4qrM1W3ZlEVWyC;
@@ -173,7 +173,7 @@ namespace _Main_.Main
                         VL.Lib.Collections.Spread<IComponent_I> components;
                         entity.GetComponents(out components);
                         System.Collections.Generic.IEnumerable<HoverComponent_C> hoverComponents;
-                        _VL_Collections_.Collections.Sequence._Operations_.OfType<HoverComponent_C>((System.Collections.IEnumerable)components, out hoverComponents);
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<HoverComponent_C>(components, out hoverComponents);
                         var defaultHover = HoverComponent_C.CreateDefault();
                         HoverComponent_C hover;
                         // A lamp with no HoverComponent_C falls back to the type's default. The
@@ -187,7 +187,7 @@ namespace _Main_.Main
                         // 0 is the dimmed color and index 1 is the full color.
                         int hoverIndex = System.Convert.ToInt32(isHovered);
                         System.Collections.Generic.IEnumerable<ColorComponent_C> colorComponents;
-                        _VL_Collections_.Collections.Sequence._Operations_.OfType<ColorComponent_C>((System.Collections.IEnumerable)components, out colorComponents);
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<ColorComponent_C>(components, out colorComponents);
                         var defaultColorComponent = ColorComponent_C.CreateDefault();
                         ColorComponent_C colorComponent;
                         _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<System.Collections.Generic.IEnumerable<ColorComponent_C>, ColorComponent_C>(colorComponents, defaultColorComponent, out _, out colorComponent);
@@ -221,19 +221,19 @@ namespace _Main_.Main
                         Stride.Core.Mathematics.Color4 lampColor;
                         _CoreLibBasics_.Control._Operations_.Switch<Stride.Core.Mathematics.Color4, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(selectIndex, selectColors, out lampColor);
                         System.Collections.Generic.IEnumerable<BoundsComponent_C> boundsComponents;
-                        _VL_Collections_.Collections.Sequence._Operations_.OfType<BoundsComponent_C>((System.Collections.IEnumerable)components, out boundsComponents);
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<BoundsComponent_C>(components, out boundsComponents);
                         var defaultBounds = BoundsComponent_C.CreateDefault();
                         BoundsComponent_C bounds;
                         _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<System.Collections.Generic.IEnumerable<BoundsComponent_C>, BoundsComponent_C>(boundsComponents, defaultBounds, out _, out bounds);
                         bounds.GetTransform(out _);
                         System.Collections.Generic.IEnumerable<ButtonComponent_C> buttonComponents;
-                        _VL_Collections_.Collections.Sequence._Operations_.OfType<ButtonComponent_C>((System.Collections.IEnumerable)components, out buttonComponents);
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<ButtonComponent_C>(components, out buttonComponents);
                         var defaultButton = ButtonComponent_C.CreateDefault();
                         ButtonComponent_C button;
                         _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<System.Collections.Generic.IEnumerable<ButtonComponent_C>, ButtonComponent_C>(buttonComponents, defaultButton, out _, out button);
                         button.GetButton(out _, out _);
                         System.Collections.Generic.IEnumerable<BoundsComponent_C> sizeBoundsComponents;
-                        _VL_Collections_.Collections.Sequence._Operations_.OfType<BoundsComponent_C>((System.Collections.IEnumerable)components, out sizeBoundsComponents);
+                        _VL_Collections_.Collections.Sequence._Operations_.OfType<BoundsComponent_C>(components, out sizeBoundsComponents);
                         var defaultSizeBounds = BoundsComponent_C.CreateDefault();
                         BoundsComponent_C sizeBounds;
                         _VL_Collections_.Collections.Sequence._Operations_.FirstOrDefault<System.Collections.Generic.IEnumerable<BoundsComponent_C>, BoundsComponent_C>(sizeBoundsComponents, defaultSizeBounds, out _, out sizeBounds);
@@ -294,7 +294,7 @@ namespace _Main_.Main
                         cacheOutputs = new System.ValueTuple<Stride.Core.Mathematics.Color4, Stride.Core.Mathematics.Matrix, Stride.Core.Mathematics.Matrix>(lampColor, lampTransform, boundsTransform);
                         // The cache stores the new outputs together with cacheState. The returned
                         // manager may be a new instance, and the check below relies on that.
-                        cache = cache.Update(cacheInputs, __GetContext__().IsImmutable, disposeCachedOutputs, (object)cacheState, cacheOutputs);
+                        cache = cache.Update(cacheInputs, __GetContext__().IsImmutable, disposeCachedOutputs, cacheState, cacheOutputs);
                     }
                     else
                     {
@@ -327,7 +327,7 @@ namespace _Main_.Main
                     {
                         lampState.__cache_L6nUhrlj4qrM1W3ZlEVWyC = cache;
                     }
-                    lampIterator.Update((object)lampState);
+                    lampIterator.Update(lampState);
                     // The three builders receive exactly one item per lamp. This keeps colors,
                     // lamp matrices and helper matrices aligned by index.
                     colorBuilder.Add(color);
@@ -353,7 +353,7 @@ namespace _Main_.Main
             // The model file is scaled by 40 (modelScale) with a zero offset. loadedModel may be
             // unassigned, for example while the file is missing or still loading.
             var fileModel = __p_CHdtGoaUR1vMzQcFxhuneL.Update(modelPath, modelScale, modelOffset, loadModel, modelOption, out Stride.Rendering.Model loadedModel, out _, out _);
-            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned((object)loadedModel, out bool hasModel, out _);
+            VL.Lib.Primitive.Object.ObjectHelpers.IsAssigned(loadedModel, out bool hasModel, out _);
             var stateBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_Vruq67xbNoRPf0kPTiLNy7, 16);
             var callerStringBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_Qheh8Q0tpiXPJhUU1FDR85, 16);
             var callerIntBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__cp_CrTTxLmNfOVMVlmMQAtvEh, 16);
@@ -404,7 +404,7 @@ namespace _Main_.Main
                         // so reordering lamps moves the glow history with the index.
                         DisplayLamps_EbBH0GETrl4PTbWSs5fe3j.__V76wqwlL1YqPiZLpYI9xzl newGlowState = new DisplayLamps_EbBH0GETrl4PTbWSs5fe3j.__V76wqwlL1YqPiZLpYI9xzl() { __cp_F1Tr08Ngz4fQbzkMu4W9Nm = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>() };
                         glowState = newGlowState;
-                        glowIterator.Add((object)newGlowState);
+                        glowIterator.Add(newGlowState);
                         VL.Core.NodeContext damperContext = __GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GMQ3NhuNQaHFLujw6GnMzY", 60682u);
                         VL.Lib.Animation.IClock clock = _CoreLibBasics_.Animation.IClock.Advanced._Operations_.CreateDefault();
                         _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z newDamper = _VL_Animation_.Animation.Damper_Qhw7aQNplhrMCum2sxpG8z.Create(damperContext, clock);
@@ -430,7 +430,7 @@ namespace _Main_.Main
                             {
                                 DisplayLamps_EbBH0GETrl4PTbWSs5fe3j.__DB8zkWft6M1MfyBqZw6w8W newMatchState = new DisplayLamps_EbBH0GETrl4PTbWSs5fe3j.__DB8zkWft6M1MfyBqZw6w8W() { __pin_group_Input_In_C5h5DahGwGxOJWeMgocJew = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>() };
                                 matchState = newMatchState;
-                                matchIterator.Add((object)newMatchState);
+                                matchIterator.Add(newMatchState);
                             }
                             int noLampValue = __slot_RoO5xZPCRe6N9DXmIfiOiG;
                             string talkingState = __slot_LIwpBe2I3JfPmPLB0ATk4u;
@@ -489,7 +489,7 @@ namespace _Main_.Main
                             {
                                 matchState.__pin_group_Input_In_C5h5DahGwGxOJWeMgocJew = candidates;
                             }
-                            matchIterator.Update((object)matchState);
+                            matchIterator.Update(matchState);
                             matchBuilder.Add(isMatch);
                         }
                     }
@@ -500,7 +500,7 @@ namespace _Main_.Main
                     }
                     // The glow target is 1 if any caller matches this lamp, and 0 otherwise.
                     // Several callers on the same lamp still give 1.
-                    float glowTarget = System.Convert.ToSingle(VL.Lib.Collections.EnumerableNodes.OR((System.Collections.Generic.IEnumerable<bool>)matches));
+                    float glowTarget = System.Convert.ToSingle(VL.Lib.Collections.EnumerableNodes.OR(matches));
                     // The damper eases the glow toward the target over about one second of filter
                     // time. The glow does not jump. jump and reset stay false, so nothing forces
                     // an immediate value.
@@ -533,7 +533,7 @@ namespace _Main_.Main
                         glowState.__cp_F1Tr08Ngz4fQbzkMu4W9Nm = matches;
                         glowState.__p_GMD5GrxYShOMXtsc3LmLyD = damper;
                     }
-                    glowIterator.Update((object)glowState);
+                    glowIterator.Update(glowState);
                     glowBuilder.Add(glow);
                 }
             }
@@ -602,55 +602,20 @@ namespace _Main_.Main
                 // further down, after it has already been wired in. Nodes are immutable, so the
                 // order of wiring and setting does not matter within a frame.
                 var colorIn = materialState.__p_RKkuMx5Xh6HM36Qk3WcD5W.Update(ref diffuseColor);
-                int applyDiffuse = 1;
-                var baseMaterial = materialState.__p_AEJCSLinj0VQHcZJRlMug7;
-                if (applyDiffuse != 0)
-                {
-                    baseMaterial = materialState.__p_AEJCSLinj0VQHcZJRlMug7.SetDiffuse(diffuseColor);
-                }
+                var baseMaterial = materialState.__p_AEJCSLinj0VQHcZJRlMug7.SetDiffuse(diffuseColor);
                 var metalnessIn = materialState.__p_KKnOO0MtEccNVZPm7hoe9w.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> metalness);
-                int applyMetalness = 1;
-                var baseMaterialMetal = baseMaterial;
-                if (applyMetalness != 0)
-                {
-                    baseMaterialMetal = baseMaterial.SetMetalness(metalness);
-                }
+                var baseMaterialMetal = baseMaterial.SetMetalness(metalness);
                 var roughnessIn = materialState.__p_ASUw4omy4CgMsH3nioVijE.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> roughness);
-                int applyRoughness = 1;
-                var baseMaterialRough = baseMaterialMetal;
-                if (applyRoughness != 0)
-                {
-                    baseMaterialRough = baseMaterialMetal.SetRoughness(roughness);
-                }
+                var baseMaterialRough = baseMaterialMetal.SetRoughness(roughness);
                 var baseMaterialNode = baseMaterialRough.Update(ref metallicMaterial);
-                int applyInstanceColor = 1;
                 // The glow material takes the per-instance lamp color as diffuse. Its emissive
                 // comes from the damped glow values, so each lamp's glow is tinted per instance.
-                var glowMaterial = materialState.__p_U4A5XIOUVORMyYHoTJtIoH;
-                if (applyInstanceColor != 0)
-                {
-                    glowMaterial = materialState.__p_U4A5XIOUVORMyYHoTJtIoH.SetDiffuse(instanceColor);
-                }
+                var glowMaterial = materialState.__p_U4A5XIOUVORMyYHoTJtIoH.SetDiffuse(instanceColor);
                 var glowMetalnessIn = materialState.__p_CKX8vRCSeCnM3504Edz5Y9.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> glowMetalness);
-                int applyGlowMetalness = 1;
-                var glowMaterialMetal = glowMaterial;
-                if (applyGlowMetalness != 0)
-                {
-                    glowMaterialMetal = glowMaterial.SetMetalness(glowMetalness);
-                }
+                var glowMaterialMetal = glowMaterial.SetMetalness(glowMetalness);
                 var glowRoughnessIn = materialState.__p_QMVFsxrPVSEQKA6EyjvSla.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> glowRoughness);
-                int applyGlowRoughness = 1;
-                var glowMaterialRough = glowMaterialMetal;
-                if (applyGlowRoughness != 0)
-                {
-                    glowMaterialRough = glowMaterialMetal.SetRoughness(glowRoughness);
-                }
-                int applyEmissiveFeature = 1;
-                var glowMaterialEmissive = glowMaterialRough;
-                if (applyEmissiveFeature != 0)
-                {
-                    glowMaterialEmissive = glowMaterialRough.SetEmissive(emissiveFeature);
-                }
+                var glowMaterialRough = glowMaterialMetal.SetRoughness(glowRoughness);
+                var glowMaterialEmissive = glowMaterialRough.SetEmissive(emissiveFeature);
                 var glowMaterialNode = glowMaterialEmissive.Update(ref emissiveMaterial);
                 // The third material slot is deliberately null. No mesh index in (0, 0, 1) refers
                 // to it.
@@ -662,59 +627,24 @@ namespace _Main_.Main
                 VL.Lib.Collections.Spread<Stride.Rendering.Material> materialList = materialBuilder.Commit();
                 _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Rendering.Material>(materialList, out VL.Lib.Collections.Spread<Stride.Rendering.Material> materials);
                 System.Collections.Generic.IReadOnlyList<Stride.Rendering.Material> materialsInput = materials;
-                int applyMaterials = 1;
-                var withMaterialsSet = withMaterials;
-                if (applyMaterials != 0)
-                {
-                    withMaterialsSet = withMaterials.SetMaterials(materialsInput);
-                }
+                var withMaterialsSet = withMaterials.SetMaterials(materialsInput);
                 System.Collections.Generic.IReadOnlyList<int> meshIndices = meshMaterialIndices;
-                int applyMeshIndices = 1;
-                var withMaterialsIndexed = withMaterialsSet;
-                if (applyMeshIndices != 0)
-                {
-                    withMaterialsIndexed = withMaterialsSet.SetMeshMaterialIndices(meshIndices);
-                }
+                var withMaterialsIndexed = withMaterialsSet.SetMeshMaterialIndices(meshIndices);
                 withMaterialsIndexed = withMaterialsIndexed.Update(loadedModel, ref materialModel);
                 lampModel = materialModel;
                 Stride.Core.Mathematics.Color4 baseColor = __c_VxtRa7az2LXO7jOSwT9NCa;
                 bool colorFlag = true;
-                int applyColorValue = 1;
-                var colorInSet = colorIn;
-                if (applyColorValue != 0)
-                {
-                    colorInSet = colorIn.SetValue(baseColor, colorFlag);
-                }
+                var colorInSet = colorIn.SetValue(baseColor, colorFlag);
                 // Base material: metalness 0.88 and roughness 0.4. Glow material: metalness 0.75
                 // and roughness 0.51.
                 float metalnessValue = 0.88f;
-                int applyMetalnessValue = 1;
-                var metalnessInSet = metalnessIn;
-                if (applyMetalnessValue != 0)
-                {
-                    metalnessInSet = metalnessIn.SetValue(metalnessValue);
-                }
+                var metalnessInSet = metalnessIn.SetValue(metalnessValue);
                 float roughnessValue = 0.4f;
-                int applyRoughnessValue = 1;
-                var roughnessInSet = roughnessIn;
-                if (applyRoughnessValue != 0)
-                {
-                    roughnessInSet = roughnessIn.SetValue(roughnessValue);
-                }
+                var roughnessInSet = roughnessIn.SetValue(roughnessValue);
                 float glowMetalnessValue = 0.75f;
-                int applyGlowMetalnessValue = 1;
-                var glowMetalnessInSet = glowMetalnessIn;
-                if (applyGlowMetalnessValue != 0)
-                {
-                    glowMetalnessInSet = glowMetalnessIn.SetValue(glowMetalnessValue);
-                }
+                var glowMetalnessInSet = glowMetalnessIn.SetValue(glowMetalnessValue);
                 float glowRoughnessValue = 0.51f;
-                int applyGlowRoughnessValue = 1;
-                var glowRoughnessInSet = glowRoughnessIn;
-                if (applyGlowRoughnessValue != 0)
-                {
-                    glowRoughnessInSet = glowRoughnessIn.SetValue(glowRoughnessValue);
-                }
+                var glowRoughnessInSet = glowRoughnessIn.SetValue(glowRoughnessValue);
                 if (__GetContext__().IsImmutable)
                 {
                     DisplayLamps_EbBH0GETrl4PTbWSs5fe3j.__Qv4R7xcw4MaOlwsQbCt4e8 updatedMaterialState;
@@ -756,165 +686,75 @@ namespace _Main_.Main
             {
                 lampModel = loadedModel;
             }
-            int applyModel = 1;
-            var modelEntity = __p_RDxcS638V6SM6537XeVuK4;
-            if (applyModel != 0)
-            {
-                modelEntity = __p_RDxcS638V6SM6537XeVuK4.SetModel(lampModel);
-            }
+            var modelEntity = __p_RDxcS638V6SM6537XeVuK4.SetModel(lampModel);
             System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Matrix> lampMatrices = lampTransforms;
             // -1 places no limit on the instance count, so every lamp matrix is drawn.
             int lampInstanceLimit = -1;
-            int applyLampMatrices = 1;
-            var lampInstancingNode = __p_GiPVVc6ngdbO6qS1Z75u77;
-            if (applyLampMatrices != 0)
-            {
-                lampInstancingNode = __p_GiPVVc6ngdbO6qS1Z75u77.UpdateWorldMatrices(lampMatrices, lampInstanceLimit);
-            }
+            var lampInstancingNode = __p_GiPVVc6ngdbO6qS1Z75u77.UpdateWorldMatrices(lampMatrices, lampInstanceLimit);
             var lampInstancingResult = lampInstancingNode.GetComponent(ref lampInstancing);
             var lampComponentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Input_In_GgYmgExpTf0LRI5wTknzaX, 1);
             // The instancing component is attached to the lamp model entity, so one draw covers
             // all lamps.
-            lampComponentBuilder.Add((Stride.Engine.EntityComponent)lampInstancing);
+            lampComponentBuilder.Add(lampInstancing);
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> lampComponentInput = lampComponentBuilder.Commit();
             _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(lampComponentInput, out VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> lampComponents);
-            int applyLampComponents = 1;
-            var modelEntityWithComponents = modelEntity;
-            if (applyLampComponents != 0)
-            {
-                modelEntityWithComponents = modelEntity.SetComponents(lampComponents);
-            }
+            var modelEntityWithComponents = modelEntity.SetComponents(lampComponents);
             bool lampEnabled = true;
-            int applyLampEnabled = 1;
-            var modelEntityEnabled = modelEntityWithComponents;
-            if (applyLampEnabled != 0)
-            {
-                modelEntityEnabled = modelEntityWithComponents.SetEnabled(lampEnabled);
-            }
+            var modelEntityEnabled = modelEntityWithComponents.SetEnabled(lampEnabled);
             var modelEntityResult = modelEntityEnabled.Update(ref lampEntity);
             System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Matrix> helperMatrices = boundsTransforms;
             int helperInstanceLimit = -1;
-            int applyHelperMatrices = 1;
-            var helperInstancingNode = __p_Gkjwe3JBHtdOOClSsSO2Sj;
-            if (applyHelperMatrices != 0)
-            {
-                helperInstancingNode = __p_Gkjwe3JBHtdOOClSsSO2Sj.UpdateWorldMatrices(helperMatrices, helperInstanceLimit);
-            }
+            var helperInstancingNode = __p_Gkjwe3JBHtdOOClSsSO2Sj.UpdateWorldMatrices(helperMatrices, helperInstanceLimit);
             // PostMultiply combines each instance matrix with the helper entity's own transform,
             // so the helper boxes follow the entity's placement.
             Stride.Engine.ModelTransformUsage transformUsage = __c_LVIH0wr9PPmOSjmUspKCR8;
-            int applyTransformUsage = 1;
-            var helperInstancingUsage = helperInstancingNode;
-            if (applyTransformUsage != 0)
-            {
-                helperInstancingUsage = helperInstancingNode.SetModelTransformUsage(transformUsage);
-            }
+            var helperInstancingUsage = helperInstancingNode.SetModelTransformUsage(transformUsage);
             var helperInstancingResult = helperInstancingUsage.GetComponent(ref helperInstancing);
             // The box is 1×1×1 with tessellation 1. Each instance matrix scales it to its bounds.
             int boxTessellation = 1;
-            int applyBoxModel = 1;
-            var helperBox = __p_LlpjLKdssAgMH5wsvdlhW2;
-            if (applyBoxModel != 0)
-            {
-                helperBox = __p_LlpjLKdssAgMH5wsvdlhW2.SetupModel(boxSize, boxTessellation);
-            }
+            var helperBox = __p_LlpjLKdssAgMH5wsvdlhW2.SetupModel(boxSize, boxTessellation);
             var helperMaterialNode = __p_HPKmDlakNOVOOtmRu72Gdi.Update(ref helperMaterial);
-            int applyHelperMaterial = 1;
-            var helperBoxWithMaterial = helperBox;
-            if (applyHelperMaterial != 0)
-            {
-                helperBoxWithMaterial = helperBox.SetMaterial(helperMaterial);
-            }
+            var helperBoxWithMaterial = helperBox.SetMaterial(helperMaterial);
             // Helper boxes cast no shadows, so they do not darken the lamps they surround.
             bool castShadows = false;
-            int applyShadows = 1;
-            var helperBoxShadow = helperBoxWithMaterial;
-            if (applyShadows != 0)
-            {
-                helperBoxShadow = helperBoxWithMaterial.SetIsShadowCaster(castShadows);
-            }
+            var helperBoxShadow = helperBoxWithMaterial.SetIsShadowCaster(castShadows);
             var helperComponentBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Input_In_UqjdUbL7SxtPjumZ1ou417, 1);
-            helperComponentBuilder.Add((Stride.Engine.EntityComponent)helperInstancing);
+            helperComponentBuilder.Add(helperInstancing);
             VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> helperComponentInput = helperComponentBuilder.Commit();
             _VL_Collections_.Collections.Spread._Operations_.Cons<Stride.Engine.EntityComponent>(helperComponentInput, out VL.Lib.Collections.Spread<Stride.Engine.EntityComponent> helperComponents);
-            int applyHelperComponents = 1;
-            var helperBoxWithComponents = helperBoxShadow;
-            if (applyHelperComponents != 0)
-            {
-                helperBoxWithComponents = helperBoxShadow.SetComponents(helperComponents);
-            }
-            int applyHelperEnabled = 1;
-            var helperBoxEnabled = helperBoxWithComponents;
-            if (applyHelperEnabled != 0)
-            {
-                // Helpers_In (default True) toggles only the helper box entity. The lamps stay
-                // enabled either way.
-                helperBoxEnabled = helperBoxWithComponents.SetEnabled(Helpers_In);
-            }
+            var helperBoxWithComponents = helperBoxShadow.SetComponents(helperComponents);
+            // Helpers_In (default True) toggles only the helper box entity. The lamps stay
+            // enabled either way.
+            var helperBoxEnabled = helperBoxWithComponents.SetEnabled(Helpers_In);
             var helperBoxResult = helperBoxEnabled.Update(ref helperEntity);
-            int applyChildren = 1;
             // The group's children are the lamp entity first, then the helper entity. The group
             // entity is the node's only output.
             var childBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder(__pin_group_Child_In_LZnI8b8GSkWQbfwKXJDP7F, 2);
             childBuilder.Add(lampEntity);
             childBuilder.Add(helperEntity);
             VL.Lib.Collections.Spread<Stride.Engine.Entity> children = childBuilder.Commit();
-            var group = __p_LZnI8b8GSkWQbfwKXJDP7F;
-            if (applyChildren != 0)
-            {
-                group = __p_LZnI8b8GSkWQbfwKXJDP7F.SetChildren(children);
-            }
+            var group = __p_LZnI8b8GSkWQbfwKXJDP7F.SetChildren(children);
             bool groupEnabled = true;
-            int applyGroupEnabled = 1;
-            var groupEnabledNode = group;
-            if (applyGroupEnabled != 0)
-            {
-                groupEnabledNode = group.SetEnabled(groupEnabled);
-            }
+            var groupEnabledNode = group.SetEnabled(groupEnabled);
             Stride.Engine.Entity groupEntity = default;
             var groupResult = groupEnabledNode.Update(ref groupEntity);
             // Helper color is white with alpha 0.05. Together with the Blend transparency below,
             // the boxes show as faint outlines around each lamp's bounds.
             Stride.Core.Mathematics.Color4 helperColor = __c_C2xOKWNQpKoL90kzCaKIai;
-            int applyHelperColor = 1;
-            var helperMaterialColored = helperMaterialNode;
-            if (applyHelperColor != 0)
-            {
-                helperMaterialColored = helperMaterialNode.SetColor(helperColor);
-            }
+            var helperMaterialColored = helperMaterialNode.SetColor(helperColor);
             float helperMetalness = 0.09f;
-            int applyHelperMetalness = 1;
-            var helperMaterialMetal = helperMaterialColored;
-            if (applyHelperMetalness != 0)
-            {
-                helperMaterialMetal = helperMaterialColored.SetMatalness(helperMetalness);
-            }
+            var helperMaterialMetal = helperMaterialColored.SetMatalness(helperMetalness);
             float helperRoughness = 1.07f;
-            int applyHelperRoughness = 1;
-            var helperMaterialRough = helperMaterialMetal;
-            if (applyHelperRoughness != 0)
-            {
-                helperMaterialRough = helperMaterialMetal.SetRoughness(helperRoughness);
-            }
+            var helperMaterialRough = helperMaterialMetal.SetRoughness(helperRoughness);
             var alphaIn = __p_SFu7AAQ57XVPRyCpE0Wuw4.Update(out VL.Stride.Shaders.ShaderFX.SetVar<float> alpha);
             // The alpha shader variable drives the Blend transparency feature. Its value is set on
             // alphaIn a few lines further down.
             VL.Core.CompilationHelper.WritePin(__p_F4fLEHQZEqxNriOkVYXNEo.Inputs[0], ref alpha);
             VL.Core.CompilationHelper.ReadPin(__p_F4fLEHQZEqxNriOkVYXNEo.Outputs[0], out Stride.Rendering.Materials.MaterialTransparencyBlendFeature blendFeature);
             Stride.Rendering.Materials.IMaterialTransparencyFeature transparency = blendFeature;
-            int applyTransparency = 1;
-            var helperMaterialResult = helperMaterialRough;
-            if (applyTransparency != 0)
-            {
-                helperMaterialResult = helperMaterialRough.SetTransparency(transparency);
-            }
+            var helperMaterialResult = helperMaterialRough.SetTransparency(transparency);
             float alphaValue = 1.12f;
-            int applyAlpha = 1;
-            var alphaInResult = alphaIn;
-            if (applyAlpha != 0)
-            {
-                alphaInResult = alphaIn.SetValue(alphaValue);
-            }
+            var alphaInResult = alphaIn.SetValue(alphaValue);
             Output_Out = groupEntity;
             var result = this;
             // Copy-on-write for the node itself. In an immutable context, a copy is made only if a
