@@ -532,7 +532,7 @@ namespace _Main_.Main
 
             // On the first call there is no manager yet, so an empty one is created. Its iterator
             // pairs each touch device with a stored state in enumeration order.
-            var lifetimeManager = __loop_OPqLb8io540Mkcj1EvyM9W ?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
+            var lifetimeManager = __loop_OPqLb8io540Mkcj1EvyM9W ?? new VL.Lib.Runtime.ImmutableLifetimeManager(null);
             var iterator = lifetimeManager.GetIterator(base.__GetContext__());
             // Per-device results are gathered in the same order as the devices. Index i of
             // hitPoints, hits and hitEntities all refer to the same device.
@@ -551,7 +551,7 @@ namespace _Main_.Main
                     // the commit.
                     if (!iterator.MoveNext<ShowCallerList_KRP6LuFMQIiOLqk7RA4Y3j.__CqfcDoco82IQaIObtXkUyV>(out state))
                     {
-                        iterator.Add((object)(state = new ShowCallerList_KRP6LuFMQIiOLqk7RA4Y3j.__CqfcDoco82IQaIObtXkUyV()));
+                        iterator.Add(state = new ShowCallerList_KRP6LuFMQIiOLqk7RA4Y3j.__CqfcDoco82IQaIObtXkUyV());
                         state.__p_ID2Trg01x8mQRZUYCeMmU4 = _VL_Stride_Engine_.Stride.Models.Sphere_C.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "ID2Wun44m4cNIHMKYgJmW3", 187737u));
                     }
                     Stride.Core.Mathematics.Vector3 boxSize = __slot_BociNjAegT4PviZDxFNCwB;
@@ -606,7 +606,7 @@ namespace _Main_.Main
                     {
                         state.__p_ID2Trg01x8mQRZUYCeMmU4 = updatedSphere;
                     }
-                    iterator.Update((object)state);
+                    iterator.Update(state);
                     hitPointBuilder.Add(hitPoint);
                     hitBuilder.Add(isHit);
                     entityBuilder.Add(sphereEntity);
@@ -912,70 +912,68 @@ namespace _Main_.Main
         {
             // Throws before deep recursion can overflow the stack, since child creation can nest.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __expr_6805411 = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "P5DBoVZmUj4FvN6HKH6a4o", 187316u));
-            var __expr_6807638 = _VL_Stride_Engine_.Stride.Models.Plane_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "SayCUCPbgpFQaDGvLyHcxi", 187370u));
-            var __expr_6382917 = _VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "EOYy1PeVF1aI7nocrmBwDf", 187478u));
-            var __expr_6807700 = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.TextureMaterial_GcrZaZrLZ4ULleUejNKyEc.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "D1d56pcQtSZHjNg40AWZFF", 187545u));
-            var __expr_6382918 = _VL_Stride_Rendering_.Stride.Models.Meshes.Advanced.TextureAspectRatio_P9BkP275uGvL39T9QpWJdD.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OmW32CZYOS8PCfTJYIu6mv", 187632u));
-            var __expr_6382777 = _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Q6s06vUwhnPWBjmN6iX6Vh", 188083u));
-            var __contextForInstanceDataStorage_new_instanceOnly_compile_SubContext_url_6383912 = Node_Context;
-            var __contextForStateful_new_instanceOnly_SubContext_url_6383912 = __contextForInstanceDataStorage_new_instanceOnly_compile_SubContext_url_6383912.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "T97OoNgM5udGhZ75iu677V", 188115u);
-            var __expr_6382796 = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
+            var group = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "P5DBoVZmUj4FvN6HKH6a4o", 187316u));
+            var plane = _VL_Stride_Engine_.Stride.Models.Plane_C.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "SayCUCPbgpFQaDGvLyHcxi", 187370u));
+            var skiaTexture = _VL_Stride_Windows_.Stride.Textures.Source.SkiaTexture_Ub6uZs9pYr2PATN5LXKTMa.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "EOYy1PeVF1aI7nocrmBwDf", 187478u));
+            var textureMaterial = _VL_Stride_Rendering_ShaderFX_.Stride.Materials.TextureMaterial_GcrZaZrLZ4ULleUejNKyEc.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "D1d56pcQtSZHjNg40AWZFF", 187545u));
+            var textureAspectRatio = _VL_Stride_Rendering_.Stride.Models.Meshes.Advanced.TextureAspectRatio_P9BkP275uGvL39T9QpWJdD.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OmW32CZYOS8PCfTJYIu6mv", 187632u));
+            var spectralGroup = _VL_Stride_Engine_.Stride.Group_Spectral_OrFKGqkce2jOmqneI85BeX.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Q6s06vUwhnPWBjmN6iX6Vh", 188083u));
+            var frameDelayContext = Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "T97OoNgM5udGhZ75iu677V", 188115u);
+            var identityMatrix = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
             // The frame delay starts with the identity matrix. Hit testing on the first frame
             // therefore uses an identity pose.
-            var __expr_6382778 = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<Stride.Core.Mathematics.Matrix>.Create(__contextForStateful_new_instanceOnly_SubContext_url_6383912, __expr_6382796);
-            var __expr_6382927 = CallerListSkia_UFnki5eLLRbPBkaJ7LSFW3.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GrxCZn87t0eTyuwJIiG7iF", 188151u));
-            var __expr_6382842 = TimedButton_IB547Qhsbm4OeBvhfdh7LM.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FzqTFeC2g9xBL3TzCwPzA9", 188282u));
-            var __expr_6807639 = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TIN0G5mhWabSLZGrjscd1g", 188379u));
-            var __expr_6807640 = TimedButton_IB547Qhsbm4OeBvhfdh7LM.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "BVA9nDobUWzO87f6jxwuxy", 188450u));
-            var __expr_6382843 = TimedButton_IB547Qhsbm4OeBvhfdh7LM.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "QlDRgGJbdSnVMtEjhDG1dn", 188637u));
-            var __expr_6382844 = TimedButton_IB547Qhsbm4OeBvhfdh7LM.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TGq7aODVABlJtk8ULZvrry", 188886u));
-            var __expr_6807702 = _VL_Skia_.Graphics.Skia.Layers.Points_IJtsDRTA78IMUTL6TAnrvJ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FZy6xSIJCzhOGIgPfKizIn", 189222u));
-            var __expr_6807701 = _VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "LluSeMPSHmiSyG9CGGNFN6", 189277u));
+            var frameDelay = _CoreLibBasics_.Control.FrameDelay_VYPkCl1PIexL9IROxeL6ju<Stride.Core.Mathematics.Matrix>.Create(frameDelayContext, identityMatrix);
+            var callerList = CallerListSkia_UFnki5eLLRbPBkaJ7LSFW3.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "GrxCZn87t0eTyuwJIiG7iF", 188151u));
+            var startButton = TimedButton_IB547Qhsbm4OeBvhfdh7LM.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FzqTFeC2g9xBL3TzCwPzA9", 188282u));
+            var foregroundGroup = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TIN0G5mhWabSLZGrjscd1g", 188379u));
+            var quitButton = TimedButton_IB547Qhsbm4OeBvhfdh7LM.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "BVA9nDobUWzO87f6jxwuxy", 188450u));
+            var toIdleButton = TimedButton_IB547Qhsbm4OeBvhfdh7LM.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "QlDRgGJbdSnVMtEjhDG1dn", 188637u));
+            var settingsButton = TimedButton_IB547Qhsbm4OeBvhfdh7LM.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TGq7aODVABlJtk8ULZvrry", 188886u));
+            var points = _VL_Skia_.Graphics.Skia.Layers.Points_IJtsDRTA78IMUTL6TAnrvJ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FZy6xSIJCzhOGIgPfKizIn", 189222u));
+            var pointColor = _VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "LluSeMPSHmiSyG9CGGNFN6", 189277u));
             // The Cutoff node is created by name and category, not by a typed factory.
-            var Child_Ek0lW3o8AKcPch1cor38qP = VL.Core.CompilationHelper.CreateNodeById(Node_Context, "Cutoff", "Stride.Materials.MiscAttributes.Transparency");
-            var __expr_6383913 = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "ESXkkSbWvDaA2YfhJOxtq6", 189513u));
-            var __expr_6382919 = _VL_Skia_.Graphics.Skia.Layers.RoundRectangle_ORIzah5ECIFPO6Z983qw5x.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "LBJFZXScYcsKv3Y6OIleeh", 189559u));
-            var __expr_6383914 = _VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "AqgB2z4p2I1PBmWouL76ck", 189608u));
-            var result = this;
-            __slot_UUwjPfcLuDIQVYp8JwlS9y = (int)(0);
-            __slot_IPadjnC1ukFLbbN6AeLYHa = (Stride.Graphics.Texture)(null);
+            var cutoffNode = VL.Core.CompilationHelper.CreateNodeById(Node_Context, "Cutoff", "Stride.Materials.MiscAttributes.Transparency");
+            var sceneGroup = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "ESXkkSbWvDaA2YfhJOxtq6", 189513u));
+            var roundRectangle = _VL_Skia_.Graphics.Skia.Layers.RoundRectangle_ORIzah5ECIFPO6Z983qw5x.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "LBJFZXScYcsKv3Y6OIleeh", 189559u));
+            var setColor = _VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "AqgB2z4p2I1PBmWouL76ck", 189608u));
+            __slot_UUwjPfcLuDIQVYp8JwlS9y = 0;
+            __slot_IPadjnC1ukFLbbN6AeLYHa = null;
             __slot_A5qauY1ehYNOoLgQu3qfrB = "";
-            __slot_D8ppwBAJP5nP6T88DLSjA8 = (bool)(default(System.Boolean));
+            __slot_D8ppwBAJP5nP6T88DLSjA8 = false;
             __pin_group_Input_In_UK54mF03sE2MzX2CRlIRJh = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
             __pin_group_Input_In_KJ5KhPbOCjlPznGNgXwxwj = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
             __pin_group_Input_In_CRd22OAotQ7QD3fMKn6mze = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
-            __p_AqoK0k1e0S7LWaLfkX12ng = __expr_6383914;
-            __p_LBGHCAOgXpkNw2B6HTgunq = __expr_6382919;
-            __p_T90PdNfU8oyLlN76hx550O = __expr_6382778;
+            __p_AqoK0k1e0S7LWaLfkX12ng = setColor;
+            __p_LBGHCAOgXpkNw2B6HTgunq = roundRectangle;
+            __p_T90PdNfU8oyLlN76hx550O = frameDelay;
             // Null here makes the first Update create its lifetime manager lazily.
             __loop_OPqLb8io540Mkcj1EvyM9W = null;
             __cp_AG9ThBezCu2Ml7EcZaueqZ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
             __cp_Brz9HfWiLF2OLxXY5JF7ZA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
             __cp_NRn9ZLPT1XkPsc7Ex3IvkM = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
-            __p_GrdXIl93z3uPhqwJNiK2fD = __expr_6382927;
-            __p_FzuKKhP2b6zPT8EeIkUuM3 = __expr_6382842;
+            __p_GrdXIl93z3uPhqwJNiK2fD = callerList;
+            __p_FzuKKhP2b6zPT8EeIkUuM3 = startButton;
             __pin_group_Input_In_IOsknrDsozdQHJYh5S4Eq9 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
-            __p_BVD5mZgdDRfO05q3frwqmv = __expr_6807640;
-            __p_QlGQfMTozRyQKyXatGE1mx = __expr_6382843;
-            __p_TGs3oGCFNNvLte9XAJyhqh = __expr_6382844;
-            __p_LlbNzQFDVzlMfR5AZPGUL4 = __expr_6807701;
-            __p_FZn0lRVZMexPROdFeNayKa = __expr_6807702;
-            __p_TII7G6wzCpwPWWCcnreo5k = __expr_6807639;
+            __p_BVD5mZgdDRfO05q3frwqmv = quitButton;
+            __p_QlGQfMTozRyQKyXatGE1mx = toIdleButton;
+            __p_TGs3oGCFNNvLte9XAJyhqh = settingsButton;
+            __p_LlbNzQFDVzlMfR5AZPGUL4 = pointColor;
+            __p_FZn0lRVZMexPROdFeNayKa = points;
+            __p_TII7G6wzCpwPWWCcnreo5k = foregroundGroup;
             __pin_group_Input_In_TII7G6wzCpwPWWCcnreo5k = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
-            __p_ESDpdLpGxXsP6AvhBFxdm1 = __expr_6383913;
+            __p_ESDpdLpGxXsP6AvhBFxdm1 = sceneGroup;
             __pin_group_Input_In_ESDpdLpGxXsP6AvhBFxdm1 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
-            __p_EOYz7DaHD1gL7romwvNvOk = __expr_6382917;
-            __p_OmE09CAHTE8PIqYVXWw3xs = __expr_6382918;
-            __p_Q6j32lVsoeOQXcwE9zL2Bl = __expr_6382777;
+            __p_EOYz7DaHD1gL7romwvNvOk = skiaTexture;
+            __p_OmE09CAHTE8PIqYVXWw3xs = textureAspectRatio;
+            __p_Q6j32lVsoeOQXcwE9zL2Bl = spectralGroup;
             __pin_group_Input_In_CXe4cZVeGpHL5qBzpt5IZq = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
             __pin_group_Input_In_Gys1wOw5UMUN3dZyiD3EJk = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
-            __p_D1m79ubIoJHOaJz29YOIHM = __expr_6807700;
-            __p_Ek0lW3o8AKcPch1cor38qP = Child_Ek0lW3o8AKcPch1cor38qP;
-            __p_SayCUCPbgpFQaDGvLyHcxi = __expr_6807638;
-            __p_P5BJeXPkAu7MkR0WAO9d9w = __expr_6805411;
+            __p_D1m79ubIoJHOaJz29YOIHM = textureMaterial;
+            __p_Ek0lW3o8AKcPch1cor38qP = cutoffNode;
+            __p_SayCUCPbgpFQaDGvLyHcxi = plane;
+            __p_P5BJeXPkAu7MkR0WAO9d9w = group;
             __pin_group_Child_In_P5BJeXPkAu7MkR0WAO9d9w = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Engine.Entity>();
-            return result;
+            return this;
         }
         
         /// <summary>
@@ -983,11 +981,10 @@ namespace _Main_.Main
         /// </summary>
         public ShowCallerList_KRP6LuFMQIiOLqk7RA4Y3j __CreateDefault__()
         {
-            var result = this;
-            __slot_UUwjPfcLuDIQVYp8JwlS9y = (int)(0);
-            __slot_IPadjnC1ukFLbbN6AeLYHa = (Stride.Graphics.Texture)(null);
+            __slot_UUwjPfcLuDIQVYp8JwlS9y = 0;
+            __slot_IPadjnC1ukFLbbN6AeLYHa = null;
             __slot_A5qauY1ehYNOoLgQu3qfrB = "";
-            __slot_D8ppwBAJP5nP6T88DLSjA8 = (bool)(default(System.Boolean));
+            __slot_D8ppwBAJP5nP6T88DLSjA8 = false;
             __pin_group_Input_In_UK54mF03sE2MzX2CRlIRJh = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
             __pin_group_Input_In_KJ5KhPbOCjlPznGNgXwxwj = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
             __pin_group_Input_In_CRd22OAotQ7QD3fMKn6mze = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector2>();
@@ -1020,7 +1017,7 @@ namespace _Main_.Main
             __p_Ek0lW3o8AKcPch1cor38qP = null;
             __p_SayCUCPbgpFQaDGvLyHcxi = _VL_Stride_Engine_.Stride.Models.Plane_C.CreateDefault();
             __p_P5BJeXPkAu7MkR0WAO9d9w = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.CreateDefault();
-            return result;
+            return this;
         }
         
         /// <summary>
@@ -1034,26 +1031,26 @@ namespace _Main_.Main
             }
             finally
             {
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AqoK0k1e0S7LWaLfkX12ng);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LBGHCAOgXpkNw2B6HTgunq);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_T90PdNfU8oyLlN76hx550O);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_OPqLb8io540Mkcj1EvyM9W);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_GrdXIl93z3uPhqwJNiK2fD);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FzuKKhP2b6zPT8EeIkUuM3);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_BVD5mZgdDRfO05q3frwqmv);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_QlGQfMTozRyQKyXatGE1mx);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TGs3oGCFNNvLte9XAJyhqh);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_LlbNzQFDVzlMfR5AZPGUL4);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_FZn0lRVZMexPROdFeNayKa);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TII7G6wzCpwPWWCcnreo5k);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ESDpdLpGxXsP6AvhBFxdm1);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_EOYz7DaHD1gL7romwvNvOk);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OmE09CAHTE8PIqYVXWw3xs);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Q6j32lVsoeOQXcwE9zL2Bl);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_D1m79ubIoJHOaJz29YOIHM);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ek0lW3o8AKcPch1cor38qP);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SayCUCPbgpFQaDGvLyHcxi);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_P5BJeXPkAu7MkR0WAO9d9w);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_AqoK0k1e0S7LWaLfkX12ng);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_LBGHCAOgXpkNw2B6HTgunq);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_T90PdNfU8oyLlN76hx550O);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__loop_OPqLb8io540Mkcj1EvyM9W);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_GrdXIl93z3uPhqwJNiK2fD);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_FzuKKhP2b6zPT8EeIkUuM3);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_BVD5mZgdDRfO05q3frwqmv);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_QlGQfMTozRyQKyXatGE1mx);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_TGs3oGCFNNvLte9XAJyhqh);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_LlbNzQFDVzlMfR5AZPGUL4);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_FZn0lRVZMexPROdFeNayKa);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_TII7G6wzCpwPWWCcnreo5k);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_ESDpdLpGxXsP6AvhBFxdm1);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_EOYz7DaHD1gL7romwvNvOk);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_OmE09CAHTE8PIqYVXWw3xs);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_Q6j32lVsoeOQXcwE9zL2Bl);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_D1m79ubIoJHOaJz29YOIHM);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ek0lW3o8AKcPch1cor38qP);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_SayCUCPbgpFQaDGvLyHcxi);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_P5BJeXPkAu7MkR0WAO9d9w);
             }
         }
         
@@ -1357,7 +1354,7 @@ namespace _Main_.Main
             /// </summary>
             void System.IDisposable.Dispose()
             {
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_ID2Trg01x8mQRZUYCeMmU4);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_ID2Trg01x8mQRZUYCeMmU4);
             }
         }
     }
