@@ -104,248 +104,221 @@ namespace _Main_.Main
         /// </summary>
         public GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT Update(System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector2> BaselinePositions_In, _VL_Skia_.Graphics.Skia.SkiaPaint_R SkiaPaint_In, string Text_In, out Stride.Core.Mathematics.RectangleF Bounds_Out, out VL.Skia.ILayer Output_Out)
         {
-            VL.Lib.Collections.Spread<float> __local_xPositions__9DCOdNKL0XMPZQshVRdLwp_K84y8VNPGEyM9gWuPvuQlV;
-            VL.Lib.Collections.Spread<float> __local_yPositions__9DCOdNKL0XMPZQshVRdLwp_YeApfihXjKEOS0dVlv3rGB;
-            VL.Lib.Collections.Spread<float> __local_textHighs__9DCOdNKL0XMPZQshVRdLwp_1rCusBrVILxKWKHuN2Wk1Z;
-            bool __local_isNewLine__PX8rvjlXfPCOiYW0Qg7mDV_JAwvwkTOglRO6X7Wdge1Qo = __slot_JAwvwkTOglRO6X7Wdge1Qo;
-            SkiaSharp.SKTextAlign __local_defaultAlign0_c6WvOZH2ngTOGpeGQYmUkm_HrVHOqQ32FrOD9uSG4jpO1 = __slot_HrVHOqQ32FrOD9uSG4jpO1;
-            float __local_defaultLeftAnchor_cXHPmPSkQ6pMiVSJz3hIkW_Dtj65SpV0nlOEEaMdaLKKo = __slot_Dtj65SpV0nlOEEaMdaLKKo;
-            SkiaSharp.SKTextAlign __local_defaultAlign1_98wZutsNt5OOiFRuZVCGh2_Pbt7f8mEEZnOFJwZ6Kobpt = __slot_Pbt7f8mEEZnOFJwZ6Kobpt;
-            float __local_defaultRightAnchor_gdnRJx1QSSALf9A5pwHaZ5_DBpxzesexJHONNcbcMwGS3 = __slot_DBpxzesexJHONNcbcMwGS3;
-            float __local_size_7GexFBVugN8ObdWTlsNh8O_r2cT6Mxouy83Ip0r36zBGT;
-            _VL_Skia_.Graphics.Skia.Text.Paint.Advanced._Operations_.TextSize(SkiaPaint_In, out __local_size_7GexFBVugN8ObdWTlsNh8O_r2cT6Mxouy83Ip0r36zBGT);
+            VL.Lib.Collections.Spread<float> xPositions;
+            VL.Lib.Collections.Spread<float> yPositions;
+            VL.Lib.Collections.Spread<float> textHighs;
+            float textSize;
+            _VL_Skia_.Graphics.Skia.Text.Paint.Advanced._Operations_.TextSize(SkiaPaint_In, out textSize);
             // The builder is handed the spread stored from the previous call. When the collected
             // values are unchanged, the committed spread can be that same instance, which lets the
             // identity checks at the end leave this instance untouched.
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<float> __spreadBuilder_QPFPQ2lhEAjObZrWwiBRyG_H0uIL0kdvyBES6acM6xYQ1 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__cp_G0XhPSdZdDVQHI0tVs8L6c, 16);
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<float> __spreadBuilder_tQC6tjdb37KN4IQtiDckZv_bT3p1KYwcoCKtZOpJzi3c8 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__cp_Rr4y2nRFn6eNTnHkGBZsnl, 16);
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<float> __spreadBuilder_KGuWfgyzU2vQcwFRUK20Ij_VBm7ArQKPUiG88l1KZsIL8 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__cp_JIou1cXUC8jMM5bXDEeV7L, 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<float> xPositionsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__cp_G0XhPSdZdDVQHI0tVs8L6c, 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<float> yPositionsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__cp_Rr4y2nRFn6eNTnHkGBZsnl, 16);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<float> textHighsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__cp_JIou1cXUC8jMM5bXDEeV7L, 16);
             try
             {
-                int __forEachIndex_qggIBuP9cU0M3jrAb1Odou_DQTEYXFQjYkOVWWWe3YQsR = 0;
-                foreach (Stride.Core.Mathematics.Vector2 __forEachElement_6PcqFhpU8G7My2okmhCF3Q_uoRvuT1uM4822HyFSUVUz42 in BaselinePositions_In)
+                foreach (Stride.Core.Mathematics.Vector2 baselinePosition in BaselinePositions_In)
                 {
-                    Stride.Core.Mathematics.Vector2 @__TriangleMesh_VerticesVector2_g6FDZrV6hyBMdxEe4cF3Okg_Yy9_LbGCqVWQuJyUFnrABn = __forEachElement_6PcqFhpU8G7My2okmhCF3Q_uoRvuT1uM4822HyFSUVUz42;
-                    float __DecomposeVector2_4ay7_oHbUPsPaIoFpoM5XqO_XWV0yc6AOGjQH;
-                    float __DecomposeVector2_4ay7_oHbUPsPaIoFpoM5XqO_GnaASgB3I8GMrNMEqt24a4;
-                    VL.Lib.Mathematics.Vector2Nodes.Vector(ref @__TriangleMesh_VerticesVector2_g6FDZrV6hyBMdxEe4cF3Okg_Yy9_LbGCqVWQuJyUFnrABn, out __DecomposeVector2_4ay7_oHbUPsPaIoFpoM5XqO_XWV0yc6AOGjQH, out __DecomposeVector2_4ay7_oHbUPsPaIoFpoM5XqO_GnaASgB3I8GMrNMEqt24a4);
+                    Stride.Core.Mathematics.Vector2 position = baselinePosition;
+                    float baselineX;
+                    float baselineY;
+                    VL.Lib.Mathematics.Vector2Nodes.Vector(ref position, out baselineX, out baselineY);
                     // Top of the text for this baseline point, taken as the baseline y minus the
                     // paint's text size. Only the value for the first point is used later.
-                    float @textHigh = __DecomposeVector2_4ay7_oHbUPsPaIoFpoM5XqO_GnaASgB3I8GMrNMEqt24a4 - __local_size_7GexFBVugN8ObdWTlsNh8O_r2cT6Mxouy83Ip0r36zBGT;
-                    // WriteBoundViewerData: spreadBuilder for xPositions_out
-                    __spreadBuilder_QPFPQ2lhEAjObZrWwiBRyG_H0uIL0kdvyBES6acM6xYQ1.Add(__DecomposeVector2_4ay7_oHbUPsPaIoFpoM5XqO_XWV0yc6AOGjQH);
-                    // WriteBoundViewerData: spreadBuilder for yPositions_out
-                    __spreadBuilder_tQC6tjdb37KN4IQtiDckZv_bT3p1KYwcoCKtZOpJzi3c8.Add(__DecomposeVector2_4ay7_oHbUPsPaIoFpoM5XqO_GnaASgB3I8GMrNMEqt24a4);
-                    // WriteBoundViewerData: spreadBuilder for textHighs_out
-                    __spreadBuilder_KGuWfgyzU2vQcwFRUK20Ij_VBm7ArQKPUiG88l1KZsIL8.Add(@textHigh);
-                    __forEachIndex_qggIBuP9cU0M3jrAb1Odou_DQTEYXFQjYkOVWWWe3YQsR++;
+                    float textHigh = baselineY - textSize;
+                    xPositionsBuilder.Add(baselineX);
+                    yPositionsBuilder.Add(baselineY);
+                    textHighsBuilder.Add(textHigh);
                 }
             }
             finally
             {
-                // WriteBoundViewerData: spreadBuilderAssignment for xPositions_out
-                __local_xPositions__9DCOdNKL0XMPZQshVRdLwp_K84y8VNPGEyM9gWuPvuQlV = __spreadBuilder_QPFPQ2lhEAjObZrWwiBRyG_H0uIL0kdvyBES6acM6xYQ1.Commit();
-                // WriteBoundViewerData: spreadBuilderAssignment for yPositions_out
-                __local_yPositions__9DCOdNKL0XMPZQshVRdLwp_YeApfihXjKEOS0dVlv3rGB = __spreadBuilder_tQC6tjdb37KN4IQtiDckZv_bT3p1KYwcoCKtZOpJzi3c8.Commit();
-                // WriteBoundViewerData: spreadBuilderAssignment for textHighs_out
-                __local_textHighs__9DCOdNKL0XMPZQshVRdLwp_1rCusBrVILxKWKHuN2Wk1Z = __spreadBuilder_KGuWfgyzU2vQcwFRUK20Ij_VBm7ArQKPUiG88l1KZsIL8.Commit();
+                xPositions = xPositionsBuilder.Commit();
+                yPositions = yPositionsBuilder.Commit();
+                textHighs = textHighsBuilder.Commit();
             }
-            float @__SplitSpread_ilvnMHxstdUOXhERDp3MGc_A2Oq5q5U8sOuHCqIB8PKMB_SplitIndex = 0.0F;
-            VL.Lib.Collections.Spread<float> @__SplitSpread_ilvnMHxstdUOXhERDp3MGc_WvVjqTx03wPObs7K7zHLBS;
-            float @__SplitSpread_ilvnMHxstdUOXhERDp3MGc_hJQFRDs2LpIMgMFamefYAK;
+            float emptyDefault = 0.0F;
+            float lastX;
             // Only the last baseline x is used for horizontal placement. Earlier points affect the
             // box only through the first y, not through their x values.
-            _VL_Collections_.Collections.Spread._Operations_.SplitLast<float>(__local_xPositions__9DCOdNKL0XMPZQshVRdLwp_K84y8VNPGEyM9gWuPvuQlV, __SplitSpread_ilvnMHxstdUOXhERDp3MGc_A2Oq5q5U8sOuHCqIB8PKMB_SplitIndex, out __SplitSpread_ilvnMHxstdUOXhERDp3MGc_WvVjqTx03wPObs7K7zHLBS, out __SplitSpread_ilvnMHxstdUOXhERDp3MGc_hJQFRDs2LpIMgMFamefYAK);
-            SkiaSharp.SKTextAlign __GetHorizontalAlign_lJdglwmPD3ANEIUyr8WMX8_S1QQo93PJ60GUMKi1OxWDS_Align;
-            _VL_Skia_.Graphics.Skia.Text.Paint.Advanced._Operations_.HorizontalAlignment(SkiaPaint_In, out __GetHorizontalAlign_lJdglwmPD3ANEIUyr8WMX8_S1QQo93PJ60GUMKi1OxWDS_Align);
+            _VL_Collections_.Collections.Spread._Operations_.SplitLast<float>(xPositions, emptyDefault, out _, out lastX);
+            SkiaSharp.SKTextAlign alignment;
+            _VL_Skia_.Graphics.Skia.Text.Paint.Advanced._Operations_.HorizontalAlignment(SkiaPaint_In, out alignment);
             // Factor that shifts the rectangle's centre horizontally by a share of the widest
             // line. Note the pairing: Left alignment gets +0.5 and Right alignment gets -0.5.
             // Center, or any other alignment, matches neither comparison, so the factor stays 0
             // and the centre sits on the anchor x.
-            float @__Where_83ADiTw1DoZNHDlIhwDz5D_MaskValue_XWV0yc6AOGjQH = System.Convert.ToSingle(__GetHorizontalAlign_lJdglwmPD3ANEIUyr8WMX8_S1QQo93PJ60GUMKi1OxWDS_Align == __local_defaultAlign1_98wZutsNt5OOiFRuZVCGh2_Pbt7f8mEEZnOFJwZ6Kobpt) * __local_defaultRightAnchor_gdnRJx1QSSALf9A5pwHaZ5_DBpxzesexJHONNcbcMwGS3;
+            float leftAlignFactor = System.Convert.ToSingle(alignment == __slot_Pbt7f8mEEZnOFJwZ6Kobpt) * __slot_DBpxzesexJHONNcbcMwGS3;
             // Only one of this term and the one above can be non-zero, because the alignment
-            // cannot equal both Left and Right. Their sum at line 217 is therefore always +0.5,
+            // cannot equal both Left and Right. Their sum (alignFactor) is therefore always +0.5,
             // -0.5 or 0.
-            float @__Where_aFDxulU1QflN9kgDgJn6NY_MaskValue_XWV0yc6AOGjQH = System.Convert.ToSingle(__GetHorizontalAlign_lJdglwmPD3ANEIUyr8WMX8_S1QQo93PJ60GUMKi1OxWDS_Align == __local_defaultAlign0_c6WvOZH2ngTOGpeGQYmUkm_HrVHOqQ32FrOD9uSG4jpO1) * __local_defaultLeftAnchor_cXHPmPSkQ6pMiVSJz3hIkW_Dtj65SpV0nlOEEaMdaLKKo;
-            bool @__Xor_9cE3x4jf0cKQMEV8rF2n2w_ifFalse_AQfIQiU23xQNFfOK3dFgap_WaxjfH10zUGNjLKzVP20LB = true;
-            VL.Lib.Collections.Spread<string> @__SplitToLines_Booleanstring_mndYr34aOf1QpwzX1NibkM_HHM0mECMGKv8knMjzyGU9M;
-            _CoreLibBasics_.Primitive.String._Operations_.SplitToLines(Text_In, @__Xor_9cE3x4jf0cKQMEV8rF2n2w_ifFalse_AQfIQiU23xQNFfOK3dFgap_WaxjfH10zUGNjLKzVP20LB, out @__SplitToLines_Booleanstring_mndYr34aOf1QpwzX1NibkM_HHM0mECMGKv8knMjzyGU9M);
+            float rightAlignFactor = System.Convert.ToSingle(alignment == __slot_HrVHOqQ32FrOD9uSG4jpO1) * __slot_Dtj65SpV0nlOEEaMdaLKKo;
+            bool removeEmptyLines = true;
+            VL.Lib.Collections.Spread<string> lines;
+            _CoreLibBasics_.Primitive.String._Operations_.SplitToLines(Text_In, removeEmptyLines, out lines);
             // On the first call, and after creation, the stored manager is null, so a fresh one is
             // started.
-            VL.Lib.Runtime.ImmutableLifetimeManager __Iterate_IFMYuxDQUXDPd4Wrh4XkqL_LifetimeManager_lKoabJkSdcaPXo46W278yh = __loop_DCwNm8QSy4HONqdG3euAeI ?? new VL.Lib.Runtime.ImmutableLifetimeManager(null);
-            var __iterator__ = __Iterate_IFMYuxDQUXDPd4Wrh4XkqL_LifetimeManager_lKoabJkSdcaPXo46W278yh.GetIterator(this.__GetContext__());
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<float> __spreadBuilder_gM6mBSMweOcPDYdv5cG2V3_bT3p1KYwcoCKtZOpJzi3c8 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__cp_K1o2CzfNrlANzCDvyi9ao7, 16);
-            VL.Lib.Collections.Spread<float> __local_textWidths__oujnmRnsAL2MRvBEeJswc4_ba5B8EBUrxWNcgf5jPk5lf;
+            VL.Lib.Runtime.ImmutableLifetimeManager lineStates = __loop_DCwNm8QSy4HONqdG3euAeI ?? new VL.Lib.Runtime.ImmutableLifetimeManager(null);
+            var lineIterator = lineStates.GetIterator(this.__GetContext__());
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<float> textWidthsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__cp_K1o2CzfNrlANzCDvyi9ao7, 16);
+            VL.Lib.Collections.Spread<float> textWidths;
             try
             {
-                int __forEachIndex_cSA0KNMrNu4PiHdCleTsvp_DQTEYXFQjYkOVWWWe3YQsR = 0;
-                System.ReadOnlySpan<string> __ForEach_B_kvW2DBL2CU6uLb5AncfHvg_ReadOnlySpan_BBMMwauPOkmH4LyUMU5iCW_ieewSGu2Vdx3etcbaBjOdq = VL.Core.CompilerServices.CollectionExtensions.AsSpan(@__SplitToLines_Booleanstring_mndYr34aOf1QpwzX1NibkM_HHM0mECMGKv8knMjzyGU9M);
-                for (int __forEachIndex_1e8SxYRyspTLxDFCdHVll8_DQTEYXFQjYkOVWWWe3YQsR = 0; __forEachIndex_1e8SxYRyspTLxDFCdHVll8_DQTEYXFQjYkOVWWWe3YQsR < __ForEach_B_kvW2DBL2CU6uLb5AncfHvg_ReadOnlySpan_BBMMwauPOkmH4LyUMU5iCW_ieewSGu2Vdx3etcbaBjOdq.Length; __forEachIndex_1e8SxYRyspTLxDFCdHVll8_DQTEYXFQjYkOVWWWe3YQsR++)
+                System.ReadOnlySpan<string> lineSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan(lines);
+                for (int lineIndex = 0; lineIndex < lineSpan.Length; lineIndex++)
                 {
-                    string __forEachElement_54g64NHrBaOIM9S1COXBRo_Fdqc5mxE2CzrLQYGk3PcBB;
+                    string line;
                     {
-                        __forEachElement_54g64NHrBaOIM9S1COXBRo_Fdqc5mxE2CzrLQYGk3PcBB = __ForEach_B_kvW2DBL2CU6uLb5AncfHvg_ReadOnlySpan_BBMMwauPOkmH4LyUMU5iCW_ieewSGu2Vdx3etcbaBjOdq[__forEachIndex_1e8SxYRyspTLxDFCdHVll8_DQTEYXFQjYkOVWWWe3YQsR];
+                        line = lineSpan[lineIndex];
                         // Measurement state is kept per line index across calls. A new measurement
                         // node is created only when the text has more lines than on the previous
                         // call, so existing lines reuse their node.
-                        if (!__iterator__.MoveNext(out GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT.__IHrwmbN1qeYMMeSCaMmpLG element_FANokC5ql484A5U7rztXyx))
+                        if (!lineIterator.MoveNext(out GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT.__IHrwmbN1qeYMMeSCaMmpLG lineState))
                         {
-                            __iterator__.Add(element_FANokC5ql484A5U7rztXyx = new GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT.__IHrwmbN1qeYMMeSCaMmpLG());
-                            _VL_Skia_.Graphics.Skia.Text.TextMeasurement_Aik6iauPxUFLdkg8QEFyV1 @___p_K92NgPIAyFwNhxY6mxGDAq_local = _VL_Skia_.Graphics.Skia.Text.TextMeasurement_Aik6iauPxUFLdkg8QEFyV1.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "K91HyPBLtHaMgaM3ugRUSq", 174546u));
-                            element_FANokC5ql484A5U7rztXyx.__p_K92NgPIAyFwNhxY6mxGDAq = @___p_K92NgPIAyFwNhxY6mxGDAq_local;
+                            lineIterator.Add(lineState = new GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT.__IHrwmbN1qeYMMeSCaMmpLG());
+                            lineState.__p_K92NgPIAyFwNhxY6mxGDAq = _VL_Skia_.Graphics.Skia.Text.TextMeasurement_Aik6iauPxUFLdkg8QEFyV1.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "K91HyPBLtHaMgaM3ugRUSq", 174546u));
                         }
                         // Each line is measured with the same paint. Only the x part of the
                         // returned bounds, the line width, is kept. Advance, ascent and descent
                         // are not used.
-                        _VL_Skia_.Graphics.Skia.Text.TextMeasurement_Aik6iauPxUFLdkg8QEFyV1 __TextBounds_4_3UQ9eJ52R3svvOBjVd7N8g_E8MYF2CK9LvXdi9KAtpd1U = element_FANokC5ql484A5U7rztXyx.__p_K92NgPIAyFwNhxY6mxGDAq.Update(SkiaPaint_In, __forEachElement_54g64NHrBaOIM9S1COXBRo_Fdqc5mxE2CzrLQYGk3PcBB, out var bounds_2pol5QHxIGbNJY7wDnaIX5, out var advance_CBmKJ8wu7vDNO09pJK3E7U, out var textAscent_XWV0yc6AOGjQH, out var textDescent_nY2DFJgmtOhPSd6EiPgRqG);
-                        float __DecomposeVector2_GtTDE46erBbP3pnyLeNL1o_TzCnBgzKQWhMQnK6lH8WOm;
-                        float __DecomposeVector2_GtTDE46erBbP3pnyLeNL1o_sYJ6VdRGkx8OK002eHo7Lh;
-                        VL.Lib.Mathematics.Vector2Nodes.Vector(ref bounds_2pol5QHxIGbNJY7wDnaIX5, out __DecomposeVector2_GtTDE46erBbP3pnyLeNL1o_TzCnBgzKQWhMQnK6lH8WOm, out __DecomposeVector2_GtTDE46erBbP3pnyLeNL1o_sYJ6VdRGkx8OK002eHo7Lh);
+                        _VL_Skia_.Graphics.Skia.Text.TextMeasurement_Aik6iauPxUFLdkg8QEFyV1 textMeasurement = lineState.__p_K92NgPIAyFwNhxY6mxGDAq.Update(SkiaPaint_In, line, out var lineBounds, out _, out _, out _);
+                        float lineWidth;
+                        float lineHeight;
+                        VL.Lib.Mathematics.Vector2Nodes.Vector(ref lineBounds, out lineWidth, out lineHeight);
                         // In an immutable context the per-line state is copied only if the
                         // measurement returned a different instance. This lets an unchanged line
                         // keep the same state object.
                         if (__GetContext__().IsImmutable)
                         {
-                            GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT.__IHrwmbN1qeYMMeSCaMmpLG @___loop_IFMYuxDQUXDPd4Wrh4XkqL_new;
-                            if (__TextBounds_4_3UQ9eJ52R3svvOBjVd7N8g_E8MYF2CK9LvXdi9KAtpd1U == element_FANokC5ql484A5U7rztXyx.__p_K92NgPIAyFwNhxY6mxGDAq)
+                            GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT.__IHrwmbN1qeYMMeSCaMmpLG newLineState;
+                            if (textMeasurement == lineState.__p_K92NgPIAyFwNhxY6mxGDAq)
                             {
-                                @___loop_IFMYuxDQUXDPd4Wrh4XkqL_new = element_FANokC5ql484A5U7rztXyx;
+                                newLineState = lineState;
                             }
                             else
                             {
-                                @___loop_IFMYuxDQUXDPd4Wrh4XkqL_new = new GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT.__IHrwmbN1qeYMMeSCaMmpLG(element_FANokC5ql484A5U7rztXyx);
-                                @___loop_IFMYuxDQUXDPd4Wrh4XkqL_new.__p_K92NgPIAyFwNhxY6mxGDAq = __TextBounds_4_3UQ9eJ52R3svvOBjVd7N8g_E8MYF2CK9LvXdi9KAtpd1U;
+                                newLineState = new GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT.__IHrwmbN1qeYMMeSCaMmpLG(lineState);
+                                newLineState.__p_K92NgPIAyFwNhxY6mxGDAq = textMeasurement;
                             }
-                            element_FANokC5ql484A5U7rztXyx = @___loop_IFMYuxDQUXDPd4Wrh4XkqL_new;
+                            lineState = newLineState;
                         }
                         else
                         {
-                            element_FANokC5ql484A5U7rztXyx.__p_K92NgPIAyFwNhxY6mxGDAq = __TextBounds_4_3UQ9eJ52R3svvOBjVd7N8g_E8MYF2CK9LvXdi9KAtpd1U;
+                            lineState.__p_K92NgPIAyFwNhxY6mxGDAq = textMeasurement;
                         }
-                        __iterator__.Update(element_FANokC5ql484A5U7rztXyx);
-                        // WriteBoundViewerData: spreadBuilder for textWidths_out
-                        __spreadBuilder_gM6mBSMweOcPDYdv5cG2V3_bT3p1KYwcoCKtZOpJzi3c8.Add(__DecomposeVector2_GtTDE46erBbP3pnyLeNL1o_TzCnBgzKQWhMQnK6lH8WOm);
+                        lineIterator.Update(lineState);
+                        textWidthsBuilder.Add(lineWidth);
                     }
-                    __forEachIndex_cSA0KNMrNu4PiHdCleTsvp_DQTEYXFQjYkOVWWWe3YQsR++;
                 }
             }
             finally
             {
                 // Commit must run even if measuring throws, so the lifetime manager always
                 // reflects the lines that were actually visited.
-                __Iterate_IFMYuxDQUXDPd4Wrh4XkqL_LifetimeManager_lKoabJkSdcaPXo46W278yh = __iterator__.Commit();
-                // WriteBoundViewerData: spreadBuilderAssignment for textWidths_out
-                __local_textWidths__oujnmRnsAL2MRvBEeJswc4_ba5B8EBUrxWNcgf5jPk5lf = __spreadBuilder_gM6mBSMweOcPDYdv5cG2V3_bT3p1KYwcoCKtZOpJzi3c8.Commit();
+                lineStates = lineIterator.Commit();
+                textWidths = textWidthsBuilder.Commit();
             }
             // Sorting is only used to find the maximum width. The order of widths relative to
             // lines is lost from here on.
-            _VL_Collections_.Collections.Spread._Operations_.Sort<float>(__local_textWidths__oujnmRnsAL2MRvBEeJswc4_ba5B8EBUrxWNcgf5jPk5lf, out var __Sort_QeYaCAzV7uIOtWJV3dc65C_Sort_9meYPfjn5oOUEqTbApzssp);
-            VL.Lib.Collections.Spread<float> @__SplitSpread_HEK9gg7iOuCRl3NIMq8wyf_hJQFRDs2LpIMgMFamefYAK = __Sort_QeYaCAzV7uIOtWJV3dc65C_Sort_9meYPfjn5oOUEqTbApzssp;
-            float @__SplitSpread_HEK9gg7iOuCRl3NIMq8wyf_Sy8OJBXu2W2N0TYTm1zT65;
+            _VL_Collections_.Collections.Spread._Operations_.Sort<float>(textWidths, out var sortedWidths);
+            float maxWidth;
             // The widths are sorted ascending, so the last element is the widest line. That width
             // alone sets the box width, whichever line it comes from.
-            _VL_Collections_.Collections.Spread._Operations_.SplitLast<float>(@__SplitSpread_HEK9gg7iOuCRl3NIMq8wyf_hJQFRDs2LpIMgMFamefYAK, __SplitSpread_ilvnMHxstdUOXhERDp3MGc_A2Oq5q5U8sOuHCqIB8PKMB_SplitIndex, out var __SplitSpread_HEK9gg7iOuCRl3NIMq8wyf_ymXAXVpmJ4q7nVLxeAGCmN, out @__SplitSpread_HEK9gg7iOuCRl3NIMq8wyf_Sy8OJBXu2W2N0TYTm1zT65);
-            float @__Where_5J99YTxsV99M8DdQoaHDUi_MaskValue_XWV0yc6AOGjQH = @__Where_83ADiTw1DoZNHDlIhwDz5D_MaskValue_XWV0yc6AOGjQH + @__Where_aFDxulU1QflN9kgDgJn6NY_MaskValue_XWV0yc6AOGjQH;
-            float @__LinearAlign_pnoUdyeFXO3NVsOfZVFlI6_XCKg64PuEmaGUup5frwpIy = @__Where_5J99YTxsV99M8DdQoaHDUi_MaskValue_XWV0yc6AOGjQH * @__SplitSpread_HEK9gg7iOuCRl3NIMq8wyf_Sy8OJBXu2W2N0TYTm1zT65;
+            _VL_Collections_.Collections.Spread._Operations_.SplitLast<float>(sortedWidths, emptyDefault, out _, out maxWidth);
+            float alignFactor = leftAlignFactor + rightAlignFactor;
+            float centerShift = alignFactor * maxWidth;
             // Horizontal centre of the box is the last baseline x plus factor times the widest
             // line width. Example: for Left alignment with x = 10 and widest width 4, the centre
             // is 10 + 0.5*4 = 12, so the box spans 10..14. For Right alignment the centre is 8 and
             // the box spans 6..10, with the text ending at x.
-            float __Add_YSFnSwa75uErfTbVCFr9QM_Sum_XWV0yc6AOGjQH = @__SplitSpread_ilvnMHxstdUOXhERDp3MGc_hJQFRDs2LpIMgMFamefYAK + @__LinearAlign_pnoUdyeFXO3NVsOfZVFlI6_XCKg64PuEmaGUup5frwpIy;
-            VL.Lib.Collections.Spread<float> @__SplitSpread_ilvnMHxstdUOXhERDp3MGc_xGtgt25Pmqu4Ke6ST1MMir;
-            float @__SplitSpread_ilvnMHxstdUOXhERDp3MGc_eMVxqk37hIpLwshpiB0ROt;
-            _VL_Collections_.Collections.Spread._Operations_.SplitLast<float>(__local_yPositions__9DCOdNKL0XMPZQshVRdLwp_YeApfihXjKEOS0dVlv3rGB, __SplitSpread_ilvnMHxstdUOXhERDp3MGc_A2Oq5q5U8sOuHCqIB8PKMB_SplitIndex, out @__SplitSpread_ilvnMHxstdUOXhERDp3MGc_xGtgt25Pmqu4Ke6ST1MMir, out @__SplitSpread_ilvnMHxstdUOXhERDp3MGc_eMVxqk37hIpLwshpiB0ROt);
-            VL.Lib.Collections.Spread<float> @__SplitSpread_gBIl2UzDcP4PToHxZacpyp_QIeBi7XDiUIPdPJ43Idom3;
-            float @__SplitSpread_gBIl2UzDcP4PToHxZacpyp_QGV6OfgKWpURJFAtLoAwQA;
+            float centerX = lastX + centerShift;
+            float lastY;
+            _VL_Collections_.Collections.Spread._Operations_.SplitLast<float>(yPositions, emptyDefault, out _, out lastY);
+            float firstTop;
             // SplitFirst gives the top of the first line, while the y split above gives the last
             // baseline. Reordering the baseline positions changes which lines define the top and
             // the bottom.
-            _VL_Collections_.Collections.Spread._Operations_.SplitFirst<float>(__local_textHighs__9DCOdNKL0XMPZQshVRdLwp_1rCusBrVILxKWKHuN2Wk1Z, __SplitSpread_ilvnMHxstdUOXhERDp3MGc_A2Oq5q5U8sOuHCqIB8PKMB_SplitIndex, out @__SplitSpread_gBIl2UzDcP4PToHxZacpyp_QIeBi7XDiUIPdPJ43Idom3, out @__SplitSpread_gBIl2UzDcP4PToHxZacpyp_QGV6OfgKWpURJFAtLoAwQA);
-            float @__Distance_C5yyX9pvWFvPDBW2KnQYdV_BTIQaKQDvkGK9DtGddOjXY;
+            _VL_Collections_.Collections.Spread._Operations_.SplitFirst<float>(textHighs, emptyDefault, out _, out firstTop);
+            float height;
             // Height of the box is the distance from the last baseline to the first line's top.
             // The box therefore ends at the last baseline and leaves out any descent below it.
-            _CoreLibBasics_.Math.Generic.Advanced._Operations_.Distance<float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(@__SplitSpread_ilvnMHxstdUOXhERDp3MGc_eMVxqk37hIpLwshpiB0ROt, @__SplitSpread_gBIl2UzDcP4PToHxZacpyp_QGV6OfgKWpURJFAtLoAwQA, out @__Distance_C5yyX9pvWFvPDBW2KnQYdV_BTIQaKQDvkGK9DtGddOjXY);
-            Stride.Core.Mathematics.Vector2 @__VectorXYtoVector2_BuAKZb2BifULexS4nnWeS4_WUTR8sYiI6mwmF9KSUZMG9 = new Stride.Core.Mathematics.Vector2(@__SplitSpread_HEK9gg7iOuCRl3NIMq8wyf_Sy8OJBXu2W2N0TYTm1zT65, @__Distance_C5yyX9pvWFvPDBW2KnQYdV_BTIQaKQDvkGK9DtGddOjXY);
+            _CoreLibBasics_.Math.Generic.Advanced._Operations_.Distance<float, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(lastY, firstTop, out height);
+            Stride.Core.Mathematics.Vector2 size = new Stride.Core.Mathematics.Vector2(maxWidth, height);
             // Vertical centre is the midpoint between the last baseline y and the top of the first
             // line, where that top is the first y minus the text size. Example: baselines at y 0,
             // 1 and 2 with size 0.5 give a top of -0.5. The centre is then 0.5*(2 + -0.5) = 0.75
             // and the height is 2.5.
-            float @__VectorXYtoVector2_2cNtim3cKPlLMKdacFKoIQ_NRrUAZLxZ8OGWtGr4o1lL3 = @__SplitSpread_ilvnMHxstdUOXhERDp3MGc_eMVxqk37hIpLwshpiB0ROt + @__SplitSpread_gBIl2UzDcP4PToHxZacpyp_QGV6OfgKWpURJFAtLoAwQA;
-            float @__VectorXYtoVector2_Ep8cHWhHkXKMqr1Csg7b1EZNq2gAHqTMDcE02O8LnWXX2 = 0.5F * @__VectorXYtoVector2_2cNtim3cKPlLMKdacFKoIQ_NRrUAZLxZ8OGWtGr4o1lL3;
-            Stride.Core.Mathematics.Vector2 @__VectorXYtoVector2_lru7oWLCcG4McbIZOGdsNSo_c8Q3TzOVh6U6lUIooNYmw = new Stride.Core.Mathematics.Vector2(__Add_YSFnSwa75uErfTbVCFr9QM_Sum_XWV0yc6AOGjQH, @__VectorXYtoVector2_Ep8cHWhHkXKMqr1Csg7b1EZNq2gAHqTMDcE02O8LnWXX2);
-            _VL_Skia_.Graphics.Skia.SkiaPaint_R __SkiaPaint_Border_ZfmqGmaOec6ORK1spoFNJg_Gdc4oSp7xEuUBj37FpA7Z6 = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
-            Stride.Core.Mathematics.Color4 __ColorRGBA_Border_yIWe4wwIvqBNLcDkI1noOF_w9RAQC13w48i6PTHzTDiU5 = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
-            float __FloatR_Border_vS8a6t35RaLQiDECrgDVZV_eiWwJPZNG0a0u0WVfv7H75 = 0.01F;
-            SkiaSharp.SKStrokeJoin @__Join_Gl6PshHrVKcNnuDSv0hcaV_Join = __c_IawSA9m5PhSPsmiOW5ORtz;
-            SkiaSharp.SKStrokeCap @__Cap_0CpYPoSPT8NQ49rdGIPyJT_Cap = __c_TlLCvpqrCaMO3lwdRaNorI;
-            float @__FloatR_JFOmcBActdKOaZFM8zHxAB_eiWwJPZNG0a0u0WVfv7H75 = 0.0F;
-            _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 __Stroke_xOxwqMvXoThPOShso47UARR_Stroke_YEhK0ZZUCUgLREgp2pep3h = __p_KWYImDwGXxlPdBKQk4bh1Z.Update(__SkiaPaint_Border_ZfmqGmaOec6ORK1spoFNJg_Gdc4oSp7xEuUBj37FpA7Z6, __ColorRGBA_Border_yIWe4wwIvqBNLcDkI1noOF_w9RAQC13w48i6PTHzTDiU5, __FloatR_Border_vS8a6t35RaLQiDECrgDVZV_eiWwJPZNG0a0u0WVfv7H75, @__Join_Gl6PshHrVKcNnuDSv0hcaV_Join, @__Cap_0CpYPoSPT8NQ49rdGIPyJT_Cap, __FloatR_JFOmcBActdKOaZFM8zHxAB_eiWwJPZNG0a0u0WVfv7H75, out var @__SkiaPaint_P2_Border_1iOyoO84qhVN4MTRlUEJjS);
+            float lastYPlusFirstTop = lastY + firstTop;
+            float centerY = 0.5F * lastYPlusFirstTop;
+            Stride.Core.Mathematics.Vector2 center = new Stride.Core.Mathematics.Vector2(centerX, centerY);
+            _VL_Skia_.Graphics.Skia.SkiaPaint_R borderPaint = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
+            Stride.Core.Mathematics.Color4 borderColor = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
+            float borderWidth = 0.01F;
+            float miter = 0.0F;
+            _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 stroke = __p_KWYImDwGXxlPdBKQk4bh1Z.Update(borderPaint, borderColor, borderWidth, __c_IawSA9m5PhSPsmiOW5ORtz, __c_TlLCvpqrCaMO3lwdRaNorI, miter, out var strokePaint);
             // The outline rectangle uses the same centre and size as the returned bounds, anchored
             // at its centre. It is stroked with a default colour and a 0.01 wide border.
-            _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh __Rectangle_ynT5r7bIHVku6Lk0GwBUdo_HjCnFBJrkfaO9n9MfhWCWs = __p_AO4U9J667OGPlXMP1gVf9v.Update(@__VectorXYtoVector2_lru7oWLCcG4McbIZOGdsNSo_c8Q3TzOVh6U6lUIooNYmw, @__VectorXYtoVector2_BuAKZb2BifULexS4nnWeS4_WUTR8sYiI6mwmF9KSUZMG9, __c_DI6leusiyGiN7YYYnFjNJ3, @__SkiaPaint_P2_Border_1iOyoO84qhVN4MTRlUEJjS, true, out var __Rectangle_PzrEDpu8wBVMda0w6w9Q7b_Layer0O_Output);
-            VL.Lib.Mathematics.RectangleAnchor @__Anchor_SzpQcf2AYc7M1NzP1Y6EXG_Anchor = __c_RpyKgJEqyG1MFFgIuMY79U;
+            _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh rectangle = __p_AO4U9J667OGPlXMP1gVf9v.Update(center, size, __c_DI6leusiyGiN7YYYnFjNJ3, strokePaint, true, out var rectangleLayer);
             // The returned bounds are built from the centre point and size with a Center anchor.
             // This must match the anchor used for the drawn rectangle, or the preview and the
             // output would disagree.
-            VL.Lib.Mathematics.RectangleNodes.Join(ref @__VectorXYtoVector2_lru7oWLCcG4McbIZOGdsNSo_c8Q3TzOVh6U6lUIooNYmw, ref @__VectorXYtoVector2_BuAKZb2BifULexS4nnWeS4_WUTR8sYiI6mwmF9KSUZMG9, @__Anchor_SzpQcf2AYc7M1NzP1Y6EXG_Anchor, out var bounds_XWwMiFUKD8kJIzvzyqVX4K);
-            float @__VectorXeShape_rBAZbi3W14GZMOjpOzw0yJ_SizeX_2S1VeaXqS24sg585CHKSxI = 0.05F;
-            VL.Skia.PointShape @__VectorXeShape_rBAZbi3W14GZMOjpOzw0yJ_Shape = __c_Cy6Od20SjzxQXWOFU0eg44;
-            _VL_Skia_.Graphics.Skia.SkiaPaint_R __SkiaPaint_Points_CR2oMMxgIgQLU2ClCqvhcn_Gdc4oSp7xEuUBj37FpA7Z6 = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
-            bool __NeedsSingleLayerRenderer_Points_CR2oMMxgIgQLU2ClCqvhcn_EyU7hYY0mfsNH7tO4zLAwn = false;
+            VL.Lib.Mathematics.RectangleNodes.Join(ref center, ref size, __c_RpyKgJEqyG1MFFgIuMY79U, out var bounds);
+            float pointSize = 0.05F;
+            _VL_Skia_.Graphics.Skia.SkiaPaint_R pointsPaint = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
+            bool pointsEnabled = false;
             // Preview dots of size 0.05 are drawn at every input baseline position, not only the
             // first and last ones used for the box.
-            _VL_Skia_.Graphics.Skia.Layers.Points_IJtsDRTA78IMUTL6TAnrvJ __Points_1ugmVv5Dg9cMJlOUvOngJq_Points_aEZquzLLulxQc7SwdvU9xT = __p_FICS2wj1vSrP4zQbRbUqrO.Update(BaselinePositions_In, @__VectorXeShape_rBAZbi3W14GZMOjpOzw0yJ_SizeX_2S1VeaXqS24sg585CHKSxI, @__VectorXeShape_rBAZbi3W14GZMOjpOzw0yJ_Shape, __SkiaPaint_Points_CR2oMMxgIgQLU2ClCqvhcn_Gdc4oSp7xEuUBj37FpA7Z6, __NeedsSingleLayerRenderer_Points_CR2oMMxgIgQLU2ClCqvhcn_EyU7hYY0mfsNH7tO4zLAwn, out var __Points_1ugmVv5Dg9cMJlOUvOngJq_Accumulate_4wSSaFpNNwgKgfRCudR0zr);
-            VL.Skia.ILayer @__Input_In_ui9x2hyzSZuM2WvH5WKhy3_Layer0_Output = __Points_1ugmVv5Dg9cMJlOUvOngJq_Accumulate_4wSSaFpNNwgKgfRCudR0zr;
+            _VL_Skia_.Graphics.Skia.Layers.Points_IJtsDRTA78IMUTL6TAnrvJ points = __p_FICS2wj1vSrP4zQbRbUqrO.Update(BaselinePositions_In, pointSize, __c_Cy6Od20SjzxQXWOFU0eg44, pointsPaint, pointsEnabled, out var pointsLayer);
             bool __bIsDynamic__ = false;
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> __spreadBuilder_j3yswqKRMI8OmKnsaRa5oR_KPsvwulD8EK5KENzHSgvwQ = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt, 2);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> layersBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt, 2);
             // The layer order is points first and rectangle second, so the outline is drawn over
             // the dots.
-            __spreadBuilder_j3yswqKRMI8OmKnsaRa5oR_KPsvwulD8EK5KENzHSgvwQ.Add(@__Input_In_ui9x2hyzSZuM2WvH5WKhy3_Layer0_Output);
-            __spreadBuilder_j3yswqKRMI8OmKnsaRa5oR_KPsvwulD8EK5KENzHSgvwQ.Add(__Rectangle_PzrEDpu8wBVMda0w6w9Q7b_Layer0O_Output);
-            VL.Lib.Collections.Spread<VL.Skia.ILayer> __pinCollection_K9YPtuqzOC6QtbEuJiVDqf_PinCollection__jZHzxsVCPVvOsH9wzBYQt8 = __spreadBuilder_j3yswqKRMI8OmKnsaRa5oR_KPsvwulD8EK5KENzHSgvwQ.Commit();
-            _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy __Group_HQvzu26hu0OLqIFyFdU4TI_Group_9OOJ95Carj63TWUV4Hk74O = __p_S9HFuH2p4JENoQzFPXYWHt.Update(__pinCollection_K9YPtuqzOC6QtbEuJiVDqf_PinCollection__jZHzxsVCPVvOsH9wzBYQt8, __bIsDynamic__, __local_isNewLine__PX8rvjlXfPCOiYW0Qg7mDV_JAwvwkTOglRO6X7Wdge1Qo, out var __Group_HQvzu26hu0OLqIFyFdU4TI_Layer_Output);
-            Bounds_Out = bounds_XWwMiFUKD8kJIzvzyqVX4K;
-            Output_Out = __Group_HQvzu26hu0OLqIFyFdU4TI_Layer_Output;
-            GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new;
+            layersBuilder.Add(pointsLayer);
+            layersBuilder.Add(rectangleLayer);
+            VL.Lib.Collections.Spread<VL.Skia.ILayer> layers = layersBuilder.Commit();
+            _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy group = __p_S9HFuH2p4JENoQzFPXYWHt.Update(layers, __bIsDynamic__, __slot_JAwvwkTOglRO6X7Wdge1Qo, out var groupLayer);
+            Bounds_Out = bounds;
+            Output_Out = groupLayer;
+            GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT result;
             // In an immutable context this instance is returned only when every stored value is
             // reference-equal to the newly produced one. Any change yields a copy, leaving this
             // instance as it was.
             if (__GetContext__().IsImmutable)
             {
-                if (__local_xPositions__9DCOdNKL0XMPZQshVRdLwp_K84y8VNPGEyM9gWuPvuQlV == this.__cp_G0XhPSdZdDVQHI0tVs8L6c && __local_yPositions__9DCOdNKL0XMPZQshVRdLwp_YeApfihXjKEOS0dVlv3rGB == this.__cp_Rr4y2nRFn6eNTnHkGBZsnl && __local_textHighs__9DCOdNKL0XMPZQshVRdLwp_1rCusBrVILxKWKHuN2Wk1Z == this.__cp_JIou1cXUC8jMM5bXDEeV7L && __Iterate_IFMYuxDQUXDPd4Wrh4XkqL_LifetimeManager_lKoabJkSdcaPXo46W278yh == this.__loop_DCwNm8QSy4HONqdG3euAeI && __local_textWidths__oujnmRnsAL2MRvBEeJswc4_ba5B8EBUrxWNcgf5jPk5lf == this.__cp_K1o2CzfNrlANzCDvyi9ao7 && __Stroke_xOxwqMvXoThPOShso47UARR_Stroke_YEhK0ZZUCUgLREgp2pep3h == this.__p_KWYImDwGXxlPdBKQk4bh1Z && __Rectangle_ynT5r7bIHVku6Lk0GwBUdo_HjCnFBJrkfaO9n9MfhWCWs == this.__p_AO4U9J667OGPlXMP1gVf9v && __Points_1ugmVv5Dg9cMJlOUvOngJq_Points_aEZquzLLulxQc7SwdvU9xT == this.__p_FICS2wj1vSrP4zQbRbUqrO && __pinCollection_K9YPtuqzOC6QtbEuJiVDqf_PinCollection__jZHzxsVCPVvOsH9wzBYQt8 == this.__pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt && __Group_HQvzu26hu0OLqIFyFdU4TI_Group_9OOJ95Carj63TWUV4Hk74O == this.__p_S9HFuH2p4JENoQzFPXYWHt)
+                if (xPositions == this.__cp_G0XhPSdZdDVQHI0tVs8L6c && yPositions == this.__cp_Rr4y2nRFn6eNTnHkGBZsnl && textHighs == this.__cp_JIou1cXUC8jMM5bXDEeV7L && lineStates == this.__loop_DCwNm8QSy4HONqdG3euAeI && textWidths == this.__cp_K1o2CzfNrlANzCDvyi9ao7 && stroke == this.__p_KWYImDwGXxlPdBKQk4bh1Z && rectangle == this.__p_AO4U9J667OGPlXMP1gVf9v && points == this.__p_FICS2wj1vSrP4zQbRbUqrO && layers == this.__pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt && group == this.__p_S9HFuH2p4JENoQzFPXYWHt)
                 {
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new = this;
+                    result = this;
                 }
                 else
                 {
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new = new GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT(this);
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new.__cp_G0XhPSdZdDVQHI0tVs8L6c = __local_xPositions__9DCOdNKL0XMPZQshVRdLwp_K84y8VNPGEyM9gWuPvuQlV;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new.__cp_Rr4y2nRFn6eNTnHkGBZsnl = __local_yPositions__9DCOdNKL0XMPZQshVRdLwp_YeApfihXjKEOS0dVlv3rGB;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new.__cp_JIou1cXUC8jMM5bXDEeV7L = __local_textHighs__9DCOdNKL0XMPZQshVRdLwp_1rCusBrVILxKWKHuN2Wk1Z;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new.__loop_DCwNm8QSy4HONqdG3euAeI = __Iterate_IFMYuxDQUXDPd4Wrh4XkqL_LifetimeManager_lKoabJkSdcaPXo46W278yh;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new.__cp_K1o2CzfNrlANzCDvyi9ao7 = __local_textWidths__oujnmRnsAL2MRvBEeJswc4_ba5B8EBUrxWNcgf5jPk5lf;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new.__p_KWYImDwGXxlPdBKQk4bh1Z = __Stroke_xOxwqMvXoThPOShso47UARR_Stroke_YEhK0ZZUCUgLREgp2pep3h;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new.__p_AO4U9J667OGPlXMP1gVf9v = __Rectangle_ynT5r7bIHVku6Lk0GwBUdo_HjCnFBJrkfaO9n9MfhWCWs;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new.__p_FICS2wj1vSrP4zQbRbUqrO = __Points_1ugmVv5Dg9cMJlOUvOngJq_Points_aEZquzLLulxQc7SwdvU9xT;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new.__p_S9HFuH2p4JENoQzFPXYWHt = __Group_HQvzu26hu0OLqIFyFdU4TI_Group_9OOJ95Carj63TWUV4Hk74O;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new.__pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt = __pinCollection_K9YPtuqzOC6QtbEuJiVDqf_PinCollection__jZHzxsVCPVvOsH9wzBYQt8;
+                    result = new GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT(this);
+                    result.__cp_G0XhPSdZdDVQHI0tVs8L6c = xPositions;
+                    result.__cp_Rr4y2nRFn6eNTnHkGBZsnl = yPositions;
+                    result.__cp_JIou1cXUC8jMM5bXDEeV7L = textHighs;
+                    result.__loop_DCwNm8QSy4HONqdG3euAeI = lineStates;
+                    result.__cp_K1o2CzfNrlANzCDvyi9ao7 = textWidths;
+                    result.__p_KWYImDwGXxlPdBKQk4bh1Z = stroke;
+                    result.__p_AO4U9J667OGPlXMP1gVf9v = rectangle;
+                    result.__p_FICS2wj1vSrP4zQbRbUqrO = points;
+                    result.__p_S9HFuH2p4JENoQzFPXYWHt = group;
+                    result.__pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt = layers;
                 }
             }
             else
             {
-                __cp_G0XhPSdZdDVQHI0tVs8L6c = __local_xPositions__9DCOdNKL0XMPZQshVRdLwp_K84y8VNPGEyM9gWuPvuQlV;
-                __cp_Rr4y2nRFn6eNTnHkGBZsnl = __local_yPositions__9DCOdNKL0XMPZQshVRdLwp_YeApfihXjKEOS0dVlv3rGB;
-                __cp_JIou1cXUC8jMM5bXDEeV7L = __local_textHighs__9DCOdNKL0XMPZQshVRdLwp_1rCusBrVILxKWKHuN2Wk1Z;
-                __loop_DCwNm8QSy4HONqdG3euAeI = __Iterate_IFMYuxDQUXDPd4Wrh4XkqL_LifetimeManager_lKoabJkSdcaPXo46W278yh;
-                __cp_K1o2CzfNrlANzCDvyi9ao7 = __local_textWidths__oujnmRnsAL2MRvBEeJswc4_ba5B8EBUrxWNcgf5jPk5lf;
-                __p_KWYImDwGXxlPdBKQk4bh1Z = __Stroke_xOxwqMvXoThPOShso47UARR_Stroke_YEhK0ZZUCUgLREgp2pep3h;
-                __p_AO4U9J667OGPlXMP1gVf9v = __Rectangle_ynT5r7bIHVku6Lk0GwBUdo_HjCnFBJrkfaO9n9MfhWCWs;
-                __p_FICS2wj1vSrP4zQbRbUqrO = __Points_1ugmVv5Dg9cMJlOUvOngJq_Points_aEZquzLLulxQc7SwdvU9xT;
-                __p_S9HFuH2p4JENoQzFPXYWHt = __Group_HQvzu26hu0OLqIFyFdU4TI_Group_9OOJ95Carj63TWUV4Hk74O;
-                __pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt = __pinCollection_K9YPtuqzOC6QtbEuJiVDqf_PinCollection__jZHzxsVCPVvOsH9wzBYQt8;
-                @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new = this;
+                __cp_G0XhPSdZdDVQHI0tVs8L6c = xPositions;
+                __cp_Rr4y2nRFn6eNTnHkGBZsnl = yPositions;
+                __cp_JIou1cXUC8jMM5bXDEeV7L = textHighs;
+                __loop_DCwNm8QSy4HONqdG3euAeI = lineStates;
+                __cp_K1o2CzfNrlANzCDvyi9ao7 = textWidths;
+                __p_KWYImDwGXxlPdBKQk4bh1Z = stroke;
+                __p_AO4U9J667OGPlXMP1gVf9v = rectangle;
+                __p_FICS2wj1vSrP4zQbRbUqrO = points;
+                __p_S9HFuH2p4JENoQzFPXYWHt = group;
+                __pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt = layers;
+                result = this;
             }
-            return @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance_new;
+            return result;
         }
         
         /// <summary>
@@ -355,22 +328,21 @@ namespace _Main_.Main
         public GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT __Create__(VL.Core.NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh @__Rectangle_instance = _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "AO0N1J683DRAxVPD2aPv5l", 173972u));
-            _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 @__Stroke_instance = _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KWPWzDmSEsmGdWNKq9pb8O", 174034u));
-            _VL_Skia_.Graphics.Skia.Layers.Points_IJtsDRTA78IMUTL6TAnrvJ @__Points_instance = _VL_Skia_.Graphics.Skia.Layers.Points_IJtsDRTA78IMUTL6TAnrvJ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FIHN2ra4cMfF3qGpCpUexR", 174724u));
-            _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy @__Group_instance = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "S9FSxB2v2PXBpCgTIDVHHg", 174767u));
-            GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance = this;
+            _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh rectangle = _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "AO0N1J683DRAxVPD2aPv5l", 173972u));
+            _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 stroke = _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KWPWzDmSEsmGdWNKq9pb8O", 174034u));
+            _VL_Skia_.Graphics.Skia.Layers.Points_IJtsDRTA78IMUTL6TAnrvJ points = _VL_Skia_.Graphics.Skia.Layers.Points_IJtsDRTA78IMUTL6TAnrvJ.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FIHN2ra4cMfF3qGpCpUexR", 174724u));
+            _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy group = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "S9FSxB2v2PXBpCgTIDVHHg", 174767u));
             __cp_G0XhPSdZdDVQHI0tVs8L6c = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
             __cp_Rr4y2nRFn6eNTnHkGBZsnl = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
             __cp_JIou1cXUC8jMM5bXDEeV7L = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
             __cp_K1o2CzfNrlANzCDvyi9ao7 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
             __pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
-            __p_AO4U9J667OGPlXMP1gVf9v = @__Rectangle_instance;
-            __p_KWYImDwGXxlPdBKQk4bh1Z = @__Stroke_instance;
-            __p_FICS2wj1vSrP4zQbRbUqrO = @__Points_instance;
-            __p_S9HFuH2p4JENoQzFPXYWHt = @__Group_instance;
+            __p_AO4U9J667OGPlXMP1gVf9v = rectangle;
+            __p_KWYImDwGXxlPdBKQk4bh1Z = stroke;
+            __p_FICS2wj1vSrP4zQbRbUqrO = points;
+            __p_S9HFuH2p4JENoQzFPXYWHt = group;
             __loop_DCwNm8QSy4HONqdG3euAeI = null;
-            return @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance;
+            return this;
         }
         
         /// <summary>
@@ -379,7 +351,6 @@ namespace _Main_.Main
         /// </summary>
         public GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT __CreateDefault__()
         {
-            GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance = this;
             __cp_G0XhPSdZdDVQHI0tVs8L6c = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
             __cp_Rr4y2nRFn6eNTnHkGBZsnl = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
             __cp_JIou1cXUC8jMM5bXDEeV7L = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<float>();
@@ -390,7 +361,7 @@ namespace _Main_.Main
             __p_AO4U9J667OGPlXMP1gVf9v = _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh.CreateDefault();
             __p_FICS2wj1vSrP4zQbRbUqrO = _VL_Skia_.Graphics.Skia.Layers.Points_IJtsDRTA78IMUTL6TAnrvJ.CreateDefault();
             __p_S9HFuH2p4JENoQzFPXYWHt = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.CreateDefault();
-            return @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance;
+            return this;
         }
         
         /// <summary>
@@ -472,26 +443,26 @@ namespace _Main_.Main
         /// </summary>
         internal GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT __WITH__(VL.Lib.Collections.Spread<float> __cp_G0XhPSdZdDVQHI0tVs8L6c, VL.Lib.Collections.Spread<float> __cp_Rr4y2nRFn6eNTnHkGBZsnl, VL.Lib.Collections.Spread<float> __cp_JIou1cXUC8jMM5bXDEeV7L, VL.Lib.Runtime.ImmutableLifetimeManager __loop_DCwNm8QSy4HONqdG3euAeI, VL.Lib.Collections.Spread<float> __cp_K1o2CzfNrlANzCDvyi9ao7, _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9 __p_KWYImDwGXxlPdBKQk4bh1Z, _VL_Skia_.Graphics.Skia.Layers.Rectangle_KrMUyIM5UCKL1aqQ0xQ3vh __p_AO4U9J667OGPlXMP1gVf9v, _VL_Skia_.Graphics.Skia.Layers.Points_IJtsDRTA78IMUTL6TAnrvJ __p_FICS2wj1vSrP4zQbRbUqrO, _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy __p_S9HFuH2p4JENoQzFPXYWHt, VL.Lib.Collections.Spread<VL.Skia.ILayer> __pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt)
         {
-            GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance = this;
+            GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT result = this;
             if (__GetContext__().IsImmutable)
             {
                 if (__cp_G0XhPSdZdDVQHI0tVs8L6c == this.__cp_G0XhPSdZdDVQHI0tVs8L6c && __cp_Rr4y2nRFn6eNTnHkGBZsnl == this.__cp_Rr4y2nRFn6eNTnHkGBZsnl && __cp_JIou1cXUC8jMM5bXDEeV7L == this.__cp_JIou1cXUC8jMM5bXDEeV7L && __loop_DCwNm8QSy4HONqdG3euAeI == this.__loop_DCwNm8QSy4HONqdG3euAeI && __cp_K1o2CzfNrlANzCDvyi9ao7 == this.__cp_K1o2CzfNrlANzCDvyi9ao7 && __p_KWYImDwGXxlPdBKQk4bh1Z == this.__p_KWYImDwGXxlPdBKQk4bh1Z && __p_AO4U9J667OGPlXMP1gVf9v == this.__p_AO4U9J667OGPlXMP1gVf9v && __p_FICS2wj1vSrP4zQbRbUqrO == this.__p_FICS2wj1vSrP4zQbRbUqrO && __p_S9HFuH2p4JENoQzFPXYWHt == this.__p_S9HFuH2p4JENoQzFPXYWHt && __pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt == this.__pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt)
                 {
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance = this;
+                    result = this;
                 }
                 else
                 {
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance = new GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT(this);
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance.__cp_G0XhPSdZdDVQHI0tVs8L6c = __cp_G0XhPSdZdDVQHI0tVs8L6c;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance.__cp_Rr4y2nRFn6eNTnHkGBZsnl = __cp_Rr4y2nRFn6eNTnHkGBZsnl;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance.__cp_JIou1cXUC8jMM5bXDEeV7L = __cp_JIou1cXUC8jMM5bXDEeV7L;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance.__loop_DCwNm8QSy4HONqdG3euAeI = __loop_DCwNm8QSy4HONqdG3euAeI;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance.__cp_K1o2CzfNrlANzCDvyi9ao7 = __cp_K1o2CzfNrlANzCDvyi9ao7;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance.__p_KWYImDwGXxlPdBKQk4bh1Z = __p_KWYImDwGXxlPdBKQk4bh1Z;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance.__p_AO4U9J667OGPlXMP1gVf9v = __p_AO4U9J667OGPlXMP1gVf9v;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance.__p_FICS2wj1vSrP4zQbRbUqrO = __p_FICS2wj1vSrP4zQbRbUqrO;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance.__p_S9HFuH2p4JENoQzFPXYWHt = __p_S9HFuH2p4JENoQzFPXYWHt;
-                    @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance.__pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt = __pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt;
+                    result = new GetTextBoundingBox_LT11IQogOZIOnMFdB4xJCT(this);
+                    result.__cp_G0XhPSdZdDVQHI0tVs8L6c = __cp_G0XhPSdZdDVQHI0tVs8L6c;
+                    result.__cp_Rr4y2nRFn6eNTnHkGBZsnl = __cp_Rr4y2nRFn6eNTnHkGBZsnl;
+                    result.__cp_JIou1cXUC8jMM5bXDEeV7L = __cp_JIou1cXUC8jMM5bXDEeV7L;
+                    result.__loop_DCwNm8QSy4HONqdG3euAeI = __loop_DCwNm8QSy4HONqdG3euAeI;
+                    result.__cp_K1o2CzfNrlANzCDvyi9ao7 = __cp_K1o2CzfNrlANzCDvyi9ao7;
+                    result.__p_KWYImDwGXxlPdBKQk4bh1Z = __p_KWYImDwGXxlPdBKQk4bh1Z;
+                    result.__p_AO4U9J667OGPlXMP1gVf9v = __p_AO4U9J667OGPlXMP1gVf9v;
+                    result.__p_FICS2wj1vSrP4zQbRbUqrO = __p_FICS2wj1vSrP4zQbRbUqrO;
+                    result.__p_S9HFuH2p4JENoQzFPXYWHt = __p_S9HFuH2p4JENoQzFPXYWHt;
+                    result.__pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt = __pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt;
                 }
             }
             else
@@ -507,7 +478,7 @@ namespace _Main_.Main
                 this.__p_S9HFuH2p4JENoQzFPXYWHt = __p_S9HFuH2p4JENoQzFPXYWHt;
                 this.__pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt = __pin_group_Input_In_S9HFuH2p4JENoQzFPXYWHt;
             }
-            return @__GetTextBoundingBox_DUCKwW9pQJqMVwDMCnVGBT_instance;
+            return result;
         }
         
         [System.Serializable]
