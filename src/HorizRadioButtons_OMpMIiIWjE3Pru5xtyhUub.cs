@@ -129,7 +129,7 @@ namespace _Main_.Main
             VL.Lib.Text.FontList FontForLabel_6 = __slot_SjTpTZ0a1owMESmofsCJSu;
             System.Boolean resetSelection_7 = __slot_VO8Ev02IQLAMbtDXiwmCMy;
             Stride.Core.Mathematics.Vector2 Sizes_In_8 = Sizes_In;
-            VL.Lib.Runtime.ImmutableLifetimeManager loop_lifetime_15 = __loop_FDOARlqXRKXPYVwZs4RlTW ?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
+            VL.Lib.Runtime.ImmutableLifetimeManager loop_lifetime_15 = __loop_FDOARlqXRKXPYVwZs4RlTW ?? new VL.Lib.Runtime.ImmutableLifetimeManager(null);
             VL.Lib.Runtime.ImmutableLifetimeManager.Iterator loop_it_9 = loop_lifetime_15.GetIterator(base.__GetContext__());
             VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.RectangleF> rectlistBuilder_20 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.RectangleF>(__cp_UJGDGOLNgiCPR7yrxQ8whx, 16);
             VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<System.Boolean> triggerlistBuilder_21 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<System.Boolean>(__cp_BuJewCm6mmrPNvtc5y9bQx, 16);
@@ -157,8 +157,7 @@ namespace _Main_.Main
                         iter_69 = iter_68;
                         loop_it_9.Add(iter_68);
                         
-                        var __p_AsnK9tar9vDN8GQOfhmPhV_24 = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(((VL.Core.NodeContext)(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "AsiX1gwu8aVT8MYKuluClM", 219226))));
-                        iter_69.__p_AsnK9tar9vDN8GQOfhmPhV = __p_AsnK9tar9vDN8GQOfhmPhV_24;
+                        iter_69.__p_AsnK9tar9vDN8GQOfhmPhV = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "AsiX1gwu8aVT8MYKuluClM", 219226));
                     }
                     // With the Center anchor the position is the middle of the box. Position (0,
                     // 0) with size (0.18, 0.18) gives a box from -0.09 to 0.09 on both axes.
@@ -191,7 +190,7 @@ namespace _Main_.Main
                         hits = hitsBuilder.Commit();
                     }
                     // Any one of the paired pointers is enough to press this box.
-                    System.Boolean out_25 = VL.Lib.Collections.EnumerableNodes.OR((System.Collections.Generic.IEnumerable<System.Boolean>)hits);
+                    System.Boolean out_25 = VL.Lib.Collections.EnumerableNodes.OR(hits);
                     // Only the up-edge output moves on to triggerlist_1. A press held across
                     // several frames therefore counts once, not on every frame it stays down.
                     _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr TogEdge_26 = iter_69.__p_AsnK9tar9vDN8GQOfhmPhV.Update(out_25, out System.Boolean up_edge_27, out System.Boolean down_edge_28);
@@ -277,7 +276,7 @@ namespace _Main_.Main
             _VL_Collections_.Collections.Spread._Operations_.SplitFirst<System.Int32>(filteredButtonNr_76, index_66, out VL.Lib.Collections.Spread<System.Int32> Spread_69 /* [P4UNDdi6jX6MkzeWsGJRqh] */, out System.Int32 Item_70 /* [BQByqFRXfV8M0UgxGJ0WCn] */);
             // The store predicate is true only in a frame where some box produced an up edge.
             // Otherwise the previously held index is kept.
-            System.Boolean Predicate_71 = VL.Lib.Collections.EnumerableNodes.OR((System.Collections.Generic.IEnumerable<System.Boolean>)triggerlist_1);
+            System.Boolean Predicate_71 = VL.Lib.Collections.EnumerableNodes.OR(triggerlist_1);
             // Set and read happen in the same pass, so a press is already reflected in this
             // frame's outputs and colouring.
             _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32> out_72 = __p_Cl1fzrs51KtMosXNn9nKQ9.SetValue(Item_70, Predicate_71) /* [BVIMJJyV4D9QJC3BoJpwae] */;
@@ -302,7 +301,7 @@ namespace _Main_.Main
             
             System.ReadOnlySpan<System.Boolean>.Enumerator status_97 = VL.Core.CompilerServices.CollectionExtensions.AsSpan<System.Boolean>(trigAsStart_5).GetEnumerator();
             
-            VL.Lib.Runtime.ImmutableLifetimeManager loop_lifetime_88 = __loop_FQvdoySTZhcLX7BanA6c1E ?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
+            VL.Lib.Runtime.ImmutableLifetimeManager loop_lifetime_88 = __loop_FQvdoySTZhcLX7BanA6c1E ?? new VL.Lib.Runtime.ImmutableLifetimeManager(null);
             VL.Lib.Runtime.ImmutableLifetimeManager.Iterator loop_it_82 = loop_lifetime_88.GetIterator(base.__GetContext__());
             VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> pLayersBuilder_99 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__cp_A4rNO6fJtZcOaCGRqy6bUd, 16);
             VL.Lib.Collections.Spread<VL.Skia.ILayer> Spread_99;
@@ -327,18 +326,12 @@ namespace _Main_.Main
                         iter_113 = iter_112;
                         loop_it_82.Add(iter_112);
                         
-                        var __p_SxgM8vVMY05LsZd43gbncY_142 = _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9.Create(((VL.Core.NodeContext)(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "SxgZ8eBRS47XgSn43lcefG", 219773))));
-                        iter_113.__p_SxgM8vVMY05LsZd43gbncY = __p_SxgM8vVMY05LsZd43gbncY_142;
-                        var __p_DT9L0OC8mPMMmWPbMxmuGR_269 = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.Create(((VL.Core.NodeContext)(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DT5N7ZQ0wMEBlHCdPqfiRR", 219820))));
-                        iter_113.__p_DT9L0OC8mPMMmWPbMxmuGR = __p_DT9L0OC8mPMMmWPbMxmuGR_269;
-                        var __p_DFWbbL38GDIPAv019Jp1Go_296 = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(((VL.Core.NodeContext)(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DFBzvA95CBOMAr777Ii7Vi", 219848))));
-                        iter_113.__p_DFWbbL38GDIPAv019Jp1Go = __p_DFWbbL38GDIPAv019Jp1Go_296;
-                        var __p_OA0zbAFOOUfM9ardrMMYDW_332 = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(((VL.Core.NodeContext)(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OA0zbAFOOUfM9ardrMMYDW", 219903))));
-                        iter_113.__p_OA0zbAFOOUfM9ardrMMYDW = __p_OA0zbAFOOUfM9ardrMMYDW_332;
-                        var __p_TjzJi38jsgONIdV95TNWxB_481 = _VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN.Create(((VL.Core.NodeContext)(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TjmJr47dcwPGJgJ45VKCmG", 220194))));
-                        iter_113.__p_TjzJi38jsgONIdV95TNWxB = __p_TjzJi38jsgONIdV95TNWxB_481;
-                        var __p_Ijo2oObu4xOO71mujDqxGB_498 = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(((VL.Core.NodeContext)(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Iju1jZlr1nPU12nvuZzuCG", 220213))));
-                        iter_113.__p_Ijo2oObu4xOO71mujDqxGB = __p_Ijo2oObu4xOO71mujDqxGB_498;
+                        iter_113.__p_SxgM8vVMY05LsZd43gbncY = _VL_Skia_.Graphics.Skia.Paint.Stroke_ApdGyamrLDXOTiJpdyhyN9.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "SxgZ8eBRS47XgSn43lcefG", 219773));
+                        iter_113.__p_DT9L0OC8mPMMmWPbMxmuGR = _VL_Skia_.Graphics.Skia.Layers.Rectangle_Bounds_C.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DT5N7ZQ0wMEBlHCdPqfiRR", 219820));
+                        iter_113.__p_DFWbbL38GDIPAv019Jp1Go = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DFBzvA95CBOMAr777Ii7Vi", 219848));
+                        iter_113.__p_OA0zbAFOOUfM9ardrMMYDW = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OA0zbAFOOUfM9ardrMMYDW", 219903));
+                        iter_113.__p_TjzJi38jsgONIdV95TNWxB = _VL_Skia_.Graphics.Skia.Paint.SetColor_ErmwE010oOSLqOYWImAOgN.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TjmJr47dcwPGJgJ45VKCmG", 220194));
+                        iter_113.__p_Ijo2oObu4xOO71mujDqxGB = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(base.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Iju1jZlr1nPU12nvuZzuCG", 220213));
                     }
                     VL.Lib.Text.FontList FontForButtons_114 = __slot_E343YGRR1VUOoGsvuGAEzr;
                     VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.Color4> strokeColorBuilder_116 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Color4>(iter_113.__pin_group_Input_In_UhmK3HzuOOQPUzfz0APFTD, 2);
@@ -557,30 +550,28 @@ namespace _Main_.Main
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             // The held index starts at 0, so before any press the first box is reported as
             // selected and drawn red.
-            System.Int32 Default_1 = __slot_FMlhXbvh10XQEHknjz0Mb5 /* [FMlhXbvh10XQEHknjz0Mb5] [Internal] Create node Set Slice */;
-            _VL_Skia_.Graphics.Skia.Group_Spectral_R3dTESX62CMMHp8R1KPp2g __p_OfOnk3gCXeaO4swXgtXtOC_np_OfOnk3gCXeaO4swXgtXtOC_178 = _VL_Skia_.Graphics.Skia.Group_Spectral_R3dTESX62CMMHp8R1KPp2g.Create(((VL.Core.NodeContext)(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OfOte6sUNnwT4vwPnfSsHI", 219275))));
-            _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN __p_V3vc2ytcKMLNpJTxURLS5l_np_V3vc2ytcKMLNpJTxURLS5l_180 = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(((VL.Core.NodeContext)(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "V3qa0adkVXHVqCOpTNNW1p", 219306))));
-            _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb __p_DvMmJWe2eluQOvBMsUXOuM_np_DvMmJWe2eluQOvBMsUXOuM_184 = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(((VL.Core.NodeContext)(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DvYvDSx9awyVAhQUnLQIgF", 219395))));
+            System.Int32 initialIndex = __slot_FMlhXbvh10XQEHknjz0Mb5 /* [FMlhXbvh10XQEHknjz0Mb5] [Internal] Create node Set Slice */;
+            _VL_Skia_.Graphics.Skia.Group_Spectral_R3dTESX62CMMHp8R1KPp2g groupSpectral = _VL_Skia_.Graphics.Skia.Group_Spectral_R3dTESX62CMMHp8R1KPp2g.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OfOte6sUNnwT4vwPnfSsHI", 219275));
+            _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN fontAndParagraph = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "V3qa0adkVXHVqCOpTNNW1p", 219306));
+            _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb text = _VL_Skia_.Graphics.Skia.Layers.Text.Text_IDhaSC7EQyYLRW7vKwiIIb.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "DvYvDSx9awyVAhQUnLQIgF", 219395));
             
-            _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy __p_E6u8ZmYnGJ2QFfbRnApL8R_np_E6u8ZmYnGJ2QFfbRnApL8R_188 = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(((VL.Core.NodeContext)(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "E6x0BuHhLH8GFhdOkUoZ7P", 219448))));
-            _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32> __p_Cl1fzrs51KtMosXNn9nKQ9_np_Cl1fzrs51KtMosXNn9nKQ9_118 = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32>.Create(((VL.Core.NodeContext)(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Cl2itnp24AxGecNQt0hVD7", 219702))), Default_1);
-            global::_Main_.Main.HorizRadioButtons_OMpMIiIWjE3Pru5xtyhUub RESULT_119 = this;
-            ;
+            _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy group = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "E6x0BuHhLH8GFhdOkUoZ7P", 219448));
+            _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32> sampleAndHold = _CoreLibBasics_.Control.SPH_RESwCzqU3iTMc4Ig82Av03<System.Int32>.Create(Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "Cl2itnp24AxGecNQt0hVD7", 219702), initialIndex);
             __slot_TZc20QatEhCNPmFngemv5r = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             __cp_UJGDGOLNgiCPR7yrxQ8whx = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.RectangleF>();
             __cp_BuJewCm6mmrPNvtc5y9bQx = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Boolean>();
             __cp_ASQMAH7bAJlLqDAxLnBBBy = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
             __cp_A4rNO6fJtZcOaCGRqy6bUd = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
             __pin_group_Input_In_E6u8ZmYnGJ2QFfbRnApL8R = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
-            __p_OfOnk3gCXeaO4swXgtXtOC = __p_OfOnk3gCXeaO4swXgtXtOC_np_OfOnk3gCXeaO4swXgtXtOC_178;
-            __p_V3vc2ytcKMLNpJTxURLS5l = __p_V3vc2ytcKMLNpJTxURLS5l_np_V3vc2ytcKMLNpJTxURLS5l_180;
-            __p_DvMmJWe2eluQOvBMsUXOuM = __p_DvMmJWe2eluQOvBMsUXOuM_np_DvMmJWe2eluQOvBMsUXOuM_184;
-            __p_E6u8ZmYnGJ2QFfbRnApL8R = __p_E6u8ZmYnGJ2QFfbRnApL8R_np_E6u8ZmYnGJ2QFfbRnApL8R_188;
-            __p_Cl1fzrs51KtMosXNn9nKQ9 = __p_Cl1fzrs51KtMosXNn9nKQ9_np_Cl1fzrs51KtMosXNn9nKQ9_118;
+            __p_OfOnk3gCXeaO4swXgtXtOC = groupSpectral;
+            __p_V3vc2ytcKMLNpJTxURLS5l = fontAndParagraph;
+            __p_DvMmJWe2eluQOvBMsUXOuM = text;
+            __p_E6u8ZmYnGJ2QFfbRnApL8R = group;
+            __p_Cl1fzrs51KtMosXNn9nKQ9 = sampleAndHold;
             // Null lifetime managers are replaced by empty ones on the first Update.
             __loop_FDOARlqXRKXPYVwZs4RlTW = null;
             __loop_FQvdoySTZhcLX7BanA6c1E = null;
-            return RESULT_119;
+            return this;
         }
         
         /// <summary>
@@ -589,8 +580,6 @@ namespace _Main_.Main
         /// </summary>
         public HorizRadioButtons_OMpMIiIWjE3Pru5xtyhUub __CreateDefault__()
         {
-            global::_Main_.Main.HorizRadioButtons_OMpMIiIWjE3Pru5xtyhUub RESULT_1 = this;
-            ;
             __slot_TZc20QatEhCNPmFngemv5r = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             __cp_UJGDGOLNgiCPR7yrxQ8whx = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.RectangleF>();
             __cp_BuJewCm6mmrPNvtc5y9bQx = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Boolean>();
@@ -604,7 +593,7 @@ namespace _Main_.Main
             __loop_FQvdoySTZhcLX7BanA6c1E = null;
             __p_OfOnk3gCXeaO4swXgtXtOC = _VL_Skia_.Graphics.Skia.Group_Spectral_R3dTESX62CMMHp8R1KPp2g.CreateDefault();
             __p_E6u8ZmYnGJ2QFfbRnApL8R = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.CreateDefault();
-            return RESULT_1;
+            return this;
         }
 
         /// <summary>
@@ -619,13 +608,13 @@ namespace _Main_.Main
             }
             finally
             {
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_FDOARlqXRKXPYVwZs4RlTW);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_V3vc2ytcKMLNpJTxURLS5l);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DvMmJWe2eluQOvBMsUXOuM);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Cl1fzrs51KtMosXNn9nKQ9);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__loop_FQvdoySTZhcLX7BanA6c1E);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OfOnk3gCXeaO4swXgtXtOC);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_E6u8ZmYnGJ2QFfbRnApL8R);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__loop_FDOARlqXRKXPYVwZs4RlTW);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_V3vc2ytcKMLNpJTxURLS5l);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_DvMmJWe2eluQOvBMsUXOuM);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_Cl1fzrs51KtMosXNn9nKQ9);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__loop_FQvdoySTZhcLX7BanA6c1E);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_OfOnk3gCXeaO4swXgtXtOC);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_E6u8ZmYnGJ2QFfbRnApL8R);
             }
         }
         void System.IDisposable.Dispose()
@@ -653,7 +642,7 @@ namespace _Main_.Main
         /// This is a shallow copy: the new instance shares node objects and spreads with the
         /// original. Disposing either one releases nodes still held by the other.
         /// </summary>
-        public HorizRadioButtons_OMpMIiIWjE3Pru5xtyhUub(HorizRadioButtons_OMpMIiIWjE3Pru5xtyhUub other) : base((VL.Core.VLObject)other) 
+        public HorizRadioButtons_OMpMIiIWjE3Pru5xtyhUub(HorizRadioButtons_OMpMIiIWjE3Pru5xtyhUub other) : base(other) 
         {
             __slot_TZc20QatEhCNPmFngemv5r =  other.__slot_TZc20QatEhCNPmFngemv5r;
             __loop_FDOARlqXRKXPYVwZs4RlTW =  other.__loop_FDOARlqXRKXPYVwZs4RlTW;
@@ -768,7 +757,7 @@ namespace _Main_.Main
             
             void System.IDisposable.Dispose()
             {
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_AsnK9tar9vDN8GQOfhmPhV);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_AsnK9tar9vDN8GQOfhmPhV);
             }
         }
         
@@ -825,12 +814,12 @@ namespace _Main_.Main
             
             void System.IDisposable.Dispose()
             {
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_SxgM8vVMY05LsZd43gbncY);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DT9L0OC8mPMMmWPbMxmuGR);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_DFWbbL38GDIPAv019Jp1Go);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_OA0zbAFOOUfM9ardrMMYDW);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_TjzJi38jsgONIdV95TNWxB);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ijo2oObu4xOO71mujDqxGB);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_SxgM8vVMY05LsZd43gbncY);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_DT9L0OC8mPMMmWPbMxmuGR);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_DFWbbL38GDIPAv019Jp1Go);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_OA0zbAFOOUfM9ardrMMYDW);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_TjzJi38jsgONIdV95TNWxB);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(__p_Ijo2oObu4xOO71mujDqxGB);
             }
         }
     }
