@@ -11,7 +11,6 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
     /// </summary>
     public DriveStates_JdHcTpumrmdLppYAlTfIm8 Update(VL.Lib.Collections.Spread<int> DesiredNumberByCallers_In, _SpreadStateMachine_.Main.Caller_C Caller_In, bool MaxCallersReached_In, out _SpreadStateMachine_.Main.Caller_C Caller_Out)
     {
-        var alwaysFalse = false;
         var timeoutSource = __slot_QTLflLmWD6bP8JuuNvuXCy;
         var timeoutGate = __slot_TCpNX74L4SCLJM8ZDoMKkL;
         // This is the timeout flag stored on the previous frame, not the one computed at line 188,
@@ -34,134 +33,58 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
         var scSpread = __slot_P7s9bvUmSGdPlLLUA6mBpO;
         var dialTimeOut = __slot_AfEVXkbGXn8LPYPcTwssx9;
         var dialMaxTime = __slot_Bt4QqQJobpjL3pi13u2FAE;
-        var stateName2 = State_Name;
         var state2Key = __slot_NJdIrxRMV4NOtKyoxpCfQO;
-        var caller2 = Caller;
         var timeOut2 = __slot_Q0xV4GibvGTL2St4KJ0ZdX;
         var maxTime2 = __slot_IIcNBCK0lFFQVN5AFGORRP;
-        var timeOutReached2 = TimeOutReached;
-        var stateName3 = State_Name;
         var state3Key = __slot_ROd2bRacylqPDbevdWDRvC;
-        var caller3 = Caller;
-        var stateName4 = State_Name;
         var state4Key = __slot_LMyCSwfak6FLn07poF2aOw;
-        var timeOutReached4 = TimeOutReached;
-        var caller4 = Caller;
         var state4TimeOutEvent = __slot_FuB9M4exe9sOUR05z756KU;
         var state4ConnectEvent = __slot_A7GRSlKQF4rM9DEiOTrbpn;
         var connectedToOp4 = ConnectedToOp;
         var forceConnect4 = __slot_JnR04X7qZekLCKHzchVv14;
         var timeOut4 = __slot_NVGkRimmV4sPw5JFwuyjX1;
         var maxTime4 = __slot_HmF8HHZs5y9MyBEA5cLB64;
-        var stateName5 = State_Name;
         var state5Key = __slot_NTHJXzEd96ULZx8DQ1QM4T;
-        var caller5 = Caller;
-        var voiceSentenceIsCorrect5 = VoiceSentenceIsCorrect;
-        var timeOutReached5 = TimeOutReached;
+        var lastVoiceSentenceIsCorrect = VoiceSentenceIsCorrect;
         var timeOut5 = __slot_DIzVFVRYvhXLG3hbhOB9Mi;
         var maxTime5 = __slot_UQ31dB6OGBbNNKsGf0tIEa;
-        var stateName6 = State_Name;
         var state6Key = __slot_O1sEnphh2PfOGLtYScI5w2;
-        var caller6 = Caller;
-        var timeOutReached6 = TimeOutReached;
-        var voiceSentenceIsCorrect6 = VoiceSentenceIsCorrect;
         var forceAdvance6 = __slot_MJwNfAGWPMuLE8K76cD6bA;
         var timeOut6 = __slot_HkDJP5pcxPKPFdnyNEcg0H;
         var maxTime6 = __slot_LlGp7QvaCL9M8naPNC6pGs;
-        var stateName7 = State_Name;
         var state7Key = __slot_NEfIbiTXhLmOwiQukghoLr;
-        var caller7 = Caller;
-        var stateName8 = State_Name;
         var state8Key = __slot_Kgnlo6LPmRVLQdk2SM7jxf;
-        var caller8 = Caller;
-        var sampleFinished8 = SampleFinished;
-        var stateName9 = State_Name;
+        var sampleFinished = SampleFinished;
         var state9Key = __slot_LxeuinGDOlxPLrrGoOjrgw;
-        var caller9 = Caller;
-        var voiceSentence9 = VoiceSentence;
-        var sendVoiceSentence9 = SendVoiceSentence;
+        var lastSendVoiceSentence = SendVoiceSentence;
         var sentenceDuration9 = __slot_L9mg6JlNwBEQTlZ82oMj9I;
-        var timeOutReached9 = TimeOutReached;
         var timeOut9 = __slot_VD6fMrqsy2FN2RNK8R8HUL;
         var maxTime9 = __slot_OEMhHT5KknqM3u2udkvlS2;
-        var stateName10 = State_Name;
         var state10Key = __slot_LZM4JEPk885QTnpvI15VTT;
-        var caller10 = Caller;
-        var sampleFinished10 = SampleFinished;
-        var stateName11 = State_Name;
         var state11Key = __slot_KE5AQFsizagLyMCNnmvYc4;
-        var caller11 = Caller;
-        var sampleFinished11 = SampleFinished;
-        var stateName12 = State_Name;
         var state12Key = __slot_DtQo62dGBL5Mf4JiPag3Ag;
-        var caller12 = Caller;
-        var sampleFinished12 = SampleFinished;
-        var stateName13 = State_Name;
         var state13Key = __slot_KbQpVO7awXWLU6N6UgiXIE;
-        var caller13 = Caller;
-        var sampleFinished13 = SampleFinished;
-        var stateName14 = State_Name;
         var state14Key = __slot_Kg0Wmz81Zr6LbyJExVXjIr;
-        var caller14 = Caller;
-        var sampleFinished14 = SampleFinished;
-        var stateName15 = State_Name;
         var state15Key = __slot_SBYVAgQxZtDLzS4bp2rouc;
-        var caller15 = Caller;
-        var voiceSentence15 = VoiceSentence;
-        var sendVoiceSentence15 = SendVoiceSentence;
-        var timeOutReached15 = TimeOutReached;
         var timeOut15 = __slot_U65Iox9X7J8PitrPF4eBCt;
         var maxTime15 = __slot_P7xXhxMVVE8NDUIL5uSGP1;
-        var stateName16 = State_Name;
         var state16Key = __slot_Vczt9kOz49gPrDYFkjaPJh;
-        var caller16 = Caller;
-        var sampleFinished16 = SampleFinished;
-        var stateName17 = State_Name;
         var state17Key = __slot_G0qiWYMyh15Pc97lrlV9GN;
-        var caller17 = Caller;
         var toggleSwitchPos17 = ToggleSwitchPos;
-        var stateName18 = State_Name;
         var state18Key = __slot_MS8j64yWXnPMdiOHtjoeKB;
         var forceRecCheck18 = __slot_R9OzzoMI4baMXFn5I81F5I;
-        var caller18 = Caller;
-        var stateName19 = State_Name;
         var state19Key = __slot_L9ianaVmHnbNaffqrVtAKR;
-        var caller19 = Caller;
-        var sampleFinished19 = SampleFinished;
-        var stateName20 = State_Name;
         var state20Key = __slot_FJGZaohWVrnMtLKzKJ137z;
-        var caller20 = Caller;
-        var sampleFinished20 = SampleFinished;
-        var stateName21 = State_Name;
         var state21Key = __slot_R06l6nq5cYSNUeuHDSlEYZ;
-        var caller21 = Caller;
-        var voiceSentenceIsCorrect21 = VoiceSentenceIsCorrect;
-        var stateName22 = State_Name;
         var state22Key = __slot_Jpm6EnxfkWqNT8EW5WSag0;
-        var caller22 = Caller;
-        var voiceSentenceIsCorrect22 = VoiceSentenceIsCorrect;
-        var stateName23 = State_Name;
         var state23Key = __slot_HJEUfbOKAFkPX7mKwb2rQ8;
-        var caller23 = Caller;
         var force23 = __slot_RMTpAHhyti9L4vemFJmcl0;
-        var sampleFinished23 = SampleFinished;
-        var stateName24 = State_Name;
         var state24Key = __slot_JJaox0sURZdMUWS2FjO4mk;
-        var caller24 = Caller;
         var force24 = __slot_QR6rMItwysBPGJjow2t31F;
-        var sampleFinished24 = SampleFinished;
-        var stateName25 = State_Name;
         var state25Key = __slot_ER7SMn7gjgwQZL5OW3XTP9;
-        var caller25 = Caller;
-        var voiceSentenceIsCorrect25 = VoiceSentenceIsCorrect;
-        var stateName26 = State_Name;
         var state26Key = __slot_H3nnBHNFjFAN67U6u5CVpa;
-        var caller26 = Caller;
-        var voiceSentence26 = VoiceSentence;
         var sentencePattern26 = __slot_Hs13ZFr7ao6MuvxFcvgtEX;
-        var stateName27 = State_Name;
         var state27Key = __slot_Lfhzbu0jlhMPrN7plLB5Yd;
-        var caller27 = Caller;
         var finalTimeOut = __slot_IWCnnWlRGs4MZr6iYQue1N;
         var finalMaxTime = __slot_IMtbXvfOMA5L2N3meHx60c;
         var pendingEvent1 = __slot_SSuvblRIjJkODWruxQSqSq;
@@ -189,7 +112,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
         }
         // A single match among all desired numbers is enough to block this caller from starting a
         // dial of its own.
-        var isBeingCalled = VL.Lib.Collections.EnumerableNodes.OR((System.Collections.Generic.IEnumerable<bool>)desiredNumberMatches);
+        var isBeingCalled = VL.Lib.Collections.EnumerableNodes.OR(desiredNumberMatches);
 
         Caller_In.GetPatchboardFlags(out var redCableConnected, out var toggleSwitchPos, out _, out _, out _, out _, out var connectedToRec, out _);
         // The operator counts as connected only when the red cable is plugged in and the toggle
@@ -274,48 +197,48 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             caller.SetTimeout(false, dialTimeOut, dialMaxTime, false);
         }
 
-        var inState2 = stateName2 == state2Key;
+        var inState2 = stateName == state2Key;
         if (inState2)
         {
             var state2Event = __slot_AWW8XWqavf1LzDmQbYHtOt;
             var state2Trigger = __slot_QXepF9VEX0CLCHrbWlwZ2i;
-            if (notMaxCallers & (timeOutReached2 | state2Trigger))
-                caller2.SendEvent(state2Event);
+            if (notMaxCallers & (timeOutReached | state2Trigger))
+                caller.SendEvent(state2Event);
         }
         if (inState2)
         {
-            caller2.SetTimeout(false, timeOut2, maxTime2, false);
+            caller.SetTimeout(false, timeOut2, maxTime2, false);
         }
 
-        caller3.GetPatchboardFlags(out _, out _, out _, out _, out _, out var caller3Flag, out var caller3ConnectedToRec, out _);
+        caller.GetPatchboardFlags(out _, out _, out _, out _, out _, out var caller3Flag, out var caller3ConnectedToRec, out _);
         var notConnected3 = !(caller3Flag | caller3ConnectedToRec);
-        var inState3 = stateName3 == state3Key;
+        var inState3 = stateName == state3Key;
         // Caller_Out carries only the result of the state 3 event. Events sent to the other caller
         // copies do not flow into this output.
-        var callerAfterState3 = caller3;
+        var callerAfterState3 = caller;
         if (inState3)
         {
             var state3Event = __slot_DdGQfFmv4N8Osn2pLxelFl;
             // The event fires when the slot flag is set or when neither of the two patchboard
             // flags read at line 250 is set.
             if (__slot_LnctDCyz75CNNnLT8NmNhP | notConnected3)
-                callerAfterState3 = caller3.SendEvent(state3Event);
+                callerAfterState3 = caller.SendEvent(state3Event);
         }
 
-        var inState4 = stateName4 == state4Key;
-        var caller4Next = caller4;
+        var inState4 = stateName == state4Key;
+        var caller4Next = caller;
         // The timeout event is sent first, and the connect event is sent on the caller it returns,
         // so both transitions apply in that order within one frame.
-        if (inState4 & timeOutReached4)
-            caller4Next = caller4.SendEvent(state4TimeOutEvent);
+        if (inState4 & timeOutReached)
+            caller4Next = caller.SendEvent(state4TimeOutEvent);
         if (inState4 & (connectedToOp4 | forceConnect4))
             caller4Next.SendEvent(state4ConnectEvent);
         if (inState4)
         {
-            caller4.SetTimeout(false, timeOut4, maxTime4, false);
+            caller.SetTimeout(false, timeOut4, maxTime4, false);
         }
 
-        var inState5 = stateName5 == state5Key;
+        var inState5 = stateName == state5Key;
         // The scope object keeps state 5's last send flag between frames. It is restored here and
         // created the first time the state is active.
         var state5Scope = VL.Core.CompilationHelper.Restore<DriveStates_JdHcTpumrmdLppYAlTfIm8.__GBiV6wTg4RdNEuusoNKO9M>(__if_GIkhLnvwAalOYnFEiObWkm, this.__GetContext__());
@@ -327,12 +250,12 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             var correctTrigger5 = __slot_Rd3ru4ITxjlL8v7NKuzttY;
             var timeOutEvent5 = __slot_B7foJHfTMeZMIwvEmayOo8;
             var timeOutTrigger5 = __slot_TkNBWkEaqfmNv3BthZBXv6;
-            var caller5Next = caller5;
+            var caller5Next = caller;
             // The timeout is checked before the correct-sentence event. If both hold in one frame,
             // the correct event is sent on the caller already advanced by the timeout.
-            if (timeOutReached5 | timeOutTrigger5)
-                caller5Next = caller5.SendEvent(timeOutEvent5);
-            var sendCorrect5 = voiceSentenceIsCorrect5 | correctTrigger5;
+            if (timeOutReached | timeOutTrigger5)
+                caller5Next = caller.SendEvent(timeOutEvent5);
+            var sendCorrect5 = lastVoiceSentenceIsCorrect | correctTrigger5;
             if (sendCorrect5)
                 caller5Next.SendEvent(correctEvent5);
             // In an immutable context the scope is copied before it is written, and only when the
@@ -353,29 +276,29 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
         }
         if (inState5)
         {
-            caller5.SetTimeout(false, timeOut5, maxTime5, false);
+            caller.SetTimeout(false, timeOut5, maxTime5, false);
         }
 
-        var inState6 = stateName6 == state6Key;
+        var inState6 = stateName == state6Key;
         // advance6 is computed outside the state test, but it takes effect only inside it.
-        var advance6 = voiceSentenceIsCorrect6 | forceAdvance6;
+        var advance6 = lastVoiceSentenceIsCorrect | forceAdvance6;
         if (inState6)
         {
             var advanceEvent6 = __slot_G6Fdwe3pdgpOxpYCzTeQ1p;
             var timeOutEvent6 = __slot_LOrEygxERXCM1PA3hAzzyA;
             var timeOutTrigger6 = __slot_UYSJQZ9nhPiPSpmoqzKNI8;
-            var caller6Next = caller6;
-            if (timeOutReached6 | timeOutTrigger6)
-                caller6Next = caller6.SendEvent(timeOutEvent6);
+            var caller6Next = caller;
+            if (timeOutReached | timeOutTrigger6)
+                caller6Next = caller.SendEvent(timeOutEvent6);
             if (advance6)
                 caller6Next.SendEvent(advanceEvent6);
         }
         if (inState6)
         {
-            caller6.SetTimeout(false, timeOut6, maxTime6, false);
+            caller.SetTimeout(false, timeOut6, maxTime6, false);
         }
 
-        var inState7 = stateName7 == state7Key;
+        var inState7 = stateName == state7Key;
         // The edge is tracked every frame, including frames outside the state, so the pulse on
         // entering is correct even right after leaving and coming back.
         var state7Edge = __p_EJ4v7dEbnTROWAiswQthRi.Update(inState7, out var enteredState7, out _);
@@ -385,28 +308,28 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             var recForce7 = __slot_GWFV7O5u01FP4rmQWMRd1f;
             var noRecForce7 = __slot_ENIIis1Rq9XPuxjtmO230g;
             var recEvent7 = __slot_SakqaUMiklWM5RpyNcmg3V;
-            caller7.GetRecProperties(out _, out _, out var recConnected7, out _, out _);
-            var caller7Next = caller7;
+            caller.GetRecProperties(out _, out _, out var recConnected7, out _, out _);
+            var caller7Next = caller;
             // & binds tighter than |. The recording event fires on the entry frame when a
             // recording is connected, or on any frame when the force slot is set.
             if (recConnected7 & enteredState7 | recForce7)
-                caller7Next = caller7.SendEvent(recEvent7);
+                caller7Next = caller.SendEvent(recEvent7);
             // This is the mirror case for entering without a connected recording. On the entry
             // frame exactly one of the two events fires unless a force slot is set.
             if (!recConnected7 & enteredState7 | noRecForce7)
                 caller7Next.SendEvent(noRecEvent7);
         }
 
-        var inState8 = stateName8 == state8Key;
+        var inState8 = stateName == state8Key;
         if (inState8)
         {
             var event8 = __slot_FFFsA6UXQb3OXN0VfKAi5J;
             var force8 = __slot_AB2YI5wm1oZNPJgHsEBUEZ;
-            if (sampleFinished8 | force8)
-                caller8.SendEvent(event8);
+            if (sampleFinished | force8)
+                caller.SendEvent(event8);
         }
 
-        var inState9 = stateName9 == state9Key;
+        var inState9 = stateName == state9Key;
         if (inState9)
         {
             var matchEvent9 = __slot_QEfgrlLaJt7NxOb75tt3NQ;
@@ -420,11 +343,11 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             var altSentence9 = __slot_SoErvlAAktuOHAltvcqVBJ;
             var timeOutEvent9 = __slot_OH2QAYqY3SwLeqdGuy30bZ;
             var timeOutForce9 = __slot_GIupLAub8ZHLUYt3wG3d8r;
-            var caller9Next = caller9;
-            if (timeOutReached9 | timeOutForce9)
-                caller9Next = caller9.SendEvent(timeOutEvent9);
+            var caller9Next = caller;
+            if (timeOutReached | timeOutForce9)
+                caller9Next = caller.SendEvent(timeOutEvent9);
             // The sentence must match the expected text exactly, including case and spacing.
-            var sentenceMatches9 = sendVoiceSentence9 & voiceSentence9 == expectedSentence9;
+            var sentenceMatches9 = lastSendVoiceSentence & lastVoiceSentence == expectedSentence9;
             var tooLong9 = sentenceDuration9 > durationLimit9;
             // A match within the duration limit sends the normal match event, and a match past the
             // limit sends the late one. Only one of the two can follow from the same sentence.
@@ -434,59 +357,59 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
                 caller9Next = caller9Next.SendEvent(lateMatchEvent9);
             // The alternative sentence is checked independently, so a forced flag can add this
             // event after either match event.
-            if (altForce9 | sendVoiceSentence9 & voiceSentence9 == altSentence9)
+            if (altForce9 | lastSendVoiceSentence & lastVoiceSentence == altSentence9)
                 caller9Next.SendEvent(altEvent9);
         }
         if (inState9)
         {
-            caller9.SetTimeout(false, timeOut9, maxTime9, false);
+            caller.SetTimeout(false, timeOut9, maxTime9, false);
         }
 
-        var inState10 = stateName10 == state10Key;
+        var inState10 = stateName == state10Key;
         if (inState10)
         {
             var event10 = __slot_N49eW885poCOgh220Bua3O;
             var force10 = __slot_PKwBO6hIB4hMckLfJTyrkx;
-            if (sampleFinished10 | force10)
-                caller10.SendEvent(event10);
+            if (sampleFinished | force10)
+                caller.SendEvent(event10);
         }
-        var inState11 = stateName11 == state11Key;
+        var inState11 = stateName == state11Key;
         if (inState11)
         {
             var event11 = __slot_BBfp7ghkoezLTVdlpXjqvJ;
             var force11 = __slot_JPxTBn4WLJ8O498LN82SIM;
-            if (sampleFinished11 | force11)
-                caller11.SendEvent(event11);
+            if (sampleFinished | force11)
+                caller.SendEvent(event11);
         }
-        var inState12 = stateName12 == state12Key;
+        var inState12 = stateName == state12Key;
         if (inState12)
         {
             var event12 = __slot_BM4dtTe3wlRNxoWUhd4Ojx;
             var force12 = __slot_QGDkPeRbBxyQaDPesmtwPx;
-            if (sampleFinished12 | force12)
-                caller12.SendEvent(event12);
+            if (sampleFinished | force12)
+                caller.SendEvent(event12);
         }
-        var inState13 = stateName13 == state13Key;
+        var inState13 = stateName == state13Key;
         if (inState13)
         {
             var event13 = __slot_S7CczaLrFmtNjqKi7bM7Ts;
             var force13 = __slot_OVUKX8GBoAMMxv38xb2GQn;
-            if (sampleFinished13 | force13)
-                caller13.SendEvent(event13);
+            if (sampleFinished | force13)
+                caller.SendEvent(event13);
         }
-        var inState14 = stateName14 == state14Key;
+        var inState14 = stateName == state14Key;
         if (inState14)
         {
             var event14 = __slot_CXKVKzxmWOJNItyQcevInZ;
             var force14 = __slot_Pc8k7kh8wEjOrXPNTiXW9h;
-            if (sampleFinished14 | force14)
-                caller14.SendEvent(event14);
+            if (sampleFinished | force14)
+                caller.SendEvent(event14);
         }
 
-        var inState15 = stateName15 == state15Key;
+        var inState15 = stateName == state15Key;
         // The parse result is ignored. If the sentence is not a number, spokenNumber stays 0,
         // which line 436 rejects through its > 0 test.
-        VL.Lib.Primitive.StringExtensions.TryParse(voiceSentence15, out int spokenNumber);
+        VL.Lib.Primitive.StringExtensions.TryParse(lastVoiceSentence, out int spokenNumber);
         if (inState15)
         {
             var correctEvent15 = __slot_UQOLtVEopGVOE5Dhla82E1;
@@ -496,14 +419,14 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             var timeOutEvent15 = __slot_OAzgKyFLB6GNR16wNkBhaE;
             var timeOutForce15 = __slot_UCHhv4nqztyOB4KXeSXC2w;
             var wrongEvent15 = __slot_GCzoo6XkFEmPrk4gHjdQEJ;
-            var caller15Next = caller15;
-            if (timeOutForce15 | timeOutReached15)
-                caller15Next = caller15.SendEvent(timeOutEvent15);
-            var isNumber15 = System.Text.RegularExpressions.Regex.IsMatch(voiceSentence15, numberPattern15);
+            var caller15Next = caller;
+            if (timeOutForce15 | timeOutReached)
+                caller15Next = caller.SendEvent(timeOutEvent15);
+            var isNumber15 = System.Text.RegularExpressions.Regex.IsMatch(lastVoiceSentence, numberPattern15);
             // A number counts as entered only on a frame where the sentence is being sent, it fits
             // the pattern and it parses to a positive value, unless the force slot is set.
-            var numberEntered15 = enteredForce15 | sendVoiceSentence15 & isNumber15 & spokenNumber > 0;
-            caller15.GetRecProperties(out var recNumber15, out _, out _, out _, out _);
+            var numberEntered15 = enteredForce15 | lastSendVoiceSentence & isNumber15 & spokenNumber > 0;
+            caller.GetRecProperties(out var recNumber15, out _, out _, out _, out _);
             var numberMatches15 = recNumber15 == spokenNumber;
             // The wrong-number event is sent before the correct one. Without the force slot the
             // two conditions exclude each other.
@@ -517,19 +440,19 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
         var state15Edge = __p_CkcT5j48sKyOidRJjPyfys.Update(inState15, out var enteredState15, out _);
         if (enteredState15)
         {
-            caller15.SetTimeout(false, timeOut15, maxTime15, false);
+            caller.SetTimeout(false, timeOut15, maxTime15, false);
         }
 
-        var inState16 = stateName16 == state16Key;
+        var inState16 = stateName == state16Key;
         if (inState16)
         {
             var event16 = __slot_C71CKKk5ZuLMg1buBQbCRG;
             var force16 = __slot_JbF88p9Aq5bOwG7IxZkyjv;
-            if (sampleFinished16 | force16)
-                caller16.SendEvent(event16);
+            if (sampleFinished | force16)
+                caller.SendEvent(event16);
         }
 
-        var inState17 = stateName17 == state17Key;
+        var inState17 = stateName == state17Key;
         var state17Scope = VL.Core.CompilationHelper.Restore<DriveStates_JdHcTpumrmdLppYAlTfIm8.__LQ0YowbrxuPOjoy32zfQo3>(__if_Bs9KziXR0tuQONryB2aX9K, this.__GetContext__());
         if (inState17)
         {
@@ -539,7 +462,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             var recEvents17 = __slot_Jb2fJe9EX6wN9opmMvKzhC;
             var requiredSwitchPos17 = __slot_NHXVFwjT5MeLkBP5j6ePWq;
             var force17 = __slot_Rvv7c3XCDh3PTEDihktcU8;
-            caller17.GetRecProperties(out _, out var recName17, out _, out _, out _);
+            caller.GetRecProperties(out _, out var recName17, out _, out _, out _);
             // The builder reuses the spread from the previous frame. When the result is identical,
             // that lets the reference comparison at line 491 see no change.
             var indexBuilder17 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(state17Scope.__cp_Ndp5rqB0L8fNOk1meld2zl, 16);
@@ -564,7 +487,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             // The event is sent only when the toggle switch is at the required position for this
             // state, or when the force slot is set.
             if (toggleSwitchPos17 == requiredSwitchPos17 | force17)
-                caller17.SendEvent(event17);
+                caller.SendEvent(event17);
             if (this.__GetContext__().IsImmutable)
             {
                 if ((object)matchingIndices17 != (object)state17Scope.__cp_Ndp5rqB0L8fNOk1meld2zl)
@@ -579,8 +502,8 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             }
         }
 
-        var inState18 = stateName18 == state18Key;
-        caller18.GetRecProperties(out _, out _, out _, out _, out var recFlag18);
+        var inState18 = stateName == state18Key;
+        caller.GetRecProperties(out _, out _, out _, out _, out var recFlag18);
         var state18Edge = __p_EytS9aurL8KPZ74fiLMcGj.Update(inState18, out var enteredState18, out _);
         // The recording check runs only on the entry frame or when forced. On frames in between,
         // neither event is sent by the check.
@@ -593,14 +516,14 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             var noRecForce18 = __slot_QbYNKg340gFLQPshHvt8Ti;
             var recEvent18 = __slot_PF49xJJfqinMrNXuLZMh27;
             var recForce18 = __slot_M8HmkzAiPSeOgpePgn8kzd;
-            var caller18Next = caller18;
+            var caller18Next = caller;
             if (withRec18 | recForce18)
-                caller18Next = caller18.SendEvent(recEvent18);
+                caller18Next = caller.SendEvent(recEvent18);
             if (withoutRec18 | noRecForce18)
                 caller18Next.SendEvent(noRecEvent18);
         }
 
-        var inState19 = stateName19 == state19Key;
+        var inState19 = stateName == state19Key;
         var state19Scope = VL.Core.CompilationHelper.Restore<DriveStates_JdHcTpumrmdLppYAlTfIm8.__HR4gSV3lWHYNMpLFd0jD5Q>(__if_LYT9s35KWtpM7WeIu0kmo1, this.__GetContext__());
         if (inState19)
         {
@@ -609,7 +532,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             var recNames19 = __slot_PnX305FnxUyLflJbSkVsTT;
             var recEvents19 = __slot_E9hMedpLoKeQCOm7N6Ko9c;
             var force19 = __slot_AgMVEa0KfOwLvgzxPpn4ex;
-            caller19.GetRecProperties(out _, out var recName19, out _, out _, out _);
+            caller.GetRecProperties(out _, out var recName19, out _, out _, out _);
             var indexBuilder19 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(state19Scope.__cp_QLPtkxSmnBgOTI2WhzqbgL, 16);
             VL.Lib.Collections.Spread<int> matchingIndices19;
             try
@@ -627,8 +550,8 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             }
             _VL_Collections_.Collections.Spread._Operations_.SplitLast<int>(matchingIndices19, -1, out _, out var lastIndex19);
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(recEvents19, "", lastIndex19, out var event19);
-            if (sampleFinished19 | force19)
-                caller19.SendEvent(event19);
+            if (sampleFinished | force19)
+                caller.SendEvent(event19);
             if (this.__GetContext__().IsImmutable)
             {
                 if ((object)matchingIndices19 != (object)state19Scope.__cp_QLPtkxSmnBgOTI2WhzqbgL)
@@ -643,43 +566,43 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             }
         }
 
-        var inState20 = stateName20 == state20Key;
+        var inState20 = stateName == state20Key;
         if (inState20)
         {
             var event20 = __slot_GcKskOGJyM5QBkSOIUeyvt;
-            if (sampleFinished20)
-                caller20.SendEvent(event20);
+            if (sampleFinished)
+                caller.SendEvent(event20);
         }
-        var inState21 = stateName21 == state21Key;
+        var inState21 = stateName == state21Key;
         if (inState21)
         {
             var event21 = __slot_P0mDlWGUcIuLmuKhgIRYM6;
-            if (__slot_RBaYKJj93obO6T403oauJR | voiceSentenceIsCorrect21)
-                caller21.SendEvent(event21);
+            if (__slot_RBaYKJj93obO6T403oauJR | lastVoiceSentenceIsCorrect)
+                caller.SendEvent(event21);
         }
-        var inState22 = stateName22 == state22Key;
+        var inState22 = stateName == state22Key;
         if (inState22)
         {
             var event22 = __slot_GyrBW8OIg0SNG0hBSFjMDG;
-            if (__slot_SaUjChZTABsM60EqoVhmyS | voiceSentenceIsCorrect22)
-                caller22.SendEvent(event22);
+            if (__slot_SaUjChZTABsM60EqoVhmyS | lastVoiceSentenceIsCorrect)
+                caller.SendEvent(event22);
         }
-        var inState23 = stateName23 == state23Key;
+        var inState23 = stateName == state23Key;
         if (inState23)
         {
             var event23 = __slot_QMcaHv2cQ8aQdcrvBKUU8G;
-            if (sampleFinished23 | force23)
-                caller23.SendEvent(event23);
+            if (sampleFinished | force23)
+                caller.SendEvent(event23);
         }
-        var inState24 = stateName24 == state24Key;
+        var inState24 = stateName == state24Key;
         if (inState24)
         {
             var event24 = __slot_E1LONKD2gRnLLiw97iebob;
-            if (sampleFinished24 | force24)
-                caller24.SendEvent(event24);
+            if (sampleFinished | force24)
+                caller.SendEvent(event24);
         }
 
-        var inState25 = stateName25 == state25Key;
+        var inState25 = stateName == state25Key;
         var state25Scope = VL.Core.CompilationHelper.Restore<DriveStates_JdHcTpumrmdLppYAlTfIm8.__O9T7djy0T6IOLMK07ZcHyy>(__if_HDZLmkYFBOHPRKhILiEkjw, this.__GetContext__());
         if (inState25)
         {
@@ -695,12 +618,12 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             var force25 = __slot_OijkpPOtpgLPggw8SHarjL;
             var startEvent25 = __slot_EKmwTHqhZSSMq9tW25h5kG;
             var startForce25 = __slot_KQFQSop68EbNgh0ADByw9i;
-            var caller25Next = caller25;
+            var caller25Next = caller;
             // The first operand is always false, so the start event fires only through its force
             // slot.
-            if (alwaysFalse | startForce25)
-                caller25Next = caller25.SendEvent(startEvent25);
-            caller25.GetRecProperties(out _, out _, out _, out var recName25, out var recFlag25);
+            if (startForce25)
+                caller25Next = caller.SendEvent(startEvent25);
+            caller.GetRecProperties(out _, out _, out _, out var recName25, out var recFlag25);
             var indexBuilder25 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(state25Scope.__cp_BQ0u5rEVPO2Oda7QKRif9Y, 16);
             VL.Lib.Collections.Spread<int> matchingIndices25;
             try
@@ -720,7 +643,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(recEvents25, "", lastIndex25, out var event25);
             // This means (correct sentence & recording flag) or force. A correct sentence without
             // the flag sends nothing.
-            if (voiceSentenceIsCorrect25 & recFlag25 | force25)
+            if (lastVoiceSentenceIsCorrect & recFlag25 | force25)
                 caller25Next.SendEvent(event25);
             if (this.__GetContext__().IsImmutable)
             {
@@ -742,11 +665,11 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             }
         }
 
-        var inState26 = stateName26 == state26Key;
+        var inState26 = stateName == state26Key;
         // The pattern is matched on every frame, but it triggers only together with a change of
         // the sentence. Repeating the same sentence does not fire again.
-        var sentenceMatchesPattern26 = System.Text.RegularExpressions.Regex.IsMatch(voiceSentence26, sentencePattern26);
-        var sentenceChange = __p_MTSMn4XH6zIN7vTgPpuLup.Update(voiceSentence26, out var sentenceChanged, out _);
+        var sentenceMatchesPattern26 = System.Text.RegularExpressions.Regex.IsMatch(lastVoiceSentence, sentencePattern26);
+        var sentenceChange = __p_MTSMn4XH6zIN7vTgPpuLup.Update(lastVoiceSentence, out var sentenceChanged, out _);
         var newMatchingSentence = sentenceMatchesPattern26 & sentenceChanged;
         var state26Scope = VL.Core.CompilationHelper.Restore<DriveStates_JdHcTpumrmdLppYAlTfIm8.__H2rzF1WY9CVOhj4un0E1uj>(__if_OriW8CCyzdjPqhmlk5t50T, this.__GetContext__());
         if (inState26)
@@ -762,7 +685,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             // rising pulse. It is created on the first active frame of state 26.
             var matchEdge26 = state26Scope.__p_PN5sCqQkODyNFCQE18l2Tm.Update(newMatchingSentence, out var matchRose26, out _);
             if (matchRose26 | force26)
-                caller26.SendEvent(matchEvent26);
+                caller.SendEvent(matchEvent26);
             if (this.__GetContext__().IsImmutable)
             {
                 if ((object)matchEdge26 != (object)state26Scope.__p_PN5sCqQkODyNFCQE18l2Tm)
@@ -777,34 +700,34 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             }
         }
 
-        var inState27 = stateName27 == state27Key;
+        var inState27 = stateName == state27Key;
         if (inState27)
         {
             var force27 = __slot_N2DfiT01cv7L2e8D5LJmCm;
             var event27 = __slot_AENPIX7ZD8zOcZluH5AXmT;
-            caller27.GetPatchboardFlags(out _, out _, out _, out _, out _, out _, out var connectedToRec27, out _);
+            caller.GetPatchboardFlags(out _, out _, out _, out _, out _, out _, out var connectedToRec27, out _);
             if (connectedToRec27 | force27)
-                caller27.SendEvent(event27);
+                caller.SendEvent(event27);
         }
 
         if (inState25)
         {
-            caller25.SetTimeout(false, finalTimeOut, finalMaxTime, false);
+            caller.SetTimeout(false, finalTimeOut, finalMaxTime, false);
         }
         caller.GetState(out var finalStateName, out _, out _, out _, out _, out _, out _);
         // The monoflop is driven by the correct-sentence flag stored from the previous frame, with
         // a duration of 1.
-        var monoFlop = __p_Hn3hbRozKQ9L8t9S7tdRh3.Update(voiceSentenceIsCorrect21, 1f, true, false, out var monoFlopActive, out _);
+        var monoFlop = __p_Hn3hbRozKQ9L8t9S7tdRh3.Update(lastVoiceSentenceIsCorrect, 1f, true, false, out var monoFlopActive, out _);
         string lastEvent = default;
         // The last event is read before the pending events are sent, so it does not reflect them.
-        caller3.GetEvent(ref lastEvent);
+        caller.GetEvent(ref lastEvent);
         if (sendPending1)
         {
-            caller3.SendEvent(pendingEvent1);
+            caller.SendEvent(pendingEvent1);
         }
         if (sendPending2)
         {
-            caller3.SendEvent(pendingEvent2);
+            caller.SendEvent(pendingEvent2);
         }
         Caller_Out = callerAfterState3;
 
@@ -896,7 +819,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
                 && (object)monoFlop == (object)__p_Hn3hbRozKQ9L8t9S7tdRh3
                 && monoFlopActive == __slot_N0c4qeQncFaLi7QCQNIhVS
                 && lastEvent == __slot_EBscKhdjHQvQGnZ0t8YEaN
-                && voiceSentence26 == __slot_FW3MKPsMgb6NeZfHC9qUPp
+                && lastVoiceSentence == __slot_FW3MKPsMgb6NeZfHC9qUPp
                 && lastVoiceSentence == __slot_UuXysA4uQ5oOx8O57B3LKA;
             if (!unchanged)
             {
@@ -986,7 +909,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
                 newHC.__p_Hn3hbRozKQ9L8t9S7tdRh3 = monoFlop;
                 newHC.__slot_N0c4qeQncFaLi7QCQNIhVS = monoFlopActive;
                 newHC.__slot_EBscKhdjHQvQGnZ0t8YEaN = lastEvent;
-                newHC.__slot_FW3MKPsMgb6NeZfHC9qUPp = voiceSentence26;
+                newHC.__slot_FW3MKPsMgb6NeZfHC9qUPp = lastVoiceSentence;
                 newHC.__slot_UuXysA4uQ5oOx8O57B3LKA = lastVoiceSentence;
             }
         }
@@ -1076,7 +999,7 @@ public sealed partial class DriveStates_JdHcTpumrmdLppYAlTfIm8 : VL.Core.VLObjec
             this.__p_Hn3hbRozKQ9L8t9S7tdRh3 = monoFlop;
             this.__slot_N0c4qeQncFaLi7QCQNIhVS = monoFlopActive;
             this.__slot_EBscKhdjHQvQGnZ0t8YEaN = lastEvent;
-            this.__slot_FW3MKPsMgb6NeZfHC9qUPp = voiceSentence26;
+            this.__slot_FW3MKPsMgb6NeZfHC9qUPp = lastVoiceSentence;
             this.__slot_UuXysA4uQ5oOx8O57B3LKA = lastVoiceSentence;
         }
 
