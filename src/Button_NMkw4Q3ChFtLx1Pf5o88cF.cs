@@ -100,12 +100,12 @@ namespace _Main_.Main
         
         public Button_NMkw4Q3ChFtLx1Pf5o88cF Update([VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", false)] System.Boolean Force_Update_In, VL.Lib.Collections.Spread<IEntity_I> Children_In, Stride.Core.Mathematics.Vector3 Position_In, Stride.Core.Mathematics.Matrix GroupTransform_In, Stride.Core.Mathematics.Vector3 Size_In, Stride.Core.Mathematics.Color4 Color_In, out Entity_C Output_Out)
         {
-            var BoundsComponent_C = Output;
+            var bounds = Output;
             var caching = false;
             // The first call starts with a default entity as its output. If the cache is never
             // rebuilt, that entity is what Output_Out returns.
             var cache = this.__cache_AybkAc7V1QHPeF8sGCj5E7 ?? new VL.Lib.Primitive.CacheRegion.Manager<(VL.Lib.Collections.Spread<IEntity_I> Children_In, Stride.Core.Mathematics.Vector3 Position_In, Stride.Core.Mathematics.Matrix GroupTransform_In, Stride.Core.Mathematics.Vector3 Size_In, Stride.Core.Mathematics.Color4 Color_In, BoundsComponent_C BoundsComponent), System.ValueTuple<Entity_C>>(System.ValueTuple.Create(Entity_C.CreateDefault()));
-            var inputs = (Children_In, Position_In, GroupTransform_In, Size_In, Color_In, BoundsComponent_C);
+            var inputs = (Children_In, Position_In, GroupTransform_In, Size_In, Color_In, bounds);
             
             var outputs = cache.Outputs;
             
@@ -130,17 +130,12 @@ namespace _Main_.Main
                     state = new __Ec43UnpQAbPPm9KOCaamJr() {
                         __pin_group_Components_In_OBmHOYnQTAELZOEDg2NuT2 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<IComponent_I>()
                     };
-                    var __p_TtdeF1py15KOBggg7mAbMW = HoverComponent_C.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TtufD1kh12YWSale0cIdWG", 34401));
-                    state.__p_TtdeF1py15KOBggg7mAbMW = __p_TtdeF1py15KOBggg7mAbMW;
-                    var __p_OBmHOYnQTAELZOEDg2NuT2 = Entity_C.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OBqZPEiOIMXPIUITv7SaH1", 34441));
-                    state.__p_OBmHOYnQTAELZOEDg2NuT2 = __p_OBmHOYnQTAELZOEDg2NuT2;
-                    var __p_KgWrtXiO15bL62tCTfoeyS = DisplayComponent_C.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KgEytDvN24gS02fBBxtzuZ", 34493));
-                    state.__p_KgWrtXiO15bL62tCTfoeyS = __p_KgWrtXiO15bL62tCTfoeyS;
-                    var __p_R0jvSL9saLrLoDdChHod5v = ColorComponent_C.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "R0jnPT2xpUsLbDgPiTyw6t", 34514));
-                    state.__p_R0jvSL9saLrLoDdChHod5v = __p_R0jvSL9saLrLoDdChHod5v;
-                    var __p_P8QXdoX4q6oNN3M4zCZYlv = ButtonComponent_C.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "P8OYgmS8u3nQK0E0sGSIyb", 34532), 
+                    state.__p_TtdeF1py15KOBggg7mAbMW = HoverComponent_C.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TtufD1kh12YWSale0cIdWG", 34401));
+                    state.__p_OBmHOYnQTAELZOEDg2NuT2 = Entity_C.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OBqZPEiOIMXPIUITv7SaH1", 34441));
+                    state.__p_KgWrtXiO15bL62tCTfoeyS = DisplayComponent_C.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "KgEytDvN24gS02fBBxtzuZ", 34493));
+                    state.__p_R0jvSL9saLrLoDdChHod5v = ColorComponent_C.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "R0jnPT2xpUsLbDgPiTyw6t", 34514));
+                    state.__p_P8QXdoX4q6oNN3M4zCZYlv = ButtonComponent_C.Create(__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "P8OYgmS8u3nQK0E0sGSIyb", 34532), 
                         false);
-                    state.__p_P8QXdoX4q6oNN3M4zCZYlv = __p_P8QXdoX4q6oNN3M4zCZYlv;
                 }
                 
                 var hoverComponent = state.__p_TtdeF1py15KOBggg7mAbMW.GetHover(
@@ -150,38 +145,38 @@ namespace _Main_.Main
                 // The scale is the raw Size_In, while the translation is the position taken into
                 // group space. For example, position (1,0,0) under a group translation of (0,2,0)
                 // gives a translation of (1,2,0).
-                var BoundsComponent__CS_Out = BoundsComponent_C.SetScale(Size_In);
+                var scaledBounds = bounds.SetScale(Size_In);
                 Stride.Core.Mathematics.Vector3.TransformCoordinate(
                     ref Position_In,
                     ref GroupTransform_In,
-                    out var BoundsComponent__C_In1);
-                var BoundsComponent__C__CS_Out = BoundsComponent__CS_Out.SetTranslation(BoundsComponent__C_In1);
-                var DerOp = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
-                var DerOp1 = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-                Stride.Core.Mathematics.Matrix DerOp1_Out = default;
+                    out var translation);
+                var placedBounds = scaledBounds.SetTranslation(translation);
+                var identity = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
+                var noRotation = _CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
+                Stride.Core.Mathematics.Matrix boundsTransform = default;
                 // The transform is built from scale, default rotation and translation, so it
                 // matches the scale and translation set just before it.
-                _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(DerOp, Size_In, DerOp1, BoundsComponent__C_In1, ref DerOp1_Out);
-                IComponent_I boundsComponent = BoundsComponent__C__CS_Out.SetTransform(DerOp1_Out);
+                _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(identity, Size_In, noRotation, translation, ref boundsTransform);
+                IComponent_I boundsComponent = placedBounds.SetTransform(boundsTransform);
                 
                 var displayComponent = state.__p_KgWrtXiO15bL62tCTfoeyS.Update();
                 var colorComponent = state.__p_R0jvSL9saLrLoDdChHod5v.Update(Color_In);
                 
                 // A capacity of 6 matches the six Adds that follow. Reusing the previous spread
                 // lets Commit hand back the same instance when its contents are unchanged.
-                var Components_1 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<IComponent_I>(state.__pin_group_Components_In_OBmHOYnQTAELZOEDg2NuT2, 6);
-                Components_1.Add(boundsComponent);
-                Components_1.Add(hoverComponent);
-                Components_1.Add(displayComponent);
-                Components_1.Add(colorComponent);
-                Components_1.Add(state.__p_P8QXdoX4q6oNN3M4zCZYlv);
+                var componentsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<IComponent_I>(state.__pin_group_Components_In_OBmHOYnQTAELZOEDg2NuT2, 6);
+                componentsBuilder.Add(boundsComponent);
+                componentsBuilder.Add(hoverComponent);
+                componentsBuilder.Add(displayComponent);
+                componentsBuilder.Add(colorComponent);
+                componentsBuilder.Add(state.__p_P8QXdoX4q6oNN3M4zCZYlv);
                 // The sixth slot is always null, so the entity receives a null entry in its
                 // component list.
-                Components_1.Add(null);
-                var Components_S_ = Components_1.Commit();
+                componentsBuilder.Add(null);
+                var components = componentsBuilder.Commit();
                 // Children pass straight to the entity on each rebuild. A changed children spread
                 // changes the key and so causes a rebuild.
-                var entity = state.__p_OBmHOYnQTAELZOEDg2NuT2.Update(Children_In, Components_S_);
+                var entity = state.__p_OBmHOYnQTAELZOEDg2NuT2.Update(Children_In, components);
                 
                 // In an immutable context the state is copied only if some value actually changed,
                 // so an unchanged frame keeps the same state reference.
@@ -189,14 +184,14 @@ namespace _Main_.Main
                 {
                     // The spread is compared by reference, which relies on Commit returning the
                     // same instance when nothing in it changed.
-                    if (!(hoverComponent == state.__p_TtdeF1py15KOBggg7mAbMW && hoverSlot == state.__slot_AdKPjaNC3jwNZtkAnsA5rU && displayComponent == state.__p_KgWrtXiO15bL62tCTfoeyS && colorComponent == state.__p_R0jvSL9saLrLoDdChHod5v && (object)Components_S_ == (object)state.__pin_group_Components_In_OBmHOYnQTAELZOEDg2NuT2 && entity == state.__p_OBmHOYnQTAELZOEDg2NuT2))
+                    if (!(hoverComponent == state.__p_TtdeF1py15KOBggg7mAbMW && hoverSlot == state.__slot_AdKPjaNC3jwNZtkAnsA5rU && displayComponent == state.__p_KgWrtXiO15bL62tCTfoeyS && colorComponent == state.__p_R0jvSL9saLrLoDdChHod5v && (object)components == (object)state.__pin_group_Components_In_OBmHOYnQTAELZOEDg2NuT2 && entity == state.__p_OBmHOYnQTAELZOEDg2NuT2))
                     {
                         state = new __Ec43UnpQAbPPm9KOCaamJr(state);
                         state.__p_TtdeF1py15KOBggg7mAbMW = hoverComponent;
                         state.__slot_AdKPjaNC3jwNZtkAnsA5rU = hoverSlot;
                         state.__p_KgWrtXiO15bL62tCTfoeyS = displayComponent;
                         state.__p_R0jvSL9saLrLoDdChHod5v = colorComponent;
-                        state.__pin_group_Components_In_OBmHOYnQTAELZOEDg2NuT2 = Components_S_;
+                        state.__pin_group_Components_In_OBmHOYnQTAELZOEDg2NuT2 = components;
                         state.__p_OBmHOYnQTAELZOEDg2NuT2 = entity;
                     }
                 }
@@ -206,7 +201,7 @@ namespace _Main_.Main
                     state.__slot_AdKPjaNC3jwNZtkAnsA5rU = hoverSlot;
                     state.__p_KgWrtXiO15bL62tCTfoeyS = displayComponent;
                     state.__p_R0jvSL9saLrLoDdChHod5v = colorComponent;
-                    state.__pin_group_Components_In_OBmHOYnQTAELZOEDg2NuT2 = Components_S_;
+                    state.__pin_group_Components_In_OBmHOYnQTAELZOEDg2NuT2 = components;
                     state.__p_OBmHOYnQTAELZOEDg2NuT2 = entity;
                 }
                 
@@ -220,8 +215,7 @@ namespace _Main_.Main
                 cache.Update(inputs, __GetContext__().IsImmutable, caching);
             }
             
-            var Entity_C_Output = outputs.Item1;
-            Output_Out = Entity_C_Output;
+            Output_Out = outputs.Item1;
             // Output itself never changes inside Update. Only the cache reference can change,
             // which decides whether a new instance is created in an immutable context.
             return __WITH__(Output, cache);
@@ -237,7 +231,7 @@ namespace _Main_.Main
         public Button_NMkw4Q3ChFtLx1Pf5o88cF __Create__(VL.Core.NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var BoundsComponent__C_LF_Out = BoundsComponent_C.Create(
+            var initialBounds = BoundsComponent_C.Create(
                 Node_Context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "HVsVL30GaOHW6rpNhmFijJ", 34790),
                 __c_N6saayb1fjHMwqNZ2fSNNq,
                 1f,
@@ -246,7 +240,7 @@ namespace _Main_.Main
                 _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault());
             
             // Node-Eigenschaften auf den Standardwert setzen
-            Output = BoundsComponent__C_LF_Out;
+            Output = initialBounds;
             // A null cache makes the next Update build a new manager and create all sub-nodes
             // again.
             this.__cache_AybkAc7V1QHPeF8sGCj5E7 = null;
