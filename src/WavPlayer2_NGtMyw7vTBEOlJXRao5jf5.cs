@@ -127,98 +127,72 @@ namespace _Main_.Main{
 		{
 			// A null manager on the first frame is replaced by a fresh one, so an empty or
 			// first-time loop still commits cleanly.
-			var c = this.__loop_GY3chukFUaZL1dqv9Jn0fx ?? new global::VL.Lib.Runtime.ImmutableLifetimeManager(default);
-			var s = c.GetIterator(this.__GetContext__());
+			var loopManager = this.__loop_GY3chukFUaZL1dqv9Jn0fx ?? new global::VL.Lib.Runtime.ImmutableLifetimeManager(default);
+			var loopIterator = loopManager.GetIterator(this.__GetContext__());
 			try
 			{
 				var i = 0;
-				foreach (var item in calls_In)
+				foreach (var call in calls_In)
 				{
 					// MoveNext fails only when there are more calls than stored elements; the new
 					// element is added before its nodes exist, so its node fields are filled right
 					// after.
-					if(!s.MoveNext<global::_Main_.Main.WavPlayer2_NGtMyw7vTBEOlJXRao5jf5.__MdVB1Zwr1ySQRATPXCzkx1>(out var elem_RcRutC2JVfnLfrUUw9X1f8_item))
+					if(!loopIterator.MoveNext<global::_Main_.Main.WavPlayer2_NGtMyw7vTBEOlJXRao5jf5.__MdVB1Zwr1ySQRATPXCzkx1>(out var callState))
 					{
-						elem_RcRutC2JVfnLfrUUw9X1f8_item = new global::_Main_.Main.WavPlayer2_NGtMyw7vTBEOlJXRao5jf5.__MdVB1Zwr1ySQRATPXCzkx1 
+						callState = new global::_Main_.Main.WavPlayer2_NGtMyw7vTBEOlJXRao5jf5.__MdVB1Zwr1ySQRATPXCzkx1 
 						{
 							__slot_LGcBuNIHPWVOtRIw7PcGtJ = "",
 							__pin_group_Input_In_Q75sEgJvgwILWO7IitTzNr = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<global::VL.Lib.Collections.Spread<global::VL.Audio.AudioSignal>>(),
 						};
-						s.Add(elem_RcRutC2JVfnLfrUUw9X1f8_item);
-						var __p_OXv0Kw4gKp5LPHzeqEAAGy = global::_VL_Audio_.Audio.Source.AudioPlayer_ItYymiDKOMELD9d43wjAYV.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OXy1Pd0wCp7HBOmcrFNOCj" , 113828u));
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_OXv0Kw4gKp5LPHzeqEAAGy = __p_OXv0Kw4gKp5LPHzeqEAAGy;
-						var __p_TUP3Bqhzb1MQL5COxJ3COa = global::_VL_Audio_.Audio.Sink.AudioOut_AUHLL4CKw7sNv9pneoZtP0.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TUI8Ajhhp6KGW1ZOhQ4XCm" , 113960u));
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_TUP3Bqhzb1MQL5COxJ3COa = __p_TUP3Bqhzb1MQL5COxJ3COa;
-						var __p_V3agEz1LxxGOTelzx3TyZa = global::_Main_.Main.SelectAudioFile_QBhRKJsVA20LJ71amNIQmm.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "V3epKh1LgtGRQbwmw4DuFo" , 113975u));
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_V3agEz1LxxGOTelzx3TyZa = __p_V3agEz1LxxGOTelzx3TyZa;
+						loopIterator.Add(callState);
+						callState.__p_OXv0Kw4gKp5LPHzeqEAAGy = global::_VL_Audio_.Audio.Source.AudioPlayer_ItYymiDKOMELD9d43wjAYV.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "OXy1Pd0wCp7HBOmcrFNOCj" , 113828u));
+						callState.__p_TUP3Bqhzb1MQL5COxJ3COa = global::_VL_Audio_.Audio.Sink.AudioOut_AUHLL4CKw7sNv9pneoZtP0.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "TUI8Ajhhp6KGW1ZOhQ4XCm" , 113960u));
+						callState.__p_V3agEz1LxxGOTelzx3TyZa = global::_Main_.Main.SelectAudioFile_QBhRKJsVA20LJ71amNIQmm.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "V3epKh1LgtGRQbwmw4DuFo" , 113975u));
 					}
-					var pXsnXfj_item = __slot_CXXA5ZA09gSPGZLETwksPb;
 					// The constants 1 and 0 go straight to the file selector; their meaning lies
 					// in that node and is not given here.
-					var pin1_item = 1;
-					var p2_item = 0;
 					// The selector's first output is the file handed to the player; its second
 					// output is stored in the slot field so the immutable comparison below can see
 					// when it changes.
-					var p_item = elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_V3agEz1LxxGOTelzx3TyZa.Update(item, pin1_item, p2_item, StatesTSV_In, out var pGUHQPw_item, out var pKrJHPw_item, out var pTdL7Pw_item, out var p2LFsPw_item, out var pntRnPw_item);
-					var p3VDJwW_item = false;
-					var pXYAoMg_item = 0f;
-					var pyxL5ng_item = -1f;
-					var p0V6Jmg_item = 0f;
-					var p12GFmg_item = 0.5f;
-					var p2aaXmg_item = 1f;
-					var pZiQAmg_item = true;
-					var p_item_1 = elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_OXv0Kw4gKp5LPHzeqEAAGy.Update(pGUHQPw_item, p3VDJwW_item, pXYAoMg_item, pyxL5ng_item, p0V6Jmg_item, pXsnXfj_item, p12GFmg_item, p2aaXmg_item, pZiQAmg_item, out var pFwoJmg_item, out var pfoNeOA_item, out var pBQYhmw_item, out var p460PvQ_item, out var pq4rpvQ_item, out var pAyingvQ_item, out var pWq3Tvw_item);
+					var fileSelector = callState.__p_V3agEz1LxxGOTelzx3TyZa.Update(call, 1, 0, StatesTSV_In, out var path, out var output, out var isFallback, out var isVoiceSample, out var hasAudio);
+					var player = callState.__p_OXv0Kw4gKp5LPHzeqEAAGy.Update(path, false, 0f, -1f, 0f, __slot_CXXA5ZA09gSPGZLETwksPb, 0.5f, 1f, true, out var signals, out var position, out var duration, out var canSeek, out var sampleRate, out var channels, out var format);
 					// The single player output is added twice to give a two-entry spread, so the
 					// same mono signal plays on both channels.
-					var p_i_5BkJ8NLDPSAKP7fMNZs_JbI3n0 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::VL.Lib.Collections.Spread<global::VL.Audio.AudioSignal>>(elem_RcRutC2JVfnLfrUUw9X1f8_item.__pin_group_Input_In_Q75sEgJvgwILWO7IitTzNr, 2);
-					p_i_5BkJ8NLDPSAKP7fMNZs_JbI3n0.Add(pFwoJmg_item);
-					p_i_5BkJ8NLDPSAKP7fMNZs_JbI3n0.Add(pFwoJmg_item);
-					var pKqSVyQ_item = p_i_5BkJ8NLDPSAKP7fMNZs_JbI3n0.Commit();
+					var inputGroupsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::VL.Lib.Collections.Spread<global::VL.Audio.AudioSignal>>(callState.__pin_group_Input_In_Q75sEgJvgwILWO7IitTzNr, 2);
+					inputGroupsBuilder.Add(signals);
+					inputGroupsBuilder.Add(signals);
+					var inputGroups = inputGroupsBuilder.Commit();
 					// Wrapping and then flattening yields a flat spread of the two signals, the
 					// shape the audio output takes.
-					_VL_Collections_.Collections.Spread._Operations_.Cons<global::VL.Lib.Collections.Spread<global::VL.Audio.AudioSignal>>(pKqSVyQ_item, out var p69XsgE_item);
-					_VL_Collections_.Collections.Spread._Operations_.Flatten<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Audio.AudioSignal>>, global::VL.Audio.AudioSignal>(p69XsgE_item, out var pJDJhsg_item);
-					var pipsTpg_item = pJDJhsg_item;
-					var pnksppg_item = 0;
-					// Fixed to 1, so the output node is always updated; the guard exists only to
-					// let a zero value hold the previous output.
-					var pCQRmpg_item = 1;
-					var p0rkQsg_item = elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_TUP3Bqhzb1MQL5COxJ3COa;
-					if (pCQRmpg_item != 0)
-					{
-						p0rkQsg_item = elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_TUP3Bqhzb1MQL5COxJ3COa.Update(pipsTpg_item, pnksppg_item);
-					}
+					_VL_Collections_.Collections.Spread._Operations_.Cons<global::VL.Lib.Collections.Spread<global::VL.Audio.AudioSignal>>(inputGroups, out var consedGroups);
+					_VL_Collections_.Collections.Spread._Operations_.Flatten<global::VL.Lib.Collections.Spread<global::VL.Lib.Collections.Spread<global::VL.Audio.AudioSignal>>, global::VL.Audio.AudioSignal>(consedGroups, out var flatInput);
+					var audioOut = callState.__p_TUP3Bqhzb1MQL5COxJ3COa.Update(flatInput, 0);
 					// In an immutable context an element is copied only when some field actually
 					// changed, so unchanged calls keep their old instance and the manager can
 					// detect "no change".
 					if (this.__GetContext__().IsImmutable)
 					{
-						if(elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_V3agEz1LxxGOTelzx3TyZa == p_item && elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_OXv0Kw4gKp5LPHzeqEAAGy == p_item_1 && elem_RcRutC2JVfnLfrUUw9X1f8_item.__slot_LGcBuNIHPWVOtRIw7PcGtJ == pKrJHPw_item && elem_RcRutC2JVfnLfrUUw9X1f8_item.__pin_group_Input_In_Q75sEgJvgwILWO7IitTzNr == pKqSVyQ_item && elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_TUP3Bqhzb1MQL5COxJ3COa == p0rkQsg_item)
+						if(!(callState.__p_V3agEz1LxxGOTelzx3TyZa == fileSelector && callState.__p_OXv0Kw4gKp5LPHzeqEAAGy == player && callState.__slot_LGcBuNIHPWVOtRIw7PcGtJ == output && callState.__pin_group_Input_In_Q75sEgJvgwILWO7IitTzNr == inputGroups && callState.__p_TUP3Bqhzb1MQL5COxJ3COa == audioOut))
 						{
-							elem_RcRutC2JVfnLfrUUw9X1f8_item = elem_RcRutC2JVfnLfrUUw9X1f8_item;
+							callState = new global::_Main_.Main.WavPlayer2_NGtMyw7vTBEOlJXRao5jf5.__MdVB1Zwr1ySQRATPXCzkx1(callState);
 						}
-						else
-						{
-							elem_RcRutC2JVfnLfrUUw9X1f8_item = new global::_Main_.Main.WavPlayer2_NGtMyw7vTBEOlJXRao5jf5.__MdVB1Zwr1ySQRATPXCzkx1(elem_RcRutC2JVfnLfrUUw9X1f8_item);
-						}
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_V3agEz1LxxGOTelzx3TyZa = p_item;
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_OXv0Kw4gKp5LPHzeqEAAGy = p_item_1;
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__slot_LGcBuNIHPWVOtRIw7PcGtJ = pKrJHPw_item;
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__pin_group_Input_In_Q75sEgJvgwILWO7IitTzNr = pKqSVyQ_item;
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_TUP3Bqhzb1MQL5COxJ3COa = p0rkQsg_item;
+						callState.__p_V3agEz1LxxGOTelzx3TyZa = fileSelector;
+						callState.__p_OXv0Kw4gKp5LPHzeqEAAGy = player;
+						callState.__slot_LGcBuNIHPWVOtRIw7PcGtJ = output;
+						callState.__pin_group_Input_In_Q75sEgJvgwILWO7IitTzNr = inputGroups;
+						callState.__p_TUP3Bqhzb1MQL5COxJ3COa = audioOut;
 					}
 					else
 					{
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_V3agEz1LxxGOTelzx3TyZa = p_item;
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_OXv0Kw4gKp5LPHzeqEAAGy = p_item_1;
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__slot_LGcBuNIHPWVOtRIw7PcGtJ = pKrJHPw_item;
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__pin_group_Input_In_Q75sEgJvgwILWO7IitTzNr = pKqSVyQ_item;
-						elem_RcRutC2JVfnLfrUUw9X1f8_item.__p_TUP3Bqhzb1MQL5COxJ3COa = p0rkQsg_item;
+						callState.__p_V3agEz1LxxGOTelzx3TyZa = fileSelector;
+						callState.__p_OXv0Kw4gKp5LPHzeqEAAGy = player;
+						callState.__slot_LGcBuNIHPWVOtRIw7PcGtJ = output;
+						callState.__pin_group_Input_In_Q75sEgJvgwILWO7IitTzNr = inputGroups;
+						callState.__p_TUP3Bqhzb1MQL5COxJ3COa = audioOut;
 					}
 					// Update must run for every element visited; elements not reached this frame
 					// are released on Commit.
-					s.Update(elem_RcRutC2JVfnLfrUUw9X1f8_item);
+					loopIterator.Update(callState);
 					i++;
 				}
 			}
@@ -227,33 +201,28 @@ namespace _Main_.Main{
 				// Commit sits in finally so the iterator is closed and surplus elements are
 				// disposed even if a node throws mid-loop; with no calls at all every stored
 				// element is released.
-				c = s.Commit();
+				loopManager = loopIterator.Commit();
 			}
 			var r = this;
 			// A new instance is returned only when the committed manager differs, keeping
 			// reference equality meaningful for callers in immutable mode.
 			if (this.__GetContext__().IsImmutable)
 			{
-				if(c == this.__loop_GY3chukFUaZL1dqv9Jn0fx)
-				{
-					r = r;
-				}
-				else
+				if(!(loopManager == this.__loop_GY3chukFUaZL1dqv9Jn0fx))
 				{
 					r = new global::_Main_.Main.WavPlayer2_NGtMyw7vTBEOlJXRao5jf5(this);
-					r.__loop_GY3chukFUaZL1dqv9Jn0fx = c;
+					r.__loop_GY3chukFUaZL1dqv9Jn0fx = loopManager;
 				}
 			}
 			else
 			{
-				this.__loop_GY3chukFUaZL1dqv9Jn0fx = c;
+				this.__loop_GY3chukFUaZL1dqv9Jn0fx = loopManager;
 			}
 			return r;
 		}
 		public global::_Main_.Main.WavPlayer2_NGtMyw7vTBEOlJXRao5jf5 __Create__(VL.Core.NodeContext Node_Context)
 		{
 			RuntimeHelpers.EnsureSufficientExecutionStack();
-			var s = this;
 
 			this.__loop_GY3chukFUaZL1dqv9Jn0fx = default;
 			return this;
@@ -262,8 +231,6 @@ namespace _Main_.Main{
 
 		public global::_Main_.Main.WavPlayer2_NGtMyw7vTBEOlJXRao5jf5 __CreateDefault__()
 		{
-			var s = this;
-
 			this.__loop_GY3chukFUaZL1dqv9Jn0fx = default;
 			return this;
 		}
@@ -310,11 +277,7 @@ namespace _Main_.Main{
 			var r = this;
 			if (this.__GetContext__().IsImmutable)
 			{
-				if(__loop_GY3chukFUaZL1dqv9Jn0fx == this.__loop_GY3chukFUaZL1dqv9Jn0fx)
-				{
-					r = r;
-				}
-				else
+				if(!(__loop_GY3chukFUaZL1dqv9Jn0fx == this.__loop_GY3chukFUaZL1dqv9Jn0fx))
 				{
 					r = new global::_Main_.Main.WavPlayer2_NGtMyw7vTBEOlJXRao5jf5(this);
 					r.__loop_GY3chukFUaZL1dqv9Jn0fx = __loop_GY3chukFUaZL1dqv9Jn0fx;
