@@ -181,362 +181,198 @@ namespace _Main_.Main
         /// </summary>
         public global::_Main_.Main.ControllerRay_SE1FLF7Sn9tMS8uDNDOXPs Update(global::Stride.VirtualReality.TouchController Input_In, [global::VL.Core.CompilerServices.SerializedDefaultValueAttribute("1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1", false)] global::Stride.Core.Mathematics.Matrix Player_Offset_Transform_In, out global::Stride.Core.Mathematics.Ray Ray_Out, out global::Stride.Engine.Entity Controller_Vis_Out, out global::System.Single Trigger_Out, out global::System.Boolean Jump_Out, out global::Stride.Core.Mathematics.Matrix Transform_Out, out global::System.Boolean ShowRay_Out)
         {
-            // Statics are copied into locals once, so every step of this frame uses one consistent
-            // set of values.
-            var __slot_C8R8zvi3bS9LADuihZ4j44 = global::_Main_.Main.ControllerRay_SE1FLF7Sn9tMS8uDNDOXPs.__slot_C8R8zvi3bS9LADuihZ4j44;
-            var __slot_Mb3xCNyMScaLrMnE8pM9gM = global::_Main_.Main.ControllerRay_SE1FLF7Sn9tMS8uDNDOXPs.__slot_Mb3xCNyMScaLrMnE8pM9gM;
-            var __slot_SDR1HQtQlVUPq1cEnHFptC = global::_Main_.Main.ControllerRay_SE1FLF7Sn9tMS8uDNDOXPs.__slot_SDR1HQtQlVUPq1cEnHFptC;
-            var __slot_UmZw4LDA1wCP2xDd1dxD0d = global::_Main_.Main.ControllerRay_SE1FLF7Sn9tMS8uDNDOXPs.__slot_UmZw4LDA1wCP2xDd1dxD0d;
-            var __slot_I3CAkp0NXJMPai1wQ39XGv = global::_Main_.Main.ControllerRay_SE1FLF7Sn9tMS8uDNDOXPs.__slot_I3CAkp0NXJMPai1wQ39XGv;
             // The controller pin must be written before any output is read, or the reads return
             // the previous frame's state.
             VL.Core.CompilationHelper.WritePin<global::Stride.VirtualReality.TouchController>(__p_OSfGCKxQDaYLiE0Tjw64bN.Inputs[0], ref Input_In);
             __p_OSfGCKxQDaYLiE0Tjw64bN.Update();
             
-            global::Stride.VirtualReality.DeviceState __p_OSfGCKxQDaYLiE0Tjw64bN_Out4;
+            global::Stride.VirtualReality.DeviceState deviceState;
             // Outputs are read by fixed index (0, 1, 2, 5, 6). Reordering the node's pins silently
             // changes what each local holds.
-            VL.Core.CompilationHelper.ReadPin<global::Stride.VirtualReality.DeviceState>(__p_OSfGCKxQDaYLiE0Tjw64bN.Outputs[0], out __p_OSfGCKxQDaYLiE0Tjw64bN_Out4);
+            VL.Core.CompilationHelper.ReadPin<global::Stride.VirtualReality.DeviceState>(__p_OSfGCKxQDaYLiE0Tjw64bN.Outputs[0], out deviceState);
             
             
-            global::Stride.Core.Mathematics.Vector3 __p_OSfGCKxQDaYLiE0Tjw64bN_Out2;
-            VL.Core.CompilationHelper.ReadPin<global::Stride.Core.Mathematics.Vector3>(__p_OSfGCKxQDaYLiE0Tjw64bN.Outputs[1], out __p_OSfGCKxQDaYLiE0Tjw64bN_Out2);
+            global::Stride.Core.Mathematics.Vector3 controllerPosition;
+            VL.Core.CompilationHelper.ReadPin<global::Stride.Core.Mathematics.Vector3>(__p_OSfGCKxQDaYLiE0Tjw64bN.Outputs[1], out controllerPosition);
             
             
-            global::Stride.Core.Mathematics.Quaternion __p_OSfGCKxQDaYLiE0Tjw64bN_Out1;
-            VL.Core.CompilationHelper.ReadPin<global::Stride.Core.Mathematics.Quaternion>(__p_OSfGCKxQDaYLiE0Tjw64bN.Outputs[2], out __p_OSfGCKxQDaYLiE0Tjw64bN_Out1);
+            global::Stride.Core.Mathematics.Quaternion controllerRotation;
+            VL.Core.CompilationHelper.ReadPin<global::Stride.Core.Mathematics.Quaternion>(__p_OSfGCKxQDaYLiE0Tjw64bN.Outputs[2], out controllerRotation);
             
             
-            global::System.Single __p_OSfGCKxQDaYLiE0Tjw64bN_Out7;
+            global::System.Single trigger;
             // Output 5 is passed straight to Trigger_Out. It is not the value the thresholds test.
-            VL.Core.CompilationHelper.ReadPin<System.Single>(__p_OSfGCKxQDaYLiE0Tjw64bN.Outputs[5], out __p_OSfGCKxQDaYLiE0Tjw64bN_Out7);
+            VL.Core.CompilationHelper.ReadPin<System.Single>(__p_OSfGCKxQDaYLiE0Tjw64bN.Outputs[5], out trigger);
             
             
-            global::System.Single __p_OSfGCKxQDaYLiE0Tjw64bN_Out9;
+            global::System.Single grip;
             // Output 6 drives the beam visibility, the ShowRay flag and the press edge.
-            VL.Core.CompilationHelper.ReadPin<System.Single>(__p_OSfGCKxQDaYLiE0Tjw64bN.Outputs[6], out __p_OSfGCKxQDaYLiE0Tjw64bN_Out9);
+            VL.Core.CompilationHelper.ReadPin<System.Single>(__p_OSfGCKxQDaYLiE0Tjw64bN.Outputs[6], out grip);
             
             
-            var FProjectReference3_Out = Player_Offset_Transform_In;
-            
-            var FProjectReference4_Out = __p_OSfGCKxQDaYLiE0Tjw64bN_Out2;
-            
-            var FMonadicAdapter28_Out = FProjectReference3_Out;
-            
-            global::Stride.Core.Mathematics.Matrix Inverted_Out;
+            global::Stride.Core.Mathematics.Matrix inverseOffset;
             // The inverse of the player offset is computed once and used twice: for the ray origin
             // and as the base of the hand transform.
-            global::Stride.Core.Mathematics.Matrix.Invert(ref FMonadicAdapter28_Out, out Inverted_Out);
+            global::Stride.Core.Mathematics.Matrix.Invert(ref Player_Offset_Transform_In, out inverseOffset);
             
-            var FMonadicAdapter27_Out = FProjectReference4_Out;
-            
-            var Vec3Transform2_Out = Inverted_Out;
-            
-            global::Stride.Core.Mathematics.Vector3 FMonadicAdapter27_Result;
+            global::Stride.Core.Mathematics.Vector3 rayOrigin;
             // Ray origin is the controller position taken into player space. With an identity
             // offset it equals the raw position.
-            global::Stride.Core.Mathematics.Vector3.TransformCoordinate(ref FMonadicAdapter27_Out, ref Vec3Transform2_Out, out FMonadicAdapter27_Result);
+            global::Stride.Core.Mathematics.Vector3.TransformCoordinate(ref controllerPosition, ref inverseOffset, out rayOrigin);
             
-            var FMonadicAdapter26_Out = __p_OSfGCKxQDaYLiE0Tjw64bN_Out1;
-            
-            global::Stride.Core.Mathematics.Matrix QuaterionToMatrix_Out;
+            global::Stride.Core.Mathematics.Matrix rotationMatrix;
             // Only the controller orientation reaches the direction; the player offset does not
             // rotate it. A rotated offset therefore moves the origin but leaves the ray's heading
             // in tracking space.
-            global::Stride.Core.Mathematics.Matrix.RotationQuaternion(ref FMonadicAdapter26_Out, out QuaterionToMatrix_Out);
+            global::Stride.Core.Mathematics.Matrix.RotationQuaternion(ref controllerRotation, out rotationMatrix);
             
-            var FMonadicAdapter21_Result = __slot_SDR1HQtQlVUPq1cEnHFptC;
+            var forwardAxis = __slot_SDR1HQtQlVUPq1cEnHFptC;
             
-            var Vec3Transform1_Out = QuaterionToMatrix_Out;
-            
-            global::Stride.Core.Mathematics.Vector3 FMonadicAdapter21_Out;
+            global::Stride.Core.Mathematics.Vector3 rayDirection;
             // A rotation keeps length, so the direction stays unit length. With no rotation it is
             // (0, 0, -1).
-            global::Stride.Core.Mathematics.Vector3.TransformCoordinate(ref FMonadicAdapter21_Result, ref Vec3Transform1_Out, out FMonadicAdapter21_Out);
+            global::Stride.Core.Mathematics.Vector3.TransformCoordinate(ref forwardAxis, ref rotationMatrix, out rayDirection);
             
-            var FMonadicAdapter23_Position = FMonadicAdapter27_Result;
+            var ray = new global::Stride.Core.Mathematics.Ray(rayOrigin, rayDirection);
             
-            var FMonadicAdapter23_Direction = FMonadicAdapter21_Out;
-            var Ray1_Out = new global::Stride.Core.Mathematics.Ray(FMonadicAdapter23_Position, FMonadicAdapter23_Direction);
-            var FProjectReference1_Out = FProjectReference4_Out;
-            
-            var Translate_Vector3_Transform_Out = Inverted_Out;
-            
-            var Translate_Vector3_Position = FProjectReference1_Out;
-            
-            global::Stride.Core.Mathematics.Matrix FProjectReference5_Out = default(global::Stride.Core.Mathematics.Matrix);
+            global::Stride.Core.Mathematics.Matrix handTranslation = default(global::Stride.Core.Mathematics.Matrix);
             // Hand transform, part one: the inverse offset chained with the controller position.
             // The order of this chain matters, because swapping translate and rotate moves the
             // pivot.
-            _CoreLibBasics_._3D.Transform._Operations_.Translate(Translate_Vector3_Transform_Out, Translate_Vector3_Position, ref FProjectReference5_Out);
-            var FProjectReference2_Out = __p_OSfGCKxQDaYLiE0Tjw64bN_Out1;
+            _CoreLibBasics_._3D.Transform._Operations_.Translate(inverseOffset, controllerPosition, ref handTranslation);
             
-            var Rotate_Quaternion_2_Transform_Out = FProjectReference5_Out;
-            
-            var Rotate_Quaternion_2_Quaternion = FProjectReference2_Out;
-            
-            global::Stride.Core.Mathematics.Matrix Rotate_Quaternion_2_Out = default(global::Stride.Core.Mathematics.Matrix);
+            global::Stride.Core.Mathematics.Matrix handTransform = default(global::Stride.Core.Mathematics.Matrix);
             // Orientation is chained after the translation. The result is Transform_Out and the
             // base for both boxes.
-            _CoreLibBasics_._3D.Transform._Operations_.Rotate_Quaternion(Rotate_Quaternion_2_Transform_Out, Rotate_Quaternion_2_Quaternion, ref Rotate_Quaternion_2_Out);
+            _CoreLibBasics_._3D.Transform._Operations_.Rotate_Quaternion(handTranslation, controllerRotation, ref handTransform);
             
-            var FProjectReference10_Result = 0.03F;
-            
-            var UniformScale_Transform_Out = Rotate_Quaternion_2_Out;
-            
-            var UniformScale_Scale = FProjectReference10_Result;
-            
-            global::Stride.Core.Mathematics.Matrix UniformScale_Out = default(global::Stride.Core.Mathematics.Matrix);
+            global::Stride.Core.Mathematics.Matrix uniformBeamTransform = default(global::Stride.Core.Mathematics.Matrix);
             // The uniform 0.03 is applied on top of the hand transform before the non-uniform beam
             // scale, so the two factors multiply as in the field comment above.
-            _CoreLibBasics_._3D.Transform._Operations_.UniformScale(UniformScale_Transform_Out, UniformScale_Scale, ref UniformScale_Out);
+            _CoreLibBasics_._3D.Transform._Operations_.UniformScale(handTransform, 0.03F, ref uniformBeamTransform);
             
-            var Scale_Transform_Out = UniformScale_Out;
-            var Scale_Scale = __slot_C8R8zvi3bS9LADuihZ4j44;
+            global::Stride.Core.Mathematics.Matrix scaledBeamTransform = default(global::Stride.Core.Mathematics.Matrix);
+            _CoreLibBasics_._3D.Transform._Operations_.Scale(uniformBeamTransform, __slot_C8R8zvi3bS9LADuihZ4j44, ref scaledBeamTransform);
             
-            global::Stride.Core.Mathematics.Matrix Scale_Out = default(global::Stride.Core.Mathematics.Matrix);
-            _CoreLibBasics_._3D.Transform._Operations_.Scale(Scale_Transform_Out, Scale_Scale, ref Scale_Out);
-            var FProjectReference15_Out = Scale_Out;
-            
-            var Translate_Vector3_2_Transform_Out = FProjectReference15_Out;
-            var Translate_Vector3_2_Position = __slot_Mb3xCNyMScaLrMnE8pM9gM;
-            
-            global::Stride.Core.Mathematics.Matrix Translate_Vector3_Out = default(global::Stride.Core.Mathematics.Matrix);
+            global::Stride.Core.Mathematics.Matrix beamTransform = default(global::Stride.Core.Mathematics.Matrix);
             // The offset comes last in the chain, so it is applied in the space of all the scales
             // before it.
-            _CoreLibBasics_._3D.Transform._Operations_.Translate(Translate_Vector3_2_Transform_Out, Translate_Vector3_2_Position, ref Translate_Vector3_Out);
+            _CoreLibBasics_._3D.Transform._Operations_.Translate(scaledBeamTransform, __slot_Mb3xCNyMScaLrMnE8pM9gM, ref beamTransform);
             
-            var Box_Bool_True = true;
-            var FProjectReference24_Out = __p_RX1QykkI0rUNewPDqdrf56;
+            global::_VL_Stride_Engine_.Stride.Models.Box_C placedBeamBox = __p_RX1QykkI0rUNewPDqdrf56.SetTransformation(beamTransform);
             
-            var Box_Transformation = Translate_Vector3_Out;
-            var Box_Bool = Box_Bool_True;
-            global::_VL_Stride_Engine_.Stride.Models.Box_C ISetOverloadDispatch4_Out = FProjectReference24_Out;
-            
-            // This flag is a constant true, so the transformation is always set. The same applies
-            // to the other constant-flag branches below.
-            if ((Box_Bool))
-            {
-                ISetOverloadDispatch4_Out = FProjectReference24_Out.SetTransformation((Box_Transformation));
-            }
-            
-            
-            global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx ColorMap_Out;
-            VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> ColorMap_Result3 = default(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>);
+            global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx colorMap;
+            VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4> emissiveColor = default(global::VL.Stride.Shaders.ShaderFX.SetVar<global::Stride.Core.Mathematics.Vector4>);
             // Colour and value maps are evaluated here, before their fallbacks are set further
             // down. A fallback set in this frame is stored in the field and only takes effect at
             // the next Update, so the very first frame renders with the map defaults.
-            ColorMap_Out = __p_MlwNUwdfHkjQGDAFcgv9ph.Update(ref ColorMap_Result3);
+            colorMap = __p_MlwNUwdfHkjQGDAFcgv9ph.Update(ref emissiveColor);
             // Emissive pin 0 takes the colour input and pin 1 the intensity input. Both must be
             // written before the emissive output is read.
-            VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4>>(__p_EIpAIyT2hKXOqo8A2Bv9zW.Inputs[0], ref ColorMap_Result3);
+            VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Vector4>>(__p_EIpAIyT2hKXOqo8A2Bv9zW.Inputs[0], ref emissiveColor);
             
             
-            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu ValueMap_Out;
-            VL.Stride.Shaders.ShaderFX.SetVar<System.Single> ValueMap_Result1 = default(global::VL.Stride.Shaders.ShaderFX.SetVar<System.Single>);
-            ValueMap_Out = __p_SkaH5G4XfpOOjrH92h0d8D.Update(ref ValueMap_Result1);
-            VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_EIpAIyT2hKXOqo8A2Bv9zW.Inputs[1], ref ValueMap_Result1);
+            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu valueMap;
+            VL.Stride.Shaders.ShaderFX.SetVar<System.Single> emissiveIntensity = default(global::VL.Stride.Shaders.ShaderFX.SetVar<System.Single>);
+            valueMap = __p_SkaH5G4XfpOOjrH92h0d8D.Update(ref emissiveIntensity);
+            VL.Core.CompilationHelper.WritePin<VL.Stride.Shaders.ShaderFX.SetVar<float>>(__p_EIpAIyT2hKXOqo8A2Bv9zW.Inputs[1], ref emissiveIntensity);
             __p_EIpAIyT2hKXOqo8A2Bv9zW.Update();
             
             
-            global::Stride.Rendering.Materials.MaterialEmissiveMapFeature __p_EIpAIyT2hKXOqo8A2Bv9zW_Out;
-            VL.Core.CompilationHelper.ReadPin<global::Stride.Rendering.Materials.MaterialEmissiveMapFeature>(__p_EIpAIyT2hKXOqo8A2Bv9zW.Outputs[0], out __p_EIpAIyT2hKXOqo8A2Bv9zW_Out);
-            
-            var FProjectReference12_Out = __p_EIpAIyT2hKXOqo8A2Bv9zW_Out;
-            global::Stride.Rendering.Materials.IMaterialEmissiveFeature Upcast1_Out = FProjectReference12_Out;
-            
-            var Upcast1_N = Upcast1_Out;
-            
-            global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT FProjectReference13_Out = __p_Nn2hapzDCZ4Pv8ELyYfIiv;
-            
-            var SetEmissive_source = FProjectReference13_Out;
-            
-            var SetEmissive_emissive = Upcast1_N;
+            global::Stride.Rendering.Materials.MaterialEmissiveMapFeature emissiveFeature;
+            VL.Core.CompilationHelper.ReadPin<global::Stride.Rendering.Materials.MaterialEmissiveMapFeature>(__p_EIpAIyT2hKXOqo8A2Bv9zW.Outputs[0], out emissiveFeature);
             
             // The emissive feature is attached before Update, so the material produced this frame
             // already carries it.
-            global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT SetEmissive_Out = SetEmissive_source.SetEmissive((SetEmissive_emissive));
+            global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT emissiveMaterial = __p_Nn2hapzDCZ4Pv8ELyYfIiv.SetEmissive(emissiveFeature);
             
-            global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT PBRMaterial_Out;
-            global::Stride.Rendering.Material PBRMaterial_Result1 = default(global::Stride.Rendering.Material);
-            PBRMaterial_Out = SetEmissive_Out.Update(ref PBRMaterial_Result1);
-            var FSpreadReader1_Out = PBRMaterial_Result1;
-            var FProjectReference11_Out = ISetOverloadDispatch4_Out;
-            
-            var SetMaterial_Material = FSpreadReader1_Out;
+            global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_Metallic_FiHTnsXENg8Pe4uJCxGwGT beamMaterialNode;
+            global::Stride.Rendering.Material beamMaterial = default(global::Stride.Rendering.Material);
+            beamMaterialNode = emissiveMaterial.Update(ref beamMaterial);
             
             // The freshly built material replaces the beam box's material every frame.
-            global::_VL_Stride_Engine_.Stride.Models.Box_C SetMaterial_Out = FProjectReference11_Out.SetMaterial((SetMaterial_Material));
-            
-            var Vec3Split1_Out_X = __p_OSfGCKxQDaYLiE0Tjw64bN_Out9;
-            
-            var Compare_GreaterThan_B = 0.01F;
-            var Compare_GreaterThan_A = Vec3Split1_Out_X;
+            global::_VL_Stride_Engine_.Stride.Models.Box_C texturedBeamBox = placedBeamBox.SetMaterial(beamMaterial);
             
             // Strict comparison: exactly 0.01 counts as not pressed. The same bool feeds
             // ShowRay_Out, so the beam and the flag always agree.
-            bool Compare_GreaterThan_Compare = Compare_GreaterThan_A > Compare_GreaterThan_B;
+            bool showRay = grip > 0.01F;
             
-            var Box_Enabled_local_bool = true;
-            var Box_Enabled = Compare_GreaterThan_Compare;
-            global::_VL_Stride_Engine_.Stride.Models.Box_C SetEnabled_Out = SetMaterial_Out;
+            // Enable state is set after the material and before Update, so the entity produced
+            // this frame reflects this frame's press.
+            global::_VL_Stride_Engine_.Stride.Models.Box_C enabledBeamBox = texturedBeamBox.SetEnabled(showRay);
             
-            if ((Box_Enabled_local_bool))
-            {
-                // Enable state is set after the material and before Update, so the entity produced
-                // this frame reflects this frame's press.
-                SetEnabled_Out = SetMaterial_Out.SetEnabled((Box_Enabled));
-            }
+            global::_VL_Stride_Engine_.Stride.Models.Box_C beamBox;
+            global::Stride.Engine.Entity beamEntity = default(global::Stride.Engine.Entity);
+            beamBox = enabledBeamBox.Update(ref beamEntity);
             
-            
-            global::_VL_Stride_Engine_.Stride.Models.Box_C Box_Out;
-            global::Stride.Engine.Entity Box_Result2 = default(global::Stride.Engine.Entity);
-            Box_Out = SetEnabled_Out.Update(ref Box_Result2);
-            var FMonadicAdapter1_Result = Box_Result2;
-            
-            var UniformScale_Scale_local_Result = 0.2F;
-            
-            var UniformScale_Transform_Out_local = Rotate_Quaternion_2_Out;
-            var UniformScale_Scale_local = UniformScale_Scale_local_Result;
-            
-            global::Stride.Core.Mathematics.Matrix UniformScale_Out_local = default(global::Stride.Core.Mathematics.Matrix);
+            global::Stride.Core.Mathematics.Matrix handBoxTransform = default(global::Stride.Core.Mathematics.Matrix);
             // Same hand transform as the beam but only uniformly scaled by 0.2, with no beam
             // stretch or offset.
-            _CoreLibBasics_._3D.Transform._Operations_.UniformScale(UniformScale_Transform_Out_local, UniformScale_Scale_local, ref UniformScale_Out_local);
+            _CoreLibBasics_._3D.Transform._Operations_.UniformScale(handTransform, 0.2F, ref handBoxTransform);
             
-            var Box_Transformation_local = UniformScale_Out_local;
+            global::_VL_Stride_Engine_.Stride.Models.Box_C placedHandBox = __p_IYrdnn5fsO3P7lZOvqu7BL.SetTransformation(handBoxTransform);
             
-            var Box_Bool_local_True = true;
-            var FProjectReference31_Out = __p_IYrdnn5fsO3P7lZOvqu7BL;
+            // Constant false: this box is built and transformed each frame but stays hidden.
+            global::_VL_Stride_Engine_.Stride.Models.Box_C hiddenHandBox = placedHandBox.SetEnabled(false);
             
-            var Box_Bool_local = Box_Bool_local_True;
-            var Box_Transformation_local_local = Box_Transformation_local;
-            global::_VL_Stride_Engine_.Stride.Models.Box_C ISetOverloadDispatch3_Out = FProjectReference31_Out;
-            
-            if ((Box_Bool_local))
-            {
-                ISetOverloadDispatch3_Out = FProjectReference31_Out.SetTransformation((Box_Transformation_local_local));
-            }
-            
-            var Box_Bool_local_local = true;
-            var Box_Bool_local_local_local = false;
-            global::_VL_Stride_Engine_.Stride.Models.Box_C ISetOverloadDispatch2_Out = ISetOverloadDispatch3_Out;
-            
-            if ((Box_Bool_local_local))
-            {
-                // Constant false: this box is built and transformed each frame but stays hidden.
-                ISetOverloadDispatch2_Out = ISetOverloadDispatch3_Out.SetEnabled((Box_Bool_local_local_local));
-            }
-            
-            
-            global::_VL_Stride_Engine_.Stride.Models.Box_C Box_Out_local;
-            global::Stride.Engine.Entity Box_Result1_local = default(global::Stride.Engine.Entity);
-            Box_Out_local = ISetOverloadDispatch2_Out.Update(ref Box_Result1_local);
-            var FMonadicAdapter2_Result = Box_Result1_local;
+            global::_VL_Stride_Engine_.Stride.Models.Box_C handBox;
+            global::Stride.Engine.Entity handBoxEntity = default(global::Stride.Engine.Entity);
+            handBox = hiddenHandBox.Update(ref handBoxEntity);
             // The sphere starts from a default (identity) matrix, not from the hand transform.
-            var Translate_Rotate_Vector3_Scale_Vector3_Transform_Out = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
+            var identity = _CoreLibBasics_._3D.Matrix._Operations_.CreateDefault();
             
             // The sphere is placed at the direction vector itself, a point one unit from the space
             // origin, not at the controller. Changing the direction's length moves it.
-            var Translate_Rotate_Vector3_Scale_Vector3_Position = FMonadicAdapter21_Out;
-            var Translate_Rotate_Vector3_Scale_Vector3_Rotation = __c_PUZSvAMZbNCQWqdGY1Whv6;
-            var Translate_Rotate_Vector3_Scale_Vector3_Scale = __slot_UmZw4LDA1wCP2xDd1dxD0d;
+            global::Stride.Core.Mathematics.Matrix sphereTransform = default(global::Stride.Core.Mathematics.Matrix);
+            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(identity, __slot_UmZw4LDA1wCP2xDd1dxD0d, __c_PUZSvAMZbNCQWqdGY1Whv6, rayDirection, ref sphereTransform);
             
-            global::Stride.Core.Mathematics.Matrix Translate_Rotate_Vector3_Scale_Vector3_Out = default(global::Stride.Core.Mathematics.Matrix);
-            _CoreLibBasics_._3D.Transform._Operations_.TransformSRT(Translate_Rotate_Vector3_Scale_Vector3_Transform_Out, Translate_Rotate_Vector3_Scale_Vector3_Scale, Translate_Rotate_Vector3_Scale_Vector3_Rotation, Translate_Rotate_Vector3_Scale_Vector3_Position, ref Translate_Rotate_Vector3_Scale_Vector3_Out);
-            var FProjectReference29_Out = Translate_Rotate_Vector3_Scale_Vector3_Out;
-            var FProjectReference30_Out = __p_Do40ydeA0G8NeJThvywQD2;
+            global::_VL_Stride_Engine_.Stride.Models.Sphere_C placedSphere = __p_Do40ydeA0G8NeJThvywQD2.SetTransformation(sphereTransform);
             
-            var Sphere_Transformation_local = FProjectReference29_Out;
+            // Constant false: the sphere stays hidden.
+            global::_VL_Stride_Engine_.Stride.Models.Sphere_C hiddenSphere = placedSphere.SetEnabled(false);
             
-            var Sphere_Bool_local_True = true;
-            var Sphere_Out_local_Before_SetTransformation = FProjectReference30_Out;
-            
-            var Sphere_Bool_local = Sphere_Bool_local_True;
-            var Sphere_Transformation_local_local = Sphere_Transformation_local;
-            global::_VL_Stride_Engine_.Stride.Models.Sphere_C ISetOverloadDispatch1_Out = Sphere_Out_local_Before_SetTransformation;
-            
-            if ((Sphere_Bool_local))
-            {
-                ISetOverloadDispatch1_Out = Sphere_Out_local_Before_SetTransformation.SetTransformation((Sphere_Transformation_local_local));
-            }
-            
-            var Sphere_Bool_local_local = true;
-            var Sphere_Bool_local_local_local = false;
-            global::_VL_Stride_Engine_.Stride.Models.Sphere_C ISetOverloadDispatch_Out = ISetOverloadDispatch1_Out;
-            
-            if ((Sphere_Bool_local_local))
-            {
-                // Constant false: the sphere stays hidden.
-                ISetOverloadDispatch_Out = ISetOverloadDispatch1_Out.SetEnabled((Sphere_Bool_local_local_local));
-            }
-            
-            
-            global::_VL_Stride_Engine_.Stride.Models.Sphere_C Sphere_Out_local;
-            global::Stride.Engine.Entity Sphere_Result_global = default(global::Stride.Engine.Entity);
-            Sphere_Out_local = ISetOverloadDispatch_Out.Update(ref Sphere_Result_global);
-            var FMonadicAdapter4_Result = Sphere_Result_global;
+            global::_VL_Stride_Engine_.Stride.Models.Sphere_C sphere;
+            global::Stride.Engine.Entity sphereEntity = default(global::Stride.Engine.Entity);
+            sphere = hiddenSphere.Update(ref sphereEntity);
             // Capacity 3 matches the three Adds below. Building against the previous spread lets
             // an unchanged result keep its reference. The child order is beam, hand box, sphere.
-            var FSpreadBuilder1_Out = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Engine.Entity>(__pin_group_Child_In_IJthZDzb90GQEG4I7BZHfX, 3);
-            FSpreadBuilder1_Out.Add(FMonadicAdapter1_Result);
-            FSpreadBuilder1_Out.Add(FMonadicAdapter2_Result);
-            FSpreadBuilder1_Out.Add(FMonadicAdapter4_Result);
-            VL.Lib.Collections.Spread<Stride.Engine.Entity> FSpreadBuilder1_Output = FSpreadBuilder1_Out.Commit();
-            var FProjectReference32_Out = __p_IJthZDzb90GQEG4I7BZHfX;
+            var childrenBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Engine.Entity>(__pin_group_Child_In_IJthZDzb90GQEG4I7BZHfX, 3);
+            childrenBuilder.Add(beamEntity);
+            childrenBuilder.Add(handBoxEntity);
+            childrenBuilder.Add(sphereEntity);
+            VL.Lib.Collections.Spread<Stride.Engine.Entity> children = childrenBuilder.Commit();
             
-            var SetChildren_Source = FProjectReference32_Out;
+            global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm groupWithChildren = __p_IJthZDzb90GQEG4I7BZHfX.SetChildren(children);
             
-            var SetChildren_Children = FSpreadBuilder1_Output;
-            
-            global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm SetChildren_Out = SetChildren_Source.SetChildren((SetChildren_Children));
-            
-            global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm Group_Out;
-            global::Stride.Engine.Entity Group_Result = default(global::Stride.Engine.Entity);
+            global::_VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm group;
+            global::Stride.Engine.Entity groupEntity = default(global::Stride.Engine.Entity);
             // The group entity produced here is Controller_Vis_Out.
-            Group_Out = SetChildren_Out.Update(ref Group_Result);
-            
-            var TogEdge_Edge_GreaterThan_ValueB = 0.99F;
-            var TogEdge_Edge_GreaterThan_ValueA = Vec3Split1_Out_X;
+            group = groupWithChildren.Update(ref groupEntity);
             
             // Press edge threshold. It is strict, so a value of exactly 0.99 does not count as
             // pressed.
-            bool TogEdge_Edge_GreaterThan_Value = TogEdge_Edge_GreaterThan_ValueA > TogEdge_Edge_GreaterThan_ValueB;
+            bool gripPressed = grip > 0.99F;
             
-            global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr TogEdge_Edge_Out;
-            bool TogEdge_Edge_ToggledUp;
-            bool TogEdge_Edge_ToggledDown;
+            global::_CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr pressEdge;
+            bool pressedUp;
+            bool pressedDown;
             // ToggledUp is true only on the frame the value first rises above 0.99. It fires again
             // only after the value has dropped to 0.99 or below. ToggledDown is unused.
-            TogEdge_Edge_Out = __p_OJbC3rQFinZLrKVI1uD4KY.Update(TogEdge_Edge_GreaterThan_Value, out TogEdge_Edge_ToggledUp, out TogEdge_Edge_ToggledDown);
-            
-            var ColorMap_Use_local_True = true;
-            var ColorMap_Use_local_False = false;
-            var FProjectReference25_Out = ColorMap_Out;
-            
-            var SetFallbackColor_Color = __slot_I3CAkp0NXJMPai1wQ39XGv;
-            var SetFallbackColor_Use = ColorMap_Use_local_True;
-            var SetFallbackColor_PreMultiply = ColorMap_Use_local_False;
+            pressEdge = __p_OJbC3rQFinZLrKVI1uD4KY.Update(gripPressed, out pressedUp, out pressedDown);
             
             // Use is true and PreMultiply is false. The returned map is stored and is what the
             // next frame evaluates.
-            global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx SetFallbackColor_Out = FProjectReference25_Out.SetFallbackColor((SetFallbackColor_Color), (SetFallbackColor_Use), (SetFallbackColor_PreMultiply));
-            
-            var AssignFloatConstValue_Value_local_Value = 4.49F;
-            
-            var FProjectReference26_Out = ValueMap_Out;
-            
-            var SetFallbackValue_value = AssignFloatConstValue_Value_local_Value;
+            global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ColorMap_KOxQ1z1ZXvlODfQvuwEtGx colorMapWithFallback = colorMap.SetFallbackColor(__slot_I3CAkp0NXJMPai1wQ39XGv, true, false);
             
             // Emissive intensity fallback. It reaches the material one frame later, like the
             // colour.
-            global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu SetFallbackValue_Out = FProjectReference26_Out.SetFallbackValue((SetFallbackValue_value));
-            Ray_Out = Ray1_Out;
-            Controller_Vis_Out = Group_Result;
-            Trigger_Out = __p_OSfGCKxQDaYLiE0Tjw64bN_Out7;
-            Jump_Out = TogEdge_Edge_ToggledUp;
-            Transform_Out = Rotate_Quaternion_2_Out;
-            ShowRay_Out = Compare_GreaterThan_Compare;
+            global::_VL_Stride_Rendering_ShaderFX_.Stride.Materials.Inputs.ValueMap_MSDYzfiuxQTMHIqVDSqrQu valueMapWithFallback = valueMap.SetFallbackValue(4.49F);
+            Ray_Out = ray;
+            Controller_Vis_Out = groupEntity;
+            Trigger_Out = trigger;
+            Jump_Out = pressedUp;
+            Transform_Out = handTransform;
+            ShowRay_Out = showRay;
             
             // In an immutable context this instance must not be changed in place. It is returned
             // as is when nothing differs, and otherwise a copy carries the new state.
@@ -547,24 +383,24 @@ namespace _Main_.Main
                 // Nodes and structures are compared by reference, so any subnode that returned a
                 // new instance forces a copy.
                 if (!object.ReferenceEquals(__p_OSfGCKxQDaYLiE0Tjw64bN, this.__p_OSfGCKxQDaYLiE0Tjw64bN)) _unchanged = false;
-                if (!object.ReferenceEquals(Box_Out, this.__p_RX1QykkI0rUNewPDqdrf56)) _unchanged = false;
-                if (!object.ReferenceEquals(SetFallbackColor_Out, this.__p_MlwNUwdfHkjQGDAFcgv9ph)) _unchanged = false;
+                if (!object.ReferenceEquals(beamBox, this.__p_RX1QykkI0rUNewPDqdrf56)) _unchanged = false;
+                if (!object.ReferenceEquals(colorMapWithFallback, this.__p_MlwNUwdfHkjQGDAFcgv9ph)) _unchanged = false;
                 if (!object.ReferenceEquals(__p_EIpAIyT2hKXOqo8A2Bv9zW, this.__p_EIpAIyT2hKXOqo8A2Bv9zW)) _unchanged = false;
-                if (!object.ReferenceEquals(SetFallbackValue_Out, this.__p_SkaH5G4XfpOOjrH92h0d8D)) _unchanged = false;
-                if (!object.ReferenceEquals(PBRMaterial_Out, this.__p_Nn2hapzDCZ4Pv8ELyYfIiv)) _unchanged = false;
-                if (!object.ReferenceEquals(Box_Out_local, this.__p_IYrdnn5fsO3P7lZOvqu7BL)) _unchanged = false;
-                if (!object.ReferenceEquals(Sphere_Out_local, this.__p_Do40ydeA0G8NeJThvywQD2)) _unchanged = false;
-                if (!object.ReferenceEquals(Group_Out, this.__p_IJthZDzb90GQEG4I7BZHfX)) _unchanged = false;
-                if (!object.ReferenceEquals(FSpreadBuilder1_Output, this.__pin_group_Child_In_IJthZDzb90GQEG4I7BZHfX)) _unchanged = false;
-                if (!object.ReferenceEquals(TogEdge_Edge_Out, this.__p_OJbC3rQFinZLrKVI1uD4KY)) _unchanged = false;
+                if (!object.ReferenceEquals(valueMapWithFallback, this.__p_SkaH5G4XfpOOjrH92h0d8D)) _unchanged = false;
+                if (!object.ReferenceEquals(beamMaterialNode, this.__p_Nn2hapzDCZ4Pv8ELyYfIiv)) _unchanged = false;
+                if (!object.ReferenceEquals(handBox, this.__p_IYrdnn5fsO3P7lZOvqu7BL)) _unchanged = false;
+                if (!object.ReferenceEquals(sphere, this.__p_Do40ydeA0G8NeJThvywQD2)) _unchanged = false;
+                if (!object.ReferenceEquals(group, this.__p_IJthZDzb90GQEG4I7BZHfX)) _unchanged = false;
+                if (!object.ReferenceEquals(children, this.__pin_group_Child_In_IJthZDzb90GQEG4I7BZHfX)) _unchanged = false;
+                if (!object.ReferenceEquals(pressEdge, this.__p_OJbC3rQFinZLrKVI1uD4KY)) _unchanged = false;
                 
                 // Value fields use exact equality. Any change in tracking noise produces a new
                 // instance each frame.
                 if (!global::System.Collections.Generic.EqualityComparer<Stride.Core.Mathematics.Matrix>.Default.Equals(Player_Offset_Transform_In, Player_Offset_Transform)) _unchanged = false;
-                if (!global::System.Collections.Generic.EqualityComparer<Stride.Core.Mathematics.Quaternion>.Default.Equals(__p_OSfGCKxQDaYLiE0Tjw64bN_Out1, Controller_Quaternion)) _unchanged = false;
-                if ((__p_OSfGCKxQDaYLiE0Tjw64bN_Out2 != Controller_Position)) _unchanged = false;
-                if ((FProjectReference4_Out != __slot_MnBZxzZhVIfPuwt3Z43DXG)) _unchanged = false;
-                if ((__p_OSfGCKxQDaYLiE0Tjw64bN_Out9 != __slot_LJ9DjuVShvjO2C5OPX5Tp7)) _unchanged = false;
+                if (!global::System.Collections.Generic.EqualityComparer<Stride.Core.Mathematics.Quaternion>.Default.Equals(controllerRotation, Controller_Quaternion)) _unchanged = false;
+                if ((controllerPosition != Controller_Position)) _unchanged = false;
+                if ((controllerPosition != __slot_MnBZxzZhVIfPuwt3Z43DXG)) _unchanged = false;
+                if ((grip != __slot_LJ9DjuVShvjO2C5OPX5Tp7)) _unchanged = false;
                 
                 if (_unchanged)
                 {
@@ -578,20 +414,20 @@ namespace _Main_.Main
                     var copy = new global::_Main_.Main.ControllerRay_SE1FLF7Sn9tMS8uDNDOXPs(this);
                     copy.__p_OSfGCKxQDaYLiE0Tjw64bN = __p_OSfGCKxQDaYLiE0Tjw64bN;
                     copy.Player_Offset_Transform = Player_Offset_Transform_In;
-                    copy.Controller_Position = __p_OSfGCKxQDaYLiE0Tjw64bN_Out2;
-                    copy.Controller_Quaternion = __p_OSfGCKxQDaYLiE0Tjw64bN_Out1;
-                    copy.__slot_MnBZxzZhVIfPuwt3Z43DXG = FProjectReference4_Out;
-                    copy.__p_RX1QykkI0rUNewPDqdrf56 = Box_Out;
-                    copy.__p_MlwNUwdfHkjQGDAFcgv9ph = SetFallbackColor_Out;
+                    copy.Controller_Position = controllerPosition;
+                    copy.Controller_Quaternion = controllerRotation;
+                    copy.__slot_MnBZxzZhVIfPuwt3Z43DXG = controllerPosition;
+                    copy.__p_RX1QykkI0rUNewPDqdrf56 = beamBox;
+                    copy.__p_MlwNUwdfHkjQGDAFcgv9ph = colorMapWithFallback;
                     copy.__p_EIpAIyT2hKXOqo8A2Bv9zW = __p_EIpAIyT2hKXOqo8A2Bv9zW;
-                    copy.__p_SkaH5G4XfpOOjrH92h0d8D = SetFallbackValue_Out;
-                    copy.__p_Nn2hapzDCZ4Pv8ELyYfIiv = PBRMaterial_Out;
-                    copy.__slot_LJ9DjuVShvjO2C5OPX5Tp7 = __p_OSfGCKxQDaYLiE0Tjw64bN_Out9;
-                    copy.__p_IYrdnn5fsO3P7lZOvqu7BL = Box_Out_local;
-                    copy.__p_Do40ydeA0G8NeJThvywQD2 = Sphere_Out_local;
-                    copy.__pin_group_Child_In_IJthZDzb90GQEG4I7BZHfX = FSpreadBuilder1_Output;
-                    copy.__p_IJthZDzb90GQEG4I7BZHfX = Group_Out;
-                    copy.__p_OJbC3rQFinZLrKVI1uD4KY = TogEdge_Edge_Out;
+                    copy.__p_SkaH5G4XfpOOjrH92h0d8D = valueMapWithFallback;
+                    copy.__p_Nn2hapzDCZ4Pv8ELyYfIiv = beamMaterialNode;
+                    copy.__slot_LJ9DjuVShvjO2C5OPX5Tp7 = grip;
+                    copy.__p_IYrdnn5fsO3P7lZOvqu7BL = handBox;
+                    copy.__p_Do40ydeA0G8NeJThvywQD2 = sphere;
+                    copy.__pin_group_Child_In_IJthZDzb90GQEG4I7BZHfX = children;
+                    copy.__p_IJthZDzb90GQEG4I7BZHfX = group;
+                    copy.__p_OJbC3rQFinZLrKVI1uD4KY = pressEdge;
                     return copy;
                 }
             }
@@ -599,19 +435,19 @@ namespace _Main_.Main
             // Mutable path: the state is overwritten in place. The controller and emissive nodes
             // are never reassigned, because they are always the same objects.
             this.Player_Offset_Transform = Player_Offset_Transform_In;
-            this.Controller_Position = __p_OSfGCKxQDaYLiE0Tjw64bN_Out2;
-            this.Controller_Quaternion = __p_OSfGCKxQDaYLiE0Tjw64bN_Out1;
-            this.__slot_MnBZxzZhVIfPuwt3Z43DXG = FProjectReference4_Out;
-            this.__p_RX1QykkI0rUNewPDqdrf56 = Box_Out;
-            this.__p_MlwNUwdfHkjQGDAFcgv9ph = SetFallbackColor_Out;
-            this.__p_SkaH5G4XfpOOjrH92h0d8D = SetFallbackValue_Out;
-            this.__p_Nn2hapzDCZ4Pv8ELyYfIiv = PBRMaterial_Out;
-            this.__slot_LJ9DjuVShvjO2C5OPX5Tp7 = __p_OSfGCKxQDaYLiE0Tjw64bN_Out9;
-            this.__p_IYrdnn5fsO3P7lZOvqu7BL = Box_Out_local;
-            this.__p_Do40ydeA0G8NeJThvywQD2 = Sphere_Out_local;
-            this.__pin_group_Child_In_IJthZDzb90GQEG4I7BZHfX = FSpreadBuilder1_Output;
-            this.__p_IJthZDzb90GQEG4I7BZHfX = Group_Out;
-            this.__p_OJbC3rQFinZLrKVI1uD4KY = TogEdge_Edge_Out;
+            this.Controller_Position = controllerPosition;
+            this.Controller_Quaternion = controllerRotation;
+            this.__slot_MnBZxzZhVIfPuwt3Z43DXG = controllerPosition;
+            this.__p_RX1QykkI0rUNewPDqdrf56 = beamBox;
+            this.__p_MlwNUwdfHkjQGDAFcgv9ph = colorMapWithFallback;
+            this.__p_SkaH5G4XfpOOjrH92h0d8D = valueMapWithFallback;
+            this.__p_Nn2hapzDCZ4Pv8ELyYfIiv = beamMaterialNode;
+            this.__slot_LJ9DjuVShvjO2C5OPX5Tp7 = grip;
+            this.__p_IYrdnn5fsO3P7lZOvqu7BL = handBox;
+            this.__p_Do40ydeA0G8NeJThvywQD2 = sphere;
+            this.__pin_group_Child_In_IJthZDzb90GQEG4I7BZHfX = children;
+            this.__p_IJthZDzb90GQEG4I7BZHfX = group;
+            this.__p_OJbC3rQFinZLrKVI1uD4KY = pressEdge;
             return this;
         }
         
