@@ -124,145 +124,136 @@ namespace _Main_.Main
         /// </summary>
         public DisplayOnScreenHelp_Sp2Z8TLmyYMNm7kCYGynHE Update(VL.Lib.Collections.Spread<global::_SpreadStateMachine_.Main.Caller_C> Callers_In,SelectedCaller_C SelectedCaller_In,System.Collections.Generic.IEnumerable<TouchControllerAdvanced2_C> Touch_Device_In,System.Collections.IEnumerable ActiveComponents_In,GameSettingsData_C GameSettingsData_In,[VL.Core.CompilerServices.SerializedDefaultValueAttribute("True", /*explicitlySerialized =*/ false)]bool Enabled_In,out global::Stride.Engine.Entity Entity_Out,out bool ToSettings_Out,out bool StartGameButton_Out,out bool ToIdleButton_Out,out bool QuitGameButton_Out)
         {
-            var vector_Add_out = __slot_FcNfIk5rGgwPMYHqmW1cvW;
+            var textScale = __slot_FcNfIk5rGgwPMYHqmW1cvW;
 
-            var vector_Add_out2 = __slot_M816jgMYMWEOWXEFoNFyTX;
+            var textRotation = __slot_M816jgMYMWEOWXEFoNFyTX;
 
-            var vector_Add_out3 = __slot_T74wykL3oPRQUfe589qDiH;
-            var vector_Add_out4 = __slot_CZQJ09ZAF9AOQTNDrHmzvx;
+            var textOffset = __slot_T74wykL3oPRQUfe589qDiH;
+            var callerListRotation = __slot_CZQJ09ZAF9AOQTNDrHmzvx;
 
-            var vector_Add_out5 = __slot_NtV2Mh21WmcPcmbje8nRq5;
-            var selectedCaller_GetNumber_Int_out = default(int);
+            var callerListOffset = __slot_NtV2Mh21WmcPcmbje8nRq5;
+            var selectedNumber = default(int);
 // The selected number is read once, before the loop and before any SetNumber call further down. So
 // a new selection made from a touch in this call only shows up in the match flags on the next
 // call.
-SelectedCaller_In.GetNumber(out selectedCaller_GetNumber_Int_out);
+SelectedCaller_In.GetNumber(out selectedNumber);
 
-            var opSpreadBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(__cp_OM5J2xLe4wpOLvFS4xKnYP, 16);
-            var spreadBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(__cp_DkLKjn50CBvODqKTcYQnRq, 16);
-            var opSpreadBuilder3 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(__cp_El5o4tP5FfvPKyAJAarnvP, 16);
-            var opSpreadBuilder4 = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__cp_Stj0EsakXkyQLWcTH9PcHJ, 16);
-            VL.Lib.Collections.Spread<int> opSpreadBuilder_Commit_out;
-            VL.Lib.Collections.Spread<bool> spreadBuilder_Commit_out;
-            VL.Lib.Collections.Spread<int> opSpreadBuilder3_Commit_out;
-            VL.Lib.Collections.Spread<float> opSpreadBuilder4_Commit_out;
+            var callerIndexBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(__cp_OM5J2xLe4wpOLvFS4xKnYP, 16);
+            var isSelectedBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(__cp_DkLKjn50CBvODqKTcYQnRq, 16);
+            var numberBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(__cp_El5o4tP5FfvPKyAJAarnvP, 16);
+            var channelBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<float>(__cp_Stj0EsakXkyQLWcTH9PcHJ, 16);
+            VL.Lib.Collections.Spread<int> callerIndices;
+            VL.Lib.Collections.Spread<bool> isSelectedFlags;
+            VL.Lib.Collections.Spread<int> numbers;
+            VL.Lib.Collections.Spread<float> channels;
             try
             {
-                int num = 0;
-                var wrappedArray = VL.Core.CompilerServices.CollectionExtensions.AsSpan(Callers_In);
+                int callerIndex = 0;
+                var callerSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan(Callers_In);
                 // Walk the callers once and fill four spreads of equal length, one entry per
                 // caller: its position in Callers_In, whether it matches the selected caller, its
-                // elevator number, and its volume level. Later steps rely on these four staying
+                // number, and its channel. Later steps rely on these four staying
                 // aligned by index.
-                for (var i = 0; i < wrappedArray.Length; i++)
+                for (var i = 0; i < callerSpan.Length; i++)
                 {
-                    var wrappedElement = wrappedArray[i];
-                    int num2 = num;
-                    var _2 = __slot_QHCDuPBHZxRODZJBXkVKtz;
-                    wrappedElement.GetCaller(out var caller_GetCaller_InString_out, out var caller_GetCaller_InBool_out, out var caller_GetCaller_InSingle_out, out var caller_GetCaller_IsActiveMoveBetweenPhonesBool_out, out var caller_GetCaller_MoveBetweenPhonesESingle_out, out var caller_GetCaller_Caller_WithMeBool_out, out var caller_GetCaller_elevatorIntNumberInt_out, out var caller_GetCaller_FloorString_out, out var caller_GetCaller_DirectionString_out, out var caller_GetCaller_destinationString_out, out var caller_GetCaller_NameString_out, out var caller_GetCaller_CallerColorString_out, out var caller_GetCaller_State_textString_out, out var caller_GetCaller_ContextNumberInt_out, out var caller_GetCaller_IntSpread_out, out var caller_GetCaller_IntSpread2_out, out var caller_GetCaller_StringSpread_out, out var caller_GetCaller_SingleSpread_out, out var caller_GetCaller_Single_out, out var caller_GetCaller_Bool_out);
+                    var caller = callerSpan[i];
+                    caller.GetCaller(out var state, out var sampleFinished, out var stateTime, out var flag, out var progress, out var waitsForOp, out var number, out var prefixNumber, out var firstName, out var lastName, out var sex, out var companyName, out var profession, out var pageIndex, out var pdNumbers, out var personalDirPageIndex, out var personalDirSC, out var personalDirSCProbability, out var timeoutScale, out var hangUp);
                     // A caller only counts as the selected one when its first string is not
-                    // "WaitingList" and its elevator number equals the selected caller's number.
+                    // "WaitingList" and its number equals the selected caller's number.
                     // Callers still on the waiting list are never picked here, even if their
                     // number matches.
-                    bool a = !(caller_GetCaller_InString_out == _2);
-                    bool b = caller_GetCaller_elevatorIntNumberInt_out == selectedCaller_GetNumber_Int_out;
-                    bool item = a && b;
-                    var item3 = caller_GetCaller_elevatorIntNumberInt_out;
-                    wrappedElement.GetPatchboardFlags(out var caller_GetPatchboardFlags_patch1Bool_out, out var caller_GetPatchboardFlags_patchIndexInt_out, out var caller_GetPatchboardFlags_enableMicBool_out, out var caller_GetPatchboardFlags_isPlayingBool_out, out var caller_GetPatchboardFlags_VolumeLevelSingle_out, out var caller_GetPatchboardFlags_EnableListenBool_out, out var caller_GetPatchboardFlags_EnableSpeakBool_out, out var caller_GetPatchboardFlags_toggle_move_in_out);
-                    opSpreadBuilder.Add(num2);
-                    spreadBuilder.Add(item);
-                    opSpreadBuilder3.Add(item3);
-                    opSpreadBuilder4.Add(caller_GetPatchboardFlags_VolumeLevelSingle_out);
-                    num++;
+                    bool isNotWaiting = !(state == __slot_QHCDuPBHZxRODZJBXkVKtz);
+                    bool numberMatches = number == selectedNumber;
+                    bool isSelected = isNotWaiting && numberMatches;
+                    caller.GetPatchboardFlags(out var redCable, out var toggleSwitchPos, out var redButton, out var blackButton, out var channel, out var connectedToOp, out var connectedToRec, out var connectedToWrongRec);
+                    callerIndexBuilder.Add(callerIndex);
+                    isSelectedBuilder.Add(isSelected);
+                    numberBuilder.Add(number);
+                    channelBuilder.Add(channel);
+                    callerIndex++;
                 }
 
             }
             finally
             {
-                opSpreadBuilder_Commit_out = opSpreadBuilder.Commit();
-                spreadBuilder_Commit_out = spreadBuilder.Commit();
-                opSpreadBuilder3_Commit_out = opSpreadBuilder3.Commit();
-                opSpreadBuilder4_Commit_out = opSpreadBuilder4.Commit();
+                callerIndices = callerIndexBuilder.Commit();
+                isSelectedFlags = isSelectedBuilder.Commit();
+                numbers = numberBuilder.Commit();
+                channels = channelBuilder.Commit();
             }
             // Keep only the caller positions whose match flag is true. The result is a spread of
             // indices into Callers_In, in the order of the callers.
-            global::_VL_Collections_.Collections.Spread._Operations_.Select<VL.Lib.Collections.Spread<int>, int, VL.Lib.Collections.Spread<bool>>(opSpreadBuilder_Commit_out, spreadBuilder_Commit_out, out var spread_Select_out);
-            var num3 = -1;
+            global::_VL_Collections_.Collections.Spread._Operations_.Select<VL.Lib.Collections.Spread<int>, int, VL.Lib.Collections.Spread<bool>>(callerIndices, isSelectedFlags, out var selectedIndices);
             // Take the last matching position, with -1 as the fallback when nothing matches. If
             // several callers pass the test, the one furthest down Callers_In wins. For example,
             // matches at positions 1 and 4 give 4.
-            global::_VL_Collections_.Collections.Spread._Operations_.SplitLast<int>(spread_Select_out, num3, out var spread_Except_out, out var op_UnaryNegation_Out);
+            global::_VL_Collections_.Collections.Spread._Operations_.SplitLast<int>(selectedIndices, -1, out var otherSelectedIndices, out var selectedIndex);
             var defaultCaller = global::_SpreadStateMachine_.Main.Caller_C.CreateDefault();
             // Fetch the caller at that position, with a fresh default caller as the fallback. Text
             // instructions, switch arrows and channel displays all receive this single caller, so
             // they describe the same one.
-            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::_SpreadStateMachine_.Main.Caller_C>(Callers_In, defaultCaller, op_UnaryNegation_Out, out var spread_GetSlice_out);
-            var getTouchedChannel_Update_out = default(global::Stride.Core.Mathematics.Vector3);
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<global::_SpreadStateMachine_.Main.Caller_C>(Callers_In, defaultCaller, selectedIndex, out var selectedCaller);
+            var cabinetPosition = default(global::Stride.Core.Mathematics.Vector3);
 
-            var getTouchedChannel_Update_out2 = default(VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>);
+            var switchPositions = default(VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>);
 
-            var getTouchedChannel_Update_out3 = default(bool);
+            var channelTouched = default(bool);
 
-            var getTouchedChannel_Update_out4 = default(int);
+            var channelIndex = default(int);
             // Returns the touched channel's position, the positions of all channels, a flag, and
             // the touched channel number. The flag gates the selection change below. The channel
-            // number is compared against caller volume levels.
-            var getTouchedChannel_Update_return = __p_VEQjs7iP5KoNtkfayEHus1.Update(ActiveComponents_In,out getTouchedChannel_Update_out,out getTouchedChannel_Update_out2,out getTouchedChannel_Update_out3,out getTouchedChannel_Update_out4);
-            var op_Addition_out = getTouchedChannel_Update_out;
-            var vector_Add_out6 = vector_Add_out3;
-            var vector_Add_out7 = op_Addition_out;
+            // number is compared against the callers' channels.
+            var getTouchedChannel = __p_VEQjs7iP5KoNtkfayEHus1.Update(ActiveComponents_In,out cabinetPosition,out switchPositions,out channelTouched,out channelIndex);
             // The text instructions follow the touched channel. Their position is the fixed offset
             // (0, 1.54, 0.03) plus the touched position. For example, a touch at (1, 0, 0) places
             // the text at (1, 1.54, 0.03).
-            global::Stride.Core.Mathematics.Vector3.Add(ref vector_Add_out6, ref vector_Add_out7, out var vector_Add_out8);
-            var transformSRT_out7 = default(global::Stride.Core.Mathematics.Matrix);
+            global::Stride.Core.Mathematics.Vector3.Add(ref textOffset, ref cabinetPosition, out var textPosition);
+            var textTransform = default(global::Stride.Core.Mathematics.Matrix);
             // Scale (1, 1, 1), rotation (0.37, 0, 0) and the translation above make up the text
             // transform. Changing the order of the TransformSRT arguments would swap rotation and
             // translation.
-            global::_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(global::_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), vector_Add_out, vector_Add_out2, vector_Add_out8, ref transformSRT_out7);
-            var gameSettingsData_GetShowTeleprompter_Bool_out = default(bool);
-GameSettingsData_In.GetShowTeleprompter(out gameSettingsData_GetShowTeleprompter_Bool_out);
+            global::_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(global::_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), textScale, textRotation, textPosition, ref textTransform);
+            var showTeleprompter = default(bool);
+GameSettingsData_In.GetShowTeleprompter(out showTeleprompter);
             // Whether the teleprompter setting is on decides if the text is shown. The returned
             // entity is collected into the group further down.
-            var showTextInstructions_Update_out = __p_EDn66DsTxFNOLE9L14FBbC.Update(spread_GetSlice_out,transformSRT_out7,gameSettingsData_GetShowTeleprompter_Bool_out,out var showTextInstructions_Update_out2);
-            var gameSettingsData_GetShowARHints_Bool_out = default(bool);
-GameSettingsData_In.GetShowARHints(out gameSettingsData_GetShowARHints_Bool_out);
-            System.Collections.Generic.IEnumerable<global::_SpreadStateMachine_.Main.Caller_C> callers = Callers_In;
+            var showTextInstructions = __p_EDn66DsTxFNOLE9L14FBbC.Update(selectedCaller,textTransform,showTeleprompter,out var textEntity);
+            var showARHints = default(bool);
+GameSettingsData_In.GetShowARHints(out showARHints);
             // Socket hints get every caller, not just the selected one. Their visibility follows
             // the AR hints setting.
-            var socketHelp_Update_out = __p_JS63l4295AmPwV10C9xeIc.Update(ActiveComponents_In,callers,gameSettingsData_GetShowARHints_Bool_out,out var socketHelp_Update_out2);
-            var touchedPositions = getTouchedChannel_Update_out2;
-            // The channel number becomes a float so that it can be compared with the volume
-            // levels. The comparison below is exact float equality, so a volume of 3.0 matches
-            // channel 3, but a volume of 2.999 does not.
-            float touchedChannel = getTouchedChannel_Update_out4;
-            var span3 = VL.Core.CompilerServices.CollectionExtensions.AsSpan(opSpreadBuilder4_Commit_out).GetEnumerator();
-            var span4 = VL.Core.CompilerServices.CollectionExtensions.AsSpan(opSpreadBuilder3_Commit_out).GetEnumerator();
+            var socketHelp = __p_JS63l4295AmPwV10C9xeIc.Update(ActiveComponents_In,Callers_In,showARHints,out var socketHelpEntity);
+            // The channel number becomes a float so that it can be compared with the callers'
+            // channels. The comparison below is exact float equality, so a channel of 3.0 matches
+            // channel 3, but a channel of 2.999 does not.
+            float touchedChannel = channelIndex;
+            var channelEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan(channels).GetEnumerator();
+            var numberEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan(numbers).GetEnumerator();
             var touchedMatchBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(__cp_TgRyTqimGHUPL0vYjlcfXU, 16);
             var touchedIndexBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(__cp_BBoTEBWWL1xOGG4IFg9uDs, 16);
             VL.Lib.Collections.Spread<bool> touchedMatches;
             VL.Lib.Collections.Spread<int> touchedIndices;
             try
             {
-                int num4 = 0;
-                // Walk the volume levels and the elevator numbers in step. Both come from the same
+                int matchIndex = 0;
+                // Walk the channels and the numbers in step. Both come from the same
                 // loop, so they have the same length. The loop stops at the shorter one if that
                 // ever changes.
-                while (span3.MoveNext() && span4.MoveNext())
+                while (channelEnumerator.MoveNext() && numberEnumerator.MoveNext())
                 {
-                    var wrappedElement2 = span3.Current;
-                    var wrappedElement3 = span4.Current;
-                    var item4 = wrappedElement2 == touchedChannel;
+                    var callerChannel = channelEnumerator.Current;
+                    var callerNumber = numberEnumerator.Current;
+                    var matches = callerChannel == touchedChannel;
                     // Only matches are recorded. As a result, touchedMatches holds only true
-                    // values, and touchedIndices holds the elevator numbers of the callers whose
-                    // volume equals the touched channel.
-                    if (item4)
+                    // values, and touchedIndices holds the numbers of the callers whose
+                    // channel equals the touched channel.
+                    if (matches)
                     {
-                        touchedMatchBuilder.Add(item4);
-                        touchedIndexBuilder.Add(wrappedElement3);
+                        touchedMatchBuilder.Add(matches);
+                        touchedIndexBuilder.Add(callerNumber);
                     }
 
-                    num4++;
+                    matchIndex++;
                 }
 
             }
@@ -273,74 +264,65 @@ GameSettingsData_In.GetShowARHints(out gameSettingsData_GetShowARHints_Bool_out)
             }
             // The OR over a spread of only true values is true exactly when at least one caller
             // matched. It is false on an empty spread.
-            var bool_OR_out = VL.Lib.Collections.EnumerableNodes.OR(touchedMatches);
+            var anyMatch = VL.Lib.Collections.EnumerableNodes.OR(touchedMatches);
             // The selection may change only when a caller matched and the flag from
             // GetTouchedChannel is also set. A match alone does not move the selection.
-            var op_LogicAnd_out = bool_OR_out && getTouchedChannel_Update_out3;
-            var num5 = -1;
-            // Take the elevator number of the last matching caller, or -1 if there is none. The -1
+            var selectTouched = anyMatch && channelTouched;
+            // Take the number of the last matching caller, or -1 if there is none. The -1
             // can never reach SetNumber, because the condition below is false whenever
             // touchedIndices is empty.
-            global::_VL_Collections_.Collections.Spread._Operations_.SplitLast<int>(touchedIndices, num5, out var spread_Except_out2, out var op_UnaryNegation_Out2);
-            if (op_LogicAnd_out)
+            global::_VL_Collections_.Collections.Spread._Operations_.SplitLast<int>(touchedIndices, -1, out var otherTouchedIndices, out var touchedNumber);
+            if (selectTouched)
             {
                     // This changes the shared selected-caller object in place. Every other holder
                     // of SelectedCaller_In sees the new number right away, including
                     // ShowCallerList later in this same call.
-                    SelectedCaller_In.SetNumber(op_UnaryNegation_Out2);
+                    SelectedCaller_In.SetNumber(touchedNumber);
             }
 
-            var op_Addition_out2 = vector_Add_out5;
-            var vector_Add_out9 = op_Addition_out2;
-            var vector_Add_out10 = op_Addition_out;
             // The caller list also follows the touched channel. It sits at (0.59, 1.17, 0.16) plus
             // the touched position.
-            global::Stride.Core.Mathematics.Vector3.Add(ref vector_Add_out9, ref vector_Add_out10, out var vector_Add_out11);
-            var transformSRT_out4 = __c_QwUP4GLxENsNTZDax0Xq1x;
-            var transformSRT_out5 = vector_Add_out4;
-            var transformSRT_out6 = vector_Add_out11;
-            var transformSRT_out8 = default(global::Stride.Core.Mathematics.Matrix);
+            global::Stride.Core.Mathematics.Vector3.Add(ref callerListOffset, ref cabinetPosition, out var callerListPosition);
+            var callerListTransform = default(global::Stride.Core.Mathematics.Matrix);
             // The caller list transform uses scale (1, 1, 1), rotation (0, -0.09, 0), and the
             // translation just computed.
-            global::_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(global::_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), transformSRT_out4, transformSRT_out5, transformSRT_out6, ref transformSRT_out8);
-            System.Collections.Generic.IEnumerable<global::_SpreadStateMachine_.Main.Caller_C> callers2 = Callers_In;
+            global::_CoreLibBasics_._3D.Transform._Operations_.TransformSRT(global::_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault(), __c_QwUP4GLxENsNTZDax0Xq1x, callerListRotation, callerListPosition, ref callerListTransform);
             // The caller list is always enabled here. It is hidden only through Enabled_In on the
             // group as a whole.
             var showCallerListEnabled = true;
             // The caller list owns the menu buttons. Its four extra outputs are passed straight
             // through as ToSettings, StartGame, ToIdle and Quit.
-            var showCallerList_Update_out = __p_ITadNLr6aO3QGbBuOmsMbE.Update(transformSRT_out8,GameSettingsData_In,callers2,SelectedCaller_In,showCallerListEnabled,Touch_Device_In,out var showCallerList_Update_out2,out var showCallerList_Update_out3,out var showCallerList_Update_out4,out var showCallerList_Update_out5,out var showCallerList_Update_out6);
+            var showCallerList = __p_ITadNLr6aO3QGbBuOmsMbE.Update(callerListTransform,GameSettingsData_In,Callers_In,SelectedCaller_In,showCallerListEnabled,Touch_Device_In,out var callerListEntity,out var toSettings,out var startGame,out var toIdle,out var quitGame);
             // The switch arrows point at the channel positions for the selected caller. They are
             // shown only when the AR hints setting is on.
-            var showSwitchArrowInstructions_Update_out = __p_TWE0C02gJ45MfnJdutEKQH.Update(touchedPositions,spread_GetSlice_out,gameSettingsData_GetShowARHints_Bool_out,out var showSwitchArrowInstructions_Update_out2);
-            System.Collections.Generic.IEnumerable<global::Stride.Core.Mathematics.Vector3> channelPositions = touchedPositions;
-            var gameSettingsData_ClassFieldGetterShowCallList_Bool_Out = default(bool);
-			GameSettingsData_In.GetShowCallList(out gameSettingsData_ClassFieldGetterShowCallList_Bool_Out);
+            var showSwitchArrows = __p_TWE0C02gJ45MfnJdutEKQH.Update(switchPositions,selectedCaller,showARHints,out var switchArrowsEntity);
+            var showCallList = default(bool);
+			GameSettingsData_In.GetShowCallList(out showCallList);
             // The channel display reuses the channel positions from GetTouchedChannel. It is gated
             // by the ShowCallList setting, not by the AR hints setting.
-            var displayChannel_Update_out = __p_KPbTTworSv2PMu26eGwQ0W.Update(spread_GetSlice_out,channelPositions,gameSettingsData_ClassFieldGetterShowCallList_Bool_Out,out var displayChannel_Update_out2);
+            var displayChannels = __p_KPbTTworSv2PMu26eGwQ0W.Update(selectedCaller,switchPositions,showCallList,out var channelsEntity);
             // Exactly five children are added, in a fixed order: text, arrows, caller list,
             // channels, sockets. Adding another display means adding it here.
             var groupChildrenBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<global::Stride.Engine.Entity>(__pin_group_Child_In_VAxZjaDcB9xPv2XJW7ve24, 5);
-            groupChildrenBuilder.Add(showTextInstructions_Update_out2);
-            groupChildrenBuilder.Add(showSwitchArrowInstructions_Update_out2);
-            groupChildrenBuilder.Add(showCallerList_Update_out2);
-            groupChildrenBuilder.Add(displayChannel_Update_out2);
-            groupChildrenBuilder.Add(socketHelp_Update_out2);
+            groupChildrenBuilder.Add(textEntity);
+            groupChildrenBuilder.Add(switchArrowsEntity);
+            groupChildrenBuilder.Add(callerListEntity);
+            groupChildrenBuilder.Add(channelsEntity);
+            groupChildrenBuilder.Add(socketHelpEntity);
             var groupChildren = groupChildrenBuilder.Commit();
-            var group_SetChildren_out = __p_VAxZjaDcB9xPv2XJW7ve24.SetChildren(groupChildren);
+            var groupWithChildren = __p_VAxZjaDcB9xPv2XJW7ve24.SetChildren(groupChildren);
             // Enabled_In switches the whole overlay at once. Each child keeps its own
             // setting-based visibility as well.
-            var group_SetEnabled_out = group_SetChildren_out.SetEnabled(Enabled_In);
-            Stride.Engine.Entity group_Update_out2 = default;
-            var group_Update_out = group_SetEnabled_out.Update(ref group_Update_out2);
+            var enabledGroup = groupWithChildren.SetEnabled(Enabled_In);
+            Stride.Engine.Entity groupEntity = default;
+            var group = enabledGroup.Update(ref groupEntity);
             // The group's entity is the single output for the scene. The individual children are
             // never exposed.
-            Entity_Out = group_Update_out2;
-            ToSettings_Out = showCallerList_Update_out3;
-            StartGameButton_Out = showCallerList_Update_out4;
-            ToIdleButton_Out = showCallerList_Update_out5;
-            QuitGameButton_Out = showCallerList_Update_out6;
+            Entity_Out = groupEntity;
+            ToSettings_Out = toSettings;
+            StartGameButton_Out = startGame;
+            ToIdleButton_Out = toIdle;
+            QuitGameButton_Out = quitGame;
 			var self = this;
 			// In an immutable context this instance is never changed. If any state differs from
 			// the stored state, a copy receives the new values and is returned. If nothing
@@ -351,57 +333,57 @@ GameSettingsData_In.GetShowARHints(out gameSettingsData_GetShowARHints_Bool_out)
 				// Spreads and child nodes are compared by reference, not by content. A spread that
 				// is rebuilt with equal contents but as a new object still counts as a change and
 				// causes a copy.
-				if ((object) opSpreadBuilder_Commit_out != (object) __cp_OM5J2xLe4wpOLvFS4xKnYP || (object) spreadBuilder_Commit_out != (object) __cp_DkLKjn50CBvODqKTcYQnRq || (object) opSpreadBuilder3_Commit_out != (object) __cp_El5o4tP5FfvPKyAJAarnvP || (object) opSpreadBuilder4_Commit_out != (object) __cp_Stj0EsakXkyQLWcTH9PcHJ || op_UnaryNegation_Out != __slot_DED0H1cC6rkNn3V2ajWu30 || (object) getTouchedChannel_Update_return != (object) __p_VEQjs7iP5KoNtkfayEHus1 || getTouchedChannel_Update_out != __slot_JoC1OsSp2lhQdH1K2w42PM || (object) showTextInstructions_Update_out != (object) __p_EDn66DsTxFNOLE9L14FBbC || (object) socketHelp_Update_out != (object) __p_JS63l4295AmPwV10C9xeIc || (object) getTouchedChannel_Update_out2 != (object) __slot_UX6yDmTbpiLQRQEk003Hkp || (object) touchedMatches != (object) __cp_TgRyTqimGHUPL0vYjlcfXU || (object) touchedIndices != (object) __cp_BBoTEBWWL1xOGG4IFg9uDs || op_UnaryNegation_Out2 != __slot_JRouRp3ZdEXOw0jX1STK3J || (object) showCallerList_Update_out != (object) __p_ITadNLr6aO3QGbBuOmsMbE || (object) showSwitchArrowInstructions_Update_out != (object) __p_TWE0C02gJ45MfnJdutEKQH || (object) displayChannel_Update_out != (object) __p_KPbTTworSv2PMu26eGwQ0W || (object) groupChildren != (object) __pin_group_Child_In_VAxZjaDcB9xPv2XJW7ve24 || (object) group_Update_out != (object) __p_VAxZjaDcB9xPv2XJW7ve24 || gameSettingsData_ClassFieldGetterShowCallList_Bool_Out != __slot_N8ZpkCNEU53Ns3uJyNttGx || bool_OR_out != __slot_Brq47EcQmE1NHat26Nhtve || gameSettingsData_GetShowARHints_Bool_out != __slot_ArjGkeavVvlPNROpxlm5xP || gameSettingsData_GetShowTeleprompter_Bool_out != __slot_BXUBgVP1bC1Mkj8w9cONuv)
+				if ((object) callerIndices != (object) __cp_OM5J2xLe4wpOLvFS4xKnYP || (object) isSelectedFlags != (object) __cp_DkLKjn50CBvODqKTcYQnRq || (object) numbers != (object) __cp_El5o4tP5FfvPKyAJAarnvP || (object) channels != (object) __cp_Stj0EsakXkyQLWcTH9PcHJ || selectedIndex != __slot_DED0H1cC6rkNn3V2ajWu30 || (object) getTouchedChannel != (object) __p_VEQjs7iP5KoNtkfayEHus1 || cabinetPosition != __slot_JoC1OsSp2lhQdH1K2w42PM || (object) showTextInstructions != (object) __p_EDn66DsTxFNOLE9L14FBbC || (object) socketHelp != (object) __p_JS63l4295AmPwV10C9xeIc || (object) switchPositions != (object) __slot_UX6yDmTbpiLQRQEk003Hkp || (object) touchedMatches != (object) __cp_TgRyTqimGHUPL0vYjlcfXU || (object) touchedIndices != (object) __cp_BBoTEBWWL1xOGG4IFg9uDs || touchedNumber != __slot_JRouRp3ZdEXOw0jX1STK3J || (object) showCallerList != (object) __p_ITadNLr6aO3QGbBuOmsMbE || (object) showSwitchArrows != (object) __p_TWE0C02gJ45MfnJdutEKQH || (object) displayChannels != (object) __p_KPbTTworSv2PMu26eGwQ0W || (object) groupChildren != (object) __pin_group_Child_In_VAxZjaDcB9xPv2XJW7ve24 || (object) group != (object) __p_VAxZjaDcB9xPv2XJW7ve24 || showCallList != __slot_N8ZpkCNEU53Ns3uJyNttGx || anyMatch != __slot_Brq47EcQmE1NHat26Nhtve || showARHints != __slot_ArjGkeavVvlPNROpxlm5xP || showTeleprompter != __slot_BXUBgVP1bC1Mkj8w9cONuv)
 				{
 					self = new DisplayOnScreenHelp_Sp2Z8TLmyYMNm7kCYGynHE(this);
-					self.__cp_OM5J2xLe4wpOLvFS4xKnYP = opSpreadBuilder_Commit_out;
-					self.__cp_DkLKjn50CBvODqKTcYQnRq = spreadBuilder_Commit_out;
-					self.__cp_El5o4tP5FfvPKyAJAarnvP = opSpreadBuilder3_Commit_out;
-					self.__cp_Stj0EsakXkyQLWcTH9PcHJ = opSpreadBuilder4_Commit_out;
-					self.__slot_DED0H1cC6rkNn3V2ajWu30 = op_UnaryNegation_Out;
-					self.__p_VEQjs7iP5KoNtkfayEHus1 = getTouchedChannel_Update_return;
-					self.__slot_JoC1OsSp2lhQdH1K2w42PM = getTouchedChannel_Update_out;
-					self.__p_EDn66DsTxFNOLE9L14FBbC = showTextInstructions_Update_out;
-					self.__p_JS63l4295AmPwV10C9xeIc = socketHelp_Update_out;
-					self.__slot_UX6yDmTbpiLQRQEk003Hkp = getTouchedChannel_Update_out2;
+					self.__cp_OM5J2xLe4wpOLvFS4xKnYP = callerIndices;
+					self.__cp_DkLKjn50CBvODqKTcYQnRq = isSelectedFlags;
+					self.__cp_El5o4tP5FfvPKyAJAarnvP = numbers;
+					self.__cp_Stj0EsakXkyQLWcTH9PcHJ = channels;
+					self.__slot_DED0H1cC6rkNn3V2ajWu30 = selectedIndex;
+					self.__p_VEQjs7iP5KoNtkfayEHus1 = getTouchedChannel;
+					self.__slot_JoC1OsSp2lhQdH1K2w42PM = cabinetPosition;
+					self.__p_EDn66DsTxFNOLE9L14FBbC = showTextInstructions;
+					self.__p_JS63l4295AmPwV10C9xeIc = socketHelp;
+					self.__slot_UX6yDmTbpiLQRQEk003Hkp = switchPositions;
 					self.__cp_TgRyTqimGHUPL0vYjlcfXU = touchedMatches;
 					self.__cp_BBoTEBWWL1xOGG4IFg9uDs = touchedIndices;
-					self.__slot_JRouRp3ZdEXOw0jX1STK3J = op_UnaryNegation_Out2;
-					self.__p_ITadNLr6aO3QGbBuOmsMbE = showCallerList_Update_out;
-					self.__p_TWE0C02gJ45MfnJdutEKQH = showSwitchArrowInstructions_Update_out;
-					self.__p_KPbTTworSv2PMu26eGwQ0W = displayChannel_Update_out;
+					self.__slot_JRouRp3ZdEXOw0jX1STK3J = touchedNumber;
+					self.__p_ITadNLr6aO3QGbBuOmsMbE = showCallerList;
+					self.__p_TWE0C02gJ45MfnJdutEKQH = showSwitchArrows;
+					self.__p_KPbTTworSv2PMu26eGwQ0W = displayChannels;
 					self.__pin_group_Child_In_VAxZjaDcB9xPv2XJW7ve24 = groupChildren;
-					self.__p_VAxZjaDcB9xPv2XJW7ve24 = group_Update_out;
-					self.__slot_N8ZpkCNEU53Ns3uJyNttGx = gameSettingsData_ClassFieldGetterShowCallList_Bool_Out;
-					self.__slot_Brq47EcQmE1NHat26Nhtve = bool_OR_out;
-					self.__slot_ArjGkeavVvlPNROpxlm5xP = gameSettingsData_GetShowARHints_Bool_out;
-					self.__slot_BXUBgVP1bC1Mkj8w9cONuv = gameSettingsData_GetShowTeleprompter_Bool_out;
+					self.__p_VAxZjaDcB9xPv2XJW7ve24 = group;
+					self.__slot_N8ZpkCNEU53Ns3uJyNttGx = showCallList;
+					self.__slot_Brq47EcQmE1NHat26Nhtve = anyMatch;
+					self.__slot_ArjGkeavVvlPNROpxlm5xP = showARHints;
+					self.__slot_BXUBgVP1bC1Mkj8w9cONuv = showTeleprompter;
 				}
 			}
 			else
 			{
-				__cp_OM5J2xLe4wpOLvFS4xKnYP = opSpreadBuilder_Commit_out;
-				__cp_DkLKjn50CBvODqKTcYQnRq = spreadBuilder_Commit_out;
-				__cp_El5o4tP5FfvPKyAJAarnvP = opSpreadBuilder3_Commit_out;
-				__cp_Stj0EsakXkyQLWcTH9PcHJ = opSpreadBuilder4_Commit_out;
-				__slot_DED0H1cC6rkNn3V2ajWu30 = op_UnaryNegation_Out;
-				__p_VEQjs7iP5KoNtkfayEHus1 = getTouchedChannel_Update_return;
-				__slot_JoC1OsSp2lhQdH1K2w42PM = getTouchedChannel_Update_out;
-				__p_EDn66DsTxFNOLE9L14FBbC = showTextInstructions_Update_out;
-				__p_JS63l4295AmPwV10C9xeIc = socketHelp_Update_out;
-				__slot_UX6yDmTbpiLQRQEk003Hkp = getTouchedChannel_Update_out2;
+				__cp_OM5J2xLe4wpOLvFS4xKnYP = callerIndices;
+				__cp_DkLKjn50CBvODqKTcYQnRq = isSelectedFlags;
+				__cp_El5o4tP5FfvPKyAJAarnvP = numbers;
+				__cp_Stj0EsakXkyQLWcTH9PcHJ = channels;
+				__slot_DED0H1cC6rkNn3V2ajWu30 = selectedIndex;
+				__p_VEQjs7iP5KoNtkfayEHus1 = getTouchedChannel;
+				__slot_JoC1OsSp2lhQdH1K2w42PM = cabinetPosition;
+				__p_EDn66DsTxFNOLE9L14FBbC = showTextInstructions;
+				__p_JS63l4295AmPwV10C9xeIc = socketHelp;
+				__slot_UX6yDmTbpiLQRQEk003Hkp = switchPositions;
 				__cp_TgRyTqimGHUPL0vYjlcfXU = touchedMatches;
 				__cp_BBoTEBWWL1xOGG4IFg9uDs = touchedIndices;
-				__slot_JRouRp3ZdEXOw0jX1STK3J = op_UnaryNegation_Out2;
-				__p_ITadNLr6aO3QGbBuOmsMbE = showCallerList_Update_out;
-				__p_TWE0C02gJ45MfnJdutEKQH = showSwitchArrowInstructions_Update_out;
-				__p_KPbTTworSv2PMu26eGwQ0W = displayChannel_Update_out;
+				__slot_JRouRp3ZdEXOw0jX1STK3J = touchedNumber;
+				__p_ITadNLr6aO3QGbBuOmsMbE = showCallerList;
+				__p_TWE0C02gJ45MfnJdutEKQH = showSwitchArrows;
+				__p_KPbTTworSv2PMu26eGwQ0W = displayChannels;
 				__pin_group_Child_In_VAxZjaDcB9xPv2XJW7ve24 = groupChildren;
-				__p_VAxZjaDcB9xPv2XJW7ve24 = group_Update_out;
-				__slot_N8ZpkCNEU53Ns3uJyNttGx = gameSettingsData_ClassFieldGetterShowCallList_Bool_Out;
-				__slot_Brq47EcQmE1NHat26Nhtve = bool_OR_out;
-				__slot_ArjGkeavVvlPNROpxlm5xP = gameSettingsData_GetShowARHints_Bool_out;
-				__slot_BXUBgVP1bC1Mkj8w9cONuv = gameSettingsData_GetShowTeleprompter_Bool_out;
+				__p_VAxZjaDcB9xPv2XJW7ve24 = group;
+				__slot_N8ZpkCNEU53Ns3uJyNttGx = showCallList;
+				__slot_Brq47EcQmE1NHat26Nhtve = anyMatch;
+				__slot_ArjGkeavVvlPNROpxlm5xP = showARHints;
+				__slot_BXUBgVP1bC1Mkj8w9cONuv = showTeleprompter;
 			}
             return self;
         }
