@@ -102,10 +102,10 @@ namespace _Main_.Main
         
             void System.IDisposable.Dispose()
             {
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((Object)SampleHold);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((Object)EdgeDetector);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(SampleHold);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(EdgeDetector);
                 VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(InnerState);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((Object)HoverCache);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(HoverCache);
             }
         }
 
@@ -139,7 +139,7 @@ namespace _Main_.Main
             void System.IDisposable.Dispose()
             {
                 // Only the lifetime manager is disposed. The two spreads hold plain values.
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((Object)HitTestLoop);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(HitTestLoop);
             }
         }
 
@@ -163,7 +163,7 @@ namespace _Main_.Main
         
             void System.IDisposable.Dispose()
             {
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((Object)HitTest);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(HitTest);
             }
         }
 
@@ -191,8 +191,8 @@ namespace _Main_.Main
         
             void System.IDisposable.Dispose()
             {
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((Object)Latch);
-                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields((Object)EdgeTrigger);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(Latch);
+                VL.Core.CompilationHelper.ShieldedDisposeForManagedFields(EdgeTrigger);
             }
         }
         
@@ -331,8 +331,7 @@ namespace _Main_.Main
                         _CoreLibBasics_.Control.SampleAndHold<System.Int32> sampleHoldInstance = _CoreLibBasics_.Control.SampleAndHold<System.Int32>.Create(__context, initialValue);
                         // Stop of "S+H" (VL.Core.ComponentModel.Behavior `MOVED: S+H(Spectral)`)
                         itemState.SampleHold = sampleHoldInstance;
-                        var edgeDetectorInstance = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "HuJuapsFGxRNKFLywm0KXA", 22743u));
-                        itemState.EdgeDetector = edgeDetectorInstance;
+                        itemState.EdgeDetector = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "HuJuapsFGxRNKFLywm0KXA", 22743u));
                     };
                     // Start of Stateful If (VL.Core.IMPL.StatefulConditional)
                     System.Boolean hasBounds = default(System.Boolean);
@@ -355,7 +354,7 @@ namespace _Main_.Main
                     // Start of "Converter" (VL.Core.ComponentModel.Behavior `MOVED: OfType(System.Collections|IEnumerable, T|BoundsComponent_C)`)
                     System.Collections.Generic.IEnumerable<BoundsComponent_C> boundsComponents;
                     _VL_Collections_.Collections.Sequence._Operations_.OfType<BoundsComponent_C>(
-                    (System.Collections.IEnumerable)entityComponents, out boundsComponents
+                    entityComponents, out boundsComponents
                     );
                     // End of "Converter" (VL.Core.ComponentModel.Behavior `MOVED: OfType(System.Collections|IEnumerable, T|BoundsComponent_C)`)
                     // Start of "Any" (VL.CoreLib.Basics.Collections.Enumerable.IsEmpty.Bool One InputNormal)
@@ -426,8 +425,7 @@ namespace _Main_.Main
                                 if (!hitTestIterator.MoveNext<HitTestState>(out hitTestState))
                                 {
                                     hitTestIterator.Add(hitTestState = new HitTestState());
-                                    HitTest_PXy8TGfUkFsMhTVAgVCUC6 hitTestInstance = HitTest_PXy8TGfUkFsMhTVAgVCUC6.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FAkvHiE9ekGCdo5Tqqd3H7", 22305u));
-                                    hitTestState.HitTest = hitTestInstance;
+                                    hitTestState.HitTest = HitTest_PXy8TGfUkFsMhTVAgVCUC6.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FAkvHiE9ekGCdo5Tqqd3H7", 22305u));
                                 };
                                 // Tests this touch's transform against the transform of the first
                                 // bounds component.
@@ -450,7 +448,7 @@ namespace _Main_.Main
                         // End of For Each (VL.Core.ForEach)
                         // Start of OR (VL.CoreLib.Basics.Collections.Enumerable.OrAggregate System.Boolean System.Boolean)
                         isHovered = VL.Lib.Collections.EnumerableNodes.OR(
-                        (System.Collections.Generic.IEnumerable<System.Boolean>)hitFlags
+                        hitFlags
                         );
                         // End of OR (VL.CoreLib.Basics.Collections.Enumerable.OrAggregate System.Boolean System.Boolean)
                         // Start of Spread (Sync) (VL.CoreLib.Basics.Collections.Spread.Sync System.Int32,VL.CoreLib.System.Boolean) (VL.Lib.Basics.Collections.Spread.Sync System.Int32,System.Boolean)
@@ -496,13 +494,12 @@ namespace _Main_.Main
                     );
                     // End of ToggleEdge (VL.Core.ComponentModel.Behavior `TogEdge`)
                     // Start of Cond (VL.Core.ComponentModel.Behavior `SPH`)
-                    System.Int32 sampleCondition = 1;
-                    // The condition is the constant 1, so the sample and hold always runs. It
+                    // The sample and hold runs on every call. It
                     // takes hoveringTouchIndex only on the call where hover begins, and it keeps
                     // that value after hover ends. hoverUp can only fire while isHovered is true,
                     // and that needs at least one hit. So the held value is always the index of a
                     // touch that hit at that moment. Before the first hover it holds 0.
-                    _CoreLibBasics_.Control.SampleAndHold<System.Int32> sampledHold = sampleCondition != 0 ? itemState.SampleHold.SetValue(hoveringTouchIndex, hoverUp) : itemState.SampleHold;
+                    _CoreLibBasics_.Control.SampleAndHold<System.Int32> sampledHold = itemState.SampleHold.SetValue(hoveringTouchIndex, hoverUp);
                     // End of Cond (VL.Core.ComponentModel.Behavior `SPH`)
                     // Start of Stateful S+H (VL.CoreLib.Basics.Control.S+H System.Int32) (VL.Core.ComponentModel.Behavior `MOVED: S+H(Spectral)`)
                     System.Int32 heldTouchIndex;
@@ -521,7 +518,6 @@ namespace _Main_.Main
                     );
                     // End of At (GetSlice) (VL.CoreLib.Basics.Collections.Spread.GetSlice VL.CoreLib.System.Boolean)
                     // Start of Cached With Data to Invalidate (VL.Lib.Primitive.CacheRegion`2.Manager T|HoverComponent_C,System.Boolean),(T|HoverComponent_C)) (VL.Lib.Primitive.CacheRegion.Manager ((T|HoverComponent_C, System.Boolean)) (1))
-                    System.Int32 cacheDataEdge = 0;
                     System.Boolean cacheOutputTriggered = false;
                     VL.Lib.Primitive.CacheRegion.Manager<System.ValueTuple<HoverComponent_C, System.Boolean, System.Boolean, System.Int32>, System.ValueTuple<HoverComponent_C>> hoverCache;
                     // Created on first use, with a default HoverComponent_C as its initial output.
@@ -535,11 +531,11 @@ namespace _Main_.Main
                     var cacheInputs = (HC, isHovered, isTouchActive, heldTouchIndex);
                     var cacheOutputs = hoverCache.Outputs;
                     // The block below runs only when one of the four cache inputs differs from the
-                    // last call, because the data edge is fixed at zero. isTouchActive is one of
+                    // last call. isTouchActive is one of
                     // those inputs, so every press or lift reaches the edge detector inside. A
                     // signal that is not among the inputs would not be seen on calls where the
                     // inputs stay equal.
-                    if (cacheDataEdge > 0 || hoverCache.InputsChanged(cacheInputs))
+                    if (hoverCache.InputsChanged(cacheInputs))
                     {
                         if (cacheOutputTriggered)
                         {
@@ -556,8 +552,7 @@ namespace _Main_.Main
                             _CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC latchInstance = _CoreLibBasics_.Control.FlipFlop_CJjTkCTbntqL2s5d9CL0vC.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "CsNl5mQGp0dEQgatKyPu4q", 22641u));
                             // End of FlipFlop (Spectral) (VL.CoreLib.Basics.Control.FlipFlop)
                             flipFlopState.Latch = latchInstance;
-                            var edgeTriggerInstance = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "NQ3Y1agzXM3WluD6ABNRIQ", 22666u));
-                            flipFlopState.EdgeTrigger = edgeTriggerInstance;
+                            flipFlopState.EdgeTrigger = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.Create(this.__GetContext__().CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "NQ3Y1agzXM3WluD6ABNRIQ", 22666u));
                         };
                         // Start of ToggleEdge (VL.Core.ComponentModel.Behavior `TogEdge`)
                         System.Boolean touchDown;
@@ -772,7 +767,6 @@ namespace _Main_.Main
             VL.Lib.Collections.Spread<bool> ComponentHoverFlags)
         {
             // Assigns in place and returns this instance, not a new one.
-            HoverComponentProcessor_C c = this;
             this.__slot_Mdyhn5aHAwZM2U7LmpEdD9 = __slot_Mdyhn5aHAwZM2U7LmpEdD9;
             this.__slot_A3oKXFahQysLouAQQC90dy = __slot_A3oKXFahQysLouAQQC90dy;
             this.__slot_H0NKmexe3riNkKEqJkkYuM = __slot_H0NKmexe3riNkKEqJkkYuM;
@@ -781,7 +775,7 @@ namespace _Main_.Main
             this.__loop_ARHZGFm6RxxMIAbNz3gIOM = __loop_ARHZGFm6RxxMIAbNz3gIOM;
             this.SelectedComponents = SelectedComponents;
             this.ComponentHoverFlags = ComponentHoverFlags;
-            return c;
+            return this;
         }
     }
     
