@@ -361,15 +361,15 @@ namespace _Main_.Main
                         // connection is -1 whatever socketNodes holds.
                         _CoreLibBasics_.Control._Operations_.Switch<int, __AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(noSocket, connectionInput, out connection);
                         
-                        int currentConnection, maxPullDistance;
-                        bool isPlugHilited;
+                        int currentConnection, plugCount;
+                        bool sourceToTarget;
                         int plugId;
-                        string plugName;
-                        Stride.Core.Mathematics.Vector3 localPosition;
-                        // Only connection is replaced. The max pull distance and highlight flag
+                        string plugStateName;
+                        Stride.Core.Mathematics.Vector3 restPosition;
+                        // Only connection is replaced. The plug count and source-to-target flag
                         // are written back with the values that were just read.
-                        plugComponent.GetPlugProperties(out currentConnection, out maxPullDistance, out isPlugHilited, out plugId, out plugName, out localPosition);
-                        plugComponent.SetPlugProperties(connection, maxPullDistance, isPlugHilited);
+                        plugComponent.GetPlugProperties(out currentConnection, out plugCount, out sourceToTarget, out plugId, out plugStateName, out restPosition);
+                        plugComponent.SetPlugProperties(connection, plugCount, sourceToTarget);
                         
                         var socketEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<SocketComponent_C>(sockets).GetEnumerator();
                         var overlapEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<bool>(allIsOverlapping).GetEnumerator();
@@ -430,13 +430,13 @@ namespace _Main_.Main
                             socketUpdateLoop = socketUpdateIterator.Commit();
                         }
                         
-                        resultName = plugName;
+                        resultName = plugStateName;
                         
                         string handledState;
                         // Group_Changed_In is passed through to the state handler on every active
                         // frame. The handler's output state drives both the position behaviour and
                         // SetPlugState.
-                        var stateHandler = activeState.__p_TqibX4PK6jHN7HmpgcXrtR.Update(wasHovering, isOverlapping, Group_Changed_In, plugName, out handledState);
+                        var stateHandler = activeState.__p_TqibX4PK6jHN7HmpgcXrtR.Update(wasHovering, isOverlapping, Group_Changed_In, plugStateName, out handledState);
                         
                         BoundsComponent_C movedBounds;
                         Stride.Core.Mathematics.Vector3 movedPosition;
@@ -444,7 +444,7 @@ namespace _Main_.Main
                         // overlappedBounds gives the target for the position behaviour when the
                         // plug overlaps a socket. delta carries the controller's per-frame
                         // movement.
-                        var positionBehaviour = activeState.__p_GlLAuJgeOjsLk39iFNI1YJ.Update(plugBounds, handledState, delta, localPosition, overlappedBounds, out movedBounds, out movedPosition, out positionHelper);
+                        var positionBehaviour = activeState.__p_GlLAuJgeOjsLk39iFNI1YJ.Update(plugBounds, handledState, delta, restPosition, overlappedBounds, out movedBounds, out movedPosition, out positionHelper);
                         
                         // The helper group holds the position helper and the shared socket entity,
                         // in that order, and a new one is committed each active frame.
@@ -473,7 +473,7 @@ namespace _Main_.Main
                         activeState.__pin_group_Input_In_UxOsloi2hAPN2eCo83weyo = connectionInput;
                         activeState.__slot_S7hW1fgm1Z1OI4FHghhp6g = plugComponent;
                         activeState.__loop_NaeV2CBBz0eLuImccVidTz = socketUpdateLoop;
-                        activeState.__slot_Gs9EnovEB8oMebCleeKEii = plugName;
+                        activeState.__slot_Gs9EnovEB8oMebCleeKEii = plugStateName;
                         activeState.__p_TqibX4PK6jHN7HmpgcXrtR = stateHandler;
                         activeState.__slot_JmAmP68rzrmOZ0BRbmanOm = handledState;
                         activeState.__p_GlLAuJgeOjsLk39iFNI1YJ = positionBehaviour;
