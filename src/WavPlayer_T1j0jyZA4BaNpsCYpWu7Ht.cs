@@ -237,7 +237,6 @@ namespace _Main_.Main
                         plugState.__p_BOmZIGHARkfPdU0jgjluYk = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool>.Create<__AdaptiveImplementations__Vem8dK2q4R9L8CyIzKfuEI>(changedContext, true);
                     }
                     string restrictedName = __slot_J3I6mxkDrtoLm1ipR44Nb9;
-                    int alwaysEvaluate = 1;
                     bool disposeCachedOutputs = false;
                     var cache = plugState.__cache_MNarQ1j8qrEOJwFQ8WsVMM;
                     if (cache == null)
@@ -248,27 +247,20 @@ namespace _Main_.Main
                     }
                     var cacheInputs = System.ValueTuple.Create<PlugComponent_C>(plug);
                     var cacheOutputs = cache.Outputs;
-                    // alwaysEvaluate is 1, so the plug's properties are read every frame even if
+                    // The plug's properties are read every frame even if
                     // the plug reference is unchanged. The cache is kept only to hold the last
                     // name.
-                    if (alwaysEvaluate != 0 || cache.InputsChanged(cacheInputs))
+                    if (disposeCachedOutputs)
                     {
-                        if (disposeCachedOutputs)
-                        {
-                            cache.DisposeOutputs();
-                        }
-                        plug.GetPlugProperties(out int plugValueA, out int plugValueB, out bool plugFlag, out int plugValueC, out string currentPlugName, out Stride.Core.Mathematics.Vector3 plugPosition);
-                        cacheOutputs = System.ValueTuple.Create<string>(currentPlugName);
-                        cache = cache.Update(cacheInputs, __GetContext__().IsImmutable, disposeCachedOutputs, null, cacheOutputs);
+                        cache.DisposeOutputs();
                     }
-                    else
-                    {
-                        cache.Update(cacheInputs, __GetContext__().IsImmutable, disposeCachedOutputs);
-                    }
-                    string plugName = cacheOutputs.Item1;
-                    // A plug counts as matching only when its name equals the fixed name
+                    plug.GetPlugProperties(out int socketNumber, out int plugCount, out bool sourceToTarget, out int globalIndex, out string currentStateName, out Stride.Core.Mathematics.Vector3 restPosition);
+                    cacheOutputs = System.ValueTuple.Create<string>(currentStateName);
+                    cache = cache.Update(cacheInputs, __GetContext__().IsImmutable, disposeCachedOutputs, null, cacheOutputs);
+                    string stateName = cacheOutputs.Item1;
+                    // A plug counts as matching only when its state name equals the fixed name
                     // "RestrictedMove" exactly. The comparison is ordinal and case-sensitive.
-                    bool isRestricted = restrictedName == plugName;
+                    bool isRestricted = restrictedName == stateName;
                     // Each plug has its own Changed node, kept in the loop state, so a change is
                     // detected per plug, not across the list.
                     var restrictedChangedNode = plugState.__p_BOmZIGHARkfPdU0jgjluYk.Update(isRestricted, out bool restrictedChanged, out bool restrictedChangedExtra);
