@@ -22,6 +22,8 @@ namespace _Main_.Main
         public bool ToggleSwitchIndex;
         [VL.Core.ElementAttribute(TracingId = 107745u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "IZetFP8swNbMU3TQfAy356", Name = "BlackCableConnected")]
         public bool BlackCableConnected;
+        [VL.Core.ElementAttribute(Name = "RedCableConnected")]
+        public bool RedCableConnected;
         [VL.Core.ElementAttribute(TracingId = 107749u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "D2snT6FBOb8MaIZFfXRrdN", Name = "AttachedCallerNumber")]
         public int AttachedCallerNumber;
         [VL.Core.ElementAttribute(TracingId = 107752u, DocumentId = "Vem8dK2q4R9L8CyIzKfuEI", PersistentId = "KpsvZ2kDasSMB2tDZcHRQv", Name = "RedLight")]
@@ -56,9 +58,7 @@ namespace _Main_.Main
 
         public Channel_R Update(int ChannelIndex_In, bool ToggleSwitchIndex_In, object AttachedSMStatus_In, out int ChannelIndex_Out, out bool ToggleSwitchIndex_Out, out bool RedCableConnected_Out, out bool BlackCableConnected_Out, out int AttachedCallerNumber_Out, out bool RedLight_Out, out bool GreenLight_Out, out object AttachedSMStatus_Out)
         {
-            // Update reports the red-cable state from ToggleSwitchIndex, because the red-cable
-            // flag and the toggle switch share that one field.
-            bool RedCableConnected_Out_1 = ToggleSwitchIndex;
+            bool RedCableConnected_Out_1 = RedCableConnected;
             bool BlackCableConnected_Out_1 = BlackCableConnected;
             int AttachedCallerNumber_Out_1 = AttachedCallerNumber;
             bool RedLight_Out_1 = RedLight;
@@ -111,14 +111,11 @@ namespace _Main_.Main
         public Channel_R SetAttachedCaller(bool RedCableConnected_In, bool BlackCableConnected_In, int AttachedCallerNumber_In)
         {
             var __pinresult__ = this;
-            // Red-cable input is compared with ToggleSwitchIndex, the same field Update and
-            // SetPVUI write, so SetPVUI or Update can change the reported red-cable state and
-            // SetAttachedCaller can change the toggle.
-            var __result__ = RedCableConnected_In == ToggleSwitchIndex && BlackCableConnected_In == BlackCableConnected && AttachedCallerNumber_In == AttachedCallerNumber
+            var __result__ = RedCableConnected_In == RedCableConnected && BlackCableConnected_In == BlackCableConnected && AttachedCallerNumber_In == AttachedCallerNumber
                 ? __pinresult__
                 : new Channel_R(this)
                 {
-                    ToggleSwitchIndex = RedCableConnected_In,
+                    RedCableConnected = RedCableConnected_In,
                     BlackCableConnected = BlackCableConnected_In,
                     AttachedCallerNumber = AttachedCallerNumber_In,
                 };
@@ -126,8 +123,8 @@ namespace _Main_.Main
         }
 
         /// <summary>
-        /// Sets only the shared ToggleSwitchIndex field; the same instance comes back when the
-        /// value already matches.
+        /// Sets only the ToggleSwitchIndex field; the same instance comes back when the value
+        /// already matches.
         /// </summary>
         public Channel_R SetPVUI(bool ToggleSwitchIndex_In)
         {
@@ -149,9 +146,8 @@ namespace _Main_.Main
             // ChannelIndex always starts at 0 here; Create takes no index, so the channel number
             // arrives only through a later Update.
             this.ChannelIndex = 0;
-            // The red-cable input is stored in ToggleSwitchIndex; the class has no separate
-            // red-cable field.
-            this.ToggleSwitchIndex = RedCableConnected_In;
+            this.ToggleSwitchIndex = false;
+            this.RedCableConnected = RedCableConnected_In;
             this.BlackCableConnected = BlackCableConnected_In;
             this.AttachedCallerNumber = AttachedCallerNumber_In;
             this.RedLight = RedLight_In;
@@ -164,6 +160,7 @@ namespace _Main_.Main
             var __result__ = this;
             this.ChannelIndex = 0;
             this.ToggleSwitchIndex = false;
+            this.RedCableConnected = false;
             this.BlackCableConnected = false;
             this.AttachedCallerNumber = 0;
             this.RedLight = false;
@@ -204,6 +201,7 @@ namespace _Main_.Main
         {
             this.ChannelIndex = other.ChannelIndex;
             this.ToggleSwitchIndex = other.ToggleSwitchIndex;
+            this.RedCableConnected = other.RedCableConnected;
             this.BlackCableConnected = other.BlackCableConnected;
             this.AttachedCallerNumber = other.AttachedCallerNumber;
             this.RedLight = other.RedLight;
@@ -216,20 +214,21 @@ namespace _Main_.Main
         /// </summary>
         protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
-            return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<int>(values, "ChannelIndex", ref ChannelIndex), VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "ToggleSwitchIndex", ref ToggleSwitchIndex), VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "BlackCableConnected", ref BlackCableConnected), VL.Core.CompilationHelper.GetValueOrExisting<int>(values, "AttachedCallerNumber", ref AttachedCallerNumber), VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "RedLight", ref RedLight), VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "GreenLight", ref GreenLight));
+            return __WITH__(VL.Core.CompilationHelper.GetValueOrExisting<int>(values, "ChannelIndex", ref ChannelIndex), VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "ToggleSwitchIndex", ref ToggleSwitchIndex), VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "RedCableConnected", ref RedCableConnected), VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "BlackCableConnected", ref BlackCableConnected), VL.Core.CompilationHelper.GetValueOrExisting<int>(values, "AttachedCallerNumber", ref AttachedCallerNumber), VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "RedLight", ref RedLight), VL.Core.CompilationHelper.GetValueOrExisting<bool>(values, "GreenLight", ref GreenLight));
         }
 
-        internal Channel_R __WITH__(int ChannelIndex, bool ToggleSwitchIndex, bool BlackCableConnected, int AttachedCallerNumber, bool RedLight, bool GreenLight)
+        internal Channel_R __WITH__(int ChannelIndex, bool ToggleSwitchIndex, bool RedCableConnected, bool BlackCableConnected, int AttachedCallerNumber, bool RedLight, bool GreenLight)
         {
             var __pinresult__ = this;
-            // Returns this instance when all six values are equal, so an unchanged With allocates
+            // Returns this instance when all seven values are equal, so an unchanged With allocates
             // nothing and keeps reference identity.
-            var __result__ = ChannelIndex == this.ChannelIndex && ToggleSwitchIndex == this.ToggleSwitchIndex && BlackCableConnected == this.BlackCableConnected && AttachedCallerNumber == this.AttachedCallerNumber && RedLight == this.RedLight && GreenLight == this.GreenLight
+            var __result__ = ChannelIndex == this.ChannelIndex && ToggleSwitchIndex == this.ToggleSwitchIndex && RedCableConnected == this.RedCableConnected && BlackCableConnected == this.BlackCableConnected && AttachedCallerNumber == this.AttachedCallerNumber && RedLight == this.RedLight && GreenLight == this.GreenLight
                 ? __pinresult__
                 : new Channel_R(this)
                 {
                     ChannelIndex = ChannelIndex, 
                     ToggleSwitchIndex = ToggleSwitchIndex, 
+                    RedCableConnected = RedCableConnected, 
                     BlackCableConnected = BlackCableConnected, 
                     AttachedCallerNumber = AttachedCallerNumber, 
                     RedLight = RedLight, 

@@ -61,7 +61,8 @@ public sealed class Plug_PU0ykxHmm8PM6MhbwhM7c4 : VLObject, IDisposable
                 cache.DisposeOutputs();
             }
             
-            var state = CompilationHelper.Restore<PlugState>(cache.State, __GetContext__());
+            // Changed inputs build the entity and its components anew.
+            var state = cache.InputsChanged(inputs) ? null : CompilationHelper.Restore<PlugState>(cache.State, __GetContext__());
             if (state == null)
             {
                 state = new PlugState();

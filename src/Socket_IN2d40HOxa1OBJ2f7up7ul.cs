@@ -64,7 +64,7 @@ namespace _Main_.Main
 			Entity_C output_Out;
 			Socket_IN2d40HOxa1OBJ2f7up7ul __instance__;
 			// The dirty flag is always 1 here, so this branch runs on every call and the else
-			// branch below is never taken; cache.InputsChanged is then not evaluated.
+			// branch below is never taken.
 			if (__cacheDirty___GNLIpMAOH9aLy0XJsjNOnb != 0 || cache.InputsChanged(key))
 			{
 				if(doNotCache)
@@ -72,12 +72,13 @@ namespace _Main_.Main
 					cache.DisposeOutputs();
 				}
 				// Restoring the state from the cache lets components built on an earlier call be
-				// reused instead of created again.
-				var state = VL.Core.CompilationHelper.Restore<__DloCdOMVR3cNoNX1aPTMD9>(cache.State, context);
+				// reused instead of created again, as long as the inputs are the same; changed
+				// inputs build the entity and its components anew.
+				var state = cache.InputsChanged(key) ? null : VL.Core.CompilationHelper.Restore<__DloCdOMVR3cNoNX1aPTMD9>(cache.State, context);
 				ColorComponent_C colorComponent;
 				DisplayComponent_C displayComponent;
-				// Only on the first build, with no stored state, are the entity and its components
-				// created; later calls just refresh colour and display.
+				// Only on a build with no stored state are the entity and its components created;
+				// later calls with the same inputs just refresh colour and display.
 				if (state == null)
 				{
 					state = new __DloCdOMVR3cNoNX1aPTMD9();
@@ -88,8 +89,8 @@ namespace _Main_.Main
 					var __transformPosition_In = global::Stride.Core.Mathematics.Vector3.TransformCoordinate(Position_In, GroupTransform_In);
 					var __subContext = context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "AImY1PiDcaGJ8zgCVS1nxz", 26812U);
 					var __rotation_In = global::_CoreLibBasics_._3D.Vector3._Operations_.CreateDefault();
-					// The bounds component is not kept in the state, so it is created with the
-					// size and position of the first build and is not rebuilt on later calls.
+					// The bounds component is not kept in the state; it is created with the size
+					// and position of this build.
 					componentOut1 = BoundsComponent_C.Create(__subContext, Size_In, 1F, __rotation_In, __transformPosition_In, global::_CoreLibBasics_._3D.Matrix._Operations_.CreateDefault());
 					Entity_C output_Out1 = default;
 					var __subContext1 = context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "FmOAd3FAfHDXSQpIdr7qy0", 26654U);
@@ -118,8 +119,7 @@ namespace _Main_.Main
 					var __subContext5 = context.CreateSubContext("Vem8dK2q4R9L8CyIzKfuEI", "ROw29AybYfnDQCtdO1as2Z", 26747U);
 					#pragma warning disable 1692, 1591
 					// The socket component receives the static slot value, which starts at -1,
-					// along with the phone number and prefix; it is also built only once, so later
-					// number changes do not reach it.
+					// along with the phone number and prefix of this build.
 					state.__p_ROf52VwdLryLUFfbB7mv8A = SocketComponent_C.Create(
 						__subContext5, 
 						__slot_GNLIpMAOH9aLy0XJsjNOnb, 

@@ -247,6 +247,37 @@ namespace Tests
             Assert.False(Tip(0, 0, firstInUse: true).touch);
         }
 
+        /// <summary>A socket or plug updated with another number and place carries them on its entity.</summary>
+        [Fact]
+        public void SocketAndPlugEntitiesFollowChangedNumberAndPlace()
+        {
+            var socket = Socket_IN2d40HOxa1OBJ2f7up7ul.Create(Ctx);
+            var plug = Plug_PU0ykxHmm8PM6MhbwhM7c4.Create(Ctx);
+            (int socketNumber, Vector3 socketAt, int plugNumber, Vector3 plugAt) Built(int number, Vector3 p)
+            {
+                socket = socket.Update(new Vector3(0.027f), p, Matrix.Identity, number, 23, out var s);
+                plug = plug.Update(true, Spread<IEntity_I>.Empty, p, new Vector3(0.032f), Matrix.Identity, default, 10, false, number, "RestPos", out var e);
+                s.GetComponents_(out var cs);
+                e.GetComponents_(out var ps);
+                cs.OfType<SocketComponent_C>().First().GetSocket(out _, out _, out var n, out _);
+                return (n, cs.OfType<BoundsComponent_C>().First().Translation, ps.OfType<PlugComponent_C>().First().GlobalIndex, ps.OfType<BoundsComponent_C>().First().Translation);
+            }
+            Assert.Equal((5, new Vector3(1, 0, 0), 5, new Vector3(1, 0, 0)), Built(5, new Vector3(1, 0, 0)));
+            Assert.Equal((6, new Vector3(2, 0, 0), 6, new Vector3(2, 0, 0)), Built(6, new Vector3(2, 0, 0)));
+        }
+
+        /// <summary>A channel keeps its red cable and its toggle switch apart.</summary>
+        [Fact]
+        public void ChannelKeepsRedCableApartFromToggle()
+        {
+            var channel = Channel_R.Create(Ctx, true, false, 12, false, false).SetPVUI(false);
+            channel.Update(0, false, null, out _, out _, out var red, out _, out _, out _, out _, out _);
+            Assert.True(red);
+            channel = channel.SetPVUI(true).SetAttachedCaller(false, true, 12);
+            channel.Update(0, true, null, out _, out _, out red, out _, out _, out _, out _, out _);
+            Assert.Equal((true, false), (channel.ToggleSwitchIndex, red));
+        }
+
         /// <summary>
         /// The touched channel of the first board: a channel is touched when its black or red plug,
         /// its switch or one of its buttons is hovered; the touch is reported on the first frame only,
